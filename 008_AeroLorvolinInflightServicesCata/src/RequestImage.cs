@@ -1,0 +1,380 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Inflight.Services.Catalog
+{
+	/// <summary>
+	/// Binds an existing Java class without producing a Java wrapper for it. The JNI name must
+	/// match that class exactly.
+	/// </summary>
+	[global::Android.Runtime.Register ("aero/lorvolin/inflight/services/catalog/RequestImage", DoNotGenerateAcw=true)]
+	public class RequestImage : global::Java.Lang.Object {
+		/// <summary>
+		/// Member lookups resolve against this class name. The "name.signature" ids below must
+		/// match the Java declarations character for character.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/inflight/services/catalog/RequestImage", typeof (RequestImage));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			// Must stay this exact type so that subclasses are detected and their calls go through
+			// virtual dispatch.
+			get { return typeof (RequestImage); }
+		}
+
+		/// <summary>
+		/// Used by the runtime to wrap a Java instance it already holds. The transfer value decides
+		/// who releases the reference.
+		/// </summary>
+		protected RequestImage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Static so the delegate outlives every call Java makes through it. It is created lazily
+		/// on first registration.
+		/// </summary>
+		static Delegate cb_getRequestId;
+#pragma warning disable 0169
+		static Delegate GetGetRequestIdHandler ()
+		{
+			if (cb_getRequestId == null) {
+				cb_getRequestId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRequestId);
+			}
+			return cb_getRequestId;
+		}
+
+		static IntPtr n_GetRequestId (IntPtr jnienv, IntPtr native__this) {
+			// The returned string is a fresh local reference owned by the Java caller once this
+			// returns.
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).RequestId);
+		}
+#pragma warning restore 0169
+
+		static Delegate cb_setRequestId_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetRequestId_Ljava_lang_String_Handler ()
+		{
+			if (cb_setRequestId_Ljava_lang_String_ == null) {
+				cb_setRequestId_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetRequestId_Ljava_lang_String_);
+			}
+			return cb_setRequestId_Ljava_lang_String_;
+		}
+
+		static void n_SetRequestId_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_requestId)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var requestId = JNIEnv.GetString (native_requestId, JniHandleOwnership.DoNotTransfer);
+			__this.RequestId = requestId;
+		}
+#pragma warning restore 0169
+
+		protected virtual unsafe string RequestId {
+			[Register ("getRequestId", "()Ljava/lang/String;", "GetGetRequestIdHandler")]
+			get {
+				const string __id = "getRequestId.()Ljava/lang/String;";
+				// TransferLocalRef hands the returned local reference to GetString, which deletes
+				// it after copying the text.
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setRequestId", "(Ljava/lang/String;)V", "GetSetRequestId_Ljava_lang_String_Handler")]
+			set {
+				// The reference is released in finally whether or not setRequestId throws on the
+				// Java side.
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+				const string __id = "setRequestId.(Ljava/lang/String;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static Delegate cb_cancel;
+#pragma warning disable 0169
+		static Delegate GetCancelHandler ()
+		{
+			if (cb_cancel == null) {
+				cb_cancel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Cancel);
+			}
+			return cb_cancel;
+		}
+
+		static void n_Cancel (IntPtr jnienv, IntPtr native__this)
+		{
+			// Runs when Java calls cancel on an instance whose managed subclass overrides Cancel.
+			global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Cancel ();
+		}
+#pragma warning restore 0169
+
+		[Register ("cancel", "()V", "GetCancelHandler")]
+		public virtual unsafe void Cancel ()
+		{
+			const string __id = "cancel.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate cb_executeAsyc;
+#pragma warning disable 0169
+		[Obsolete]
+		static Delegate GetExecuteAsycHandler ()
+		{
+			if (cb_executeAsyc == null) {
+				cb_executeAsyc = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ExecuteAsyc);
+			}
+			return cb_executeAsyc;
+		}
+
+		[Obsolete]
+		static void n_ExecuteAsyc (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ExecuteAsyc ();
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// Binds Java executeAsyc, a different method from executeAsync. Removing one does not
+		/// redirect callers to the other.
+		/// </summary>
+		[Obsolete ("deprecated")]
+		[Register ("executeAsyc", "()V", "GetExecuteAsycHandler")]
+		public virtual unsafe void ExecuteAsyc ()
+		{
+			const string __id = "executeAsyc.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate cb_executeAsync;
+#pragma warning disable 0169
+		static Delegate GetExecuteAsyncHandler ()
+		{
+			if (cb_executeAsync == null) {
+				cb_executeAsync = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ExecuteAsync);
+			}
+			return cb_executeAsync;
+		}
+
+		static void n_ExecuteAsync (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ExecuteAsync ();
+		}
+#pragma warning restore 0169
+
+		[Register ("executeAsync", "()V", "GetExecuteAsyncHandler")]
+		public virtual unsafe void ExecuteAsync ()
+		{
+			const string __id = "executeAsync.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate cb_onResponse_Landroid_os_Bundle_;
+#pragma warning disable 0169
+		static Delegate GetOnResponse_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onResponse_Landroid_os_Bundle_ == null) {
+				cb_onResponse_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnResponse_Landroid_os_Bundle_);
+			}
+			return cb_onResponse_Landroid_os_Bundle_;
+		}
+
+		static void n_OnResponse_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_response)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var response = global::Java.Lang.Object.GetObject<Android.OS.Bundle> (native_response, JniHandleOwnership.DoNotTransfer);
+			__this.OnResponse (response);
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// Public here, while the RequestCategory counterpart is protected. Changing the visibility
+		/// changes who outside the class may trigger onResponse.
+		/// </summary>
+		[Register ("onResponse", "(Landroid/os/Bundle;)V", "GetOnResponse_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnResponse (global::Android.OS.Bundle response)
+		{
+			const string __id = "onResponse.(Landroid/os/Bundle;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null response is forwarded to Java as a null reference.
+				__args [0] = new JniArgumentValue ((response == null) ? IntPtr.Zero : ((global::Java.Lang.Object) response).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Without this the Bundle wrapper could be collected during the call and its
+				// handle released while Java reads it.
+				global::System.GC.KeepAlive (response);
+			}
+		}
+
+		static Delegate cb_handleError_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetHandleError_ILjava_lang_String_Handler ()
+		{
+			if (cb_handleError_ILjava_lang_String_ == null) {
+				// The marshal delegate type must match the (int, String) shape of handleError, or
+				// the call corrupts its arguments.
+				cb_handleError_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_HandleError_ILjava_lang_String_);
+			}
+			return cb_handleError_ILjava_lang_String_;
+		}
+
+		static void n_HandleError_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int code, IntPtr native_message)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var message = JNIEnv.GetString (native_message, JniHandleOwnership.DoNotTransfer);
+			__this.HandleError (code, message);
+		}
+#pragma warning restore 0169
+
+		[Register ("handleError", "(ILjava/lang/String;)V", "GetHandleError_ILjava_lang_String_Handler")]
+		protected virtual unsafe void HandleError (int code, string message)
+		{
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				const string __id = "handleError.(ILjava/lang/String;)V";
+				// Argument order must follow "(ILjava/lang/String;)V": the code comes first, then
+				// the message.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (code);
+				__args [1] = new JniArgumentValue (native_message);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_message);
+			}
+		}
+
+		static Delegate cb_onError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_;
+#pragma warning disable 0169
+		static Delegate GetOnError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_Handler ()
+		{
+			if (cb_onError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_ == null) {
+				cb_onError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_);
+			}
+			return cb_onError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_;
+		}
+
+		static void n_OnError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_ (IntPtr jnienv, IntPtr native__this, IntPtr native_error)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var error = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.CatalogDataV1.Error> (native_error, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (error);
+		}
+#pragma warning restore 0169
+
+		/// <summary>
+		/// Registered under the same Java name as the Bundle overload. The signature alone selects
+		/// which one a Java call reaches.
+		/// </summary>
+		[Register ("onError", "(Laero/lorvolin/inflight/services/catalog/CatalogDataV1$Error;)V", "GetOnError_Laero_lorvolin_inflight_services_catalog_CatalogDataV1_Error_Handler")]
+		protected virtual unsafe void OnError (global::Aero.Lorvolin.Inflight.Services.Catalog.CatalogDataV1.Error error)
+		{
+			const string __id = "onError.(Laero/lorvolin/inflight/services/catalog/CatalogDataV1$Error;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (error);
+			}
+		}
+
+		static Delegate cb_onError_Landroid_os_Bundle_;
+#pragma warning disable 0169
+		static Delegate GetOnError_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onError_Landroid_os_Bundle_ == null) {
+				cb_onError_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnError_Landroid_os_Bundle_);
+			}
+			return cb_onError_Landroid_os_Bundle_;
+		}
+
+		static void n_OnError_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_error)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var error = global::Java.Lang.Object.GetObject<Android.OS.Bundle> (native_error, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (error);
+		}
+#pragma warning restore 0169
+
+		[Register ("onError", "(Landroid/os/Bundle;)V", "GetOnError_Landroid_os_Bundle_Handler")]
+		protected virtual unsafe void OnError (global::Android.OS.Bundle error)
+		{
+			const string __id = "onError.(Landroid/os/Bundle;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((error == null) ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (error);
+			}
+		}
+
+		static Delegate cb_post_Ljava_lang_Runnable_;
+#pragma warning disable 0169
+		static Delegate GetPost_Ljava_lang_Runnable_Handler ()
+		{
+			if (cb_post_Ljava_lang_Runnable_ == null) {
+				cb_post_Ljava_lang_Runnable_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Post_Ljava_lang_Runnable_);
+			}
+			return cb_post_Ljava_lang_Runnable_;
+		}
+
+		static void n_Post_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_runnable)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Catalog.RequestImage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// Borrows the Java runnable reference. Post receives a wrapper over the caller's
+			// object, not a copy.
+			var runnable = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_runnable, JniHandleOwnership.DoNotTransfer);
+			__this.Post (runnable);
+		}
+#pragma warning restore 0169
+
+		[Register ("post", "(Ljava/lang/Runnable;)V", "GetPost_Ljava_lang_Runnable_Handler")]
+		protected virtual unsafe void Post (global::Java.Lang.IRunnable runnable)
+		{
+			const string __id = "post.(Ljava/lang/Runnable;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// The explicit cast throws InvalidCastException for an IRunnable that does not
+				// derive from Java.Lang.Object. A null runnable is passed as null.
+				__args [0] = new JniArgumentValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Keeps the runnable wrapper reachable until Java has taken its own reference
+				// during post.
+				global::System.GC.KeepAlive (runnable);
+			}
+		}
+	}
+}

@@ -1,0 +1,46 @@
+namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses;
+
+/// <summary>
+/// Asks for passes for a set of passenger segments within one journey.
+/// </summary>
+public sealed class BoardingPassRequest : IEquatable<BoardingPassRequest>
+{
+	public string JourneyId { get; set; }
+	public ICollection<string> PassengerSegmentIds { get; set; }
+	
+	public static bool operator ==(BoardingPassRequest left, BoardingPassRequest right)
+	{
+		return object.Equals(objA: (object)left, objB: (object)right);
+	}
+	
+	public static bool operator !=(BoardingPassRequest left, BoardingPassRequest right)
+	{
+		return !(object.Equals(objA: (object)left, objB: (object)right));
+	}
+	
+	public bool Equals(BoardingPassRequest other)
+	{
+		if (other == null)
+		{
+			return false;
+		}
+		if (ReferenceEquals(objA: this, objB: other)) return true;
+		// The collections compared with == are checked by reference, not element by element.
+		return JourneyId == other.JourneyId && PassengerSegmentIds == other.PassengerSegmentIds;
+	}
+	
+	public override bool Equals(object obj)
+	{
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassRequest and var @as && Equals(other: @as)))
+		{
+			return true;
+		}
+		return false;
+	}
+	
+	public override int GetHashCode()
+	{
+		// The hash of the collection part follows its reference, in line with Equals.
+		return (JourneyId: JourneyId, PassengerSegmentIds: PassengerSegmentIds).GetHashCode();
+	}
+}

@@ -1,0 +1,51 @@
+namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses;
+
+/// <summary>
+/// Results for one journey and confirmation code.
+/// </summary>
+public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
+{
+	public string ConfirmationCode { get; set; }
+	public string JourneyId { get; set; }
+	public ICollection<BoardingPassResult> Results { get; set; }
+	
+	public static bool operator ==(BoardingPassResponse left, BoardingPassResponse right)
+	{
+		return object.Equals(objA: (object)left, objB: (object)right);
+	}
+	
+	public static bool operator !=(BoardingPassResponse left, BoardingPassResponse right)
+	{
+		return !(object.Equals(objA: (object)left, objB: (object)right));
+	}
+	
+	public bool Equals(BoardingPassResponse other)
+	{
+		if (other == null)
+		{
+			return false;
+		}
+		if (ReferenceEquals(objA: this, objB: other)) return true;
+		// Counts must match before the element check; element check treats a null Results list
+		// here as empty.
+		return ConfirmationCode == other.ConfirmationCode
+		    && JourneyId == other.JourneyId
+		    && Results.Count == other.Results.Count
+		    && (Results ?? new List<BoardingPassResult>())
+		    .All(predicate: new Func<BoardingPassResult, bool>(other.Results.Contains));
+	}
+	
+	public override bool Equals(object obj)
+	{
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassResponse and var @as && Equals(other: @as)))
+		{
+			return true;
+		}
+		return false;
+	}
+	
+	public override int GetHashCode()
+	{
+		return (ConfirmationCode: ConfirmationCode, JourneyId: JourneyId, Results: Results).GetHashCode();
+	}
+}

@@ -1,0 +1,48 @@
+namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
+
+/// <summary>
+/// Holds the per-passenger results of a loyalty error.
+/// </summary>
+public sealed class LoyaltyErrorPayload
+{
+    public ICollection<PassengerResponseResult> Results { get; set; } = null!;
+
+    public static bool operator ==(LoyaltyErrorPayload? left, LoyaltyErrorPayload? right)
+    {
+        return Equals(left, right);
+    }
+
+    public static bool operator !=(LoyaltyErrorPayload? left, LoyaltyErrorPayload? right)
+    {
+        return !Equals(left, right);
+    }
+
+    public bool Equals(LoyaltyErrorPayload? other)
+    {
+        if (other is null)
+        {
+            return false;
+        }
+
+        if (ReferenceEquals(this, other))
+        {
+            return true;
+        }
+
+        // A null Results counts as empty. The check is one-way: each result here must be contained
+        // in other's results.
+        return (Results ?? new List<PassengerResponseResult>()).All(
+            (other.Results ?? new List<PassengerResponseResult>()).Contains);
+    }
+
+    public override bool Equals(object? obj)
+    {
+        return ReferenceEquals(this, obj) || obj is LoyaltyErrorPayload other && Equals(other);
+    }
+
+    public override int GetHashCode()
+    {
+        // Results is declared non-null, so it must be set before hashing.
+        return Results.GetHashCode();
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json.Serialization;
+
+namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
+{
+    /// <summary>
+    /// A price list that maps to the JSON property "ProductPrice".
+    /// </summary>
+    public sealed class ProductPrice : IEquatable<ProductPrice>
+    {
+        /// <summary>
+        /// Without this name the serialiser would read and write the property as
+        /// "ProductPriceItems".
+        /// </summary>
+        [JsonPropertyName("ProductPrice")]
+        public ICollection<ProductPriceItem> ProductPriceItems { get; set; }
+
+        /// <summary>
+        /// Compares two objects.
+        /// </summary>
+        /// <param name="left">The left object.</param>
+        /// <param name="right">The right object.</param>
+        /// <returns>True if equal; otherwise, false.</returns>
+        public static bool operator ==(ProductPrice left, ProductPrice right)
+        {
+            return Equals(left, right);
+        }
+
+        /// <summary>
+        /// Compares two objects.
+        /// </summary>
+        /// <param name="left">The left object.</param>
+        /// <param name="right">The right object.</param>
+        /// <returns>False if equal; otherwise, true.</returns>
+        public static bool operator !=(ProductPrice left, ProductPrice right)
+        {
+            return !Equals(left, right);
+        }
+
+        /// <summary>
+        /// <see cref="IEquatable{T}"/>
+        /// </summary>
+        public bool Equals(ProductPrice other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+
+            if (ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            // Containment is checked in one direction only, so a longer other list still counts as
+            // equal; a null list counts as empty.
+            return (ProductPriceItems ?? new List<ProductPriceItem>())
+                .All((other.ProductPriceItems ?? new List<ProductPriceItem>()).Contains);
+        }
+
+        /// <summary>
+        /// <see cref="IEquatable{T}"/>
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return ReferenceEquals(this, obj) || obj is ProductPrice other && Equals(other);
+        }
+
+        /// <summary>
+        /// <see cref="IEquatable{T}"/>
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Hashes the collection reference and throws when the collection is null.
+            return ProductPriceItems.GetHashCode();
+        }
+    }
+}

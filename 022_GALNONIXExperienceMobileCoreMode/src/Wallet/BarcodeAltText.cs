@@ -1,0 +1,47 @@
+using System;
+using System.Text.Json.Serialization;
+
+namespace GALNONIX.Experience.Mobile.Core.Models.Wallet;
+
+/// <summary>
+/// Single-string wrapper for the text shown with the barcode; equality and hash follow Value alone.
+/// </summary>
+public class BarcodeAltText : IEquatable<BarcodeAltText>
+{
+    public string Value { get; set; }
+
+    public bool Equals(BarcodeAltText other)
+    {
+        if (other is null) {
+            return false;
+        }
+
+        if (ReferenceEquals(this, other)) {
+            return true;
+        }
+
+        // Ordinal string comparison; two null Values are equal.
+        return Value == other.Value;
+    }
+
+    public override bool Equals(object obj)
+    {
+        return ReferenceEquals(this, obj) || obj is BarcodeAltText other && Equals(other);
+    }
+
+    public override int GetHashCode()
+    {
+        // A null Value throws here, though Equals accepts null.
+        return Value.GetHashCode();
+    }
+
+    public static bool operator ==(BarcodeAltText left, BarcodeAltText right)
+    {
+        return Equals(left, right);
+    }
+
+    public static bool operator !=(BarcodeAltText left, BarcodeAltText right)
+    {
+        return !Equals(left, right);
+    }
+}

@@ -1,0 +1,18 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+
+namespace SyneRen.Controls.Booking
+{
+    [XamlFilePathAttribute("Controls/Booking/ApplyGiftCardControlView.xaml")]
+    public partial class ApplyGiftCardControlView : ContentView
+    {
+        /// <summary>
+        /// Has no code-behind logic; the XAML bindings expect a BindingContext from the host page.
+        /// </summary>
+        public ApplyGiftCardControlView()
+        {
+            // Must run first, because it builds the XAML tree that those bindings attach to.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace SyneRen.Controls.Booking;
+
+using Core.Constants;
+
+using static BookingPaymentFormControlView;
+
+public partial class GiftCardDetailsControlView : ContentView
+{
+    /// <summary>
+    /// View has no code-behind logic; fields and apply bind to the inherited BindingContext.
+    /// </summary>
+    public GiftCardDetailsControlView()
+    {
+        InitializeComponent();
+    }
+}

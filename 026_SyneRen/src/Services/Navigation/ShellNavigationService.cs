@@ -1,0 +1,167 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Models.Navigation;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using Serilog;
+
+namespace SyneRen.Services.Navigation;
+
+/// <summary>
+/// Navigation Service for Shell.
+/// </summary>
+public class ShellNavigationService : INavigationService
+{
+    /// <summary> 
+    /// Initializes a new instance of the <see cref="ShellNavigationService"/> class. 
+    /// </summary> 
+    public ShellNavigationService()
+    {
+    }
+
+    /// <inheritdoc />
+    public async Task NavigateAsync<T>(NavigationType navigationType = NavigationType.PushAsync)
+        where T : IViewModelBase, new()
+    {
+        try
+        {
+            T pageModel = new();
+            // Prepare runs before the page is created, so the page binds to a view model that
+            // already holds its input.
+            pageModel.Prepare();
+
+            await DoNavigate(navigationType, pageModel);
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, "Failed to navigate.");
+            // Rethrown after logging so callers still see the failure.
+            throw;
+        }
+    }
+
+    /// <inheritdoc />
+    public async Task NavigateAsync<T, M>(M model, NavigationType navigationType = NavigationType.PushAsync)
+        where T : IViewModelBase<M>, new()
+        where M : class
+    {
+        try
+        {
+            T pageModel = new();
+            pageModel.Prepare(model);
+
+            await DoNavigate(navigationType, pageModel);
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, "Failed to navigate.");
+            throw;
+        }
+    }
+
+    /// <inheritdoc />
+    public async Task<R> NavigateAsync<T, M, R>(M model, NavigationType navigationType = NavigationType.PushAsync)
+        where T : IViewModelBase<M, R>, new()
+        where M : class
+        where R : class
+    {
+        try
+        {
+            T pageModel = new();
+            pageModel.Prepare(model);
+
+            await DoNavigate(navigationType, pageModel);
+
+            // Completes only when the view model supplies its result; the page push has already
+            // finished, so this await spans the whole time the screen is open.
+            return await pageModel.WaitForResultAsync();
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, "Failed to navigate.");
+            throw;
+        }
+    }
+
+    /// <inheritdoc />
+    public async Task CloseAsync()
+    {
+        try
+        {
+            // Closes the topmost screen: a modal wins over a pushed page. With both stacks empty
+            // nothing happens.
+            if (Shell.Current.Navigation.ModalStack.Count > 0)
+            {
+                await Shell.Current.Navigation.PopModalAsync();
+            }
+            else if (Shell.Current.Navigation.NavigationStack.Count > 0)
+            {
+                await Shell.Current.Navigation.PopAsync();
+            }
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, "Failed to close.");
+            throw;
+        }
+    }
+
+    /// <inheritdoc />
+    public async Task PopToRootAsync()
+    {
+        try
+        {
+            // Modals sit above the Shell navigation stack, so all of them are dismissed first;
+            // otherwise PopToRootAsync would leave them covering the root page.
+            while (Shell.Current.Navigation.ModalStack.Count > 0)
+            {
+                await Shell.Current.Navigation.PopModalAsync();
+            }
+
+            if (Shell.Current.Navigation.NavigationStack.Count > 0)
+            {
+                await Shell.Current.Navigation.PopToRootAsync();
+            }
+        }
+        catch (Exception ex)
+        {
+            Log.Error(ex, "Failed to pop to root.");
+            throw;
+        }
+    }
+
+    /// <inheritdoc />
+    public void ChangeTab(string pageName)
+    {
+        // Route matching ignores case, so "Home" and "home" select the same tab. An unknown name
+        // leaves the current tab unchanged without logging.
+        ShellSection tab = Shell.Current.CurrentItem.Items.FirstOrDefault(i => i.Route.Equals(pageName, StringComparison.InvariantCultureIgnoreCase));
+
+        if (tab is not null)
+        {
+            Shell.Current.CurrentItem.CurrentItem = tab;
+        }
+    }
+
+    private static async Task DoNavigate<T>(NavigationType navigationType, T pageModel)
+        where T : IViewModelBase, new()
+    {
+        Page page = pageModel.GetPage();
+
+#pragma warning disable RCS1046
+        // Any other navigation type falls through silently, so the page is built but never shown.
+        switch (navigationType)
+        {
+            case NavigationType.PushAsync:
+                // Pushes are marshalled to the main thread because callers may await from a
+                // background thread.
+                await MainThread.InvokeOnMainThreadAsync(async () => await Shell.Current.Navigation.PushAsync(page));
+                break;
+            case NavigationType.PushModalAsync:
+                await MainThread.InvokeOnMainThreadAsync(async () => await Shell.Current.Navigation.PushModalAsync(page));
+                break;
+        }
+    }
+}

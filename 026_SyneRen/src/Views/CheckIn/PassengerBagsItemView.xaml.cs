@@ -1,0 +1,45 @@
+using SyneRen.Core.Constants;
+using SyneRen.Core.Interfaces.Common;
+using SyneRen.Core.Interfaces.Common.Utilities;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace SyneRen.Views.CheckIn;
+
+public partial class PassengerBagsItemView {
+	/// <summary>
+	/// Present the passenger information
+	/// </summary>
+	public PassengerBagsItemView() {
+		InitializeComponent();
+		try {
+			// Only tablets size the row to the orientation; on phones the width request is left
+			// unset and the row fills horizontally.
+			if (DeviceInfo.Idiom == DeviceIdiom.Tablet) {
+				UpdateTabletUI();
+				// The handler is attached only on tablets, so phones never react to display
+				// changes.
+				DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
+			}
+		}
+		catch (Exception ex) {
+			// A failure here is logged and the row still shows at its default width.
+			Application.Current!.Handler!.MauiContext!.Services.GetService<ILogService>()!.Error(ex, "Failed to attempt orientation");
+		}
+	}
+	
+	/// <summary>
+	/// Changes Width of UI
+	/// </summary>
+	private void UpdateTabletUI() {
+		PassengerBagItemView.WidthRequest = TabletConstant.UpdateUIBasedOnOrientation(DeviceDisplay.MainDisplayInfo.Orientation);
+	}
+	/// <summary>
+	/// Changes UI on orientation change
+	/// </summary>
+	/// <param name="sender"></param>
+	/// <param name="e"></param>
+	private void Current_MainDisplayInfoChanged(object? sender, DisplayInfoChangedEventArgs e) {
+		UpdateTabletUI();
+	}
+
+}

@@ -1,0 +1,11 @@
+using CommunityToolkit.Maui.Behaviors;
+
+namespace SyneRen.Views;
+
+public partial class TalrivanPNRCodeShareView : Border
+{
+    public TalrivanPNRCodeShareView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,5 @@
+namespace SyneRen.Galralio.Android {
+    
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+    }
+}

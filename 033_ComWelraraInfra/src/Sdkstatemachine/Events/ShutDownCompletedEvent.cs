@@ -1,0 +1,89 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Welrara.Infra.Sdkstatemachine.Events {
+                    [global::Android.Runtime.Register("com/welrara/infra/sdkstatemachine/events/ShutDownCompletedEvent", DoNotGenerateAcw=true)]
+public class ShutDownCompletedEvent : global::Com.Welrara.Infra.Statemachine.BaseEvent {
+
+		static Delegate? cb_accept_Lcom_welrara_infra_statemachine_interfaces_IState_;
+#pragma warning disable 0169
+		static Delegate GetAccept_Lcom_welrara_infra_statemachine_interfaces_IState_Handler ()
+		{
+			// Caches one delegate so the callback stays referenced and is not rebuilt on each
+			// lookup.
+			if (cb_accept_Lcom_welrara_infra_statemachine_interfaces_IState_ == null)
+				cb_accept_Lcom_welrara_infra_statemachine_interfaces_IState_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Accept_Lcom_welrara_infra_statemachine_interfaces_IState_);
+			return cb_accept_Lcom_welrara_infra_statemachine_interfaces_IState_;
+		}
+
+		static void n_Accept_Lcom_welrara_infra_statemachine_interfaces_IState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
+		{
+			// The Java caller keeps ownership of both handles.
+			ShutDownCompletedEvent __this = global::Java.Lang.Object.GetObject<Com.Welrara.Infra.Sdkstatemachine.Events.ShutDownCompletedEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Welrara.Infra.Statemachine.Interfaces.IState? state = global::Java.Lang.Object.GetObject<Com.Welrara.Infra.Statemachine.Interfaces.IState> (native_state, JniHandleOwnership.DoNotTransfer);
+			__this.Accept (state);
+		}
+#pragma warning restore 0169
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected ShutDownCompletedEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/welrara/infra/sdkstatemachine/events/ShutDownCompletedEvent", typeof (ShutDownCompletedEvent));
+
+		[Register (".ctor", "()V", "")]
+		public unsafe ShutDownCompletedEvent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skips creation when the handle is already set, as happens when the Java side builds
+			// this peer itself.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// Allocates the Java object, transfers its local reference to this wrapper, then runs
+			// the Java constructor; the handle must be set before the last step.
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		[global::Android.Runtime.Register ("accept", "(Lcom/welrara/infra/statemachine/interfaces/IState;)V", "GetAccept_Lcom_welrara_infra_statemachine_interfaces_IState_Handler")]
+		public override unsafe void Accept (global::Com.Welrara.Infra.Statemachine.Interfaces.IState? state)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// Null maps to a null Java reference; any other state must be a Java.Lang.Object
+				// peer, or the cast throws.
+				__args [0] = new JniArgumentValue ((state == null) ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("accept.(Lcom/welrara/infra/statemachine/interfaces/IState;)V", this, __args);
+			} finally {
+				// Holds the state wrapper alive until the Java method returns; otherwise its
+				// handle could be freed by collection during the call.
+				global::System.GC.KeepAlive (state);
+			}
+		}
+
+	}
+}
