@@ -21,32 +21,24 @@ namespace ApiDefinition {
 		/// Every overload targets the same C entry point. The declared parameters must match the
 		/// selector's argument count and types, because the entry point does no checking.
 		/// </summary>
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public extern static IntPtr IntPtr_objc_msgSend (IntPtr receiever, IntPtr selector);
+		public static IntPtr IntPtr_objc_msgSend (IntPtr receiever, IntPtr selector) => global::ObjCRuntime.Messaging.objc_msgSend (receiever, selector);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public extern static IntPtr IntPtr_objc_msgSendSuper (IntPtr receiever, IntPtr selector);
+		public static IntPtr IntPtr_objc_msgSendSuper (IntPtr receiever, IntPtr selector) => global::ObjCRuntime.Messaging.objc_msgSendSuper (receiever, selector);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public extern static IntPtr IntPtr_objc_msgSend_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1);
+		public static IntPtr IntPtr_objc_msgSend_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1) => global::ObjCRuntime.Messaging.objc_msgSend (receiever, selector, arg1);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public extern static IntPtr IntPtr_objc_msgSendSuper_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1);
+		public static IntPtr IntPtr_objc_msgSendSuper_IntPtr (IntPtr receiever, IntPtr selector, IntPtr arg1) => global::ObjCRuntime.Messaging.objc_msgSendSuper (receiever, selector, arg1);
 
 		/// <summary>
 		/// There are five pointer arguments: four strings and the block, in selector order.
 		/// </summary>
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public extern static void void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1, global::ObjCRuntime.NativeHandle arg2, global::ObjCRuntime.NativeHandle arg3, global::ObjCRuntime.NativeHandle arg4, global::ObjCRuntime.NativeHandle arg5);
+		public static void void_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1, global::ObjCRuntime.NativeHandle arg2, global::ObjCRuntime.NativeHandle arg3, global::ObjCRuntime.NativeHandle arg4, global::ObjCRuntime.NativeHandle arg5) => global::ObjCRuntime.Messaging.objc_msgSend (receiver, selector, arg1, arg2, arg3, arg4, arg5);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public extern static void void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1, global::ObjCRuntime.NativeHandle arg2, global::ObjCRuntime.NativeHandle arg3, global::ObjCRuntime.NativeHandle arg4, global::ObjCRuntime.NativeHandle arg5);
+		public static void void_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1, global::ObjCRuntime.NativeHandle arg2, global::ObjCRuntime.NativeHandle arg3, global::ObjCRuntime.NativeHandle arg4, global::ObjCRuntime.NativeHandle arg5) => global::ObjCRuntime.Messaging.objc_msgSendSuper (receiver, selector, arg1, arg2, arg3, arg4, arg5);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-		public extern static void void_objc_msgSend_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1);
+		public static void void_objc_msgSend_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1) => global::ObjCRuntime.Messaging.objc_msgSend (receiver, selector, arg1);
 
-		[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-		public extern static void void_objc_msgSendSuper_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1);
+		public static void void_objc_msgSendSuper_NativeHandle (IntPtr receiver, IntPtr selector, global::ObjCRuntime.NativeHandle arg1) => global::ObjCRuntime.Messaging.objc_msgSendSuper (receiver, selector, arg1);
 
 		/// <summary>
 		/// Constructors compare against this assembly to decide between direct sends and super

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using BoardingStatus = GALNONIX.Experience.Mobile.Core.Models.Flights.BoardingStatus;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 {

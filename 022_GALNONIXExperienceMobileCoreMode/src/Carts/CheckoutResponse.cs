@@ -9,6 +9,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
         SeatPaymentFailure,
         SeatFulfillmentFailure,
         BagPaymentFailure,
-        BagFulfillmentFailure
+        BagFulfillmentFailure,
+        NewPassengerSuccess,
+        NewPassengerFailure,
+        NewServiceOnNewPassengerSuccess,
+        NewServiceOnNewPassengerFailure
     }
 }

@@ -8,6 +8,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
         SeatAssignment,
         SeatPayment,
         BagFulfillment,
-        BagPayment
+        BagPayment,
+        ExistingPassenger,
+        NewPassenger,
+        ExistingPassengerExistingService,
+        NewPassengerNewService
     }
 }

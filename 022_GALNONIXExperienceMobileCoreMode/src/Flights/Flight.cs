@@ -1,6 +1,7 @@
 using System.Text.Json.Serialization;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Flights.V2;
+using AirportDateTime = GALNONIX.Experience.Mobile.Core.Models.Common.AirportDateTime;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.Flights;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Serialization;
 using GALNONIX.Experience.Mobile.Core.Converters;
+using MilitaryTravelType = GALNONIX.Experience.Mobile.Core.Models.Catalogs.MilitaryTravelType;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 {
@@ -37,6 +38,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
         public string FirstName { get; set; }
 
         public string PassengerId { get; set; }
+
+        public string ExternalId { get; set; }
 
         public string AssociatedAdultPassengerId { get; set; }
 
@@ -119,6 +122,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
                    && LastName == other.LastName
                    && FirstName == other.FirstName
                    && PassengerId == other.PassengerId
+                   && ExternalId == other.ExternalId
                    && AssociatedAdultPassengerId == other.AssociatedAdultPassengerId
                    && SeatNumber == other.SeatNumber
                    && SeatCategory == other.SeatCategory
@@ -154,7 +158,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
             // Only the item count enters the hash, which keeps it consistent with the
             // order-insensitive comparison in Equals. Lists of equal length with different items
             // therefore share a hash.
-            return (BoardingPassData, BoardingZone, BookingClass, FlightId, IsPassportRequired, IsTsaPreCheck, LastName, FirstName, PassengerId, AssociatedAdultPassengerId, SeatNumber, SeatCategory, CabinType, IsPassTraveler, IsPositiveSpace, Ticket, AccompaniedMinorConfirmationCode, Lounge, IsCheckedIn, CanCheckIn, AlertReasonCode, DhsStatus, MarketType, MilitaryTravelType, AncillaryItems?.Count, SpecialRequest, IsWithInfant, AssociatedInfantPassengerId, PassengerSegmentId, IsSelectee, PassengerNameNumber).GetHashCode();
+            return (BoardingPassData, BoardingZone, BookingClass, FlightId, IsPassportRequired, IsTsaPreCheck, LastName, FirstName, PassengerId, ExternalId, AssociatedAdultPassengerId, SeatNumber, SeatCategory, CabinType, IsPassTraveler, IsPositiveSpace, Ticket, AccompaniedMinorConfirmationCode, Lounge, IsCheckedIn, CanCheckIn, AlertReasonCode, DhsStatus, MarketType, MilitaryTravelType, AncillaryItems?.Count, SpecialRequest, IsWithInfant, AssociatedInfantPassengerId, PassengerSegmentId, IsSelectee, PassengerNameNumber).GetHashCode();
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Text.Json.Serialization;
 using GALNONIX.Experience.Mobile.Core.Converters;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.ResTrips;
+using Flight = GALNONIX.Experience.Mobile.Core.Models.Flights.Flight;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 {

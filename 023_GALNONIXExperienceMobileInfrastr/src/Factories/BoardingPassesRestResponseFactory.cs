@@ -1,4 +1,5 @@
 using GALNONIX.Experience.Mobile.Core.Models.BoardingPasses;
+using Error = GALNONIX.Experience.Mobile.Core.Models.Common.Error;
 
 namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 {

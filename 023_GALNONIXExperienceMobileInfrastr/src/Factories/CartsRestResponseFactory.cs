@@ -107,16 +107,16 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                 {
                     switch (partialSuccess.RangeReference)
                     {
-                        case PartialSuccessRange.ExistingPassenger:
+                        case PartialSuccessRange.SeatAssignment:
                             hasSuccess = true;
                             break;
-                        case PartialSuccessRange.NewPassenger:
+                        case PartialSuccessRange.SeatPayment:
                             hasFailure = true;
                             break;
-                        case PartialSuccessRange.ExistingPassengerExistingService:
+                        case PartialSuccessRange.BagFulfillment:
                             hasNewFailure = true;
                             break;
-                        case PartialSuccessRange.NewPassengerNewService:
+                        case PartialSuccessRange.BagPayment:
                             hasNewPassenger = true;
                             break;
                     }
@@ -128,20 +128,20 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             // entries.
             if (hasFailure)
             {
-                checkoutResponses.Add(CheckoutResponse.NewPassengerFailure);
+                checkoutResponses.Add(CheckoutResponse.SeatPaymentFailure);
             }
             else if (hasSuccess)
             {
-                checkoutResponses.Add(CheckoutResponse.NewPassengerSuccess);
+                checkoutResponses.Add(CheckoutResponse.SeatFulfillmentFailure);
             }
 
             if (hasNewPassenger)
             {
-                checkoutResponses.Add(CheckoutResponse.NewServiceOnNewPassengerSuccess);
+                checkoutResponses.Add(CheckoutResponse.BagPaymentFailure);
             }
             else if (hasNewFailure)
             {
-                checkoutResponses.Add(CheckoutResponse.NewServiceOnNewPassengerFailure);
+                checkoutResponses.Add(CheckoutResponse.BagFulfillmentFailure);
             }
 
             return checkoutResponses;

@@ -181,7 +181,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                     // LastName throws a NullReferenceException from ToUpper.
                     request.AddQueryParameter("passengers", 
                                               string.Join(",", passengers.Select(x => x.LastName.ToUpper())
-                                              .Zip(passengers.Select(x => x.ExternalId),
+                                              .Zip(passengers.Select(x => x.PassengerId),
                                                   (lastName, externalId) => $"{lastName}-{externalId}")));
                 }
             }

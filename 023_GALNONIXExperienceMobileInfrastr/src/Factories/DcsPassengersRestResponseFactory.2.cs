@@ -1,5 +1,4 @@
 using System.Net;
-using GALNONIX.Experience.Mobile.Core.Extensions;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
@@ -11,7 +10,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories;
 /// traveler numbers into typed results or exceptions. Each handler runs the shared error,
 /// obsolete-API and header checks before it inspects the status code.
 /// </summary>
-internal sealed class DcsPassengersRestResponseFactory
+internal sealed partial class DcsPassengersRestResponseFactory
 {
     private readonly IRateLimitingService _rateLimitingService;
     private readonly GenericRestResponseFactory<PassportsResponse> _dcsPassengersPostPassportsRestResponseFactory;

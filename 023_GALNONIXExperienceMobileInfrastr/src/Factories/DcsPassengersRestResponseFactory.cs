@@ -1,4 +1,9 @@
+using System.Net;
+using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
+using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
+using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
+using GALNONIX.Experience.Mobile.Core.SerializationContexts;
 
 namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 {
@@ -6,12 +11,15 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
     /// Holds one typed response reader per endpoint. Every handler runs the same three checks
     /// before looking at the status code.
     /// </summary>
-    internal sealed class DcsPassengersRestResponseFactory
+    internal sealed partial class DcsPassengersRestResponseFactory
     {
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
         private readonly IRateLimitingService _rateLimitingService;
         private readonly GenericRestResponseFactory<MissingRegulatoryDetailsResponse> _dcsPassengersMissingRegulatoryDetailsRestResponseFactory;
         private readonly GenericRestResponseFactory<PostPassportResponse> _dcsPassengersPostPassportsRestResponseFactory;
-        private readonly GenericRestResponseFactory<CheckinResponse> _dcsPassengersCheckinResponseFactory;
+#endif
+        private readonly GenericRestResponseFactory<CheckinResponse> _dcsPassengersCheckinResponseFactory = new GenericRestResponseFactory<CheckinResponse>(CamelCaseSourceGenerationContext.Default);
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
         private readonly GenericRestResponseFactory<PatchPersonalDetailsResponse> _dcsPassengersPatchPersonalDetailsRestResponseFactory;
         private readonly GenericRestResponseFactory<PostAddressResponse> _dcsPassengersPostAddressRestResponseFactory;
         private readonly GenericRestResponseFactory<PostEmergencyContactResponse> _dcsPassengersPostEmergencyContactRestResponseFactory;
@@ -36,7 +44,9 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             _dcsPassengersPatchLoyaltyRestResponseFactory = new GenericRestResponseFactory<LoyaltyResponse>(CamelCaseSourceGenerationContext.Default);
             _dcsPassengersPostContactTracingRestResponseFactory = new GenericRestResponseFactory<PostContactTracingResponse>(CamelCaseSourceGenerationContext.Default);
         }
+#endif
 
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
         /// <summary>
         /// Accepts 200 or 207 and reads the body. Any other status that got past the checks ends as
         /// an ApiException.
@@ -91,6 +101,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                 }
             };
         }
+#endif
 
         /// <summary>
         /// Accepts 200 or 207. A partial check-in comes back as a normal result, not an exception.
@@ -118,6 +129,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             };
         }
 
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
         /// <summary>
         /// Accepts 200 or 207 and reads the body. Other statuses become an ApiException with the
         /// correlation id.
@@ -330,5 +342,6 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                 }
             };
         }
+#endif
     }
 }

@@ -1,7 +1,5 @@
 using System.Net;
 using System.Net.Http;
-using GALNONIX.Experience.Mobile.Core.Debugging;
-using GALNONIX.Experience.Mobile.Core.Extensions;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;

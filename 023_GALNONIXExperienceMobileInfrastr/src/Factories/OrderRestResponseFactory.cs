@@ -1,8 +1,6 @@
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Json;
-using GALNONIX.Experience.Mobile.Core.Debugging;
-using GALNONIX.Experience.Mobile.Core.Extensions;
 using Net = System.Net;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Common;

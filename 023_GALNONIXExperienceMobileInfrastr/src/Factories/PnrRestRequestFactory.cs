@@ -146,7 +146,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                     {
                         Card = new Card
                         {
-                            CardType = CardType.MasterCard,
+                            CardType = CardType.CA,
                             TokenId = "YOUR_PAYMENT_TOKEN_ID",
                             Expiration = "2029-02"
                         }

@@ -1,6 +1,5 @@
 using System.Net.Http;
 using GALNONIX.Experience.Mobile.Core;
-using GALNONIX.Experience.Mobile.Core.Debugging;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;

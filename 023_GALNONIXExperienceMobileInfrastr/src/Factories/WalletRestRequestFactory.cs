@@ -1,5 +1,6 @@
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
+using Headers = GALNONIX.Experience.Mobile.Core.Models.Configuration.Headers;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Wallet;
 using GALNONIX.Experience.Mobile.Core.Models.Wallet.LoyaltyPasses;

@@ -9,7 +9,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Services;
 /// Holds the shared HttpClient, headers and connectivity check, and disposes the client when the
 /// service is disposed.
 /// </summary>
-public abstract class BaseService : IDisposable
+public abstract partial class BaseService : IDisposable
 {
     private bool disposedValue;
 

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
-using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.SeatMaps;
 using GALNONIX.Experience.Mobile.Infrastructure.Factories;
 
 namespace GALNONIX.Experience.Mobile.Infrastructure.Services;

@@ -49,7 +49,7 @@ namespace GALNONIX.Payment.Mobile.Infrastructure.Factories
                 // are comma-joined, e.g. ["a","b"] becomes "a,b".
                 var errors = paymentError.ModelState.Select(error => new Error
                 {
-                    Code = error.Key,
+                    Element = error.Key,
                     Message = string.Join(",", error.Value)
                 }).ToList();
                 // One error throws a plain ApiException so callers can catch it directly; two or

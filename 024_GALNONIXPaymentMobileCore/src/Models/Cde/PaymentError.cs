@@ -29,7 +29,7 @@ namespace GALNONIX.Payment.Mobile.Core.Models.Cde
         }
         public override bool Equals(object obj)
         {
-            return ReferenceEquals(this, obj) || obj is PaymentCard paymentCard && Equals(paymentCard);
+            return ReferenceEquals(this, obj) || obj is PaymentError paymentError && Equals(paymentError);
         }
         public override int GetHashCode()
         {

@@ -1,0 +1,6 @@
+// Stand-in for the iOS host: ObjCRuntime.OptionalMemberAttribute (metadata for bindings; the stand-in reads Export/Register/BlockProxy).
+namespace ObjCRuntime {
+	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class OptionalMemberAttribute : Attribute {
+	}
+}
