@@ -73,7 +73,7 @@ namespace Com.Obdeza.Mobileprotect.Model
         {
         }
 
-        public string EventName
+        public unsafe string EventName
         {
             [Register("getEventName", "()Ljava/lang/String;", "")]
             get
@@ -109,7 +109,7 @@ namespace Com.Obdeza.Mobileprotect.Model
         }
 
         [Register("values", "()[Lcom/obdeza/mobileprotect/model/CallbackEvent;", "")]
-        public static CallbackEvent[] Values()
+        public static unsafe CallbackEvent[] Values()
         {
             JniObjectReference result = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/obdeza/mobileprotect/model/CallbackEvent;", null);
             // The whole array reference is consumed here; each element is wrapped as a

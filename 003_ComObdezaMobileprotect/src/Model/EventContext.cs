@@ -96,7 +96,7 @@ namespace Com.Obdeza.Mobileprotect.Model
             return JavaDictionary<string, string>.ToLocalJniHandle(eventContext.ContextValuesMap);
         }
 
-        public virtual IDictionary<string, string> ContextValuesMap
+        public virtual unsafe IDictionary<string, string> ContextValuesMap
         {
             [Register("getContextValuesMap", "()Ljava/util/Map;", "GetGetContextValuesMapHandler")]
             get
@@ -122,7 +122,7 @@ namespace Com.Obdeza.Mobileprotect.Model
             return JNIEnv.ToLocalJniHandle(eventContext.EventContextJson);
         }
 
-        public virtual Org.Json.JSONObject EventContextJson
+        public virtual unsafe Org.Json.JSONObject EventContextJson
         {
             [Register("getEventContextJson", "()Lorg/json/JSONObject;", "GetGetEventContextJsonHandler")]
             get

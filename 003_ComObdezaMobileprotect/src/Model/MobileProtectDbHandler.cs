@@ -67,7 +67,7 @@ namespace Com.Obdeza.Mobileprotect.Model
             return JavaList<SdkEvent>.ToLocalJniHandle(handler.AllSdkEvents);
         }
 
-        public virtual IList<SdkEvent> AllSdkEvents
+        public virtual unsafe IList<SdkEvent> AllSdkEvents
         {
             [Register("getAllSdkEvents", "()Ljava/util/List;", "GetGetAllSdkEventsHandler")]
             get

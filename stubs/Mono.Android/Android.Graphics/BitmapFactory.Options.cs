@@ -1,0 +1,35 @@
+// Stand-in for the Android host (Mono.Android): android.graphics.BitmapFactory.Options, bound as the bindings call it;
+// calls reach the stand-in's table (Java.Interop.JniHost).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Graphics
+{
+	public partial class BitmapFactory
+	{
+		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
+		public partial class Options : Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/BitmapFactory$Options", typeof (Options));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			protected Options (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			[Register (".ctor", "()V", "")]
+			public unsafe Options () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Android host (Mono.Android): androidx.room.RoomDatabase, bound as the bindings call it; calls reach
+// the stand-in's table (Java.Interop.JniHost).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Room
+{
+	[Register ("androidx/room/RoomDatabase", DoNotGenerateAcw = true)]
+	public abstract partial class RoomDatabase : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/room/RoomDatabase", typeof (RoomDatabase));
+
+		internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected RoomDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
