@@ -10,7 +10,7 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.V1 {
 	/// ISurveyEventListenerImplementor.
 	/// </summary>
 	[Register ("aero/lorvolin/inflight/services/surveys/v1/ISurveyEventListener", DoNotGenerateAcw=true)]
-	internal interface ISurveyEventListener : global::Java.Interop.IJavaPeerable {
+	internal interface ISurveyEventListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		
 		/// <summary>
 		/// The third string names the handler method and assembly the runtime uses to hook up

@@ -178,7 +178,7 @@ public class WeatherIcon : Java.Lang.Object
     }
 
     [Register(".ctor", "()V", "")]
-    public WeatherIcon()
+    public unsafe WeatherIcon()
         : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // Handle is already set when the runtime is wrapping an instance that Java created, so no

@@ -62,7 +62,7 @@ namespace Com.Galralio.Jvision.Jvmrzjava.Swig {
 		/// FinishCreateInstance below.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public JVMrzJavaJNI ()
+		public unsafe JVMrzJavaJNI ()
 			: base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -127,7 +127,7 @@ public static class Api
         return brandId == BrandIdBusinessClass || brandId == BrandIdBusinessClassForMiles;
     }
 
-    public static bool IsValidIxleRexMileagePlanLength(string text)
+    public static bool IsValidTalrivanAirlinesMileagePlanLength(string text)
     {
         return text.Length >= IxleRexMileagePlanMinLength && text.Length <= IxleRexMileagePlanMaxLength;
     }

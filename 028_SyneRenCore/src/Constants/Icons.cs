@@ -153,4 +153,8 @@ public static class Icons
     /// Duplicates OpenInNew's code point.
     /// </summary>
     public const string Redirect = "\uEA3A";
+    /// <summary>
+    /// The sign-in alert glyph; the icon font's warning sign.
+    /// </summary>
+    public const string AlertCircleFilled = Warning;
 }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galralio.NV.Custom {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galralio.nv.custom']/interface[@name='MirivexCustomScanPresenter']"

@@ -243,17 +243,23 @@ namespace Java.Interop
 
 		static Dictionary<string, List<Type>>? typeMap;
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		// The map has its own lock and a load count: an assembly load (which may run while another
+		// thread holds the loader inside GetTypes) only counts, it never waits for a lock.
+		static readonly object typeMapGate = new object ();
+		static int loadCount, typeMapLoadCount = -1;
 
 		static JniHost ()
 		{
-			AppDomain.CurrentDomain.AssemblyLoad += (_, e) => { lock (gate) typeMap = null; };
+			AppDomain.CurrentDomain.AssemblyLoad += (_, e) => Interlocked.Increment (ref loadCount);
 		}
 
 		static Dictionary<string, List<Type>> TypeMap {
 			get {
-				lock (gate) {
-					if (typeMap != null)
+				lock (typeMapGate) {
+					int loads = Volatile.Read (ref loadCount);
+					if (typeMap != null && typeMapLoadCount == loads)
 						return typeMap;
+					typeMapLoadCount = loads;
 					var map = new Dictionary<string, List<Type>> ();
 					foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 						if (asm.IsDynamic)

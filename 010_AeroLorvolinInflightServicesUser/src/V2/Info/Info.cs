@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 using Org.Json;
 
 namespace Aero.Lorvolin.Inflight.Services.User.V2.Info {

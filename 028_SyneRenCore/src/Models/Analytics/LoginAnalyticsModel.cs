@@ -9,6 +9,11 @@ namespace SyneRen.Core.Models.Analytics
         /// </summary>
         public string IsDeviceAuthentication { get; set; } = "YesDeviceAuthentication";
 
+        public LoginAnalyticsModel()
+            : this(false)
+        {
+        }
+
         public LoginAnalyticsModel(bool isRefresh)
         {
             IsRefresh = isRefresh ? "YesRefresh" : "NoRefresh";

@@ -1,5 +1,4 @@
 using System.Linq;
-using GALNONIX.Experience.Mobile.Core.Models.Analytics;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.CheckIn;

@@ -1,4 +1,3 @@
-using GALNONIX.Experience.Mobile.Core.Models.Analytics;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.CheckIn;
@@ -23,32 +22,32 @@ public class PostPassportAnalyticsModel : BaseAnalyticsModel, IAnalyticsModel
     public string PassportCount { get; set; }
     public string PassportInfoIncompletePassengerIds { get; set; }
 
-    public PostPassportAnalyticsModel(ICollection<PassportsRequest> requests, CheckInModel checkInModel,
-        string hasOAConnecting, string operatedBy, string flightRoute, Exception ex = null)
+    public PostPassportAnalyticsModel(ICollection<PassportsRequest> passportsRequests, CheckInModel checkInInfo,
+        string hasOaConnecting, string operatedBy, string flightRoute, Exception exception = null)
     {
-        AttemptNumber = checkInModel?.InternationalRegulatoryDetailsModel?.PostPassportFailedAttempts.ToString() ?? "Unknown";
+        AttemptNumber = checkInInfo?.InternationalRegulatoryDetailsModel?.PostPassportFailedAttempts.ToString() ?? "Unknown";
 
-        CheckInMode = checkInModel?.Mode.ToString();
-        ConfirmationCode = checkInModel?.TripInfo?.ConfirmationCode;
+        CheckInMode = checkInInfo?.Mode.ToString();
+        ConfirmationCode = checkInInfo?.TripInfo?.ConfirmationCode;
         FlightRoute = flightRoute;
-        HasOAConnecting = hasOAConnecting;
-        IsGroupBooking = (checkInModel?.TripInfo?.IsGroupBooking ?? false).ToString();
-        MissingVisaPassengerIds = string.Join(",", checkInModel?.InternationalRegulatoryDetailsModel?.MissingVisaPassengerIds ?? new List<string>());
+        HasOAConnecting = hasOaConnecting;
+        IsGroupBooking = (checkInInfo?.TripInfo?.IsGroupBooking ?? false).ToString();
+        MissingVisaPassengerIds = string.Join(",", checkInInfo?.InternationalRegulatoryDetailsModel?.MissingVisaPassengerIds ?? new List<string>());
         OperatedBy = operatedBy;
-        PassportInfoIncompletePassengerIds = string.Join(",", checkInModel?.InternationalRegulatoryDetailsModel?.PassportInfoIncompletePassengerIds ?? new List<string>());
+        PassportInfoIncompletePassengerIds = string.Join(",", checkInInfo?.InternationalRegulatoryDetailsModel?.PassportInfoIncompletePassengerIds ?? new List<string>());
 
-        if ((requests?.Count ?? 0) > 0)
+        if ((passportsRequests?.Count ?? 0) > 0)
         {
-            ExpiryDate = string.Join(",", requests?.Select(x => x?.Passport?.ExpiryDate?.ToShortDateString()) ?? new List<string>());
-            Gender = string.Join(",", requests?.Select(x => x?.Passport?.Gender?.ToString()) ?? new List<string>());
-            IssuanceCountry = string.Join(",", requests?.Select(x => x?.Passport?.IssuanceCountry) ?? new List<string>());
-            Nationality = string.Join(",", requests?.Select(x => x?.Passport?.NationalityCode) ?? new List<string>());
-            PassportCount = (requests?.Count() ?? 0).ToString();
+            ExpiryDate = string.Join(",", passportsRequests?.Select(x => x?.Passport?.ExpiryDate?.ToShortDateString()) ?? new List<string>());
+            Gender = string.Join(",", passportsRequests?.Select(x => x?.Passport?.Gender?.ToString()) ?? new List<string>());
+            IssuanceCountry = string.Join(",", passportsRequests?.Select(x => x?.Passport?.IssuanceCountry) ?? new List<string>());
+            Nationality = string.Join(",", passportsRequests?.Select(x => x?.Passport?.NationalityCode) ?? new List<string>());
+            PassportCount = (passportsRequests?.Count() ?? 0).ToString();
         }
 
-        if (ex != null)
+        if (exception != null)
         {
-            SetException(ex);
+            SetException(exception);
         }
     }
 

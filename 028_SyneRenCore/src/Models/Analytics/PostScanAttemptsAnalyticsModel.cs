@@ -1,4 +1,3 @@
-using GALNONIX.Experience.Mobile.Core.Models.Analytics;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.CheckIn;
 
@@ -14,12 +13,12 @@ public class PostScanAttemptsAnalyticsModel : BaseAnalyticsModel, IAnalyticsMode
     public string ConfirmationCode { get; set; }
     public string CheckInMode { get; set; }
 
-    public PostScanAttemptsAnalyticsModel(string paxId, CheckInModel checkInModel, Exception exception = null)
+    public PostScanAttemptsAnalyticsModel(string paxId, CheckInModel checkInInfo, Exception exception = null)
     {
-        CheckInMode = checkInModel?.Mode.ToString() ?? "InternationalFlow";
-        ConfirmationCode = checkInModel?.ConfirmationCode;
-        IsGroupBooking = checkInModel?.TripInfo?.IsGroupBooking;
-        JourneyId = checkInModel?.JourneyId;
+        CheckInMode = checkInInfo?.Mode.ToString() ?? "InternationalFlow";
+        ConfirmationCode = checkInInfo?.ConfirmationCode;
+        IsGroupBooking = checkInInfo?.TripInfo?.IsGroupBooking;
+        JourneyId = checkInInfo?.JourneyId;
         PassengerId = paxId;
         
         if (exception != null)

@@ -1,4 +1,3 @@
-using GALNONIX.Experience.Mobile.Core.Models.Analytics;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Booking;
 

@@ -1,4 +1,3 @@
-using GALNONIX.Experience.Mobile.Core.Models.Analytics;
 
 namespace SyneRen.Core.Models.Analytics;
 
@@ -21,6 +20,8 @@ public class ShoppingCartCreatedAnalyticsModel : BaseAnalyticsModel
     public bool ShowMilesPrice { get; set; }
 
     public string LoyaltyId { get; set; }
+
+    public string SignInMode { get; set; }
 
     public new List<string> FrequentFlyerProgram { get; set; }
     

@@ -12,6 +12,9 @@ using SyneRen.Core.Models.Seats;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Segment = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Segment;
+using Trip = GALNONIX.Experience.Mobile.Core.Models.Trips.Trip;
+using Journey = GALNONIX.Experience.Mobile.Core.Models.Offers.Journey;
+using FrequentFlyer = GALNONIX.Experience.Mobile.Core.Models.Users.FrequentFlyer;
 
 namespace SyneRen.Core.Models.Booking;
 

@@ -1,3 +1,5 @@
+using GALNONIX.Experience.Mobile.Core.Models.Common;
+using GALNONIX.Experience.Mobile.Core.Models.Order;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Seats;
 
@@ -147,6 +149,10 @@ public class CheckInModel
 
     public bool NoBagsToCheck { get; set; }
 
+    public bool FinishCheckInNow { get; set; }
+
+    public IList<FlightPassenger> AlreadyCheckedInPassengers { get; set; } = new List<FlightPassenger>();
+
     public Name PassengerToBeValidated { get; set; }
 
     #endregion
@@ -191,7 +197,7 @@ public class CheckInModel
         {
             var flagTitle = "sports-equipment-advisory-changes-enabled";
 
-            var featureFlagService = MauiApplication.Current?.Handler?.MauiContext?.Services?.GetService<IFeatureFlagService>();
+            var featureFlagService = Application.Current?.Handler?.MauiContext?.Services?.GetService<IFeatureFlagService>();
             // If the service is not resolved, awaiting the null task throws, and the catch turns
             // the flag off.
             bool isTurnedOn = await featureFlagService?.CheckBoolFeatureFlagAsync(flagTitle, null);
@@ -199,7 +205,7 @@ public class CheckInModel
         }
         catch (Exception error)
         {
-            MauiApplication.Current?.Handler?.MauiContext?.Services?.GetService<ILogService>()?.Error(error, $"SetSportsEquipmentAdvisoryChangesFeatureFlag error: {error?.Message}");
+            Application.Current?.Handler?.MauiContext?.Services?.GetService<ILogService>()?.Error(error, $"SetSportsEquipmentAdvisoryChangesFeatureFlag error: {error?.Message}");
             // Any failure leaves the feature off, so the advisory changes are never shown after an
             // error.
             SportsEquipmentAdvisoryChangesEnabled = false;

@@ -1,3 +1,5 @@
+using GALNONIX.Experience.Mobile.Core.Models.Common;
+
 namespace SyneRen.Core.Models.CheckIn;
 
 /// <summary>

@@ -14,7 +14,7 @@ public class InternationalRouteModel
     /// Resolved lazily on first use; this throws if the MAUI handler or its context is not
     /// available yet.
     /// </summary>
-    protected ICheckInEligibilityService CheckInEligibilityService => checkInEligibilityService ??= MauiApplication.Current.Handler.MauiContext.Services.GetService<ICheckInEligibilityService>();
+    protected ICheckInEligibilityService CheckInEligibilityService => checkInEligibilityService ??= Application.Current.Handler.MauiContext.Services.GetService<ICheckInEligibilityService>();
 
     private ICheckInEligibilityService checkInEligibilityService;
 

@@ -10,7 +10,7 @@ namespace Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager
 	/// aero/lorvolin/inflight/services/data/datasourcemanager/IfeFlightdataDataSourceManager
 	/// </java-name>
 	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/data/datasourcemanager/IfeFlightdataDataSourceManager", DoNotGenerateAcw = true)]
-	public class IfeFlightdataDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager.IIfeDataSourceManager
+	public class IfeFlightdataDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.IIfeDataSourceManager
 	{
 		/// <summary>
 		/// Raw JNI handle of the Java class, resolved through _members, for code in this assembly

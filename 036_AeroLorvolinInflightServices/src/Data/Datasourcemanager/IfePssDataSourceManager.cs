@@ -10,7 +10,7 @@ namespace Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager
 	/// aero/lorvolin/inflight/services/data/datasourcemanager/IfePssDataSourceManager
 	/// </java-name>
 	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/data/datasourcemanager/IfePssDataSourceManager", DoNotGenerateAcw = true)]
-	public class IfePssDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager.IIfeDataSourceManager
+	public class IfePssDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.IIfeDataSourceManager
 	{
 		/// <summary>
 		/// Raw JNI handle of the Java class, for code in this assembly that needs the class rather

@@ -10,7 +10,7 @@ namespace Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager
 	/// aero/lorvolin/inflight/services/data/datasourcemanager/IfeSettingsDataSourceManager
 	/// </java-name>
 	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/data/datasourcemanager/IfeSettingsDataSourceManager", DoNotGenerateAcw = true)]
-	public class IfeSettingsDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager.IIfeDataSourceManager
+	public class IfeSettingsDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.IIfeDataSourceManager
 	{
 		/// <summary>
 		/// Raw JNI handle of the Java class, taken from _members.

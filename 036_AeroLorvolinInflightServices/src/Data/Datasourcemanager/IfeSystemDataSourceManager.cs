@@ -10,7 +10,7 @@ namespace Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager
 	/// aero/lorvolin/inflight/services/data/datasourcemanager/IfeSystemDataSourceManager
 	/// </java-name>
 	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/data/datasourcemanager/IfeSystemDataSourceManager", DoNotGenerateAcw = true)]
-	public class IfeSystemDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.Datasourcemanager.IIfeDataSourceManager
+	public class IfeSystemDataSourceManager : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Data.IIfeDataSourceManager
 	{
 		/// <summary>
 		/// Raw JNI handle of the Java class, resolved through _members.

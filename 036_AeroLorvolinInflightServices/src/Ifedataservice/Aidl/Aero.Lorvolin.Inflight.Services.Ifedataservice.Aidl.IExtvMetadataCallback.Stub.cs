@@ -12,7 +12,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		/// Each read calls the static Java getDefaultImpl and wraps the result. No value is cached
 		/// on the managed side.
 		/// </summary>
-		public static global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IExtvMetadataCallback? DefaultImpl {
+		public static unsafe global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IExtvMetadataCallback? DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl']/interface[@name='IExtvMetadataCallback']/class[@name='Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[Register ("getDefaultImpl", "()Laero/lorvolin/inflight/services/ifedataservice/aidl/IExtvMetadataCallback;", "")] get {
 				const string __id = "getDefaultImpl.()Laero/lorvolin/inflight/services/ifedataservice/aidl/IExtvMetadataCallback;";

@@ -239,7 +239,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		/// Used by the runtime to wrap a Java object that already exists. transfer says whether the
 		/// wrapper takes over the given reference.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected FlightMapImageApiDefault (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -299,7 +299,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		/// Used by the runtime to wrap an existing Java object. transfer says whether the wrapper
 		/// takes over the reference.
 		/// </summary>
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected FlightMapImageApiStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

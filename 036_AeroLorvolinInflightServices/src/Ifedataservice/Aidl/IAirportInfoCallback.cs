@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl']/interface[@name='IAirportInfoCallback']"
-	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IAirportInfoCallback", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IAirportInfoCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IAirportInfoCallbackInvoker")]
 	public partial interface IAirportInfoCallback : global::Android.OS.IInterface
 	{
 

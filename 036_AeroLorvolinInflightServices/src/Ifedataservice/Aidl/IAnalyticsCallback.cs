@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 {
   // Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl']/interface[@name='IAnalyticsCallback']"
-  [global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IAnalyticsCallback", DoNotGenerateAcw=true)]
+  [global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IAnalyticsCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IAnalyticsCallbackInvoker")]
   public partial interface IAnalyticsCallback : global::Android.OS.IInterface
   {
     

@@ -13,7 +13,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		/// keeps it reachable for the garbage collector as long as native code may call through it.
 		/// It is shared by every instance of this class.
 		/// </summary>
-		static Delegate cb_initiateSeatPairingWithPasscode_Laero_lorvolin_inflight_services_ifedataservice_aidl_SeatPairingRequestParcelable_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the native-callable delegate on first request and returns the cached one
@@ -50,7 +49,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_initiateSeatPairingWithPasscode_Laero_lorvolin_inflight_services_ifedataservice_aidl_SeatPairingRequestParcelable_I;
 		/// <summary>
 		/// Sends a seat pairing request with an int argument to the Java object behind this
 		/// instance and returns the Java string result. p0 may be null. Nothing here validates p1.
@@ -80,7 +78,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_initiateSeatPairingWithPasscode_Laero_lorvolin_inflight_services_ifedataservice_aidl_SeatPairingRequestParcelable_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_registerAdvertising_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAdvertisingCallback_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, unlocked caching as the pairing handler. The _JniMarshal_PPLI_V shape here
@@ -105,7 +102,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerAdvertising_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAdvertisingCallback_I;
 		/// <summary>
 		/// Passes the advertising callback and the int to the Java registerAdvertising method. Null
 		/// is sent as a Java null. The call returns nothing, so any outcome is only visible through
@@ -127,7 +123,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerAdvertising_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAdvertisingCallback_I, __args);
 		}
 
-		static Delegate cb_registerAirportInfo_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAirportInfoCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterAirportInfo_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAirportInfoCallback_IHandler ()
 		{
@@ -148,7 +143,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerAirportInfo_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAirportInfoCallback_I;
 		/// <summary>
 		/// Passes the airport info callback and the int to the Java side. Null becomes a Java null
 		/// argument.
@@ -165,7 +159,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerAirportInfo_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAirportInfoCallback_I, __args);
 		}
 
-		static Delegate cb_registerAnalytics_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAnalyticsCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterAnalytics_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAnalyticsCallback_IHandler ()
 		{
@@ -186,7 +179,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerAnalytics_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAnalyticsCallback_I;
 		/// <summary>
 		/// Forwards the analytics callback and the int to the Java registerAnalytics method. Null
 		/// is sent as a Java null.
@@ -201,7 +193,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerAnalytics_Laero_lorvolin_inflight_services_ifedataservice_aidl_IAnalyticsCallback_I, __args);
 		}
 
-		static Delegate cb_registerCatalog_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterCatalog_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogCallback_IHandler ()
 		{
@@ -222,7 +213,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerCatalog_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogCallback_I;
 		/// <summary>
 		/// Forwards the catalog callback and the int. The argument order in the stack buffer must
 		/// follow the descriptor.
@@ -237,7 +227,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerCatalog_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogCallback_I, __args);
 		}
 
-		static Delegate cb_registerCatalogStatusCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogManagementCallback_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Java name here is registerCatalogStatusCallback, but the parameter type is
@@ -263,7 +252,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerCatalogStatusCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogManagementCallback_I;
 		/// <summary>
 		/// Sends an ICatalogManagementCallback to the Java registerCatalogStatusCallback method.
 		/// The method name and the parameter type differ, and the descriptor below has to keep
@@ -279,7 +267,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerCatalogStatusCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICatalogManagementCallback_I, __args);
 		}
 
-		static Delegate cb_registerComponentController_Laero_lorvolin_inflight_services_ifedataservice_aidl_IComponentCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterComponentController_Laero_lorvolin_inflight_services_ifedataservice_aidl_IComponentCallback_IHandler ()
 		{
@@ -300,7 +287,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerComponentController_Laero_lorvolin_inflight_services_ifedataservice_aidl_IComponentCallback_I;
 		/// <summary>
 		/// Forwards an IComponentCallback under the Java name registerComponentController. The name
 		/// does not follow the callback type, so the descriptor below must keep that pairing.
@@ -315,7 +301,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerComponentController_Laero_lorvolin_inflight_services_ifedataservice_aidl_IComponentCallback_I, __args);
 		}
 
-		static Delegate cb_registerConnectingGate_Laero_lorvolin_inflight_services_ifedataservice_aidl_IConnectingGateCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterConnectingGate_Laero_lorvolin_inflight_services_ifedataservice_aidl_IConnectingGateCallback_IHandler ()
 		{
@@ -336,7 +321,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerConnectingGate_Laero_lorvolin_inflight_services_ifedataservice_aidl_IConnectingGateCallback_I;
 		/// <summary>
 		/// Forwards the connecting gate callback and the int to the Java side. Null becomes a Java
 		/// null.
@@ -351,7 +335,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerConnectingGate_Laero_lorvolin_inflight_services_ifedataservice_aidl_IConnectingGateCallback_I, __args);
 		}
 
-		static Delegate cb_registerCrewOrder_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewOrderCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterCrewOrder_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewOrderCallback_IHandler ()
 		{
@@ -372,7 +355,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerCrewOrder_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewOrderCallback_I;
 		/// <summary>
 		/// Forwards the crew order callback and the int to the Java registerCrewOrder method.
 		/// </summary>
@@ -386,7 +368,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerCrewOrder_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewOrderCallback_I, __args);
 		}
 
-		static Delegate cb_registerCrewSession_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewSessionCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterCrewSession_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewSessionCallback_IHandler ()
 		{
@@ -407,7 +388,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerCrewSession_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewSessionCallback_I;
 		/// <summary>
 		/// Forwards the crew session callback and the int to the Java registerCrewSession method.
 		/// </summary>
@@ -421,7 +401,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerCrewSession_Laero_lorvolin_inflight_services_ifedataservice_aidl_ICrewSessionCallback_I, __args);
 		}
 
-		static Delegate cb_registerEPG_Laero_lorvolin_inflight_services_ifedataservice_aidl_IEPGCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterEPG_Laero_lorvolin_inflight_services_ifedataservice_aidl_IEPGCallback_IHandler ()
 		{
@@ -442,7 +421,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerEPG_Laero_lorvolin_inflight_services_ifedataservice_aidl_IEPGCallback_I;
 		/// <summary>
 		/// Forwards the IEPGCallback and the int. The Java name keeps the upper-case EPG, and the
 		/// lookup is case-sensitive.
@@ -459,7 +437,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerEPG_Laero_lorvolin_inflight_services_ifedataservice_aidl_IEPGCallback_I, __args);
 		}
 
-		static Delegate cb_registerExConnect_Laero_lorvolin_inflight_services_ifedataservice_aidl_IExConnectCallback_I;
 #pragma warning disable 0169
 		static Delegate GetRegisterExConnect_Laero_lorvolin_inflight_services_ifedataservice_aidl_IExConnectCallback_IHandler ()
 		{
@@ -480,7 +457,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 		}
 #pragma warning restore 0169
 
-		IntPtr id_registerExConnect_Laero_lorvolin_inflight_services_ifedataservice_aidl_IExConnectCallback_I;
 		/// <summary>
 		/// Forwards the external connectivity callback and the int to the Java registerExConnect
 		/// method.
@@ -495,7 +471,6 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerExConnect_Laero_lorvolin_inflight_services_ifedataservice_aidl_IExConnectCallback_I, __args);
 		}
 
-		static Delegate cb_registerExtvMetadata_Laero_lorvolin_inflight_services_ifedataservice_aidl_IExtvMetadataCallback_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds and caches the void-shaped native delegate for registerExtvMetadata. It follows

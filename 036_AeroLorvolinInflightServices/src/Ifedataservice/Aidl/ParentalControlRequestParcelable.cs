@@ -357,7 +357,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 #pragma warning restore 0169
 
         [global::Android.Runtime.Register("describeContents", "()I", "GetDescribeContentsHandler")]
-        public virtual int DescribeContents()
+        public virtual unsafe int DescribeContents()
         {
             // This returns whatever the Java describeContents reports; the wrapper adds no logic
             // of its own.

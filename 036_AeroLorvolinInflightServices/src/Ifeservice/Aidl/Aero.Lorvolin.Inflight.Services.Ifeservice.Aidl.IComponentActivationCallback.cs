@@ -75,7 +75,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl {
 		/// This hides the base member of the same name and reads the static default set on the Java
 		/// Stub class. It is null until SetDefaultImpl has stored one.
 		/// </summary>
-		public new static global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IComponentActivationCallback? DefaultImpl {
+		public new static unsafe global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IComponentActivationCallback? DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/class[@name='IComponentActivationCallback.Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getDefaultImpl", "()Laero/lorvolin/inflight/services/ifeservice/aidl/IComponentActivationCallback;", "")]
 			get {

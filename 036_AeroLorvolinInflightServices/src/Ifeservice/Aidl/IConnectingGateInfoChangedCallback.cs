@@ -11,16 +11,16 @@ namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl
 		/// <summary>
 		/// The event payload arrives as a single string, which may be null.
 		/// </summary>
-		[global::Android.Runtime.Register("onConnectingGateInfoChangedEvent", "(Ljava/lang/String;)V", "GetOnConnectingGateInfoChangedEvent_Ljava_lang_String_Handler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, VelnoVo")]
+		[global::Android.Runtime.Register("onConnectingGateInfoChangedEvent", "(Ljava/lang/String;)V", "GetOnConnectingGateInfoChangedEvent_Ljava_lang_String_Handler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, AeroCore")]
 		void OnConnectingGateInfoChangedEvent (string? p0);
 
-		[global::Android.Runtime.Register("onConnectionReset", "()V", "GetOnConnectionResetHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, VelnoVo")]
+		[global::Android.Runtime.Register("onConnectionReset", "()V", "GetOnConnectionResetHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, AeroCore")]
 		void OnConnectionReset ();
 
 		/// <summary>
 		/// Spelled unSubscribeDone, the same as in the activation callback.
 		/// </summary>
-		[global::Android.Runtime.Register("unSubscribeDone", "()V", "GetUnSubscribeDoneHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, VelnoVo")]
+		[global::Android.Runtime.Register("unSubscribeDone", "()V", "GetUnSubscribeDoneHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IConnectingGateInfoChangedCallbackInvoker, AeroCore")]
 		void UnSubscribeDone ();
 
 	}

@@ -3,23 +3,6 @@ using Android.Runtime;
 
 namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl {
 
-	/// <summary>
-	/// The third argument names the invoker type. The runtime uses it to wrap a Java object that
-	/// implements this interface but has no managed peer.
-	/// </summary>
-	[Register ("aero/lorvolin/inflight/services/ifeservice/aidl/IInventoryAdjstEventCallback", "", "Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IInventoryAdjstEventCallbackInvoker")]
-	public interface IInventoryAdjstEventCallback : global::Android.OS.IInterface, IJavaObject {
-
-		/// <summary>
-		/// The assembly name after the comma tells the runtime where to find the invoker and its
-		/// handler getter. Renaming the assembly breaks this lookup.
-		/// </summary>
-		[Register ("onCatalogItemAdjstEventUpdate", "(Ljava/lang/String;)V", "GetOnCatalogItemAdjstEventUpdate_Ljava_lang_String_Handler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IInventoryAdjstEventCallbackInvoker, AeroCore")]
-		void OnCatalogItemAdjstEventUpdate (string p0);
-
-		[Register ("onConnectionReset", "()V", "GetOnConnectionResetHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IInventoryAdjstEventCallbackInvoker, AeroCore")]
-		void OnConnectionReset ();
-	}
 
 	/// <summary>
 	/// Wraps any Java implementation of the interface, local object or remote proxy, so managed

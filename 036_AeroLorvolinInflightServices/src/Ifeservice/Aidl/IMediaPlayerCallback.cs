@@ -5,28 +5,6 @@ using Java.Interop;
 
 namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/interface[@name='IMediaPlayerCallback']"
-	[Register ("aero/lorvolin/inflight/services/ifeservice/aidl/IMediaPlayerCallback", "", "Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IMediaPlayerCallbackInvoker")]
-	public partial interface IMediaPlayerCallback : global::Android.OS.IInterface {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/interface[@name='IMediaPlayerCallback']/method[@name='activatePlayer' and count(parameter)=0]"
-		[Register ("activatePlayer", "()V", "GetActivatePlayerHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IMediaPlayerCallbackInvoker, AeroCore")]
-		void ActivatePlayer ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/interface[@name='IMediaPlayerCallback']/method[@name='activatePlayerDone' and count(parameter)=0]"
-		[Register ("activatePlayerDone", "()V", "GetActivatePlayerDoneHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IMediaPlayerCallbackInvoker, AeroCore")]
-		void ActivatePlayerDone ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/interface[@name='IMediaPlayerCallback']/method[@name='deactivatePlayer' and count(parameter)=0]"
-		[Register ("deactivatePlayer", "()V", "GetDeactivatePlayerHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IMediaPlayerCallbackInvoker, AeroCore")]
-		void DeactivatePlayer ();
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifeservice.aidl']/interface[@name='IMediaPlayerCallback']/method[@name='unregisterPlayerDone' and count(parameter)=0]"
-		[Register ("unregisterPlayerDone", "()V", "GetUnregisterPlayerDoneHandler:Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.IMediaPlayerCallbackInvoker, AeroCore")]
-		void UnregisterPlayerDone ();
-		
-	}
-	
 	[global::Android.Runtime.Register ("aero/lorvolin/inflight/services/ifeservice/aidl/IMediaPlayerCallback", DoNotGenerateAcw=true)]
 	internal partial class IMediaPlayerCallbackInvoker : global::Java.Lang.Object, IMediaPlayerCallback {
 		

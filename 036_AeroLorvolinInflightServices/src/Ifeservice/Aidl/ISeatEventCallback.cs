@@ -48,7 +48,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl
 		protected SeatEventCallbackDefault (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SeatEventCallbackDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SeatEventCallbackDefault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object already exists for this peer. Creating another
 			// would leave two Java instances for one managed object.

@@ -29,7 +29,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_getCurrentSurveyCollection;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetCurrentSurveyCollection (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer, because the reference belongs to the calling Java frame and must not
@@ -48,7 +47,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_getQuestions;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetQuestions (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SequentialSurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -63,7 +61,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_saveAnswer_Laero_lorvolin_inflight_services_ifedataservice_aidl_surveys_requestparcelable_SurveyRequestParcelable_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SaveAnswer_Laero_lorvolin_inflight_services_ifedataservice_aidl_surveys_requestparcelable_SurveyRequestParcelable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_requestParcelable)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SequentialSurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -23,7 +23,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_getCurrentSurveyCollection;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetCurrentSurveyCollection (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -38,7 +37,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_getQuestions;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetQuestions (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -62,7 +60,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_ifValidIndex_Ljava_util_List_I;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLI_Z))]
 		static bool n_IfValidIndex_Ljava_util_List_I (IntPtr jnienv, IntPtr native__this, IntPtr native_collection, int index)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -80,7 +77,6 @@ namespace Aero.Lorvolin.Inflight.Services.Surveys.Manager {
 			return cb_saveAnswer_Laero_lorvolin_inflight_services_ifedataservice_aidl_surveys_requestparcelable_SurveyRequestParcelable_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SaveAnswer_Laero_lorvolin_inflight_services_ifedataservice_aidl_surveys_requestparcelable_SurveyRequestParcelable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Aero.Lorvolin.Inflight.Services.Surveys.Manager.SurveyDetailsHolder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

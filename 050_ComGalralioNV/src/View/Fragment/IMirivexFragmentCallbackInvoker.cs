@@ -1,6 +1,7 @@
 using System;
 using Android.Runtime;
 using Android.Views;
+using Java.Interop;
 using Java.Lang;
 
 namespace Com.Galralio.NV.View.Fragment {

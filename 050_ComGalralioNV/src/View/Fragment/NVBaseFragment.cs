@@ -102,7 +102,7 @@ namespace Com.Galralio.NV.View.Fragment
 		protected NVBaseFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NVBaseFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NVBaseFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the peer was already attached through the Java side.
 			// Creating a second Java object would orphan one of them.

@@ -304,7 +304,7 @@ namespace Com.Galralio.NV.View.Fragment
 		protected UploadFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register (".ctor", "()V", "")]
-		public UploadFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UploadFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means Java created this peer through the IntPtr constructor.
 			// Creating another Java object here would leave one orphaned.

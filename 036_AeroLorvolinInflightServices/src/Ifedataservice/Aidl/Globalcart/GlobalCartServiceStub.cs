@@ -58,7 +58,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Globalcart
         }
 
         [Register(".ctor", "()V", "")]
-        public GlobalCartServiceStub() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GlobalCartServiceStub() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When Java creates the object first, for example through a subclass's Java callable
             // wrapper, the handle is already set by the time this body runs. Creating another Java

@@ -143,13 +143,13 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The callback is resolved to its managed peer, or wrapped if it has none, before the
 			// managed method is called.
-			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.RegisterMetadataCallback (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_registerMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZ;
-		public unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback? p0, int p1, bool p2)
+		public unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback? p0, int p1, bool p2)
 		{
 			if (id_registerMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZ == IntPtr.Zero)
 				id_registerMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZ = JNIEnv.GetMethodID (class_ref, "registerMetadataCallback", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/IMetadataCallback;IZ)V");
@@ -172,7 +172,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		static IntPtr n_SendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var __rm = __this.SendMetadataRequest (p0, p1, p2);
 			// The returned local reference becomes the native method's return value to Java, which
 			// frees it when the method returns.
@@ -181,7 +181,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 #pragma warning restore 0169
 
 		IntPtr id_sendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ;
-		public unsafe string? SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable? p0, int p1, bool p2)
+		public unsafe string? SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable? p0, int p1, bool p2)
 		{
 			if (id_sendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ == IntPtr.Zero)
 				id_sendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ = JNIEnv.GetMethodID (class_ref, "sendMetadataRequest", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/MetadataRequestParcelable;IZ)Ljava/lang/String;");

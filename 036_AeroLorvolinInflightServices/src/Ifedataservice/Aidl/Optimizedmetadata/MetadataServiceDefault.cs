@@ -78,7 +78,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// GetObject reuses or creates the managed wrapper for the callback without taking
 			// ownership of the caller's reference.
-			var callback = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
+			var callback = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback> (native__callback, JniHandleOwnership.DoNotTransfer)!;
 			__this.RegisterMetadataCallback (callback, refId, groundMode);
 		}
 #pragma warning disable CS0169
@@ -95,7 +95,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		static IntPtr n_SendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_metadataRequestParcelable, int refId, bool groundMode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataServiceDefault> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var metadataRequestParcelable = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable> (native_metadataRequestParcelable, JniHandleOwnership.DoNotTransfer)!;
+			var metadataRequestParcelable = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable> (native_metadataRequestParcelable, JniHandleOwnership.DoNotTransfer)!;
 			string __ret = __this.SendMetadataRequest (metadataRequestParcelable, refId, groundMode);
 			// NewString makes a fresh local reference for the result; the JVM frees it once this
 			// native call returns.
@@ -205,7 +205,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		}
 
 		[Register ("registerMetadataCallback", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/IMetadataCallback;IZ)V", "GetRegisterMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZHandler")]
-		public virtual unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback? callback, int refId, bool groundMode)
+		public virtual unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback? callback, int refId, bool groundMode)
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [3];
@@ -223,7 +223,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		}
 
 		[Register ("sendMetadataRequest", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/MetadataRequestParcelable;IZ)Ljava/lang/String;", "GetSendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZHandler")]
-		public virtual unsafe string SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable? metadataRequestParcelable, int refId, bool groundMode)
+		public virtual unsafe string SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable? metadataRequestParcelable, int refId, bool groundMode)
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [3];

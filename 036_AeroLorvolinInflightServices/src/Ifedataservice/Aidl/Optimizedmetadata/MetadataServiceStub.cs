@@ -92,7 +92,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java callback reaches the override as null; the ! does not check it.
-			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.RegisterMetadataCallback (p0, p1, p2);
 		}
 #pragma warning disable CS0169
@@ -113,7 +113,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		static IntPtr n_SendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string __ret = __this.SendMetadataRequest (p0, p1, p2);
 			return JNIEnv.NewString (__ret);
 		}
@@ -198,10 +198,10 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		public abstract bool IsCompatible (int p0, int p1, string? p2);
 
 		[Register ("registerMetadataCallback", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/IMetadataCallback;IZ)V", "GetRegisterMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZHandler")]
-		public abstract void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback? p0, int p1, bool p2);
+		public abstract void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback? p0, int p1, bool p2);
 
 		[Register ("sendMetadataRequest", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/MetadataRequestParcelable;IZ)Ljava/lang/String;", "GetSendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZHandler")]
-		public abstract string SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable? p0, int p1, bool p2);
+		public abstract string SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable? p0, int p1, bool p2);
 
 		[Register ("unregisterMetadataCallback", "(I)V", "GetUnregisterMetadataCallback_IHandler")]
 		public abstract void UnregisterMetadataCallback (int p0);

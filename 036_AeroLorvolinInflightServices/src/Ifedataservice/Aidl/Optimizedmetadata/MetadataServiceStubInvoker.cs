@@ -51,7 +51,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		}
 
 		[global::Android.Runtime.Register ("registerMetadataCallback", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/IMetadataCallback;IZ)V", "GetRegisterMetadataCallback_Laero_lorvolin_inflight_services_ifedataservice_aidl_IMetadataCallback_IZHandler")]
-		public override unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.IMetadataCallback? p0, int p1, bool p2)
+		public override unsafe void RegisterMetadataCallback (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IMetadataCallback? p0, int p1, bool p2)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -68,7 +68,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata 
 		}
 
 		[global::Android.Runtime.Register ("sendMetadataRequest", "(Laero/lorvolin/inflight/services/ifedataservice/aidl/MetadataRequestParcelable;IZ)Ljava/lang/String;", "GetSendMetadataRequest_Laero_lorvolin_inflight_services_ifedataservice_aidl_MetadataRequestParcelable_IZHandler")]
-		public override unsafe string? SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Optimizedmetadata.MetadataRequestParcelable? p0, int p1, bool p2)
+		public override unsafe string? SendMetadataRequest (global::Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.MetadataRequestParcelable? p0, int p1, bool p2)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];

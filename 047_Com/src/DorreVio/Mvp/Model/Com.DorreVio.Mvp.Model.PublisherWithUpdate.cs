@@ -110,7 +110,7 @@ namespace Com.DorreVio.Mvp.Model {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null error reaches Java as a null reference.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				const string __id = "publishError.(Ljava/lang/Throwable;)V";
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {

@@ -131,7 +131,7 @@ namespace Com.DorreVio.Mvp.Model
             const string __id = "publishError.(Ljava/lang/Throwable;)V";
             try {
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
                 // Nonvirtual: this always runs Publisher's own Java publishError, even on a
                 // subclass. The C# method is not virtual either.
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);

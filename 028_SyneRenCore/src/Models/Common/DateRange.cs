@@ -1,0 +1,15 @@
+namespace SyneRen.Core.Models.Common;
+
+/// <summary>
+/// First departure and last arrival of a trip, local and UTC.
+/// </summary>
+public class DateRange
+{
+    public DateTime From { get; set; }
+
+    public DateTime To { get; set; }
+
+    public DateTime FromUTC { get; set; }
+
+    public DateTime ToUTC { get; set; }
+}

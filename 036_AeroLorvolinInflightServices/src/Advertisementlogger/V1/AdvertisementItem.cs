@@ -1,0 +1,39 @@
+// The bound class aero.lorvolin.inflight.services.advertisementlogger.v1.AdvertisementItem, which the binding calls take and return.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Inflight.Services.Advertisementlogger.V1 {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.inflight.services.advertisementlogger.v1']/class[@name='AdvertisementItem']"
+	[global::Android.Runtime.Register ("aero/lorvolin/inflight/services/advertisementlogger/v1/AdvertisementItem", DoNotGenerateAcw=true)]
+	public partial class AdvertisementItem : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/inflight/services/advertisementlogger/v1/AdvertisementItem", typeof (AdvertisementItem));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AdvertisementItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

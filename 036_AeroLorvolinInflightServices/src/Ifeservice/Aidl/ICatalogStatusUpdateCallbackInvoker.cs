@@ -1,0 +1,144 @@
+// The invoker that the ICatalogStatusUpdateCallback interface names in its [Register]: it wraps a Java object that implements
+// aero.lorvolin.inflight.services.ifeservice.aidl.ICatalogStatusUpdateCallback and holds the handlers its connectors name. Same shape as the other invokers of this part.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl {
+
+	[global::Android.Runtime.Register ("aero/lorvolin/inflight/services/ifeservice/aidl/ICatalogStatusUpdateCallback", DoNotGenerateAcw=true)]
+	internal partial class ICatalogStatusUpdateCallbackInvoker : global::Java.Lang.Object, global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/inflight/services/ifeservice/aidl/ICatalogStatusUpdateCallback", typeof (ICatalogStatusUpdateCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "aero.lorvolin.inflight.services.ifeservice.aidl.ICatalogStatusUpdateCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICatalogStatusUpdateCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onCatalogStatusUpdate_ILjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnCatalogStatusUpdate_ILjava_lang_String_Handler ()
+		{
+			if (cb_onCatalogStatusUpdate_ILjava_lang_String_ == null)
+				cb_onCatalogStatusUpdate_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_OnCatalogStatusUpdate_ILjava_lang_String_);
+			return cb_onCatalogStatusUpdate_ILjava_lang_String_;
+		}
+
+		static void n_OnCatalogStatusUpdate_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnCatalogStatusUpdate (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onCatalogStatusUpdate_ILjava_lang_String_;
+		public unsafe void OnCatalogStatusUpdate (int p0, string? p1)
+		{
+			if (id_onCatalogStatusUpdate_ILjava_lang_String_ == IntPtr.Zero)
+				id_onCatalogStatusUpdate_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onCatalogStatusUpdate", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_onCatalogStatusUpdate_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_onConnectionReset;
+#pragma warning disable 0169
+		static Delegate GetOnConnectionResetHandler ()
+		{
+			if (cb_onConnectionReset == null)
+				cb_onConnectionReset = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnConnectionReset);
+			return cb_onConnectionReset;
+		}
+
+		static void n_OnConnectionReset (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnConnectionReset ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onConnectionReset;
+		public unsafe void OnConnectionReset ()
+		{
+			if (id_onConnectionReset == IntPtr.Zero)
+				id_onConnectionReset = JNIEnv.GetMethodID (class_ref, "onConnectionReset", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_onConnectionReset);
+		}
+
+		static Delegate? cb_asBinder;
+#pragma warning disable 0169
+		static Delegate GetAsBinderHandler ()
+		{
+			if (cb_asBinder == null)
+				cb_asBinder = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_AsBinder);
+			return cb_asBinder;
+		}
+
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Aero.Lorvolin.Inflight.Services.Ifeservice.Aidl.ICatalogStatusUpdateCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+		}
+#pragma warning restore 0169
+
+		IntPtr id_asBinder;
+		public unsafe global::Android.OS.IBinder? AsBinder ()
+		{
+			if (id_asBinder == IntPtr.Zero)
+				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+}
