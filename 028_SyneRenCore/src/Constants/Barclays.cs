@@ -35,6 +35,18 @@ public static class Barclays
     public const string Email = "EMAIL";
     public const string Signature = "SIGNATURE";
     public const string ReferrerId = "referrerid";
+    public const string AuthTokenValue = "BARCLAYS_AUTH_TOKEN";
+    /// <summary>
+    /// Parameters of the return URL after the card offer completes.
+    /// </summary>
+    public const string Decision = "DECISION";
+    public const string ErrorCode = "ERRORCODE";
+    public const string Token = "TOKEN";
+    public const string CardExp = "CARDEXP";
+    public const string AuthorizedAmount = "AUTHAMT";
+    public const string CardNumber = "CARDNUMBER";
+    public const string SessionState = "SESSIONSTATE";
+    public const string BinNumber = "BINNUMBER";
     /// <summary>
     /// These four decision values are the only outcomes named here. Any other string matches none
     /// of them.

@@ -60,7 +60,7 @@ namespace Aero.Lorvolin.Companion.View {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='aero.lorvolin.companion.view']/class[@name='KidsZoneActivity']/constructor[@name='KidsZoneActivity' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1806", Justification = "This code can never be reached because of the jniPeer.IsValid() == true conditional check; however, removing it would cause a compiled type to be deleted by ILLink. The exception is deliberately not Mono.Runtime.NotSupported() to avoid the unlinker thinking this the code is reachable.")]
-		public KidsZoneActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe KidsZoneActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this peer is being
 			// attached to it. Creating another instance here would leave two Java objects behind

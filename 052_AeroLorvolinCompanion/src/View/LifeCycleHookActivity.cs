@@ -43,7 +43,7 @@ namespace Aero.Lorvolin.Companion.View {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='aero.lorvolin.companion.view']/class[@name='LifeCycleHookActivity']/constructor[@name='LifeCycleHookActivity' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1806", Justification = "This code can never be reached because of the jniPeer.IsValid() == true conditional check; however, removing it would cause a compiled type to be deleted by ILLink. The exception is deliberately not Mono.Runtime.NotSupported() to avoid the unlinker thinking this the code is reachable.")]
-		public LifeCycleHookActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LifeCycleHookActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this peer is only being
 			// attached to it, so no second instance is created.

@@ -395,7 +395,7 @@ namespace Java.Interop
 			if (colon >= 0) {
 				var typeName = connector.Substring (colon + 1);
 				connector = connector.Substring (0, colon);
-				type = Type.GetType (typeName, throwOnError: false)
+				type = Type.GetType (typeName.Replace ('/', '+'), throwOnError: false)
 					?? throw new TypeLoadException ($"Connector type '{typeName}' of {native.Name}{native.Signature} not found.");
 			}
 			var m = type.GetMethod (connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)

@@ -29,7 +29,7 @@ public interface ITripCheckInService
     Task<bool> HandleCheckInEligibility(CheckInEligibility eligibility, Trip trip, Segment segment,
     string lastName = null, bool dontShowModal = false);
     Task HandleInternationalCheckInReferOut(CheckInModel model, string referOutReason,
-    string passengerName = null, Exception ex = null);
+    string passengerName = null, Exception exception = null);
     Task OpenKioskCheckInModal(string alertCode);
     void TrackPageEventAction(string eventName, AnalyticsData data = null,
     bool trackCurrentPageAsPrevious = false);

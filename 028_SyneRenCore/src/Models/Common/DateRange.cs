@@ -5,11 +5,11 @@ namespace SyneRen.Core.Models.Common;
 /// </summary>
 public class DateRange
 {
-    public DateTime From { get; set; }
+    public DateTime? From { get; set; }
 
-    public DateTime To { get; set; }
+    public DateTime? To { get; set; }
 
-    public DateTime FromUTC { get; set; }
+    public DateTimeOffset FromUTC { get; set; }
 
-    public DateTime ToUTC { get; set; }
+    public DateTimeOffset ToUTC { get; set; }
 }

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Companion.Configuration.Pacm
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.configuration.pacm']/class[@name='FeaturedContinueWatchingWidget']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/configuration/pacm/FeaturedContinueWatchingWidget", DoNotGenerateAcw=true)]
-	public class FeaturedContinueWatchingWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.IFeaturedScreenWidgetSource {
+	public class FeaturedContinueWatchingWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.Pacm.IFeaturedScreenWidgetSource {
 		/// <summary>
 		/// Created once and held in a static field so the delegate given to Java stays reachable.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Companion.Configuration.Pacm
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.configuration.pacm']/class[@name='FeaturedFlightWidget']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/configuration/pacm/FeaturedFlightWidget", DoNotGenerateAcw=true)]
-	public class FeaturedFlightWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.IFeaturedScreenWidgetSource {
+	public class FeaturedFlightWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.Pacm.IFeaturedScreenWidgetSource {
 		/// <summary>
 		/// Created on first request and held statically so the delegate given to Java is never
 		/// collected.

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Companion.Configuration.Pacm
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.configuration.pacm']/class[@name='FeaturedHeaderKidsModuleSourceWidget']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/configuration/pacm/FeaturedHeaderKidsModuleSourceWidget", DoNotGenerateAcw=true)]
-	public class FeaturedHeaderKidsModuleSourceWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.IFeaturedScreenWidgetSource {
+	public class FeaturedHeaderKidsModuleSourceWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.Pacm.IFeaturedScreenWidgetSource {
 		/// <summary>
 		/// Held statically so the single delegate registered with Java is not collected.
 		/// </summary>

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Companion.Configuration.Pacm
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.configuration.pacm']/class[@name='FeaturedMediaCategoriesWidget']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/configuration/pacm/FeaturedMediaCategoriesWidget", DoNotGenerateAcw=true)]
-	public class FeaturedMediaCategoriesWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.IFeaturedScreenWidgetSource {
+	public class FeaturedMediaCategoriesWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.Pacm.IFeaturedScreenWidgetSource {
 		/// <summary>
 		/// One delegate is created on demand and held statically so Java's registered native method
 		/// keeps a live target.

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Companion.Configuration.Pacm
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.configuration.pacm']/class[@name='FeaturedWeatherWidget']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/configuration/pacm/FeaturedWeatherWidget", DoNotGenerateAcw=true)]
-	public class FeaturedWeatherWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.IFeaturedScreenWidgetSource {
+	public class FeaturedWeatherWidget : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Configuration.Pacm.IFeaturedScreenWidgetSource {
 		/// <summary>
 		/// Kept statically so the delegate registered with Java is created once and stays
 		/// reachable.

@@ -50,7 +50,7 @@ namespace Aero.Lorvolin.Companion.Model.Advertising
 			// Fails early with InvalidCastException when the Java object does not implement the
 			// interface, before any method IDs are looked up.
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						JNIEnv.GetClassNameFromInstance (handle), "aero.lorvolin.companion.model.advertising.AdvertisingLanguageProvider"));
 			return handle;
 		}

@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Aero.Lorvolin.Companion.Model.Flight
 {
+#if false // repeat of ICityNameProvider (ICityNameProvider.cs)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.companion.model.flight']/interface[@name='CityNameProvider']"
 	[Register ("aero/lorvolin/companion/model/flight/CityNameProvider", "", "Aero.Lorvolin.Companion.Model.Flight.ICityNameProviderInvoker", DoNotGenerateAcw=true)]
 	public interface ICityNameProvider : IJavaObject {
@@ -15,6 +16,7 @@ namespace Aero.Lorvolin.Companion.Model.Flight
 		string GetCityName (string iata);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps Java objects that implement CityNameProvider. Unlike the classes, it resolves methods

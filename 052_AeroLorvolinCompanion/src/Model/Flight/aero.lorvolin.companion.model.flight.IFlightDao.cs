@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Aero.Lorvolin.Companion.Model.Flight
 {
+#if false // repeat of IFlightDao (IFlightDao.cs)
 	/// <summary>
 	/// Internal binding of the Java FlightDao interface, exposed to managed code as a single
 	/// read-only list property.
@@ -16,6 +17,7 @@ namespace Aero.Lorvolin.Companion.Model.Flight
 		}
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/model/flight/FlightDao", DoNotGenerateAcw=true)]
 	internal class IFlightDaoInvoker : global::Java.Lang.Object, IFlightDao {

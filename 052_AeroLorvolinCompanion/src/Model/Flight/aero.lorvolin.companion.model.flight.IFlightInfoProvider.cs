@@ -4,6 +4,7 @@ using Java.Interop;
 
 namespace Aero.Lorvolin.Companion.Model.Flight
 {
+#if false // repeat of IFlightInfoProvider (IFlightInfoProvider.cs)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.companion.model.flight']/interface[@name='FlightInfoProvider']"
 	[Register ("aero/lorvolin/companion/model/flight/FlightInfoProvider", "", "Aero.Lorvolin.Companion.Model.Flight.IFlightInfoProviderInvoker", DoNotGenerateAcw=true)]
 	internal interface IFlightInfoProvider : IJavaObject {
@@ -13,6 +14,7 @@ namespace Aero.Lorvolin.Companion.Model.Flight
 		global::ReactiveX.Observable FlightInfo ();
 
 	}
+#endif
 
 	/// <summary>
 	/// Invoker for FlightInfoProvider objects that come from Java. It holds its own global

@@ -379,7 +379,7 @@ namespace Aero.Lorvolin.Companion.Model.Network {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Ljava/util/List;)V", "")]
-		public unsafe ListTailNumberValidator (System.Collections.Generic.IList<string?>? tailNumbers)
+		public unsafe ListTailNumberValidator (global::System.Collections.Generic.IList<string?>? tailNumbers)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -403,7 +403,7 @@ namespace Aero.Lorvolin.Companion.Model.Network {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Ljava/util/List;Ljava/lang/String;)V", "")]
-		public unsafe ListTailNumberValidator (System.Collections.Generic.IList<string?>? tailNumbers, string? pattern)
+		public unsafe ListTailNumberValidator (global::System.Collections.Generic.IList<string?>? tailNumbers, string? pattern)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -22,7 +22,7 @@ namespace Aero.Lorvolin.Companion.Model.News
         }
 
         [Register(".ctor", "()V", "")]
-        public Article () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Article () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set means a Java instance is attached, and creating another would
             // replace it.

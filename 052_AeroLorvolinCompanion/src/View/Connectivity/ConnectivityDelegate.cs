@@ -7,7 +7,7 @@ namespace Aero.Lorvolin.Companion.View.Connectivity
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='aero.lorvolin.companion.view.connectivity']/class[@name='ConnectivityDelegate']"
 	[global::Android.Runtime.Register ("aero/lorvolin/companion/view/connectivity/ConnectivityDelegate", DoNotGenerateAcw=true)]
-	public sealed class ConnectivityDelegate : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Model.Network.INetworkDaoPingListener, global::Aero.Lorvolin.Companion.View.Delegate.IActivityDelegate {
+	public sealed class ConnectivityDelegate : global::Java.Lang.Object, global::Aero.Lorvolin.Companion.Model.Network.INetworkDaoPingListener, global::Aero.Lorvolin.Companion.View.Delegate1.IActivityDelegate {
 
 		/// <summary>
 		/// Caches the JNI members for this class. The name must match the Register attribute above.

@@ -4,8 +4,9 @@ using System.Diagnostics;
 using Android.Runtime;
 using Android.Views;
 
-namespace Aero.Lorvolin.Companion.View.Delegate;
+namespace Aero.Lorvolin.Companion.View.Delegate1;
 
+#if false // repeat of IActivityDelegate (Delegate1/ActivityDelegate.cs)
 /// <summary>
 /// Binds the Java interface to C#. DoNotGenerateAcw means no Java callable wrapper is generated for
 /// this type, so the implementing class must already exist on the Java side.
@@ -37,6 +38,7 @@ internal interface IActivityDelegate
 
 	void OnStop ();
 }
+#endif
 
 /// <summary>
 /// Wraps a Java object that is known only by this interface, so C# can call it. Each call goes

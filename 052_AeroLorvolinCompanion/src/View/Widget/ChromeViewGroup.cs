@@ -220,12 +220,12 @@ namespace Aero.Lorvolin.Companion.View.Widget
 			var self = Java.Lang.Object.GetObject<ChromeViewGroup>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The configuration is wrapped without taking ownership, because Java keeps the
 			// reference.
-			var newConfig = Java.Lang.Object.GetObject<Configuration>(native_newConfig, JniHandleOwnership.DoNotTransfer);
+			var newConfig = Java.Lang.Object.GetObject<global::Android.Content.Res.Configuration>(native_newConfig, JniHandleOwnership.DoNotTransfer);
 			self.OnConfigurationChanged(newConfig);
 		}
 
 		[Register("onConfigurationChanged", "(Landroid/content/res/Configuration;)V", "GetOnConfigurationChanged_Landroid_content_res_Configuration_Handler")]
-		public new virtual unsafe void OnConfigurationChanged(Configuration newConfig)
+		public new virtual unsafe void OnConfigurationChanged(global::Android.Content.Res.Configuration newConfig)
 		{
 			const string id = "onConfigurationChanged.(Landroid/content/res/Configuration;)V";
 			try

@@ -62,7 +62,7 @@ namespace Aero.Lorvolin.Companion.Model.Media.Parsing
         }
 
         [Register(".ctor", "()V", "")]
-        public NodeUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NodeUtils() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java side already created this peer, so creating a
             // second instance is skipped.

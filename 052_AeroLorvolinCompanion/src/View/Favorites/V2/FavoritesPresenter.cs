@@ -7,6 +7,7 @@ using Java.Interop;
 using System;
 
 namespace Aero.Lorvolin.Companion.View.Favorites.V2 {
+#if false // repeat of IFavoritesView (FavoritesView.cs)
     // Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.companion.view.favorites.v2']/interface[@name='FavoritesView']"
     [global::Android.Runtime.Register ("aero/lorvolin/companion/view/favorites/v2/FavoritesView", DoNotGenerateAcw=true)]
     public partial interface IFavoritesView : global::Java.Interop.IJavaPeerable {
@@ -40,6 +41,7 @@ namespace Aero.Lorvolin.Companion.View.Favorites.V2 {
         void ShowUnpairedDialog ();
 
     }
+#endif
 
     [global::Android.Runtime.Register ("aero/lorvolin/companion/view/favorites/v2/FavoritesView", DoNotGenerateAcw=true)]
     internal partial class IFavoritesViewInvoker : global::Java.Lang.Object, IFavoritesView {

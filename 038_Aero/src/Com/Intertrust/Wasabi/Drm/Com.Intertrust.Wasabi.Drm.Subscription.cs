@@ -49,7 +49,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		internal Subscription (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{}
 
-		public global::Com.Intertrust.Wasabi.Attribute Details {
+		public unsafe global::Com.Intertrust.Wasabi.Attribute Details {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getDetails' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getDetails", "()Lcom/intertrust/wasabi/Attribute;", "")]
 			get {
@@ -73,7 +73,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		/// unqualified DateTime resolves to the SDK type, so keep the global:: qualification when
 		/// editing.
 		/// </summary>
-		public global::Com.Intertrust.Wasabi.Drm.DateTime ExpirationDate {
+		public unsafe global::Com.Intertrust.Wasabi.Drm.DateTime ExpirationDate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getExpirationDate' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getExpirationDate", "()Lcom/intertrust/wasabi/drm/DateTime;", "")]
 			get {
@@ -86,7 +86,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public bool IsValid {
+		public unsafe bool IsValid {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='isValid' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isValid", "()Z", "")]
 			get {
@@ -99,7 +99,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public string Name {
+		public unsafe string Name {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getName' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
 			get {
@@ -114,7 +114,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public global::Com.Intertrust.Wasabi.Drm.DateTime RenewalDate {
+		public unsafe global::Com.Intertrust.Wasabi.Drm.DateTime RenewalDate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getRenewalDate' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getRenewalDate", "()Lcom/intertrust/wasabi/drm/DateTime;", "")]
 			get {
@@ -127,7 +127,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public string RenewalUriTemplate {
+		public unsafe string RenewalUriTemplate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getRenewalUriTemplate' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getRenewalUriTemplate", "()Ljava/lang/String;", "")]
 			get {
@@ -140,7 +140,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public string Uid {
+		public unsafe string Uid {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getUid' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getUid", "()Ljava/lang/String;", "")]
 			get {
@@ -157,7 +157,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		/// Subscription.User and User.GetSubscriptions point at each other, so code that walks
 		/// both, such as a serializer, needs a stop condition.
 		/// </summary>
-		public global::Com.Intertrust.Wasabi.Drm.User User {
+		public unsafe global::Com.Intertrust.Wasabi.Drm.User User {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='Subscription']/method[@name='getUser' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getUser", "()Lcom/intertrust/wasabi/drm/User;", "")]
 			get {

@@ -47,7 +47,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		internal User (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{}
 
-		public global::Com.Intertrust.Wasabi.Attribute Details {
+		public unsafe global::Com.Intertrust.Wasabi.Attribute Details {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='User']/method[@name='getDetails' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getDetails", "()Lcom/intertrust/wasabi/Attribute;", "")]
 			get {
@@ -64,7 +64,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		/// This is read live on each access. A value captured earlier can be stale if the Java
 		/// state changes in between.
 		/// </summary>
-		public bool IsDeviceRegistered {
+		public unsafe bool IsDeviceRegistered {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='User']/method[@name='isDeviceRegistered' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isDeviceRegistered", "()Z", "")]
 			get {
@@ -77,7 +77,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public string Name {
+		public unsafe string Name {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='User']/method[@name='getName' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
 			get {
@@ -93,7 +93,7 @@ namespace Com.Intertrust.Wasabi.Drm
 		/// <summary>
 		/// A Java null comes back as null here, even though the property type is not nullable.
 		/// </summary>
-		public global::Com.Intertrust.Wasabi.Drm.Service Service {
+		public unsafe global::Com.Intertrust.Wasabi.Drm.Service Service {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='User']/method[@name='getService' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getService", "()Lcom/intertrust/wasabi/drm/Service;", "")]
 			get {
@@ -106,7 +106,7 @@ namespace Com.Intertrust.Wasabi.Drm
 			}
 		}
 
-		public string Uid {
+		public unsafe string Uid {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.intertrust.wasabi.drm']/class[@name='User']/method[@name='getUid' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getUid", "()Ljava/lang/String;", "")]
 			get {

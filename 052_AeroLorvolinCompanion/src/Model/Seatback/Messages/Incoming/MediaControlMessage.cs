@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming {
+#if false // repeat of IMediaControlMessage (IMediaControlMessage.cs)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.companion.model.seatback.messages.incoming']/interface[@name='MediaControlMessage']"
 	[Register ("aero/lorvolin/companion/model/seatback/messages/incoming/MediaControlMessage", "", "Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming.IMediaControlMessageInvoker")]
 	public partial interface IMediaControlMessage : IJavaObject, IJavaPeerable {
@@ -14,6 +15,7 @@ namespace Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming {
 		void Accept (global::Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming.IMediaControlMessageVisitor p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps Java objects that implement MediaControlMessage; no Java wrapper class is generated

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming {
+#if false // repeat of IMediaControlMessageVisitor (IMediaControlMessage.cs)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.companion.model.seatback.messages.incoming']/interface[@name='MediaControlMessage.Visitor']"
 	[Register ("aero/lorvolin/companion/model/seatback/messages/incoming/MediaControlMessage$Visitor", "", "Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming.IMediaControlMessageVisitorInvoker")]
 	public partial interface IMediaControlMessageVisitor : IJavaObject, IJavaPeerable {
@@ -36,6 +37,7 @@ namespace Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming {
 		void Visit (global::Aero.Lorvolin.Companion.Model.Seatback.Messages.Incoming.StopMessage p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// DoNotGenerateAcw keeps the build from emitting a Java wrapper class for this invoker,

@@ -56,7 +56,7 @@ namespace Aero.Lorvolin.Inflight.Services.Exoplayer2.Source.Dash {
 		{
 			// The base call passes IntPtr.Zero, so a handle here means one is already bound.
 			// Returning early stops a second Java object from being created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";

@@ -1,0 +1,20 @@
+// Binding of aero.lorvolin.companion.view.chrome.ChromeDelegate, written for this part from its callers (the first commit holds no file for it).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Companion.View.Chrome {
+
+	[global::Android.Runtime.Register ("aero/lorvolin/companion/view/chrome/ChromeDelegate", DoNotGenerateAcw=true)]
+	public partial class ChromeDelegate : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/companion/view/chrome/ChromeDelegate", typeof (ChromeDelegate));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		protected ChromeDelegate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+// Binding of aero.lorvolin.companion.view.widget.navdrawer.ScrollOffset, written for this part from its callers (the first commit holds no file for it).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Companion.View.Widget.Navdrawer {
+
+	[global::Android.Runtime.Register ("aero/lorvolin/companion/view/widget/navdrawer/ScrollOffset", DoNotGenerateAcw=true)]
+	public partial class ScrollOffset : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/companion/view/widget/navdrawer/ScrollOffset", typeof (ScrollOffset));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		protected ScrollOffset (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

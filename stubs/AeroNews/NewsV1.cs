@@ -1,0 +1,21 @@
+// Stand-in for the in-flight news service module of the in-flight services SDK (AeroNews, not shipped in any part): aero.lorvolin.inflight.services.news.NewsV1,
+// bound as the companion library calls it; calls reach the Android stand-in's table (Java.Interop.JniHost).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Aero.Lorvolin.Inflight.Services.News {
+
+	[global::Android.Runtime.Register ("aero/lorvolin/inflight/services/news/NewsV1", DoNotGenerateAcw=true)]
+	public partial class NewsV1 : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("aero/lorvolin/inflight/services/news/NewsV1", typeof (NewsV1));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		protected NewsV1 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,37 @@
+// Stand-in for the Android host (Mono.Android): androidx.viewpager.widget.ViewPager.SimpleOnPageChangeListener, bound as
+// the bindings call it; calls reach the stand-in's table (Java.Interop.JniHost).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.ViewPager.Widget
+{
+	public partial class ViewPager
+	{
+		[Register ("androidx/viewpager/widget/ViewPager$SimpleOnPageChangeListener", DoNotGenerateAcw = true)]
+		public partial class SimpleOnPageChangeListener : Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/viewpager/widget/ViewPager$SimpleOnPageChangeListener", typeof (SimpleOnPageChangeListener));
+
+			internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+			public override JniPeerMembers JniPeerMembers => _members;
+			protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+			protected override Type ThresholdType => _members.ManagedPeerType;
+
+			protected SimpleOnPageChangeListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			[Register (".ctor", "()V", "")]
+			public unsafe SimpleOnPageChangeListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			}
+		}
+	}
+}
