@@ -118,7 +118,7 @@ namespace Com.Welrara.Infra.Log {
 			__args [1] = new JValue (native_message);
 			// The exception is only borrowed, so no reference is created for it here and none is
 			// deleted below.
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			// Freed only after CallVoidMethod returns. If the Java call throws, these two deletes
 			// are skipped and the references stay alive until the current native frame ends.
@@ -162,7 +162,7 @@ namespace Com.Welrara.Infra.Log {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_tag);
 			__args [1] = new JValue (native_message);
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_tag);
 			JNIEnv.DeleteLocalRef (native_message);
@@ -203,7 +203,7 @@ namespace Com.Welrara.Infra.Log {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_tag);
 			__args [1] = new JValue (native_message);
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_tag);
 			JNIEnv.DeleteLocalRef (native_message);
@@ -244,7 +244,7 @@ namespace Com.Welrara.Infra.Log {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_tag);
 			__args [1] = new JValue (native_message);
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_tag);
 			JNIEnv.DeleteLocalRef (native_message);
@@ -285,7 +285,7 @@ namespace Com.Welrara.Infra.Log {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_tag);
 			__args [1] = new JValue (native_message);
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_tag);
 			JNIEnv.DeleteLocalRef (native_message);
@@ -326,7 +326,7 @@ namespace Com.Welrara.Infra.Log {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_tag);
 			__args [1] = new JValue (native_message);
-			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [2] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			JNIEnv.CallVoidMethod (Handle, id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
 			JNIEnv.DeleteLocalRef (native_tag);
 			JNIEnv.DeleteLocalRef (native_message);

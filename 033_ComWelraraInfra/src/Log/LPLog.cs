@@ -148,7 +148,7 @@ namespace Com.Welrara.Infra.Log
                 __args [2] = new JniArgumentValue (native_message);
                 // A null exception is passed as a Java null, which logs the entry without a stack
                 // trace, as far as this wrapper is concerned.
-                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (flowTag);
@@ -193,7 +193,7 @@ namespace Com.Welrara.Infra.Log
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (native_message);
-                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (exception);
@@ -238,7 +238,7 @@ namespace Com.Welrara.Infra.Log
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (errCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errCode).Handle);
                 __args [2] = new JniArgumentValue (native_message);
-                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (errCode);
@@ -287,7 +287,7 @@ namespace Com.Welrara.Infra.Log
                 __args [1] = new JniArgumentValue (flowTag == null ? IntPtr.Zero : ((global::Java.Lang.Object) flowTag).Handle);
                 __args [2] = new JniArgumentValue (errCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errCode).Handle);
                 __args [3] = new JniArgumentValue (native_message);
-                __args [4] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [4] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (flowTag);
@@ -393,7 +393,7 @@ namespace Com.Welrara.Infra.Log
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (flowTag == null ? IntPtr.Zero : ((global::Java.Lang.Object) flowTag).Handle);
                 __args [2] = new JniArgumentValue (native_message);
-                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (flowTag);
@@ -434,7 +434,7 @@ namespace Com.Welrara.Infra.Log
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (native_message);
-                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (exception);
@@ -498,7 +498,7 @@ namespace Com.Welrara.Infra.Log
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (flowTag == null ? IntPtr.Zero : ((global::Java.Lang.Object) flowTag).Handle);
                 __args [2] = new JniArgumentValue (native_message);
-                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (flowTag);
@@ -539,7 +539,7 @@ namespace Com.Welrara.Infra.Log
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (native_message);
-                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (exception);
@@ -582,7 +582,7 @@ namespace Com.Welrara.Infra.Log
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (flowTag == null ? IntPtr.Zero : ((global::Java.Lang.Object) flowTag).Handle);
                 __args [2] = new JniArgumentValue (native_message);
-                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [3] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (flowTag);
@@ -623,7 +623,7 @@ namespace Com.Welrara.Infra.Log
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (native_tag);
                 __args [1] = new JniArgumentValue (native_message);
-                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+                __args [2] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (exception);

@@ -111,7 +111,7 @@ public sealed partial class LogLevel : global::Java.Lang.Enum {
 	{
 	}
 
-	public char Abbreviation {
+	public unsafe char Abbreviation {
 		[global::Android.Runtime.Register ("getAbbreviation", "()C", "")]
 		get {
 			const string __id = "getAbbreviation.()C";
@@ -125,7 +125,7 @@ public sealed partial class LogLevel : global::Java.Lang.Enum {
 		}
 	}
 
-	public string ApiName {
+	public unsafe string ApiName {
 		[global::Android.Runtime.Register ("getApiName", "()Ljava/lang/String;", "")]
 		get {
 			const string __id = "getApiName.()Ljava/lang/String;";
@@ -265,7 +265,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 			__args [0] = new JniArgumentValue (level is null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
 			__args [1] = new JniArgumentValue (native_tag);
 			__args [2] = new JniArgumentValue (native_message);
-			__args [3] = new JniArgumentValue (exception is null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [3] = new JniArgumentValue (exception is null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			// Creation runs in two steps: StartCreateInstance allocates the Java object, the
 			// handle is bound to this peer, and only then FinishCreateInstance runs the Java
 			// constructor, so callbacks during construction can reach this managed object.
@@ -287,7 +287,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 		}
 	}
 
-	public global::Java.Lang.Throwable Exception {
+	public unsafe global::Java.Lang.Throwable Exception {
 		[global::Android.Runtime.Register ("getException", "()Ljava/lang/Throwable;", "")]
 		get {
 			const string __id = "getException.()Ljava/lang/Throwable;";
@@ -300,7 +300,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 		}
 	}
 
-	public global::Com.Welrara.Infra.Log.LogLevel Level {
+	public unsafe global::Com.Welrara.Infra.Log.LogLevel Level {
 		[global::Android.Runtime.Register ("getLevel", "()Lcom/welrara/infra/log/LogLevel;", "")]
 		get {
 			const string __id = "getLevel.()Lcom/welrara/infra/log/LogLevel;";
@@ -311,7 +311,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 		}
 	}
 
-	public string? Message {
+	public unsafe string? Message {
 		[global::Android.Runtime.Register ("getMessage", "()Ljava/lang/String;", "")]
 		get {
 			const string __id = "getMessage.()Ljava/lang/String;";
@@ -322,7 +322,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 		}
 	}
 
-	public string? Tag {
+	public unsafe string? Tag {
 		[global::Android.Runtime.Register ("getTag", "()Ljava/lang/String;", "")]
 		get {
 			const string __id = "getTag.()Ljava/lang/String;";
@@ -337,7 +337,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 	/// Returned exactly as the Java getter gives it, as a 64-bit value with no unit conversion
 	/// here.
 	/// </summary>
-	public long Time {
+	public unsafe long Time {
 		[global::Android.Runtime.Register ("getTime", "()J", "")]
 		get {
 			const string __id = "getTime.()J";
@@ -354,7 +354,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 	/// has no component.
 	/// </summary>
 	[global::Android.Runtime.Register ("component1", "()Lcom/welrara/infra/log/LogLevel;", "")]
-	public global::Com.Welrara.Infra.Log.LogLevel Component1 ()
+	public unsafe global::Com.Welrara.Infra.Log.LogLevel Component1 ()
 	{
 		const string __id = "component1.()Lcom/welrara/infra/log/LogLevel;";
 		try {
@@ -364,7 +364,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("component2", "()Ljava/lang/String;", "")]
-	public string? Component2 ()
+	public unsafe string? Component2 ()
 	{
 		const string __id = "component2.()Ljava/lang/String;";
 		try {
@@ -374,7 +374,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("component3", "()Ljava/lang/String;", "")]
-	public string? Component3 ()
+	public unsafe string? Component3 ()
 	{
 		const string __id = "component3.()Ljava/lang/String;";
 		try {
@@ -384,7 +384,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register ("component4", "()Ljava/lang/Throwable;", "")]
-	public global::Java.Lang.Throwable? Component4 ()
+	public unsafe global::Java.Lang.Throwable? Component4 ()
 	{
 		const string __id = "component4.()Ljava/lang/Throwable;";
 		try {
@@ -408,7 +408,7 @@ public sealed partial class LogLine : global::Java.Lang.Object {
 			__args [0] = new JniArgumentValue (level is null ? IntPtr.Zero : ((global::Java.Lang.Object) level).Handle);
 			__args [1] = new JniArgumentValue (native_tag);
 			__args [2] = new JniArgumentValue (native_message);
-			__args [3] = new JniArgumentValue (exception is null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [3] = new JniArgumentValue (exception is null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Lcom/welrara/infra/log/LogLevel;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)Lcom/welrara/infra/log/LogLine;", this, __args);
 			return global::Java.Lang.Object.GetObject<global::Com.Welrara.Infra.Log.LogLine> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {

@@ -116,7 +116,7 @@ namespace Com.Welrara.Obdelia.Calendar.Models
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/welrara/obdelia/calendar/models/LPICalendarStyleAttributes$DateSelectionMode", typeof (LPICalendarStyleAttributesDateSelectionMode));
 
 		[Register ("values", "()[Lcom/welrara/obdelia/calendar/models/LPICalendarStyleAttributes$DateSelectionMode;", "")]
-		public static LPICalendarStyleAttributesDateSelectionMode[] Values ()
+		public static unsafe LPICalendarStyleAttributesDateSelectionMode[] Values ()
 		{
 			// Java values() returns a fresh array, and GetArray copies it into a managed array, so
 			// changing the result leaves the enum untouched.

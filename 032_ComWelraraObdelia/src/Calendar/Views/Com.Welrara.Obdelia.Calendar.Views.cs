@@ -262,7 +262,7 @@
 			/// use that package path.
 			/// </summary>
 			[global::Android.Runtime.Register ("setDateStyleAttributes", "(Lcom/welrara/obdelia/calendar/models/LPICalendarStyleAttributes;)V", "GetSetDateStyleAttributes_Lcom_welrara_obdelia_calendar_models_LPICalendarStyleAttributes_Handler:Com.Welrara.Obdelia.Calendar.Views.ILPIDateViewInvoker, ObdeLia")]
-			void SetDateStyleAttributes (Com.Welrara.Obdelia.Calendar.Models.ILPICalendarStyleAttributes attr);
+			void SetDateStyleAttributes (Com.Welrara.Obdelia.Calendar.Models.LPICalendarStyleAttributes attr);
 
 			[global::Android.Runtime.Register ("setDateTag", "(Ljava/util/Calendar;)V", "GetSetDateTag_Ljava_util_Calendar_Handler:Com.Welrara.Obdelia.Calendar.Views.ILPIDateViewInvoker, ObdeLia")]
 			void SetDateTag (global::Java.Util.Calendar date);
@@ -287,7 +287,7 @@
 		/// and the matching .NET name drops the nesting by joining the two names.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/welrara/obdelia/calendar/views/LPIDateView$OnDateClickListener", "", "Com.Welrara.Obdelia.Calendar.Views.ILPIDateViewOnDateClickListenerInvoker")]
-		public interface ILPIDateViewOnDateClickListener : global::Android.Runtime.IJavaObject {
+		public partial interface ILPIDateViewOnDateClickListener : global::Android.Runtime.IJavaObject {
 
 			/// <summary>
 			/// Java calls this with the clicked View and its Calendar, in that order.

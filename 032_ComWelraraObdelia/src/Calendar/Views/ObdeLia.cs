@@ -125,11 +125,7 @@ namespace Com.Welrara.Obdelia.Calendar.Views
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.welrara.obdelia.calendar.views']/interface[@name='LPIDateView.OnDateClickListener']"
-	[Register ("com/welrara/obdelia/calendar/views/LPIDateView$OnDateClickListener", "", "Com.Welrara.Obdelia.Calendar.Views.ILPIDateViewOnDateClickListenerInvoker")]
-	public interface ILPIDateViewOnDateClickListener : IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.welrara.obdelia.calendar.views']/interface[@name='LPIDateView.OnDateClickListener']/method[@name='onDateClicked' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='java.util.Calendar']]"
-		[Register ("onDateClicked", "(Landroid/view/View;Ljava/util/Calendar;)V:GetOnDateClicked_Landroid_view_View_Ljava_util_Calendar_Handler:Com.Welrara.Obdelia.Calendar.Views.ILPIDateViewOnDateClickListenerInvoker, ObdeLia", "")]
-		void OnDateClicked (global::Android.Views.View view, global::Java.Util.Calendar? selectedDate);
+	public partial interface ILPIDateViewOnDateClickListener : IJavaObject, IJavaPeerable {
 	}
 
 	/// <summary>

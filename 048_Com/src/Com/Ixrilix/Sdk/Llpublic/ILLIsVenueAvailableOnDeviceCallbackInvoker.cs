@@ -148,7 +148,7 @@ namespace Com.Ixrilix.Sdk.Llpublic {
 				id_failureCallback_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "failureCallback", "(Ljava/lang/Throwable;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null throwable becomes a null Java reference rather than failing here.
-			__args [0] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+			__args [0] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_failureCallback_Ljava_lang_Throwable_, __args);
 		}
 

@@ -92,7 +92,7 @@ namespace Com.Syneren.Quamerio.Android {
 		static nint Validate (nint handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.syneren.quamerio.android.IQuameRioService'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.syneren.quamerio.android.IQuameRioService'.");
 			return handle;
 		}
 

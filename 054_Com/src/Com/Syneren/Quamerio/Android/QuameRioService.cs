@@ -61,7 +61,7 @@ namespace Com.Syneren.Quamerio.Android {
 			// Java object creation is split into start and finish, and SetHandle goes between
 			// them, so the managed peer is bound before construction completes.
 			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), (JniArgumentValue*) null);
-			((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, (JniArgumentValue*) null);
 		}
 

@@ -1,0 +1,22 @@
+// Binding of com.welrara.infra.analytics.AnalyticsService: the part's callers use it and no file held it; written as the generator writes bindings.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Welrara.Infra.Analytics {
+
+	[global::Android.Runtime.Register ("com/welrara/infra/analytics/AnalyticsService", DoNotGenerateAcw=true)]
+	public partial class AnalyticsService : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/welrara/infra/analytics/AnalyticsService", typeof (AnalyticsService));
+
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		protected AnalyticsService (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
