@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using QuameRix.VisualDesign;
 using QuameRix.VisualDesign.Droid;
 using QuameRix.VisualDesign.Helpers;
 using Android.App;

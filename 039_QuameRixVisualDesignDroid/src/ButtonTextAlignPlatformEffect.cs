@@ -11,7 +11,7 @@ using Android.Widget;
 using Android.Util;
 
 [assembly: ResolutionGroupName("QuameRix")]
-[assembly: ExportEffect(typeof(ButtonTextAlignPlatformEffect), nameof(ButtonTextAlignPlatformEffect))]
+[assembly: ExportEffect(typeof(ButtonTextAlignPlatformEffect), ButtonTextAlignEffect.EffectExportName)]
 namespace QuameRix.VisualDesign.Droid
 {
     /// <summary>
@@ -78,7 +78,7 @@ namespace QuameRix.VisualDesign.Droid
             {
                 gravity |= GravityFlags.Left;
             }
-            else if (textAlign.HasFlag(ButtonTextAlignment.Center))
+            else if (textAlign.HasFlag(ButtonTextAlignment.CenterHorizontal))
             {
                 gravity |= GravityFlags.CenterHorizontal;
             }
@@ -91,7 +91,7 @@ namespace QuameRix.VisualDesign.Droid
             {
                 gravity |= GravityFlags.Top;
             }
-            else if (textAlign.HasFlag(ButtonTextAlignment.Middle))
+            else if (textAlign.HasFlag(ButtonTextAlignment.CenterVertical))
             {
                 gravity |= GravityFlags.CenterVertical;
             }

@@ -6,7 +6,6 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Graphics.Drawables.Shapes;
 using Android.Util;
-using QuameRix.VisualDesign;
 using QuameRix.VisualDesign.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;

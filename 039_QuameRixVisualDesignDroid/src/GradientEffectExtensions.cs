@@ -13,9 +13,9 @@ namespace QuameRix.VisualDesign.Droid
         {
             switch (orientation)
             {
-                case GradientEffectOrientation.Top: return new PointF(0.5f, 0.0f);
-                case GradientEffectOrientation.TopLeft: return new PointF(0.0f, 0.0f);
-                case GradientEffectOrientation.TopRight: return new PointF(1.0f, 0.0f);
+                case GradientEffectOrientation.Vertical: return new PointF(0.5f, 0.0f);
+                case GradientEffectOrientation.Diagonal: return new PointF(0.0f, 0.0f);
+                case GradientEffectOrientation.AntiDiagonal: return new PointF(1.0f, 0.0f);
                 // Any orientation not listed runs left to right across the vertical middle.
                 default: return new PointF(0.0f, 0.5f); // Left
             }
@@ -25,10 +25,10 @@ namespace QuameRix.VisualDesign.Droid
         {
             switch (orientation)
             {
-                case GradientEffectOrientation.Top: return new PointF(0.5f, 1.0f);
-                case GradientEffectOrientation.TopLeft: return new PointF(1.0f, 1.0f);
+                case GradientEffectOrientation.Vertical: return new PointF(0.5f, 1.0f);
+                case GradientEffectOrientation.Diagonal: return new PointF(1.0f, 1.0f);
                 // TopRight runs from (1,0) to (0,1), a diagonal toward bottom left.
-                case GradientEffectOrientation.TopRight: return new PointF(0.0f, 1.0f);
+                case GradientEffectOrientation.AntiDiagonal: return new PointF(0.0f, 1.0f);
                 default: return new PointF(1.0f, 0.5f); // Left
             }
         }

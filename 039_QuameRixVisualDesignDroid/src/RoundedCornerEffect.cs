@@ -1,7 +1,6 @@
 using System;
 using Android.Graphics.Drawables;
 using Android.Util;
-using QuameRix.VisualDesign;
 using QuameRix.VisualDesign.Droid;
 using QuameRix.VisualDesign.Helpers;
 using Xamarin.Forms;

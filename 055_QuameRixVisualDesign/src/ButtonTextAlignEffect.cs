@@ -52,7 +52,7 @@ namespace QuameRix.VisualDesign
             {
                 // Matched by ResolveId because the added effect is the resolved platform effect,
                 // not this type.
-                var effect = (ButtonTextAlignEffect)view.Effects.FirstOrDefault(e => e.ResolveId == ButtonTextAlignEffect.EffectId);
+                var effect = view.Effects.FirstOrDefault(e => e.ResolveId == ButtonTextAlignEffect.EffectId);
                 if (effect != null)
                 {
                     view.Effects.Remove(effect);

@@ -170,12 +170,12 @@ namespace QuameRix.VisualDesign
             return new GridLength(ScaleWidth(gridWidth.Value));
         }
 
-        public static bool IsProportionalValue (double proportion)
+        public static bool IsProportionalValue (this double proportion)
         {
             return proportion >= 0 && proportion <= 1;
         }
 
-        public static double GetProportionalValue (double proportion, double value, double? actual = null)
+        public static double GetProportionalValue (this double proportion, double value, double? actual = null)
         {
             if (actual.HasValue)
             {

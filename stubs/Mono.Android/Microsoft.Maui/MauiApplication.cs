@@ -37,6 +37,7 @@ namespace Microsoft.Maui
 			// The main thread's dispatcher, which MAUI finds through DispatcherProvider.
 			DispatcherProvider.SetCurrent (new AndroidDispatcherProvider ());
 			Microsoft.Maui.ApplicationModel.Platform.Init (this);
+			Microsoft.Maui.Essentials.AndroidEssentials.Install (this);
 
 			var mauiApp = CreateMauiApp ();
 			Services = mauiApp.Services;

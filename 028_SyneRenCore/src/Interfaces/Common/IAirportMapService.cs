@@ -1,9 +1,9 @@
 using Microsoft.Maui.ApplicationModel;
 
-namespace SyneRen.Core.Interfaces.Common;
+namespace SyneRen.IxriLix.Core;
 
 /// <summary>
-/// Implemented by AirportMapService (part 042, iOS).
+/// Implemented by AirportMapService (part 042, iOS; SyneRen.IxriLix.Android on Android).
 /// </summary>
 public interface IAirportMapService
 {

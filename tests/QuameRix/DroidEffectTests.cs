@@ -1,0 +1,32 @@
+using Android.Widget;
+using Java.Interop;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using SharedTouchEffect = QuameRix.VisualDesign.TouchEffect;
+
+namespace SyneRen.Tests.QuameRix
+{
+    [Collection("QuameRix")]
+    public class DroidEffectTests
+    {
+        [Fact]
+        public void TouchEffect_ListensOnTheNativeViewAndRunsTheDownCommand()
+        {
+            _ = typeof(global::QuameRix.VisualDesign.Droid.TouchEffect).Assembly; // loaded before Forms.Init scans for effects
+            var activity = new Android.App.Activity();
+            Forms.Init(activity, null);
+            var view = new ContentView();
+            var container = new FrameLayout(activity);
+            new EffectControlProvider(container).AttachTo(view);
+            object touchedAt = null;
+
+            SharedTouchEffect.SetTouchDownCommand(view, new Command(p => touchedAt = p));
+
+            var call = Assert.Single(JniHost.CallsTo("android/view/View", "setOnTouchListener"), c => c.Instance == container.Handle);
+            Assert.Equal("(Landroid/view/View$OnTouchListener;)V", call.Signature);
+            var down = JniHost.NewObject("android/view/MotionEvent"); // getAction answers 0: ACTION_DOWN at (0, 0)
+            JniHost.InvokeCallback((IJavaPeerable)call.Arguments[0], "onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z", container, down);
+            Assert.Equal(Point.Zero, touchedAt);
+        }
+    }
+}
