@@ -1,7 +1,6 @@
 using GALNONIX.Experience.Mobile.Core.Models.Content;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.Primitives;
 using Microsoft.Extensions.DependencyInjection;
 using System.Linq;
 

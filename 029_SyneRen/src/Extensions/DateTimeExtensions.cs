@@ -1,7 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using SyneRen.Helpers;
-using SyneRen.Core.Primitives;
-using SyneRen.Infrastructure.Primitives;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,4 +1,3 @@
-using SyneRen.Infrastructure.Primitives;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -5,6 +5,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Common;
 using SyneRen.Infrastructure;

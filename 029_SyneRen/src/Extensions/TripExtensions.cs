@@ -313,7 +313,7 @@ namespace SyneRen.Extensions
             return trip == null || trip.Segments == null || trip.Segments.Any() == false;
         }
 
-        public static bool IsOneWay(Trip? trip)
+        public static bool IsOneWay(this Trip? trip)
         {
             return trip?.Segments?.Count == 1;
         }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.Model.API;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace SyneRen.Extensions;
@@ -30,7 +29,7 @@ public static class TripInsuranceExtensions
     public static string GetRecommendedOrDefaultFromProductString(string[] productDescription) {
 	    // Index 1 is the second sentence; with only one sentence, the localized label is used.
 	    if (productDescription.Count() > 1) return productDescription[1];
-        return App.Current.Handler.MauiContext.Services
+        return Microsoft.Maui.Controls.Application.Current.Handler.MauiContext.Services
             .GetService<ILocalizationService>().GetString("ReviewTrip_TripInsuranceRecommended");
 	}
 }

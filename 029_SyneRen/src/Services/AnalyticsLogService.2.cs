@@ -2,19 +2,11 @@ using System;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using SyneRen.Core.Models.Analytics;
 using MA = Microsoft.AppCenter.Analytics;
-using SyneRen.Core.Interfaces.Authentication;
 using SyneRen.Core.Interfaces.Common;
-using SyneRen.Core.Interfaces.UDP;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Exceptions;
-using SyneRen.Core.Models.FeatureFlag;
-using SyneRen.Core.Models.MobileCheckIn;
-using SyneRen.Core.Models.Profile;
-using SyneRen.Core.Models.SecureTraveler;
-using SyneRen.Core.Models.User;
-using SyneRen.Core.Services.UserSessionService;
 using SyneRen.Core.Utils;
 
 namespace SyneRen.Services

@@ -3,7 +3,6 @@ using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.FlightStatus;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
 using Microsoft.Extensions.DependencyInjection;

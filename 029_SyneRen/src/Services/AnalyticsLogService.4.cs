@@ -1,9 +1,6 @@
 using System.Text.Json;
-using Firebase.Crashlytics;
-using GALNONIX.Experience.Mobile.Core.Models.Billing.Components;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
-using GALNONIX.Experience.Mobile.Core.Models.Payment;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
@@ -12,16 +9,9 @@ using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Form;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.Infrastructure.Models.Common;
-using SyneRen.Infrastructure.Models.FeatureFlag;
-using SyneRen.Infrastructure.Resources.Localization;
-using SyneRen.Infrastructure.Services.FirebaseAppConfig.HAConfig;
-using SyneRen.Phone.Common.Constants;
 using Microsoft.AppCenter.Analytics;
-using Microsoft.AppCenter.Crashes;
 
 namespace SyneRen.Services
 {

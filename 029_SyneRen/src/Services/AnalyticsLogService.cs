@@ -1,6 +1,5 @@
 using System;
 using SyneRen.Core.Interfaces.Booking;
-using SyneRen.Core.Interfaces.Booking.AncillaryOffers;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
@@ -15,7 +14,6 @@ namespace SyneRen.Services
 
     using SyneRen.Core.Models.Analytics;
     using SyneRen.Core.Models.CheckIn;
-    using Error = SyneRen.Core.Models.Booking.Error;
 
     using Microsoft.AppCenter;
     using Microsoft.AppCenter.Analytics;
@@ -181,7 +179,7 @@ namespace SyneRen.Services
             // public overloads.
             try
             {
-                errorCode = null;
+
                 
                 // The error details are merged into the same dictionary the caller passed, if
                 // there was one, before the trimming step sees it.

@@ -1,5 +1,6 @@
 using System.Text;
 using System.Web;
+using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Infrastructure.Builders
 {
@@ -65,69 +66,69 @@ namespace SyneRen.Infrastructure.Builders
 
             if (!string.IsNullOrWhiteSpace(session))
             {
-                query.Append($"&{Constants.JWTParams.Session}={HttpUtility.UrlEncode(session)}");
+                query.Append($"&{Constants.Barclays.Session}={HttpUtility.UrlEncode(session)}");
             }
             if (!string.IsNullOrWhiteSpace(returl))
             {
                 // The return URL is appended without URL encoding, unlike the other fields.
-                query.Append($"&{Constants.JWTParams.RetUrl}={returl}");
+                query.Append($"&{Constants.Barclays.RetUrl}={returl}");
             }
             if (!string.IsNullOrWhiteSpace(reqAmt))
             {
-                query.Append($"&{Constants.JWTParams.ReqAmt}={HttpUtility.UrlEncode(reqAmt)}");
+                query.Append($"&{Constants.Barclays.ReqAmt}={HttpUtility.UrlEncode(reqAmt)}");
             }
             if (!string.IsNullOrWhiteSpace(firstName))
             {
-                query.Append($"&{Constants.JWTParams.FirstName}={HttpUtility.UrlEncode(firstName)}");
+                query.Append($"&{Constants.Barclays.FirstName}={HttpUtility.UrlEncode(firstName)}");
             }
             if (!string.IsNullOrWhiteSpace(lastName))
             {
-                query.Append($"&{Constants.JWTParams.LastName}={HttpUtility.UrlEncode(lastName)}");
+                query.Append($"&{Constants.Barclays.LastName}={HttpUtility.UrlEncode(lastName)}");
             }
             if (!string.IsNullOrWhiteSpace(memberNumber))
             {
-                query.Append($"&{Constants.JWTParams.MemberNumber}={HttpUtility.UrlEncode(memberNumber)}");
+                query.Append($"&{Constants.Barclays.MemberNumber}={HttpUtility.UrlEncode(memberNumber)}");
             }
             if (!string.IsNullOrWhiteSpace(address1))
             {
-                query.Append($"&{Constants.JWTParams.Address1}={HttpUtility.UrlEncode(address1)}");
+                query.Append($"&{Constants.Barclays.Address1}={HttpUtility.UrlEncode(address1)}");
             }
             if (!string.IsNullOrWhiteSpace(address2))
             {
-                query.Append($"&{Constants.JWTParams.Address2}={HttpUtility.UrlEncode(address2)}");
+                query.Append($"&{Constants.Barclays.Address2}={HttpUtility.UrlEncode(address2)}");
             }
             if (!string.IsNullOrWhiteSpace(city))
             {
-                query.Append($"&{Constants.JWTParams.City}={HttpUtility.UrlEncode(city)}");
+                query.Append($"&{Constants.Barclays.City}={HttpUtility.UrlEncode(city)}");
             }
             if (!string.IsNullOrWhiteSpace(state))
             {
-                query.Append($"&{Constants.JWTParams.State}={HttpUtility.UrlEncode(state)}");
+                query.Append($"&{Constants.Barclays.State}={HttpUtility.UrlEncode(state)}");
             }
             if (!string.IsNullOrWhiteSpace(zip))
             {
-                query.Append($"&{Constants.JWTParams.Zip}={HttpUtility.UrlEncode(zip)}");
+                query.Append($"&{Constants.Barclays.Zip}={HttpUtility.UrlEncode(zip)}");
             }
             if (!string.IsNullOrWhiteSpace(dayPhone))
             {
-                query.Append($"&{Constants.JWTParams.DayPhone}={HttpUtility.UrlEncode(dayPhone)}");
+                query.Append($"&{Constants.Barclays.DayPhone}={HttpUtility.UrlEncode(dayPhone)}");
             }
             if (!string.IsNullOrWhiteSpace(evePhone))
             {
-                query.Append($"&{Constants.JWTParams.EvePhone}={HttpUtility.UrlEncode(evePhone)}");
+                query.Append($"&{Constants.Barclays.EvePhone}={HttpUtility.UrlEncode(evePhone)}");
             }
             if (!string.IsNullOrWhiteSpace(email))
             {
-                query.Append($"&{Constants.JWTParams.Email}={HttpUtility.UrlEncode(email)}");
+                query.Append($"&{Constants.Barclays.Email}={HttpUtility.UrlEncode(email)}");
             }
             // The hash is lowercase hex, so it needs no encoding.
             if (!string.IsNullOrWhiteSpace(hashedSignature))
             {
-                query.Append($"&{Constants.JWTParams.Signature}={hashedSignature}");
+                query.Append($"&{Constants.Barclays.Signature}={hashedSignature}");
             }
             if (!string.IsNullOrWhiteSpace(prescreenId))
             {
-                query.Append($"&{Constants.JWTParams.PrescreenId}={HttpUtility.UrlEncode(prescreenId)}");
+                query.Append($"&{Constants.Barclays.PrescreenId}={HttpUtility.UrlEncode(prescreenId)}");
             }
         }
 

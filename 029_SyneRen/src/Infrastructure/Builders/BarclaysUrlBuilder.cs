@@ -2,6 +2,7 @@ using System.Text;
 using System.Web;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Infrastructure.Extensions;
+using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Infrastructure.Builders
 {
@@ -20,7 +21,7 @@ namespace SyneRen.Infrastructure.Builders
         {
             // Every parameter is written with a trailing '&'. The auth token is always added, so
             // at least one '&' is always present.
-            url = AppendQueryParams(new StringBuilder(Constants.BarclaysConstants.BarclaysUrl), campaignId, cellNumber, referrerid);
+            url = AppendQueryParams(new StringBuilder(Constants.Barclays.Url + "?"), campaignId, cellNumber, referrerid);
 
             var retval = url.ToString();
 
@@ -38,18 +39,18 @@ namespace SyneRen.Infrastructure.Builders
         {
             if (!string.IsNullOrWhiteSpace(campaignId))
             {
-                url.Append($"{Constants.BarclaysConstants.CampaignId}={HttpUtility.UrlEncode(campaignId)}&");
+                url.Append($"{Constants.Barclays.CampaignId}={HttpUtility.UrlEncode(campaignId)}&");
             }
             if (!string.IsNullOrWhiteSpace(cellNumber))
             {
-                url.Append($"{Constants.BarclaysConstants.CellNumber}={HttpUtility.UrlEncode(cellNumber)}&");
+                url.Append($"{Constants.Barclays.CellNumber}={HttpUtility.UrlEncode(cellNumber)}&");
             }
             if (!string.IsNullOrWhiteSpace(referrerid))
             {
-                url.Append($"{Constants.BarclaysConstants.ReferrerId}={HttpUtility.UrlEncode(referrerid)}&");
+                url.Append($"{Constants.Barclays.ReferrerId}={HttpUtility.UrlEncode(referrerid)}&");
             }
 
-            url.Append($"{Constants.BarclaysConstants.AuthToken}={HttpUtility.UrlEncode(Constants.BarclaysConstants.AuthTokenValue)}&");
+            url.Append($"{Constants.Barclays.AuthToken}={HttpUtility.UrlEncode(Constants.Barclays.AuthTokenValue)}&");
 
             return url;
         }
@@ -86,22 +87,22 @@ namespace SyneRen.Infrastructure.Builders
 
             var model = new BarclaysInstantOfferCompletedModel
             {
-                CardNumber = queryParams.Get(Constants.BarclaysConstants.CardNumber),
-                AuthorizedAmount = queryParams.Get(Constants.BarclaysConstants.AuthorizedAmount),
-                Decision = queryParams.Get(Constants.BarclaysConstants.Decision)
+                CardNumber = queryParams.Get(Constants.Barclays.CardNumber),
+                AuthorizedAmount = queryParams.Get(Constants.Barclays.AuthorizedAmount),
+                Decision = queryParams.Get(Constants.Barclays.Decision)
             };
             // Decision may be null here when the return URL has no decision parameter.
             model.DecisionStatusType = model.Decision.GetBarclaysDecisionStatusType();
-            model.MemberNumber = queryParams.Get(Constants.BarclaysConstants.MemberNumber);
-            model.Session = queryParams.Get(Constants.BarclaysConstants.Session);
-            model.CardExp = queryParams.Get(Constants.BarclaysConstants.CardExp);
-            model.SessionState = queryParams.Get(Constants.BarclaysConstants.SessionState);
-            model.BinNumber = queryParams.Get(Constants.BarclaysConstants.BinNumber);
-            model.FirstName = queryParams.Get(Constants.BarclaysConstants.FirstName);
-            model.LastName = queryParams.Get(Constants.BarclaysConstants.LastName);
-            model.Signature = queryParams.Get(Constants.BarclaysConstants.Signature);
-            model.Token = queryParams.Get(Constants.BarclaysConstants.Token);
-            model.ErrorCode = queryParams.Get(Constants.BarclaysConstants.ErrorCode);
+            model.MemberNumber = queryParams.Get(Constants.Barclays.MemberNumber);
+            model.Session = queryParams.Get(Constants.Barclays.Session);
+            model.CardExp = queryParams.Get(Constants.Barclays.CardExp);
+            model.SessionState = queryParams.Get(Constants.Barclays.SessionState);
+            model.BinNumber = queryParams.Get(Constants.Barclays.BinNumber);
+            model.FirstName = queryParams.Get(Constants.Barclays.FirstName);
+            model.LastName = queryParams.Get(Constants.Barclays.LastName);
+            model.Signature = queryParams.Get(Constants.Barclays.Signature);
+            model.Token = queryParams.Get(Constants.Barclays.Token);
+            model.ErrorCode = queryParams.Get(Constants.Barclays.ErrorCode);
 
             return model;
         }

@@ -1,5 +1,6 @@
 using SyneRen.Core.Models.Seats.Dynamic;
 using Microsoft.Maui.Graphics;
+using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Infrastructure.Builders
 {

@@ -1,5 +1,6 @@
 using SyneRen.Core;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
+using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Infrastructure.Extensions;
 

@@ -5,7 +5,7 @@ namespace SyneRen.Infrastructure.Extensions;
 
 public static class BarclaysExtensions
 {
-    public static BarclaysDecisionStatusType GetBarclaysDecisionStatusType(string decisionStatusType)
+    public static BarclaysDecisionStatusType GetBarclaysDecisionStatusType(this string decisionStatusType)
         => decisionStatusType switch
         {
             "APPROVED" => BarclaysDecisionStatusType.Approved,

@@ -10,6 +10,7 @@ using SyneRen.Helpers;
 using GALNONIX.Experience.Mobile.Core.Models.Content;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
+using AirportDateTime = GALNONIX.Experience.Mobile.Core.Models.Common.AirportDateTime;
 
 namespace SyneRen.Infrastructure.Extensions;
 

@@ -7,6 +7,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.Common;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
 using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Common;

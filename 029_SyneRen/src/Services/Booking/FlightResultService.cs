@@ -1,6 +1,5 @@
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using SyneRen.Core.Constants;
-using SyneRen.Core.Extensions;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Booking;

@@ -1,7 +1,6 @@
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Booking;
-using SyneRen.Services.Common;
 using System.Linq;
 using System.Threading.Tasks;
 

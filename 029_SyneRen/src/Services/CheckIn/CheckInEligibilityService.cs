@@ -1,11 +1,8 @@
-using GALNONIX.Experience.Mobile.Core.Constants;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.IdVerification;
-using GALNONIX.Experience.Mobile.Core.Models.Location;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using SyneRen.Core.Extensions;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Content;
@@ -273,7 +270,7 @@ namespace SyneRen.Services.CheckIn
         {
             // A null FlightPassengers throws here. The method returns true if any passenger on the
             // segment is a selectee.
-            return segment.FlightPassengers.Select(x => x.IsSelectee()).Contains(true);
+            return segment.FlightPassengers.Select(x => x.IsSelectee).Contains(true);
         }
         private bool HasLapInfant(Segment segment)
         {

@@ -4,7 +4,6 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Order;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using GALNONIX.Experience.Mobile.Core.Utilities;
 using SyneRen.Core.Interfaces;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.CheckIn;

@@ -140,7 +140,7 @@ public class TripCheckInService : ITripCheckInService
             }
 
             var tripResponse = await TripListService.GetTripByIdAsync(checkInInfo.TripInfo.Id, passengerIds, context,
-                checkInInfo: checkInInfo, useTripServiceOnly: false);
+                checkInInfo: checkInInfo);
 
             // A null trip after check-in still completes the task, but with the trip the caller
             // passed in, flagged so the caller can tell the refreshed data is missing.

@@ -1,24 +1,15 @@
-using SyneRen.Core.Interfaces.BookingProcess;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Notifications;
 using SyneRen.Core.Interfaces.Trips;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
-using GALNONIX.Experience.Mobile.Core.Models.Legacy;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using GALNONIX.Experience.Mobile.Core.Requests;
 using SyneRen.Core.Interfaces.Platform;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Flights;
-using SyneRen.Core.Models.Search;
-using SyneRen.Core.Models.Settings;
 using SyneRen.Extensions;
 using SyneRen.Helpers;
-using SyneRen.Utilities;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
-using GALNONIX.Experience.Mobile.Core.Models.Notifications;
-using SyneRen.Models;
-using SyneRen.Services.Cache;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Serilog;
@@ -28,6 +19,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using SyneRen.Core.Models.Common;
+using SyneRen.Core.Utils;
 
 namespace SyneRen.Services.Trips
 {
@@ -76,7 +68,7 @@ namespace SyneRen.Services.Trips
             if (!containsTrip)
             {
                 await TripListService.AddAsync(trip, notify);
-                await WatchlistService.TryToAddTripsToWatchlist(new() { trip });
+                await WatchlistService.TryToAddTripsToWatchlist(new ServiceList<Trip> { trip });
                 AnalyticsService.TrackAirshipPnrEvent(trip, true);
             }
         }
@@ -155,7 +147,7 @@ namespace SyneRen.Services.Trips
                     // registered and cached even when some or all lookups failed.
                     NotificationService.AddTrip(trip);
                     TripListService.AddToCache(trip);
-                    await WatchlistService.TryToAddTripsToWatchlist(new() { trip });
+                    await WatchlistService.TryToAddTripsToWatchlist(new ServiceList<Trip> { trip });
                 }
             }
             catch (Exception e)

@@ -8,17 +8,18 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core;
-using SyneRen.Core.Factories;
 using SyneRen.Core.Interfaces.Common;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
 using SyneRen.Core.Interfaces.Notifications;
 using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Notifications;
+using SyneRen.Core.Utils;
 using SyneRen.Extensions;
 using SyneRen.Helpers;
 using SyneRen.Infrastructure.Extensions;
 using Serilog;
+using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Services.Trips;
 

@@ -1,6 +1,5 @@
 using AirshipDotNet.Attributes;
 using SyneRen.Core.Interfaces.Account;
-using SyneRen.Core.Models.Account;
 using Microsoft.Extensions.DependencyInjection;
 using Airship = AirshipDotNet.Airship;
 

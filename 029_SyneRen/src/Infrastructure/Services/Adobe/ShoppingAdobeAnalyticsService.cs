@@ -2,13 +2,14 @@ using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using SyneRen.Core.Interfaces.Adobe;
 using SyneRen.Core.Interfaces.Common;
-using SyneRen.Core.Interfaces.UpcomingFlight;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Infrastructure.Builders;
 using Microsoft.Extensions.DependencyInjection;
 using ShoppingModel = SyneRen.Core.Models.Booking.ShoppingModel;
+using Journey = GALNONIX.Experience.Mobile.Core.Models.Offers.Journey;
+using Segment = GALNONIX.Experience.Mobile.Core.Models.Offers.Segment;
 
 namespace SyneRen.Infrastructure.Services.Adobe
 {

@@ -73,7 +73,7 @@ public class InternationalCheckInRegulatoryDetailsService : IInternationalCheckI
         // An empty or null selection means no filter, so every passenger in the response is
         // considered.
         if (selectedPassengers != null && selectedPassengers.Count() > 0)
-            passengers = response?.Passengers?.Where(p => selectedPassengers.Contains(p.PassengerId));
+            passengers = response?.Passengers?.Where(p => selectedPassengers.Contains(p.PassengerId)).ToList();
 
         // Only an explicit false blocks clearance. A null StatusCleared counts the same as true
         // here.

@@ -1,6 +1,8 @@
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
+using PassengerLoyalty = GALNONIX.Experience.Mobile.Core.Models.Trips.PassengerLoyalty;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Analytics;

@@ -47,7 +47,7 @@ namespace SyneRen.Infrastructure.Services.Deeplink
 			{
 				// The pattern and both length bounds must all hold; an empty value fails
 				// MinLength.
-				if (!Regex.IsMatch(param.Value, validation.Validator, RegexOptions.IgnoreCase)
+				if (Regex.IsMatch(param.Value, validation.Validator, RegexOptions.IgnoreCase)
 					|| (param.Value.Length > validation.MaxLength)
 					|| (param.Value.Length < validation.MinLength))
 					return false;
