@@ -50,13 +50,13 @@ public class GalralioNavigationService : IGalralioNavigationService
 
             switch (status.WorkflowExecution.Status)
             {
-                case WorkflowExecutionStatus.STARTED:
+                case WorkflowExecutionStatus.INITIATED:
                     await Task.Delay(2000);
                     break;
-                case WorkflowExecutionStatus.ACTIVE:
+                case WorkflowExecutionStatus.ACQUIRED:
                     await Task.Delay(2000);
                     break;
-                case WorkflowExecutionStatus.DONE:
+                case WorkflowExecutionStatus.PROCESSED:
                     WorkflowDetailsResponse detailsResponse = await GalralioRetrievalService.GetWorkflowDetails(_token, _accountId, _result.WorkflowExecutionId);
 
                     // Only the first extraction entry is read. When it holds no data, the decision
@@ -71,8 +71,8 @@ public class GalralioNavigationService : IGalralioNavigationService
                     }
 
                     return _result;
-                case WorkflowExecutionStatus.FAILED:
-                case WorkflowExecutionStatus.EXPIRED:
+                case WorkflowExecutionStatus.SESSION_EXPIRED:
+                case WorkflowExecutionStatus.TOKEN_EXPIRED:
                 default:
                     // Failed, expired and unknown states all throw, ending polling at once.
                     throw new GalralioException("Unable to retrieve full results from Galralio retrieval APIs.");

@@ -97,13 +97,13 @@ public class GalralioNavigationService : IGalralioNavigationService
 
                 switch (statusResponse.WorkflowExecution.Status)
                 {
-                    case WorkflowExecutionStatus.ACTIVE:
+                    case WorkflowExecutionStatus.ACQUIRED:
                         await Task.Delay(2000);
                         break;
-                    case WorkflowExecutionStatus.PENDING:
+                    case WorkflowExecutionStatus.INITIATED:
                         await Task.Delay(2000);
                         break;
-                    case WorkflowExecutionStatus.COMPLETED:
+                    case WorkflowExecutionStatus.PROCESSED:
                         var workflowDetailResponse = await GalralioRetrievalService.GetWorkflowDetails(_token, _accountId, _result.WorkflowExecutionId);
 
                         // Only the first extraction entry is used. Without one, the scan-time
@@ -117,9 +117,8 @@ public class GalralioNavigationService : IGalralioNavigationService
                         }
                         result = _result;
                         return result;
-                    case WorkflowExecutionStatus.FAILED:
-                    case WorkflowExecutionStatus.ABORTED:
-                    case WorkflowExecutionStatus.REJECTED:
+                    case WorkflowExecutionStatus.SESSION_EXPIRED:
+                    case WorkflowExecutionStatus.TOKEN_EXPIRED:
                     // Failed, aborted, rejected or unrecognised statuses all throw and stop
                     // polling.
                     default:

@@ -13,7 +13,7 @@ public class ShapeSecurityTests
         const string selector = "initializeWithEnvironment:configJson:error:";
         Messaging.Answer(selector, _ => 1);
 
-        var ok = ApiDefinitionProxy.Create<ShapeSecurityService>().InitializeWithEnvironment("prod", "{}", out NSError error);
+        var ok = new ShapeSecurityService().InitializeWithEnvironment("prod", "{}", out NSError error);
 
         Messaging.Answer(selector, null);
         Assert.True(ok);

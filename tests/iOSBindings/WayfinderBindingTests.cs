@@ -11,7 +11,7 @@ public class WayfinderBindingTests
     {
         var before = Messaging.Sends.Count;
 
-        ApiDefinitionProxy.Create<AirportMapService>().InitializeWithAccountId("wayfinder-acct");
+        new AirportMapService().InitializeWithAccountId("wayfinder-acct");
 
         var sent = Messaging.Sends.Skip(before).Single(s => s.Selector == "initializeWithAccountId:");
         Assert.Equal("wayfinder-acct", sent.StringArg(0));

@@ -19,5 +19,11 @@ namespace Foundation {
 		public bool []? ParameterByRef { get; set; }
 
 		public Type? []? ParameterBlockProxy { get; set; }
+
+		public Type? PropertyType { get; set; }
+
+		public string? GetterSelector { get; set; }
+
+		public ObjCRuntime.ArgumentSemantic ArgumentSemantic { get; set; }
 	}
 }
