@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Models.Navigation;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Serilog;
