@@ -8,7 +8,7 @@ using Microsoft.Maui.Controls;
 
 namespace SkiaSharp.Extended.UI.Controls
 {
-	public class SKLottieView : View
+	public partial class SKLottieView : View
 	{
 		public static readonly BindableProperty SourceProperty =
 			BindableProperty.Create (nameof (Source), typeof (SKLottieImageSource), typeof (SKLottieView));

@@ -28,7 +28,7 @@ namespace SkiaSharp.Views.Maui
 
 namespace SkiaSharp.Views.Maui.Controls
 {
-	public class SKCanvasView : View
+	public partial class SKCanvasView : View
 	{
 		public static readonly BindableProperty IgnorePixelScalingProperty =
 			BindableProperty.Create (nameof (IgnorePixelScaling), typeof (bool), typeof (SKCanvasView), false);

@@ -33,7 +33,7 @@ public interface IAlertsService
     Task<bool> ShowConfirmRetryAsync(string messageKey, string titleKey);
     Task<bool> ShowOfflineModalAsync();
     Task<bool> ShowSeatChangeExpiredModal();
-    Task<bool> ShowSettingsAsync(string icon, string messageKey, string titleKey, string positiveKey);
+    Task<bool> ShowSettingsAsync(string icon, string messageKey, string titleKey, string positiveKey = null);
     Task ShowCertificateErrorAlert();
     Task ShowTimeToUpdateAppAlert();
     Task<bool> ShowTimeToUpdateAppModal();

@@ -23,7 +23,7 @@ namespace SyneRen.Extensions
         /// The list comes from a localized comma-separated string; entries are trimmed and matched
         /// exactly and case-sensitively, so "HNL, OGG" matches "OGG" but not "ogg".
         /// </summary>
-        public static bool IsAirportMapAvailable(string airportCode) =>
+        public static bool IsAirportMapAvailable(this string airportCode) =>
             LocalizationService.GetString(Strings.Common_HAConnectingHub, null)
                 .Split(',')
                 .Select(s => s.Trim()).ToArray()
@@ -33,7 +33,7 @@ namespace SyneRen.Extensions
         /// Same comma-separated, trimmed, case-sensitive matching as the map check, against a
         /// separate localized list.
         /// </summary>
-        public static bool IsAirportMapLocationAvailable(string airportCode) =>
+        public static bool IsAirportMapLocationAvailable(this string airportCode) =>
             LocalizationService.GetString(Strings.Common_AirportMapLocationEnabledAiportCodes, null)
                 .Split(',')
                 .Select(s => s.Trim()).ToArray()

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace CoreGraphics {
 	[StructLayout (LayoutKind.Sequential)]
-	public struct CGRect {
+	public partial struct CGRect {
 		public CGRect (NFloat x, NFloat y, NFloat width, NFloat height)
 		{
 			X = x;

@@ -3,7 +3,7 @@ using ObjCRuntime;
 
 namespace Foundation {
 	[Register ("NSData", true)]
-	public class NSData : NSObject {
+	public partial class NSData : NSObject {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("NSData");
 
 		protected internal NSData (NativeHandle handle)

@@ -3,7 +3,7 @@ using ObjCRuntime;
 
 namespace Foundation {
 	[Register ("NSString", true)]
-	public class NSString : NSObject {
+	public partial class NSString : NSObject {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("NSString");
 
 		readonly string value;

@@ -4,7 +4,7 @@ using ObjCRuntime;
 
 namespace UIKit {
 	[Register ("UIApplication", true)]
-	public class UIApplication : NSObject {
+	public partial class UIApplication : NSObject {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("UIApplication");
 
 		protected internal UIApplication (NativeHandle handle)

@@ -4,7 +4,7 @@ using ObjCRuntime;
 
 namespace WebKit {
 	[Register ("WKWebView", true)]
-	public class WKWebView : NSObject {
+	public partial class WKWebView : NSObject {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("WKWebView");
 
 		public WKWebView ()

@@ -1,5 +1,5 @@
-using FrequentFlyer = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.FrequentFlyer;
-using Passenger = GALNONIX.Experience.Mobile.Core.Models.Offers.Passenger;
+using FrequentFlyer = GALNONIX.Experience.Mobile.Core.Models.Users.FrequentFlyer;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
 
 namespace SyneRen.Core.Interfaces.Booking;
 

@@ -1,4 +1,4 @@
-using GALNONIX.Experience.Mobile.Core.Models.Content;
+using GALNONIX.Experience.Mobile.Core.Models.Reference;
 
 namespace SyneRen.Core.Interfaces.Content;
 

@@ -165,7 +165,7 @@ public class CheckInModel
 
     #region Methods
 
-    public void InvokeGroupPassengerAdded(object sender, EventArgs args) => GroupPassengerAdded?.Invoke(sender, args);
+    public void InvokeGroupPassengerAdded(object sender, System.EventArgs args) => GroupPassengerAdded?.Invoke(sender, args);
 
     public string GetFlightDirections(IFormattingService formattingService)
     {

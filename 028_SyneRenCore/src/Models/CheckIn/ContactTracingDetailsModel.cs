@@ -89,6 +89,6 @@ public class ContactTracingDetailsModel
 
     protected void OnContactTracingDetailsChanged()
     {
-        ContactTracingDetailsChanged?.Invoke(this, EventArgs.Empty);
+        ContactTracingDetailsChanged?.Invoke(this, System.EventArgs.Empty);
     }
 }
