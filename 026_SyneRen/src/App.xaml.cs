@@ -2,7 +2,6 @@ using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using SyneRen.Core.Interfaces.Platform;
 using SyneRen.Core.Models.Platform;
-using SyneRen.Functions;
 using SyneRen.Infrastructure;
 using SyneRen.Services.Navigation;
 using ObjCRuntime;

@@ -1,3 +1,4 @@
+#if IOS
 using CoreGraphics;
 using SyneRen.Controls;
 using SyneRen.Platforms.iOS;
@@ -8,6 +9,7 @@ using AppLibrary = Foundation;
 using WebKit;
 using UIKit;
 using SyneRen.Platforms.iOS.Handlers;
+#endif
 using AppColors = SyneRen.Core.Constants.Colors;
 
 namespace SyneRen;
@@ -34,6 +36,7 @@ public partial class AppShell : Shell
 
     private static void ModifyDatePicker()
     {
+#if IOS
         // The colour is read once, when the shell is built, so a theme change afterwards does not
         // recolour the arrow.
         var icon = new FontImageSource()
@@ -84,10 +87,12 @@ public partial class AppShell : Shell
                 }
             }
         });
+#endif
     }
 
     private static void ModifyPicker()
     {
+#if IOS
         var icon = new FontImageSource()
         {
             Glyph = "▼",
@@ -128,10 +133,12 @@ public partial class AppShell : Shell
                 }
             }
         });
+#endif
     }
 
     private static void ModifyEntry()
     {
+#if IOS
         EntryHandler.Mapper.AppendToMapping("EntryBorder", (handler, view) =>
         {
             if (handler.PlatformView is MauiTextField nativeTextField)
@@ -143,10 +150,12 @@ public partial class AppShell : Shell
                 nativeTextField.LeftView = leftpadView;
             }
         });
+#endif
     }
 
     public void ModifyWebView()
     {
+#if IOS
         WebViewHandler.PlatformViewFactory = (handler) =>
         {
             // Only SsxWebView instances get the script message channel; every other web view falls
@@ -198,6 +207,7 @@ public partial class AppShell : Shell
                 handler.PlatformView.LoadRequest(request);
             }
         });
+#endif
     }
 }
 

@@ -2,7 +2,6 @@ using Google.Android.Material.Badge;
 using Google.Android.Material.BottomNavigation;
 using SyneRen.Core.Constants;
 using SyneRen.Services;
-using Microsoft.Maui.Controls.Platform.Compatibility;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Platform;
 using AColor = Android.Graphics.Color;

@@ -28,7 +28,6 @@ using SyneRen.Core.Constants;
 using Color = Android.Graphics.Color;
 using GALNONIX.Experience.Mobile.Infrastructure;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
-using SyneRen.Services.Navigation.AppShell;
 using SyneRen.Droid;
 using SyneRen.IxriLix.Core;
 using SyneRen.Core.Utils;

@@ -97,7 +97,7 @@ public class ImageEntry : Entry
         {
             if (entry.ImageSource is FontImageSource source)
             {
-                var uiImage = (await source.GetPlatformImageAsync(handler.MauiContext))?.Value;
+                var uiImage = (await source.GetPlatformImageAsync(handler.MauiContext))?.Value as UIImage;
 
                 if (uiImage != null)
                 {

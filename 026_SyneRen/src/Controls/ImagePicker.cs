@@ -95,7 +95,7 @@ public class ImagePicker : Picker
         {
             if (entry.ImageSource is FontImageSource source)
             {
-                var uiImage = (await source.GetPlatformImageAsync(handler.MauiContext))?.Value;
+                var uiImage = (await source.GetPlatformImageAsync(handler.MauiContext))?.Value as UIImage;
 
                 if (uiImage != null)
                 {

@@ -10,6 +10,13 @@ namespace SyneRen.Controls
     public class SsxWebView : WebView
     {
         /// <summary>
+        /// WebView's override takes the name without a default; this gives the setters below the
+        /// caller's name, as the plain BindableObject method does.
+        /// </summary>
+        protected new void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null) =>
+            base.OnPropertyChanged(propertyName);
+
+        /// <summary>
         /// A bare host with no scheme or path.
         /// </summary>
         private const string _shoppingUrl   = "shopping.carrier.example";

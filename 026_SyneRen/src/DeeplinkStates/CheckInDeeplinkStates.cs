@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using Mopups.Services;
-using SyneRen.Core.Models.Enums;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Services.Trips;
 using SyneRen.Core.Models.Trips;

@@ -40,7 +40,7 @@ public class FlightStatusDeeplinkStates : GenericDeeplinkStates<DataTransferMode
             {
                 // The flight is added to the watch list while the data is being built, so this
                 // happens before and regardless of navigation.
-                await WatchlistService.AddAsync(flight, isDeeplink:true);
+                await WatchlistService.AddAsync(flight, true);
 
                 return new DataTransferModel<Flight>(flight);
             }            

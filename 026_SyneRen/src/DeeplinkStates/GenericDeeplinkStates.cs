@@ -55,7 +55,7 @@ public abstract class GenericDeeplinkStates<T>
         var isOfflineMode = ReachabilityService.IsOfflineMode();
         if (isOfflineMode)
         {
-            NavigationService.ChangeTab(nameof(Views.HomePageView));
+            NavigationService.ChangeTab(nameof(Pages.Home.HomePageView));
         }
 
         return isOfflineMode;

@@ -2,6 +2,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core.Models.Navigation;
 using SyneRen.Core.Models.Trips;
 using SyneRen.PageModels.MyTrips;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.DeeplinkStates;
 

@@ -22,6 +22,7 @@ namespace SyneRen.Effects
         public static Color AttributedTextColor = Core.Constants.Colors.LightMode.TextPrimaryAccent;
     }
 
+#if IOS
     /// <summary>
     /// LinkPhoneNumberLabelEffect iOS platform implementation.
     /// </summary>
@@ -123,4 +124,5 @@ namespace SyneRen.Effects
         {
         }
     }
+#endif
 }

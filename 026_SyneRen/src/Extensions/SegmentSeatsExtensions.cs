@@ -1,9 +1,6 @@
 using System.Linq;
-using GALNONIX.Experience.Mobile.Core.Enums.Flights;
-using GALNONIX.Experience.Mobile.Core.Extensions.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using GALNONIX.Experience.Mobile.Core.Models.Trips.ChangeSeatCard;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.ViewModels.CheckIn;

@@ -91,6 +91,11 @@ namespace SyneRen.PageModels
             }
         }
 
+        /// <summary>
+        /// The result the caller awaits; made here when the caller set none before the page was shown.
+        /// </summary>
+        public Task<R> WaitForResultAsync() => (Result ??= new TaskCompletionSource<R>()).Task;
+
         /// <inheritdoc />
         public virtual void ViewDisappearing()
         {

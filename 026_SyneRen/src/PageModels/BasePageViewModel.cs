@@ -11,7 +11,6 @@ using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.IdVerification;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using SyneRen.Constants;
 using SyneRen.Core.Constants;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.CheckIn;
@@ -19,7 +18,6 @@ using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Navigation;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Extensions;
-using SyneRen.Extensions.Accessibility;
 using SyneRen.FlowStates;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
@@ -1255,7 +1253,7 @@ public abstract class BasePageViewModel : ObservableObject, IViewModelBase
                 TrackPageState();
 
                 var frequentFlyer = AuthenticationService.GetCurrentFrequentFlyerFromMemory();
-                await DeviceAuthService.SaveDeviceUser(new DeviceUser
+                await DeviceAuthService.SetDeviceUser(new DeviceUser
                 {
                     Username = username,
                     Password = password,

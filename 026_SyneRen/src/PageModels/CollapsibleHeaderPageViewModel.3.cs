@@ -70,6 +70,11 @@ public abstract class CollapsibleHeaderPageViewModel<T, R> : CollapsibleHeaderPa
         }
     }
 
+    /// <summary>
+    /// The result the caller awaits; made here when the caller set none before the page was shown.
+    /// </summary>
+    public Task<R> WaitForResultAsync() => (Result ??= new TaskCompletionSource<R>()).Task;
+
     /// <inheritdoc />
     public virtual void ViewDisappearing()
     {

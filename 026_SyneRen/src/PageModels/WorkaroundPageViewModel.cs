@@ -15,6 +15,7 @@ using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Core.Models.Common;
+using SyneRen.Core.Models.Analytics;
 using SyneRen.FlowStates;
 using SyneRen.Services.Navigation;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;

@@ -1,10 +1,6 @@
 using SyneRen.Controls.Booking;
 using SyneRen.Controls.CheckIn;
 using SyneRen.Core.Constants.Colors;
-using SyneRen.Core.Payment.Managers;
-using SyneRen.Infrastructure.Services.Core;
-using SyneRen.Infrastructure.Services.Core.UXConfig;
-using SyneRen.WelraRa.Core.Services;
 using SyneRen.Views.Booking;
 using SyneRen.Views.CheckIn;
 using Microsoft.Maui;
@@ -15,6 +11,9 @@ namespace SyneRen.Pages;
 public partial class WorkaroundPageView : CollapsibleHeaderListViewPageView
 {
     private const string ButtonStyleKey = "LabelStyleInvertedSecondaryButton";
+
+    private ContentView snackbarView;
+    private AddSuffixBottomDrawerView addSuffixBottomDrawer;
 
     /// <summary>
     /// These attributes tell the nullable analysis that snackbarView and addSuffixBottomDrawer are

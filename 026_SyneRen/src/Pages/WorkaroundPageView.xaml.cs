@@ -1,16 +1,7 @@
 using Microsoft.Extensions.Logging;
-using SyneRen.Common.Helpers;
-using SyneRen.CustomControls.CollapsibleHeaderList;
-using SyneRen.Pages.LegalModals;
 using SyneRen.PageModels;
 using SyneRen.Views.Booking;
 using SyneRen.Helpers;
-using SyneRen.Views.Infrastructure;
-using SyneRen.Model;
-using HaCancel = SyneRen.Model.Cancel;
-using SyneRen.Contsants.Booking;
-using SyneRen.Infrastructure.Services.ContinueShoppingCart.Models;
-using SyneRen.Model.Cart.Response;
 
 namespace SyneRen.Pages;
 

@@ -32,9 +32,32 @@ public abstract class BaseViewModel : ObservableObject, IViewModelBase
     protected IAlertsService AlertsService => _alertsService ??= (IAlertsService)Application.Current.Handler.MauiContext.Services.GetService(typeof(IAlertsService));
     protected ILocalizationService LocalizationService => _localizationService ??= (ILocalizationService)((Microsoft.Maui.Controls.Application)Microsoft.Maui.Controls.Application.Current).Handler.MauiContext.Services.GetService(typeof(ILocalizationService));
 
+    /// <summary>
+    /// The app's services.
+    /// </summary>
+    protected IServiceProvider Services => Application.Current.Handler.MauiContext.Services;
+
+    /// <summary>
+    /// Sets the field and raises PropertyChanged when the value changed, then runs onChanged.
+    /// </summary>
+    protected bool SetProperty<T>(ref T field, T value, Action onChanged, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+    {
+        if (!SetProperty(ref field, value, propertyName))
+        {
+            return false;
+        }
+
+        onChanged?.Invoke();
+        return true;
+    }
+
     public virtual void ReferencePageModel(BasePageViewModel pageModel)
     {
         pageModelReference = new WeakReference(pageModel);
+    }
+
+    public virtual void Prepare()
+    {
     }
 
     public virtual void ViewAppearing()

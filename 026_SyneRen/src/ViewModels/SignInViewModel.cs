@@ -16,6 +16,7 @@ using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Navigation;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Infrastructure.Extensions;
+using SyneRen.Extensions;
 using SyneRen.PageModels.Account;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -71,7 +72,7 @@ namespace SyneRen.ViewModels
             {
                 FontFamily = "MaterialIconsRegular",
                 Glyph = "\ue8f4",
-                Color = Application.Current.RequestedTheme == AppTheme.Light ? Colors.LightMode.TextWhite : Colors.DarkMode.TextWhite,
+                Color = Application.Current.RequestedTheme == AppTheme.Light ? SyneRen.Core.Constants.Colors.LightMode.TextWhite : SyneRen.Core.Constants.Colors.DarkMode.TextWhite,
                 Size = 25,
             };
 
@@ -79,7 +80,7 @@ namespace SyneRen.ViewModels
             {
                 FontFamily = "MaterialIconsRegular",
                 Glyph = "\ue8f5",
-                Color = Application.Current.RequestedTheme == AppTheme.Light ? Colors.LightMode.TextWhite : Colors.DarkMode.TextWhite,
+                Color = Application.Current.RequestedTheme == AppTheme.Light ? SyneRen.Core.Constants.Colors.LightMode.TextWhite : SyneRen.Core.Constants.Colors.DarkMode.TextWhite,
                 Size = 25,
             };
 

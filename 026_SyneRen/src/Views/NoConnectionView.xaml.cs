@@ -7,5 +7,6 @@ public enum StatusType
 {
     Unknown,
     Offline,
-    Loading
+    Loading,
+    Online
 }

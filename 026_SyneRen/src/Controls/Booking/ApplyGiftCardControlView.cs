@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace SyneRen.Controls.Booking
 {
-    [XamlFilePathAttribute("Controls/Booking/ApplyGiftCardControlView.xaml")]
     public partial class ApplyGiftCardControlView : ContentView
     {
         /// <summary>

@@ -2,7 +2,6 @@ namespace SyneRen.Controls.Booking;
 
 using Core.Constants;
 
-using static BookingPaymentFormControlView;
 
 public partial class GiftCardDetailsControlView : ContentView
 {

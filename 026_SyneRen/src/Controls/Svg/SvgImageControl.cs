@@ -2,6 +2,7 @@ using SyneRen.Core.Models.EventArgs;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using SkiaSharp;
+using Svg.Skia;
 using SkiaSharp.Views.Maui;
 using SkiaSharp.Views.Maui.Controls;
 using System;
@@ -9,7 +10,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading;
-using Svg.Skia;
 using EventArgs = System.EventArgs;
 namespace SyneRen.Controls.Svg;
 

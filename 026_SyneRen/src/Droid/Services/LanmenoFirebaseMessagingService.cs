@@ -3,7 +3,6 @@ using Firebase.Messaging;
 using ElnoNix.Push.Fcm;
 
 using Microsoft.Extensions.DependencyInjection;
-using SyneRen.WelraRa.Core;
 using SyneRen.WelraRa.Android;
 using SyneRen.Core.Interfaces.Common;
 using Microsoft.Maui.Controls;

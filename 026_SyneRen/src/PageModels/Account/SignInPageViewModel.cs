@@ -5,6 +5,7 @@ using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
+using SyneRen.Extensions;
 using SyneRen.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -286,5 +287,19 @@ namespace SyneRen.PageModels.Account
                 AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.LoginCancelTap, analyticsModel);
             }
         }
-    }
+    
+        /// <summary>
+        /// Exit-to-website alert: the link value (also as internal campaign when asked) with the
+        /// exit event and then the alert's dismiss event.
+        /// </summary>
+        private void TrackAlertAction(string eventValue, bool setInternalCampaignVariable, string adobeEvent, string adobeEvent2)
+        {
+            var data = new AnalyticsData("ha.app.content.linkName", eventValue);
+            if (setInternalCampaignVariable)
+                data.Add("ha.app.content.internalCampaign", eventValue);
+
+            TrackPageEventAction(adobeEvent, data);
+            TrackPageEventAction(adobeEvent2, data);
+        }
+}
 }

@@ -32,6 +32,7 @@ using AnalyticsEvent = SyneRen.Core.Models.Common.AnalyticsEvent;
 using FrequentFlyer = GALNONIX.Experience.Mobile.Core.Models.Users.FrequentFlyer;
 using Passenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
 using SavedTraveler = SyneRen.Core.Models.Booking.SavedTraveler;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 using UserSavedTraveler = GALNONIX.Experience.Mobile.Core.Models.Users.SavedTraveler;
 
 namespace SyneRen.PageModels.Booking

@@ -8,6 +8,10 @@ using SyneRen.FlowStates.Booking;
 using SyneRen.Infrastructure;
 using SyneRen.ViewModels.Booking;
 using Microsoft.Extensions.DependencyInjection;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Core.Models.Booking;
+using GiftCard = SyneRen.Core.Models.Booking.GiftCard;
+using SyneRen.Core.Models.Common;
 
 namespace SyneRen.PageModels.Booking;
 
@@ -240,6 +244,12 @@ public class ApplyGiftCardPageViewModel : CollapsiblePageViewModel<IFlowService<
             await ApplyGiftCardExecute();
     }
 
+    /// <summary>
+    /// The applied card's transaction in the form the gift card analytics record it.
+    /// </summary>
+    private static GALNONIX.Experience.Mobile.Core.Models.GiftCard.GiftCard ToAnalyticsGiftCard(GiftCard card) =>
+        card is null ? null : new() { TransactionID = card.TransactionID, Stan = card.Stan };
+
     private async Task ApplyGiftCardExecute()
     {
         // This card object is built first so that the error analytics in the catches carry the
@@ -280,7 +290,7 @@ public class ApplyGiftCardPageViewModel : CollapsiblePageViewModel<IFlowService<
                 _shoppingModel.GiftCards = new ObservableCollection<GiftCard>() { giftCard };
                 // Done becomes available only after GiftCardResults is populated.
                 DoneCommand.NotifyCanExecuteChanged();
-                ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(giftCard);
+                ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(ToAnalyticsGiftCard(giftCard));
                 AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.ApplyGiftCard, giftCardAnalyticsModel.GetProperties());
             }
             // The details form stays hidden while any card is listed, including a card from an
@@ -298,7 +308,7 @@ public class ApplyGiftCardPageViewModel : CollapsiblePageViewModel<IFlowService<
         {
 
             //track analytics error
-            ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(ex, giftCard);
+            ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(ex, ToAnalyticsGiftCard(giftCard));
             AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.APIFailure, giftCardAnalyticsModel.GetProperties(), ex);
             LogService.Error(ex, Strings.BookingPaymentPage_GiftCardApplyAlert);
             // Only the first two characters of the error message select the alert. Codes 08 and 04
@@ -306,23 +316,23 @@ public class ApplyGiftCardPageViewModel : CollapsiblePageViewModel<IFlowService<
             switch (ex?.Error?.Message?[..2])
             {
                 case "01":
-                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceDescription, headerText: Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceTitle, cancelButtonText: Strings.CommonTerms_CommonTermsOK);
+                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceDescription, titleKey: Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceTitle, negativeKey: Strings.CommonTerms_CommonTermsOK);
                     break;
 
                 case "08":
                 case "04":
-                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiErrorNoCardFoundDescription, headerText: Strings.BookingPaymentPage_GiftCardApiErrorNoCardFoundTitle, cancelButtonText: Strings.CommonTerms_CommonTermsOK);
+                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiErrorNoCardFoundDescription, titleKey: Strings.BookingPaymentPage_GiftCardApiErrorNoCardFoundTitle, negativeKey: Strings.CommonTerms_CommonTermsOK);
                     break;
 
                 default:
-                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiCallsFailsDescription, headerText: Strings.BookingPaymentPage_GiftCardApiCallsFailsTitle, cancelButtonText: Strings.CommonTerms_CommonTermsOK);
+                    await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiCallsFailsDescription, titleKey: Strings.BookingPaymentPage_GiftCardApiCallsFailsTitle, negativeKey: Strings.CommonTerms_CommonTermsOK);
                     break;
             }
         }
         catch (Exception ex)
         {
             //track analytics error
-            ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(ex, giftCard);
+            ApplyGiftCardAnalyticsModel giftCardAnalyticsModel = new ApplyGiftCardAnalyticsModel(ex, ToAnalyticsGiftCard(giftCard));
             AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.APIFailure, giftCardAnalyticsModel.GetProperties(), ex);
             LogService.Error(ex, Strings.BookingPaymentPage_GiftCardApplyAlert);
         }

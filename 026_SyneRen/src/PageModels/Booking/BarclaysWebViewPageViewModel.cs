@@ -4,6 +4,10 @@ using SyneRen.Infrastructure.Builders;
 using SyneRen.FlowStates;
 using Microsoft.Extensions.DependencyInjection;
 using System.Text;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Core.Models.Booking;
+using SyneRen.Core.Models.Analytics;
+using SyneRen.Core.Models.Common;
 
 namespace SyneRen.PageModels.Booking;
 

@@ -8,16 +8,12 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.Users;
-using SyneRen.Alderio.GarvaNia.Core.Models;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Experience;
-using SyneRen.Core.Models.FeatureFlags;
-using SyneRen.Core.Models.Loyalty.HAPlus.Response;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
@@ -25,9 +21,7 @@ using SyneRen.FlowStates.Booking;
 using SyneRen.PageModels.Seats;
 using SyneRen.ViewModels.Booking;
 using SyneRen.ViewModels.Seats;
-using SyneRen.ViewModels.UIComponents.Popups;
 using Microsoft.Extensions.DependencyInjection;
-using ModalPopup = SyneRen.ViewModels.UIComponents.Popups.ModalPopupViewModel;
 using SyneRen.Infrastructure.Extensions;
 
 namespace SyneRen.PageModels.Booking;
@@ -870,7 +864,8 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
                     FareControlModel = new FareControlViewModel
                     {
                         ShowRoundtrip = IsRoundTrip,
-                        ShowFrom = IsRoundTrip && !_shoppingModel.DepartingFlightsAreSet
+                        ShowFrom = IsRoundTrip && !_shoppingModel.DepartingFlightsAreSet,
+                        ChangeJourneyCommand = NextCommand
                     },
                     IsLowestFare = FlightResultService.IsLowestFare(lowestFare, SelectedFlightsDateViewModel.LowestFare, SelectedJourneysWithLowestFareForEach)
                 };

@@ -1,25 +1,17 @@
 using System.Linq;
 using CommunityToolkit.Mvvm.Input;
-using GALNONIX.Experience.Mobile.Core.Models.Checkin;
 using GALNONIX.Experience.Mobile.Core.Models.Users;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Flights;
-using SyneRen.Core.Models.Checkin;
-using SyneRen.Models.Flights;
-using SyneRen.Models.Checkin;
 using SyneRen.Core.Models.Navigation;
-using SyneRen.Core.Services.Flights;
-using SyneRen.Data.Utils;
 using SyneRen.Infrastructure;
 using SyneRen.PageModels.AirportSearch;
 using SyneRen.PageModels.Account;
-using SyneRen.PageModels.OffersAndUpgrades;
-using SyneRen.PageModels.WebCheckIn;
-using SyneRen.Resources;
 using SyneRen.ViewModels.AirportSearch;
 using SyneRen.ViewModels.Booking;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.Booking;
 

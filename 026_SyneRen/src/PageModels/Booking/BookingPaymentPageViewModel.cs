@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Net;
 using System.Windows.Input;
 using Polly;
-using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.DependencyInjection;
@@ -13,35 +12,28 @@ using GALNONIX.Experience.Mobile.Core.Models.Auth;
 using GALNONIX.Experience.Mobile.Core.Models.CheckIn;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.GiftCard;
-using GALNONIX.Experience.Mobile.Core.Models.LoyaltyAccount;
 using GALNONIX.Experience.Mobile.Core.Models.Order;
 using GALNONIX.Experience.Mobile.Core.Models.Reference;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using GALNONIX.Payment.Mobile.Core.Interfaces.Services;
-using GALNONIX.Payment.Mobile.Core.Models.Amadeus;
-using GALNONIX.Payment.Mobile.Core.Models.Exceptions;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.Core.Interfaces.Search;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Insurance;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Core.Models.Seats;
 using SyneRen.FlowStates;
 using SyneRen.FlowStates.Booking;
 using SyneRen.Infrastructure;
-using SyneRen.PageModels.Booking.IBE;
-using SyneRen.Resources.Styles;
 using SyneRen.ViewModels;
 using SyneRen.ViewModels.Booking;
 using SyneRen.ViewModels.CheckIn;
-using SyneRen.ViewModels.SelectAPlan;
 using SyneRen.Views;
 using OrderStatus = GALNONIX.Experience.Mobile.Core.Models.Order.OrderStatus;
 using GiftCard = GALNONIX.Experience.Mobile.Core.Models.Order.GiftCard;
 using GALNONIX.Experience.Mobile.Core.Models.ResTrips;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 
 namespace SyneRen.PageModels.Booking
 {
@@ -575,7 +567,7 @@ namespace SyneRen.PageModels.Booking
                 return;
             }
 
-            await WrapTaskInBusyActivityIndicator(CompletePurchaseExecute(), animationText: Strings.BookingPaymentPage_BusyTaskAuthorizingPayment);
+            await WrapTaskInBusyActivityIndicator(CompletePurchaseExecute(), loadingText: Strings.BookingPaymentPage_BusyTaskAuthorizingPayment);
         }
 
         private async Task CompletePurchaseExecute()

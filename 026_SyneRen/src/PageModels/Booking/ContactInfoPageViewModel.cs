@@ -4,7 +4,6 @@ using GALNONIX.Experience.Mobile.Core.Models.Reference;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.Core.Interfaces.Services.App;
 using SyneRen.Core.Models.Booking;
 using SyneRen.FlowStates;
 using SyneRen.FlowStates.Booking;
@@ -14,6 +13,7 @@ using SyneRen.ViewModels.Booking;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.ObjectModel;
 using System.Text.RegularExpressions;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 
 namespace SyneRen.PageModels.Booking;
 

@@ -8,6 +8,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Content;
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using SyneRen.Core;
+using SyneRen.Extensions;
 using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Common;
@@ -15,25 +16,24 @@ using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Context;
 using SyneRen.Core.Models.Navigation;
-using SyneRen.Core.Models.Offers;
 using SyneRen.FlowStates;
 using SyneRen.FlowStates.Booking;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.ExtensionMethods;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Infrastructure.Services.Booking;
 using SyneRen.Services.Booking;
 using SyneRen.ViewModels.Booking;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using Brand = GALNONIX.Experience.Mobile.Core.Models.Content.Brands.Brand;
 using Journey = GALNONIX.Experience.Mobile.Core.Models.Offers.Journey;
 using Segment = GALNONIX.Experience.Mobile.Core.Models.Offers.Segment;
 using CartJourney = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Journey;
 using CartSegment = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Segment;
 using ContactInformation = GALNONIX.Experience.Mobile.Core.Models.Common.ContactInformation;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
+using Colors = SyneRen.Core.Constants.Colors;
 
 namespace SyneRen.PageModels.Booking;
 
@@ -722,6 +722,17 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
         }
 
         return fareControlModel;
+    }
+
+    /// <summary>
+    /// The cabin a segment's fare class books: first class for the first class booking codes,
+    /// main cabin for any other.
+    /// </summary>
+    private string GetSeatCategory(string fareClass)
+    {
+        return BookingCodes.FirstClassBookingCodes.Contains(fareClass)
+            ? LocalizationService.GetString(nameof(Strings.BoardingPassesPage_MBPCheckinSeatCategoryText_FirstClass))
+            : LocalizationService.GetString(nameof(Strings.BoardingPassesPage_MBPCheckinSeatCategoryText_MainCabin));
     }
 
     private ObservableCollection<FareSelectionCardViewCabinListDetail> CreateCabinListDetailFirstClass(IList<Segment> segments, IList<string> fareClasses)

@@ -1,5 +1,7 @@
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Infrastructure;
 
 namespace SyneRen.PageModels.Booking;
 

@@ -5,6 +5,8 @@ using SyneRen.Core.Models.Booking;
 using SyneRen.FlowStates;
 using SyneRen.FlowStates.Booking;
 using SyneRen.Services.Booking;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Infrastructure;
 
 namespace SyneRen.PageModels.Booking
 {

@@ -2,6 +2,8 @@ using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Navigation;
 using SyneRen.FlowStates;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Infrastructure;
 
 namespace SyneRen.PageModels.Booking
 {

@@ -1,6 +1,7 @@
 using SyneRen.ViewModels.Booking;
 using Mopups.Services;
 using System.Collections.ObjectModel;
+using CommunityToolkit.Mvvm.Input;
 
 namespace SyneRen.PageModels.Booking
 {

@@ -1,5 +1,7 @@
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using SyneRen.ViewModels.Booking;
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Infrastructure;
 
 namespace SyneRen.PageModels.Booking;
 

@@ -20,12 +20,15 @@ using SyneRen.Core.Models.Seats;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
 using SyneRen.Infrastructure;
-using SyneRen.Services.AppSettings;
 using SyneRen.Services.Booking;
 using SyneRen.ViewModels.Booking;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.GiftCard;
 using Microsoft.Extensions.DependencyInjection;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
+using Segment = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Segment;
+using FrequentFlyer = GALNONIX.Experience.Mobile.Core.Models.Users.FrequentFlyer;
+using Journey = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Journey;
 
 namespace SyneRen.PageModels.Booking;
 
@@ -1063,7 +1066,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
                                 o?.MarketingFlightNumber.TrimStart('0')
                                     == journey?.Segments?.ElementAtOrDefault(i)
                                         ?.MarketingFlightNumber)?.OnTimePerformance
-                        ?? null, segment?.BrandId, talrivanCodeshareShoppingEnabled: _shoppingFlowService.Model.TalrivanCodeshareShoppingUIEnabled);
+                        ?? null, segment?.BrandId, isTalrivanFeatureFlagEnabled: _shoppingFlowService.Model.TalrivanCodeshareShoppingUIEnabled);
 
                     sfvmodel.OperatingAirline = segment?.OperatingAirlineCode;
                     segmentFlights.Add(sfvmodel);
@@ -1179,7 +1182,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
             sortedSegments = shoppingModel.ShoppingCart.Items.FirstOrDefault()!.Information.Trip.Journeys.SelectMany(s => s.Segments).OrderBy(x => x.DepartureDateTime.Value).ToList();
             originAirport = await AirportService.GetAirportByCodeAsync(sortedSegments.First().Origin);
             destinationAirport = await AirportService.GetAirportByCodeAsync(shoppingModel.SelectedDepartingJourney.OriginDestination.Arrival.AirportCode);
-            currentMarket = originAirport.DetermineMarketType(destinationAirport).GetValueOrDefault();
+            currentMarket = AirportExtensions.DetermineMarketType(originAirport, destinationAirport).GetValueOrDefault();
         }
         catch
         {
@@ -1236,13 +1239,13 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
             shoppingModel.TripInsurancePrice = yesProduct?.TotalPrice ?? decimal.Zero;
 
             var splitYesProductDescription = this.WrapInTryCatch(
-                () => yesProduct?.ProductDescription.SplitYesProductDescription(),
+                () => TripInsuranceExtensions.SplitYesProductDescription(yesProduct?.ProductDescription),
                 ex => null);
 
             TripInsuranceControlModel.YesOptionTripToProtect = splitYesProductDescription?.Count() > 0 ? splitYesProductDescription[0] : string.Empty;
 
             TripInsuranceControlModel.Recommended = this.WrapInTryCatch(
-                () => splitYesProductDescription.GetRecommendedOrDefaultFromProductString(),
+                () => TripInsuranceExtensions.GetRecommendedOrDefaultFromProductString(splitYesProductDescription),
                 ex => string.Empty);
 
             TripInsuranceControlModel.NoOptionTripToProtect = noProduct?.ProductDescription;
@@ -1264,7 +1267,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
             }
 
             TripInsuranceControlModel.TripReimbursed = this.WrapInTryCatch(
-                () => tripInsuranceOffer.GetProductPriceOfferResult.InsuranceOffer?.Body.GetTripReimbursementBulletpoints(),
+                () => TripInsuranceExtensions.GetTripReimbursementBulletpoints(tripInsuranceOffer.GetProductPriceOfferResult.InsuranceOffer?.Body),
                 ex => string.Empty);
         }
         catch (Exception ex)
@@ -1555,11 +1558,11 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
     /// </summary>
     private string GetClassOfService()
     {
-        if (tripInsuranceClassOfService.IsFirstClassBrandId())
+        if (Api.IsFirstClassBrandId(tripInsuranceClassOfService))
         {
             return ApiConstants.FIRST_CLASS;
         }
-        else if (tripInsuranceClassOfService.IsBusinessClassBrandId())
+        else if (Api.IsBusinessClassBrandId(tripInsuranceClassOfService))
         {
             return ApiConstants.FIRST_CLASS;
         }
@@ -1567,7 +1570,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
         {
             return ApiConstants.COACH_CLASS;
         }
-        else if (tripInsuranceClassOfService.IsMainCabinBrandId())
+        else if (Api.IsMainCabinBrandId(tripInsuranceClassOfService))
         {
             return ApiConstants.COACH_CLASS;
         }
@@ -1581,11 +1584,11 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
         {
             tripInsuranceClassOfService = string.IsNullOrWhiteSpace(tripInsuranceClassOfService) ? selectedFlight.Brand : tripInsuranceClassOfService;
 
-            if (selectedFlight.Brand.IsFirstClassBrandId())
+            if (Api.IsFirstClassBrandId(selectedFlight.Brand))
             {
                 return LocalizationService.GetString(nameof(Strings.BoardingPassesPage_MBPCheckinSeatCategoryText_FirstClass));
             }
-            else if (selectedFlight.Brand.IsBusinessClassBrandId())
+            else if (Api.IsBusinessClassBrandId(selectedFlight.Brand))
             {
                 return LocalizationService.GetString(nameof(Strings.BoardingPassesPage_MBPCheckinSeatCategoryText_BusinessClass));
             }
@@ -1609,7 +1612,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
     {
         tripInsuranceClassOfService = string.IsNullOrWhiteSpace(tripInsuranceClassOfService) ? selectedFlight.Brand : tripInsuranceClassOfService;
 
-        if (selectedFlight.Brand.IsFirstClassBrandId())
+        if (Api.IsFirstClassBrandId(selectedFlight.Brand))
         {
             // In mixed cabins, a premium brand on a main-cabin booking code is shown as main
             // cabin.
@@ -1629,7 +1632,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
                 return LocalizationService.GetString(nameof(Strings.BoardingPassesPage_MBPCheckinSeatCategoryText_FirstClass));
             }
         }
-        else if (selectedFlight.Brand.IsBusinessClassBrandId())
+        else if (Api.IsBusinessClassBrandId(selectedFlight.Brand))
         {
             if (shoppingModel.HasMixedCabin)
             {

@@ -8,10 +8,7 @@ using SyneRen.Core.Interfaces.Adobe;
 using SyneRen.Core.Interfaces.Booking;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.Core.Interfaces.CrossCutting;
-using SyneRen.Core.Interfaces.NavigationService;
 using SyneRen.Core.Interfaces.Trips;
-using SyneRen.Core.Interfaces.User;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
@@ -21,7 +18,6 @@ using SyneRen.Core.Models.Trips;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.Enums;
 using SyneRen.PageModels.MyTrips;
 using SyneRen.ViewModels;
 using SyneRen.ViewModels.Booking;
@@ -30,6 +26,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls;
 using TripExtensions = SyneRen.Extensions.TripExtensions;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.Booking
 {

@@ -1,9 +1,6 @@
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;
-using SyneRen.Core.Interfaces.AnalyticsData;
 using SyneRen.Core.Interfaces.Common;
-using SyneRen.PageModels.Booking.Inputs;
-using SyneRen.PageModels.Booking.Outputs;
 using Microsoft.Maui.ApplicationModel;
 
 namespace SyneRen.PageModels.Booking;

@@ -12,6 +12,7 @@ using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.FlowStates;
+using SyneRen.Presentation.ViewModels.CheckInModels;
 using SyneRen.Extensions;
 using SyneRen.Services;
 using SyneRen.Services.CheckIn;
@@ -25,6 +26,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using SyneRen.Infrastructure;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Common;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
 
 #nullable enable
 

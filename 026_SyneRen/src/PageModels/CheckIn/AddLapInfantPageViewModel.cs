@@ -2,18 +2,15 @@ using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using GALNONIX.Payment.Mobile.Core.Interfaces;
-using SyneRen.Core.Interfaces.Services;
 using SyneRen.Core.Models.CheckIn;
-using SyneRen.Core.ViewModels;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.Constants;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.Mobile.Core.Interfaces.Services;
 using SyneRen.Services.CheckIn;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using InfantGender = SyneRen.Core.Models.CheckIn.InfantGender;
 
 namespace SyneRen.PageModels.CheckIn
 {

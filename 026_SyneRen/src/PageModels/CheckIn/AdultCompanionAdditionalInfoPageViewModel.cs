@@ -28,6 +28,7 @@ namespace SyneRen.PageModels.CheckIn
             // Reads the flow service when the command runs, not when it is built, so Prepare must
             // have run before Cancel is tapped.
             CancelLinkMinorCommand = new AsyncRelayCommand(() => _checkInFlowService.GoToPreviousState(this));
+            ContinueCommand = new AsyncRelayCommand(() => _checkInFlowService.GoToNextState(this), ContinueCommandCanExecute);
         }
 
         public IAsyncRelayCommand ContinueCommand

@@ -15,7 +15,6 @@ using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Infrastructure.Models;
 using static SyneRen.Infrastructure.Strings;
-using SyneRen.Interfaces;
 using SyneRen.PageModels.FlightStatus;
 using SyneRen.Views.FlightStatus;
 using SyneRen.ViewModels;
@@ -28,6 +27,8 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using flt = GALNONIX.Experience.Mobile.Core.Models.Flights;
 using Microsoft.Maui.Graphics;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
+using Application = Microsoft.Maui.Controls.Application;
 
 namespace SyneRen.PageModels.CheckIn;
 public class BoardingPassesPageViewModel : CollapsibleHeaderPageViewModel<BoardingPassesModel>
@@ -552,7 +553,7 @@ public class BoardingPassesPageViewModel : CollapsibleHeaderPageViewModel<Boardi
     {
         // Selectees get the kiosk check-in modal instead of the standby alert; only one of the two
         // is ever shown.
-        if (SelectedSegment.FlightPassengers.Any(x => x.IsSelectee()))
+        if (SelectedSegment.FlightPassengers.Any(x => x.IsSelectee == true))
         {
             await TripCheckInService.OpenKioskCheckInModal("SELECTEE");
         }

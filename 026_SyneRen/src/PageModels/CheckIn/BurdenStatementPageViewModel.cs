@@ -1,7 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.FlowStates;
-using SyneRen.FlowStates.Attributes;
 using SyneRen.Infrastructure;
 
 namespace SyneRen.PageModels.CheckIn

@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.FlowStates;
-using SyneRen.FlowStates.Attributes;
 using SyneRen.Infrastructure;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;

@@ -1,15 +1,10 @@
 using CommunityToolkit.Mvvm.Input;
-using GALNONIX.Experience.Mobile.Core.Interfaces.Infrastructure.Services;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
-using GALNONIX.Experience.Mobile.Core.Interfaces.Trips;
 using GALNONIX.Experience.Mobile.Core.Models.Bags;
-using GALNONIX.Experience.Mobile.Core.Models.ContentStack;
-using GALNONIX.Experience.Mobile.Core.Models.ContentStack.DayOfTravel;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn;
-using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core;
 using SyneRen.Core.Interfaces.Account;
@@ -24,11 +19,11 @@ using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.ViewModels.CheckIn;
 using SyneRen.Views.CheckIn;
-using SyneRen.ViewModels.Widgets;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Cart = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn.Cart;
 using MainThread = Microsoft.Maui.ApplicationModel.MainThread;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
 
 namespace SyneRen.PageModels.CheckIn;
 
@@ -526,7 +521,7 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
                 JourneyId = specialBag?.OffersJourneyId,
                 SegmentIds = CheckInInfo.TripInfo.GetSegmentById(CheckInInfo.SelectedSegmentId)
                     .FlightPassengers.Where(c => c.PassengerId == specialBag?.DcsPassengerId)
-                    .Select(fp => fp.FlightId.FormatFlightIdToSegmentId(CheckInInfo.TripInfo.GetFlightById(fp.FlightId).ScheduledDeparture.AirportDateTimeString.GetValueOrDefault())).ToList(),
+                    .Select(fp => FlightExtensions.FormatFlightIdToSegmentId(fp.FlightId, CheckInInfo.TripInfo.GetFlightById(fp.FlightId).ScheduledDeparture.AirportDateTimeString.GetValueOrDefault())).ToList(),
                 PassengerSegmentIds = CheckInInfo.TripInfo.GetSegmentById(CheckInInfo.SelectedSegmentId).FlightPassengers.Where(c => c.PassengerId == specialBag?.DcsPassengerId)
                     .Select(fp => fp.PassengerSegmentId).ToList(),
                 LegId = "0"
@@ -588,7 +583,7 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
                 JourneyId = regularBag?.OffersJourneyId,
                 SegmentIds = CheckInInfo.TripInfo.GetSegmentById(CheckInInfo.SelectedSegmentId)
                     .FlightPassengers.Where(c => c.PassengerId == regularBag?.DcsPassengerId)
-                    .Select(fp => fp.FlightId.FormatFlightIdToSegmentId(CheckInInfo.TripInfo.GetFlightById(fp.FlightId).ScheduledDeparture.AirportDateTimeString.GetValueOrDefault())).ToList(),
+                    .Select(fp => FlightExtensions.FormatFlightIdToSegmentId(fp.FlightId, CheckInInfo.TripInfo.GetFlightById(fp.FlightId).ScheduledDeparture.AirportDateTimeString.GetValueOrDefault())).ToList(),
                 PassengerSegmentIds = CheckInInfo.TripInfo.GetSegmentById(CheckInInfo.SelectedSegmentId).FlightPassengers.Where(c => c.PassengerId == regularBag?.DcsPassengerId)
                     .Select(fp => fp.PassengerSegmentId).ToList(),
                 LegId = "0"

@@ -1,3 +1,4 @@
+using SyneRen.Core.Models.Analytics;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -19,7 +20,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Controls;
 using SyneRen.Infrastructure.Extensions;
-using Plugin.StoreReview;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Models.More;
 using SyneRen.Infrastructure;

@@ -53,7 +53,7 @@ public class ContactTracingPageViewModel : BaseCheckInPageViewModel
             ContactTracingControlViewModel contactTracingControlViewModel = new ContactTracingControlViewModel
             {
                 SelectedPassenger = passenger,
-                PassengerSegmentIds = CheckInInfo.SelectedSegment.GetPassengerSegmentIds(passenger?.Id)
+                PassengerSegmentIds = SegmentExtensions.GetPassengerSegmentIds(CheckInInfo.SelectedSegment, passenger?.Id)
             };
 
             // A change on any row re-evaluates whether Continue is enabled.

@@ -8,8 +8,6 @@ using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.Infrastructure.Constants;
-using SyneRen.Infrastructure.Enums.CheckIn;
 using SyneRen.ViewModels.CheckIn;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;

@@ -4,7 +4,6 @@ using SyneRen.FlowStates;
 using System;
 using System.Threading.Tasks;
 using SyneRen.Infrastructure;
-using SyneRen.Services.Utility;
 
 namespace SyneRen.PageModels.CheckIn
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using CommunityToolkit.Mvvm.Input;
-using SyneRen.Core.Extensions;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Content;
@@ -25,10 +24,11 @@ using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using Microsoft.Extensions.Logging.Abstractions;
 using System.Net;
-using GALNONIX.Experience.Mobile.Core.Models.Login;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Platform;
 using Microsoft.Maui.Controls;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.CheckIn
 {

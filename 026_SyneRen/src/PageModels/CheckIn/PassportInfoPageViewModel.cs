@@ -17,20 +17,17 @@ using SyneRen.Infrastructure.Extensions;
 using SyneRen.DorreVio.Interfaces;
 using SyneRen.DorreVio.Models;
 using SyneRen.Services.CheckIn;
-using SyneRen.Services.Extensions;
 using SyneRen.ViewModels.CheckIn;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Extensions.DependencyInjection;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
-using GALNONIX.Experience.Mobile.Core.Models.Trips.LegInfo;
 using System.Text;
 using System.Linq;
 using Mopups.Services;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Helpers;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
-using GALNONIX.Experience.Mobile.Core.Models.Common.NoStateCodeModels;
 using Infrastructure = SyneRen.Infrastructure;
 namespace SyneRen.PageModels.CheckIn;
 
@@ -134,7 +131,7 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
             var passportScanControlViewModel = new PassportScanControlViewModel()
             {
                 Passenger = passenger,
-                PassengerSegmentIds = CheckInInfo.SelectedSegment.GetPassengerSegmentIds(passenger?.Id),
+                PassengerSegmentIds = SegmentExtensions.GetPassengerSegmentIds(CheckInInfo.SelectedSegment, passenger?.Id),
             };
 
             // Each row's property changes re-evaluate SaveCommand, so completing a scan can enable
@@ -719,8 +716,8 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
            firstNameMatch,
            lastNameMatch,
            dobMatch,
-           passengerScanControlViewModel.Passenger.Name.FirstName.GetPIISafeName(),
-           passengerScanControlViewModel.Passenger.Name.LastName.GetPIISafeName(),
+           FormattingService.GetPIISafeName(passengerScanControlViewModel.Passenger.Name.FirstName),
+           FormattingService.GetPIISafeName(passengerScanControlViewModel.Passenger.Name.LastName),
            workflowExecutionId,
            exIfAny,
            errorCodeIfAny,

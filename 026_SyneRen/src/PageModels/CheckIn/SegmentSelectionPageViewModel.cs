@@ -1,13 +1,10 @@
 using CommunityToolkit.Mvvm.Input;
-using GALNONIX.Experience.Mobile.Core.Extensions;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
-using SyneRen.Core.Extensions;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.PageModels.CheckIn.Results;
 using SyneRen.Services;
 using SyneRen.ViewModels.CheckIn;
 using System.Collections.ObjectModel;

@@ -12,12 +12,12 @@ using SyneRen.Extensions;
 using SyneRen.FlowStates;
 using SyneRen.FlowStates.CheckIn;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.DependencyInjection;
 using SyneRen.Infrastructure.Services;
 using SyneRen.ViewModels.CheckIn;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 
 namespace SyneRen.PageModels.CheckIn
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;
-using SyneRen.Core.Infrastructure.Services;
-using SyneRen.Core.Infrastructure.TrackingService;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.Resources;
 using SyneRen.ViewModels.AirportSearch;
 using SyneRen.ViewModels.FlightStatus;
 using Microsoft.Extensions.DependencyInjection;
@@ -18,8 +15,7 @@ namespace SyneRen.PageModels.FlightStatus
         private bool _isOrigin;
 
         public AirportSelectionPageViewModel() : base(
-            localePageId: "FlightStatusPage_FlightStatusSearchAirportSelectionPageTitle",
-            accessibilityDelayInMilliseconds: 0)
+            titleKey: "FlightStatusPage_FlightStatusSearchAirportSelectionPageTitle")
         {
             AirportSelectedCommand = new AsyncRelayCommand<AirportViewModel>(AirportSelected);
 

@@ -18,14 +18,14 @@ using SyneRen.Extensions;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Services.Trips;
-using SyneRen.Sideshows.Ads;
-using SyneRen.ViewModels.Common;
 using SyneRen.ViewModels.FlightStatus;
 
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 
 using ServiceException = SyneRen.Core.Models.Exceptions.ServiceException;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.FlightStatus;
 
@@ -448,7 +448,7 @@ public class FlightDetailsPageViewModel : CollapsibleHeaderPageViewModel<DataTra
 			{
 				// Only the add path shows a confirmation, tracks analytics and may prompt for
 				// notifications. Removal is silent.
-				await WatchlistService.AddAsync(Flight, pinToTop: true);
+				await WatchlistService.AddAsync(Flight);
 
 				await AlertsService.DisplayAlert(
 					LocalizationService.FormatString(nameof(Strings.CommonAlerts_CommonAlertsAddedToWatchListTitle)),

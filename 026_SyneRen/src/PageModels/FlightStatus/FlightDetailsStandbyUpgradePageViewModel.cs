@@ -2,7 +2,6 @@ using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.ViewModels.FlightStatus;
-using SyneRen.Core.Extensions;
 using SyneRen.Extensions;
 using System;
 using System.Collections.Generic;
@@ -29,7 +28,6 @@ using OfflineException = GALNONIX.Experience.Mobile.Core.Models.Exceptions.Offli
 using Strings = SyneRen.Infrastructure.Strings;
 using System.Collections.ObjectModel;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
-using SyneRen.Pages.Common;
 
 namespace SyneRen.PageModels.FlightStatus;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using CommunityToolkit.Mvvm.Input;
-using SyneRen.Core.Extensions;
 using SyneRen.Extensions;
 using SyneRen.Services.Trips;
 using SyneRen.ViewModels.FlightStatus;

@@ -20,6 +20,7 @@ using System.Linq;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
 
 namespace SyneRen.PageModels.FlightStatus
 {

@@ -1,3 +1,4 @@
+using SyneRen.Core.Models.Analytics;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -23,11 +24,9 @@ using SyneRen.Core.Models.Navigation;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.WelraRa.Core;
 using SyneRen.PageModels.Account;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.ViewModels;
-using SyneRen.ViewModels.Account;
 using SyneRen.ViewModels.Components;
 using SyneRen.ViewModels.MyTrips;
 using Microsoft.Extensions.DependencyInjection;
@@ -36,6 +35,7 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Storage;
 using Serilog;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.Home;
 
@@ -459,7 +459,7 @@ public partial class HomePageViewModel : BasePageViewModel
         }
         catch (Exception ex)
         {
-            await HandleCommonExceptionWithoutRetry(ex, isShowAlert: false, viewName: "HomePageView", className: GetType().Name, methodName: ErrorLogModel.GetCurrentMethodName());
+            await HandleCommonExceptionWithoutRetry(ex, showDefaultAlertMessage: false, pageName: "HomePageView", viewModel: GetType().Name, methodName: ErrorLogModel.GetCurrentMethodName());
         }
     }
 
@@ -820,7 +820,7 @@ public partial class HomePageViewModel : BasePageViewModel
 
     private void OnResolveTripsError(Exception exception, string? message = "Unable to load cached trips.")
     {
-        _ = HandleCommonExceptionWithoutRetry(exception, message, isShowAlert: false, viewName: "HomePageView", className: GetType().Name, methodName: ErrorLogModel.GetCurrentMethodName());
+        _ = HandleCommonExceptionWithoutRetry(exception, message, showDefaultAlertMessage: false, pageName: "HomePageView", viewModel: GetType().Name, methodName: ErrorLogModel.GetCurrentMethodName());
     }
 
     private async Task RefreshMostRelevantTripSegment(MostRelevantTripSegmentModel mostRelevantTripSegment, bool tryToUseCache)

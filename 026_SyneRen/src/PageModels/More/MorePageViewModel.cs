@@ -18,7 +18,6 @@ using SyneRen.Core.Models.Navigation;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.WelraRa.Core;
 using SyneRen.PageModels.Account;
 using SyneRen.ViewModels.Components;
 using Microsoft.Extensions.DependencyInjection;
@@ -26,6 +25,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls;
 using ApiExceptionExtensions = SyneRen.Infrastructure.Extensions.ApiExceptionExtensions;
+using ICacheService = SyneRen.Core.Interfaces.Common.ICacheService;
 
 namespace SyneRen.PageModels.More;
 
@@ -847,7 +847,7 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
         try
         {
             TrackPageEventAction("ha.app.messagecenter", new AnalyticsData("ha.app.content.linkName", "message center"));
-            Airship.Instance.DisplayMessageCenter();
+            AirshipDotNet.Airship.Instance.DisplayMessageCenter();
         }
         catch (Exception exception)
         {
@@ -1014,7 +1014,7 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
         try
         {
             TrackPageEventAction("ha.app.signin", new AnalyticsData("ha.app.content.linkName", "sign in"));
-            await NavigationService.NavigateAsync<SignInPageViewModel>(NavigationType.Permanent);
+            await NavigationService.NavigateAsync<SignInPageViewModel>(SyneRen.Core.Models.Navigation.NavigationType.Permanent);
         }
         catch (Exception exception)
         {

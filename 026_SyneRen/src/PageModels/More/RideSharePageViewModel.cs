@@ -4,7 +4,6 @@ using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.More;
 using SyneRen.Core.Models.Platform;
-using SyneRen.UI.PageModels.Common;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace SyneRen.PageModels.More;

@@ -5,12 +5,6 @@ using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Trips;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure;
-using SyneRen.Mobile.Infrastructure.Services.Alerts;
-using SyneRen.Mobile.Infrastructure.Services.CachedData;
-using SyneRen.Mobile.Infrastructure.Services.Device;
-using SyneRen.Mobile.Infrastructure.Services.Localization;
-using SyneRen.Mobile.Infrastructure.Services.Log;
-using SyneRen.Mobile.Infrastructure.Services.Navigation;
 using SyneRen.Services;
 using SyneRen.ViewModels;
 

@@ -1,15 +1,10 @@
+using SyneRen.Core.Models.EventArgs;
 using CommunityToolkit.Mvvm.Input;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.EventArgs;
 using SyneRen.Core.Models.WebView;
+using SyneRen.Controls;
 using SyneRen.Infrastructure;
-using SyneRen.Mobile.Infrastructure.Services.Alerts;
-using SyneRen.Mobile.Infrastructure.Services.AnalyticsLog;
-using SyneRen.Mobile.Infrastructure.Services.Device;
-using SyneRen.Mobile.Infrastructure.Services.Localization;
-using SyneRen.Mobile.Infrastructure.Services.Log;
-using SyneRen.Mobile.Infrastructure.Services.Navigation;
 
 namespace SyneRen.PageModels.MyTrips;
 

@@ -10,8 +10,6 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.IdVerification;
 using GALNONIX.Experience.Mobile.Core.Models.Offers.Eligibility;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using GALNONIX.Payment.Mobile.Infrastructure.Models.Payment.Purchase;
-using SyneRen.Core.Components;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
@@ -34,7 +32,8 @@ using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
-using PaymentStrings = GALNONIX.Payment.Mobile.Infrastructure.Strings;
+using Segment = GALNONIX.Experience.Mobile.Core.Models.Trips.Segment;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
 
 namespace SyneRen.PageModels.MyTrips;
 
@@ -1520,7 +1519,7 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
                 // follow the same order.
                 await TripListService.RemoveAsync(oldTrip);
                 AnalyticsService.TrackAirshipPnrEvent(oldTrip, false);
-                await TripListService.AddAsync(newTrip, latest: true);
+                await TripListService.AddAsync(newTrip);
                 AnalyticsService.TrackAirshipPnrEvent(newTrip, true);
                 // Re-checks eligibility so the change-flight option matches the new booking.
                 await GetSsxEligibility();

@@ -1,12 +1,9 @@
-using SyneRen.Core.Enums.Seats;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.SkyMiles.Member;
 using SyneRen.Core.Models.Trips;
 using SyneRen.FlowStates;
-using SyneRen.Infrastructure.Services.Analytics;
+using SyneRen.Presentation.ViewModels.SeatSelection_CheckInModels;
 using CommunityToolkit.Mvvm.Input;
-using CommunityToolkit.Maui.Extensions;
 using SyneRen.ViewModels.Booking;
 using SyneRen.ViewModels.Seats;
 using Microsoft.Extensions.DependencyInjection;
@@ -29,7 +26,6 @@ using SyneRen.Core.Helpers;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
-using SyneRen.FlowStates.Checkin;
 using SyneRen.Core.Models.Analytics;
 
 namespace SyneRen.PageModels.Seats

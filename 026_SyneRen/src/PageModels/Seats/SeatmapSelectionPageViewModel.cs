@@ -10,9 +10,9 @@ using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Platform;
 using SyneRen.Core.Models.Seats;
 using SyneRen.Core.Models.Seats.Dynamic;
-using SyneRen.Core.Models.SeatmapSelection;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
+using SyneRen.Presentation.ViewModels.SeatSelection_CheckInModels;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.ViewModels.Seats;
 using GALNONIX.Experience.Mobile.Core.Models.SeatMap;
@@ -22,7 +22,6 @@ using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn;
 using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using CommunityToolkit.Mvvm.Messaging.Messages;
-using GALNONIX.Experience.Mobile.Infrastructure.Models.Messages;
 using GALNONIX.Experience.Mobile.Core.Models.Content;
 using Mopups.Services;
 using Cart = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn.Cart;
@@ -32,6 +31,8 @@ using Segment = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Sho
 using ShoppingPassenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
 using Trip = GALNONIX.Experience.Mobile.Core.Models.Trips.Trip;
 using TripSegment = GALNONIX.Experience.Mobile.Core.Models.Trips.Segment;
+using CabinType = GALNONIX.Experience.Mobile.Core.Models.SeatMap.CabinType;
+using SeatMap = GALNONIX.Experience.Mobile.Core.Models.SeatMap.SeatMap;
 
 namespace SyneRen.PageModels.Seats;
 
@@ -872,7 +873,7 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
             {
                 foreach (var cartSeats in DayOfTravelAncillariesService.AmadeusCart?.Items?.Seats)
                 {
-                    var flightNumber = cartSeats.AssociatedPassenger.SegmentId.GetFlightNumFromSegmentId();
+                    var flightNumber = FlightExtensions.GetFlightNumFromSegmentId(cartSeats.AssociatedPassenger.SegmentId);
 
                     // Cart seats are matched by passenger and by the flight number taken from the
                     // cart's segment id, tested with Contains against FlightId, so a flight number
@@ -1423,7 +1424,7 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
                 so.AssociatedPassenger = new AssociatedPassenger
                 {
                     PassengerId = seat.PassengerId,
-                    SegmentId = seat.FlightId.FormatFlightIdToSegmentId(
+                    SegmentId = FlightExtensions.FormatFlightIdToSegmentId(seat.FlightId, 
                         CheckInInfo.TripInfo.Flights.FirstOrDefault(s => s.Id == seat.FlightId).ScheduledDeparture.AirportDateTimeString.GetValueOrDefault()),
                     JourneyId = CheckInInfo.TripInfo.Id,
                     LegId = "0"

@@ -16,6 +16,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.PageModels.Seats;
 
@@ -488,7 +489,7 @@ public class SeatsPageViewModel : BaseCheckInPageViewModel
                         foreach (SeatItem changedSeat in changedSeats)
                         {
                             // get the flight that the changed passenger belongs to
-                            var changedFlight = (changedSeat.AssociatedPassenger?.SegmentId).GetFlightNumFromSegmentId();
+                            var changedFlight = FlightExtensions.GetFlightNumFromSegmentId(changedSeat.AssociatedPassenger?.SegmentId);
                             flights.Add(changedFlight);
                             // Matches when the flight id contains the flight number taken from the
                             // cart seat's segment id, so a cart seat can match more than one
@@ -683,7 +684,7 @@ public class SeatsPageViewModel : BaseCheckInPageViewModel
             // When several cart seats match this passenger's flight, the last one wins.
             seatsForFlightPassenger?.ForEach((seat) =>
                 {
-                    var changedFlight = (seat?.AssociatedPassenger.SegmentId).GetFlightNumFromSegmentId();
+                    var changedFlight = FlightExtensions.GetFlightNumFromSegmentId(seat?.AssociatedPassenger.SegmentId);
                     if (flightPassenger.FlightId.Contains(changedFlight))
                     {
                         seatForPax = seat;

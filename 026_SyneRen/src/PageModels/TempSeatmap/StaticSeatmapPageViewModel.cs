@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using SyneRen.Core.Interfaces.Navigation;
-using SyneRen.PageModels.Base;
 
 namespace SyneRen.PageModels.TempSeatmap;
 

@@ -44,6 +44,7 @@ public partial class BarclaysWebViewPageView : CollapsibleHeaderListViewPageView
 		{
 			await RetrieveCompletedUrl(s);
 		});
+		BarclaysWebView.Error += OnError;
 	}
 
 	void FirstPageLoaded(object sender, EventArgs e)

@@ -11,15 +11,6 @@ namespace SyneRen.Pages.Booking;
 
 public partial class BookingFlightResultsPageView : CollapsiblePageView
 {
-    /// <summary>
-    /// Builds the whole view tree in code; constructing the page has no other effect beyond what
-    /// InitializeComponent sets up.
-    /// </summary>
-    public BookingFlightResultsPageView()
-    {
-        InitializeComponent();
-    }
-
     private void InitializeComponent()
     {
         Style = GetStyle("HorizontalFillPrimaryGradientPage");

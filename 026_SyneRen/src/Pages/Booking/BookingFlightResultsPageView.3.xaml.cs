@@ -16,7 +16,7 @@ namespace SyneRen.Pages.Booking;
 
 public partial class BookingFlightResultsPageView : CollapsiblePageView
 {
-    private sealed partial class ri
+    private sealed partial class FlightDateTemplate
     {
         /// <summary>
         /// Builds the per-date tile: a rounded Border whose background and stroke follow the bound

@@ -10,11 +10,6 @@ namespace SyneRen.Pages.Booking;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class BookingFlightResultsPageView : CollapsiblePageView
 {
-	public BookingFlightResultsPageView()
-	{
-
-	}
-
 	/// <summary>
 	/// Expression-bodied, so every read returns a new DataTemplate.
 	/// </summary>

@@ -1,26 +1,11 @@
 using Microsoft.Extensions.Options;
-using GALNONIX.Payment.Mobile.Core.Configuration;
-using GALNONIX.Payment.Mobile.Infrastructure.Dependency;
-using SyneRen.Business.Enums;
-using SyneRen.Components.Booking.BookingItinerary;
 using SyneRen.Controls;
 using SyneRen.Controls.Booking;
-using SyneRen.Models.AccountTraveler;
-using SyneRen.Models.Booking;
-using SyneRen.Models.Checkin;
-using SyneRen.Models.CheckIn;
-using SyneRen.Pages.Booking.BottomSheets;
-using SyneRen.Pages.Shared.PageOptions;
 using SyneRen.PageModels;
 using SyneRen.PageModels.Booking;
-using SyneRen.PageModels.Wallet;
-using SyneRen.Platforms.Scanner;
-using SyneRen.Shared.Extensions;
-using SyneRen.Shared.Resources;
 using SyneRen.Views.Booking;
 using SyneRen.Views.CheckIn;
 using SyneRen.Views.Components;
-using SyneRen.Views.Components.Notifications;
 
 namespace SyneRen.Pages.Booking;
 

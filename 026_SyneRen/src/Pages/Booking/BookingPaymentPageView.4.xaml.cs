@@ -1,4 +1,3 @@
-using SyneRen.Resources.Helpers;
 
 namespace SyneRen.Pages.Booking;
 

@@ -113,7 +113,7 @@ public partial class ContactInfoPageView : CollapsiblePageView
                 phoneNumberStackLayout.Children.Add(new EmailControl { HorizontalOptions = LayoutOptions.Fill, VerticalOptions = LayoutOptions.Fill });
 
                 phoneNumberStackLayout.SetBinding(StackBase.SpacingProperty, "SpacingAllElement");
-                phoneNumberStackLayout.SetValue(Layout.PaddingProperty, new Thickness(0));
+                phoneNumberStackLayout.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(0));
 
                 return phoneNumberStackLayout;
             });

@@ -1,4 +1,3 @@
-using SyneRen.Pages.Base;
 
 namespace SyneRen.Pages.Booking;
 

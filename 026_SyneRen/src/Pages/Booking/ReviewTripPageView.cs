@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using SyneRen.Controls;
 using SyneRen.Controls.Booking;
-using SyneRen.Controls.ReviewTrip;
 using SyneRen.Core.Constants;
 using SyneRen.Core.Constants.Colors;
 using SyneRen.MarkupExtensions;

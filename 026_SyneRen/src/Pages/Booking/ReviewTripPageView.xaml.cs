@@ -2,10 +2,7 @@ using System.ComponentModel;
 using CommunityToolkit.Maui.Views;
 using SyneRen.Controls.Booking;
 using SyneRen.Helpers;
-using SyneRen.Instrumentation;
-using SyneRen.Pages.Booking.Shared;
 using SyneRen.ViewModels.Booking;
-using Activity = SyneRen.Common.Activity;
 using SyneRen.Views.Booking;
 using Microsoft.Maui.ApplicationModel;
 

@@ -2,7 +2,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace SyneRen.Pages.CheckIn;
 
-[XamlFilePath("Pages/CheckIn/BaggageAdvisoryPageView.xaml")]
 public partial class BaggageAdvisoryPageView : CollapsiblePageView
 {
     /// <summary>

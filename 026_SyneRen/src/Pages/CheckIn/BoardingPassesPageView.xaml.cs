@@ -12,4 +12,15 @@ namespace SyneRen.Pages.CheckIn;
 
 public partial class BoardingPassesPageView : CollapsiblePageView
 {
+    public BoardingPassesPageView()
+    {
+        InitializeComponent();
+        // One tab per flight leg; each tab's passes use the page's boardingpassTemplateSelector.
+        tabView.ItemTemplate = new DataTemplate(() => new qm { parentValues = new object[] { this } }.LoadDataTemplate());
+    }
+
+    private sealed partial class qm
+    {
+        internal object[] parentValues;
+    }
 }

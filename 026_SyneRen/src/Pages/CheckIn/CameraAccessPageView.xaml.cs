@@ -1,7 +1,6 @@
 using CommunityToolkit.Maui.Views;
 using SyneRen.Controls.Booking;
 using SyneRen.Core.Constants;
-using SyneRen.Utilities;
 
 namespace SyneRen.Pages.CheckIn;
 

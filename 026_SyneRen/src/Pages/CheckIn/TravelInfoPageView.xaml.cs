@@ -1,5 +1,4 @@
 using SyneRen.MarkupExtensions;
-using SyneRen.PageModels.Base;
 using SyneRen.PageModels.CheckIn;
 
 namespace SyneRen.Pages.CheckIn;

@@ -1,10 +1,5 @@
-using CommunityToolkit.Maui.Alerts;
 using SyneRen.PageModels;
 using SyneRen.PageModels.FlightStatus;
-using SyneRen.Resources;
-using SyneRen.Resources.Extensions;
-using SyneRen.Resources.Languages;
-using SyneRen.ViewExtensions;
 using SyneRen.ViewModels.Components;
 using SyneRen.ViewModels.FlightStatus;
 using Microsoft.Maui.Controls.Shapes;

@@ -5,6 +5,7 @@ namespace SyneRen.Pages.More;
 
 public partial class MorePageView : CollapsibleHeaderListViewPageView
 {
+#if MORE_PAGE_CODE_ONLY // the page is built by MorePageView.xaml (which holds these items too) and its .xaml.cs constructor
     /// <summary>
     /// Builds the More screen; the view model comes from the service container and becomes the
     /// binding context every child inherits.
@@ -17,6 +18,7 @@ public partial class MorePageView : CollapsibleHeaderListViewPageView
 
         Content = CreateContent();
     }
+#endif
 
     private static View CreateContent()
     {

@@ -17,7 +17,7 @@ public partial class RideSharePageView : CollapsibleHeaderListViewPageView
         Resources = resources;
 
         var rideShareLayout = new Style(typeof(Layout));
-        rideShareLayout.Setters.Add(new Setter { Property = Layout.PaddingProperty, Value = new Thickness(16, 0, 13, 0) });
+        rideShareLayout.Setters.Add(new Setter { Property = Microsoft.Maui.Controls.Layout.PaddingProperty, Value = new Thickness(16, 0, 13, 0) });
         resources.Add("RideShareLayout", rideShareLayout);
 
         var rideShareItemLabel = new Style(typeof(Label)) { BasedOn = (Style)FindResource("Heading-md-TextStrong-Weak-Label") };

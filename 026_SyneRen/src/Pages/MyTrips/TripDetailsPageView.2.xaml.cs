@@ -22,6 +22,7 @@ public partial class TripDetailsPageView : CollapsiblePageView
 
             var flightsLayout = new VerticalStackLayout();
             flightsLayout.SetBinding(BindableLayout.ItemsSourceProperty, nameof(TripSegmentViewModel.Flights));
+            BindableLayout.SetItemTemplate(flightsLayout, new DataTemplate(typeof(SyneRen.Views.MyTrips.TripFlightListItemView)));
 
             // The same HasRemoveTrip setting drives both this header entry and the pair lower
             // down, so all three show or hide together.

@@ -1,15 +1,8 @@
-    using CommunityToolkit.Maui.Core.Extensions;
     using Foundation;
     using SyneRen.Constants;
-    using SyneRen.Custom;
-    using SyneRen.CustomRenderers;
-    using SyneRen.Mobile.Data.Models;
-    using SyneRen.Mobile.Data.Request;
-    using SyneRen.Statuses.TripDetail;
     using SyneRen.ViewModels.MyTrips;
     using Microsoft.Maui.Controls.Shapes;
     using UIKit;
-    using static SyneRen.Infrastructure.Constants.ApplicationConstants;
 
     namespace SyneRen.Pages.MyTrips;
 

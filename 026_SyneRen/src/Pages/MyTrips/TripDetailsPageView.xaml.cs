@@ -42,6 +42,7 @@ public partial class TripDetailsPageView : CollapsiblePageView
     private void ApplyBindings()
     {
         ShareButton.SetBinding(Button.CommandProperty, nameof(TripDetailsPageViewModel.ShareCommand));
+        BindableLayout.SetItemTemplate(TripSegmentsLayout, CreateTripSegmentTemplate());
 
         TripRefreshView.SetBinding(RefreshView.IsRefreshingProperty,
             RefreshablePath(nameof(RefreshableControlViewModel.IsRefreshing)));

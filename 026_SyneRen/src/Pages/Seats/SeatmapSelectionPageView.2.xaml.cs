@@ -14,11 +14,6 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
     /// </summary>
     private static readonly ControlTemplate CheckableOptionTemplate = new(CreateCheckableOption);
 
-    public SeatmapSelectionPageView()
-    {
-        InitializeComponent();
-    }
-
     private static object CreateCheckableOption()
     {
         var checkedState = new VisualState { Name = "Checked" };

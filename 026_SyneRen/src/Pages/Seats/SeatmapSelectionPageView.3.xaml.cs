@@ -1,4 +1,3 @@
-using SyneRen.Models.Seats;
 using SyneRen.ViewModels.Seats;
 using CoreColors = SyneRen.Core.Constants.Colors;
 
@@ -56,9 +55,5 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
 			return value;
 
 		return null;
-	}
-
-	private void rbPassenger_CheckedChanged(object sender, CheckedChangedEventArgs e)
-	{
 	}
 }

@@ -419,4 +419,29 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
     /// </summary>
     private object LookupResource(string key) =>
         Resources.TryGetValue(key, out var value) ? value : Application.Current!.Resources[key];
+
+    private ScrollView passengersScroll;
+    private BoxView Backdrop;
+    private SeatmapBottomDrawerView seatmapBottomDrawer;
+    private SeatmapLegendView seatmapLegend;
+
+    /// <summary>
+    /// The passenger buttons' control template: the checkable card of SeatmapSelectionPageView.2.
+    /// </summary>
+    private sealed class SeatSelectionRadioButtonTemplate
+    {
+        internal SeatmapSelectionPageView root;
+
+        internal object LoadDataTemplate() => CreateCheckableOption();
+    }
+
+    /// <summary>
+    /// One passenger button of the passengers row: the picker template of SeatmapSelectionPageView.3.
+    /// </summary>
+    private sealed class PassengerItemTemplate
+    {
+        internal SeatmapSelectionPageView root;
+
+        internal object LoadDataTemplate() => root.CreatePassengerPickerTemplate().CreateContent();
+    }
 }

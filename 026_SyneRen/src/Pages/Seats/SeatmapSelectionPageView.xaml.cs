@@ -64,7 +64,7 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
         if (BindingContext is SeatmapSelectionPageViewModel pageModel)
         {
             // Both flows run the same steps; any other flow neither selects nor scrolls.
-            if (pageModel.Flow == SeatmapSelectionFlow.Ancillary)
+            if (pageModel.Flow == SeatmapSelectionFlow.Shopping)
             {
                 if ((sender as RadioButton)?.Value is DynamicSeatPassengerViewModel passenger)
                 {

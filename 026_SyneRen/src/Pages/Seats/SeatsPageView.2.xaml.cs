@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SyneRen.Controls.Content;
 using SyneRen.MarkupExtensions;
 using SyneRen.PageModels.Seats;
 using SyneRen.Views.Components;
@@ -14,6 +13,10 @@ namespace SyneRen.Pages.Seats;
 
 public partial class SeatsPageView : CollapsibleHeaderListViewPageView
 {
+    private SeatsPageView page;
+    private VerticalStackLayout pageMainContent;
+    private Grid pageFooterContent;
+
     /// <summary>
     /// Builds the page in code, registering "page", "pageMainContent" and "pageFooterContent" in
     /// the name scope and assigning those fields so the MemberNotNull contracts hold on return.

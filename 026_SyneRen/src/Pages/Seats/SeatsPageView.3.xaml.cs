@@ -6,27 +6,12 @@ namespace SyneRen.Pages.Seats;
 public partial class SeatsPageView : CollapsibleHeaderListViewPageView
 {
     public static readonly BindableProperty ViewModelProperty =
-            BindableProperty.Create(nameof(ViewModel), typeof(SeatsPageModel), typeof(SeatsPageView), null);
+            BindableProperty.Create(nameof(ViewModel), typeof(SeatsPageViewModel), typeof(SeatsPageView), null);
 
-    public SeatsPageModel ViewModel
+    public SeatsPageViewModel ViewModel
     {
-        get => (SeatsPageModel)GetValue(ViewModelProperty);
+        get => (SeatsPageViewModel)GetValue(ViewModelProperty);
         set => SetValue(ViewModelProperty, value);
-    }
-
-    public SeatsPageView()
-    {
-        try
-        {
-            InitializeComponent();
-            SetupPage(PageIdConstants.SeatMap);
-        }
-        catch (Exception ex)
-        {
-            // A failure here is only written to the console; construction carries on, and the page
-            // may be left without its XAML content.
-            Console.WriteLine($"Error initializing component: {ex.Message}");
-        }
     }
 
     private DataTemplate CreatePassengerSeatTemplate()
@@ -90,24 +75,5 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
 
             return grid;
         });
-    }
-
-    private object FindStaticResource(string key)
-    {
-        if (Resources != null && Resources.TryGetValue(key, out var value))
-        {
-            return value;
-        }
-
-        // Page resources take precedence; only a key the page lacks falls through to
-        // application-level resources.
-        if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out var appValue))
-        {
-            return appValue;
-        }
-
-        // A key found in neither dictionary yields null, so the "as Style" casts at the call sites
-        // leave the label or separator with no style rather than throwing.
-        return null;
     }
 }

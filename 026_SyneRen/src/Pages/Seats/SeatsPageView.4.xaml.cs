@@ -3,7 +3,6 @@ using SyneRen.ViewModels.CheckIn;
 
 namespace SyneRen.Pages.Seats;
 
-[XamlFilePath("Pages/Seats/SeatsPageView.xaml")]
 public partial class SeatsPageView : CollapsibleHeaderListViewPageView
 {
     private sealed partial class PassengerBindings

@@ -1,6 +1,5 @@
 using CommunityToolkit.Maui.Converters;
 using SyneRen.MarkupExtensions;
-using SyneRen.Pages.Components;
 using SyneRen.PageModels.Seats;
 using SyneRen.ViewModels.CheckIn;
 using SyneRen.Views.Components;
@@ -48,7 +47,7 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
 
         object LoadDataTemplate()
         {
-            return new PassengerComponent();
+            return CreatePassengerSeatTemplate().CreateContent();
         }
     }
 
@@ -95,7 +94,7 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
                 Key = "SeatsPage_CheckInSeatsViewAndChangeSeats"
             }).ProvideValue(null));
         viewAndChangeSeatsButton.SetBinding(Button.CommandProperty,
-            new Binding($"BindingContext.{nameof(SeatsPageModel.SelectSeatsCommand)}", source: this));
+            new Binding($"BindingContext.{nameof(SeatsPageViewModel.SelectSeatsCommand)}", source: this));
 
         viewAndChangeSeatsContentView.SetValue(ContentView.ContentProperty, viewAndChangeSeatsButton);
 
@@ -161,7 +160,7 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
         // same SelectSeatsCommand as the view-and-change button.
         tapGestureRecognizer.SetBinding(
             TapGestureRecognizer.CommandProperty,
-            new Binding($"BindingContext.{nameof(SeatsPageModel.SelectSeatsCommand)}",
+            new Binding($"BindingContext.{nameof(SeatsPageViewModel.SelectSeatsCommand)}",
             source: this));
         extraComfortUpsellBannerImage.GestureRecognizers.Add(tapGestureRecognizer);
         extraComfortUpsellBannerBorder.SetValue(Border.ContentProperty, extraComfortUpsellBannerImage);
@@ -182,5 +181,15 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
         // The null-conditional covers a missing Application.Current; "== true" turns the resulting
         // bool? into a plain condition.
         return Application.Current?.Resources.TryGetValue(key, out value) == true ? value : null;
+    }
+
+    /// <summary>
+    /// One tab of the flights TabView: the flight's tab built by CreateFlightTabOption.
+    /// </summary>
+    private sealed class FlightTabTemplate
+    {
+        internal SeatsPageView root;
+
+        internal object LoadDataTemplate() => root.CreateFlightTabOption();
     }
 }

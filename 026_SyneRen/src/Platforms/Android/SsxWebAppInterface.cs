@@ -1,8 +1,8 @@
+using SyneRen.Core.Models.EventArgs;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Android.Webkit;
 using SyneRen.Controls;
-using SyneRen.Core.Models.EventArgs;
 using SyneRen.Core.Models.WebView;
 using Java.Interop;
 using Microsoft.Maui.ApplicationModel;

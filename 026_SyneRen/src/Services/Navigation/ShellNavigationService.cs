@@ -146,6 +146,18 @@ public class ShellNavigationService : INavigationService
         }
     }
 
+    /// <inheritdoc />
+    public async Task DisplayObsoletePopup(Exception exception)
+    {
+        // The API no longer serves this app version: the user is told to update the app.
+        Log.Error(exception, "The app version is obsolete.");
+        var alertsService = Application.Current?.Handler?.MauiContext?.Services.GetService(typeof(SyneRen.Core.Interfaces.IAlertsService)) as SyneRen.Core.Interfaces.IAlertsService;
+        if (alertsService is not null)
+        {
+            await alertsService.ShowTimeToUpdateAppAlert();
+        }
+    }
+
     private static async Task DoNavigate<T>(NavigationType navigationType, T pageModel)
         where T : IViewModelBase, new()
     {

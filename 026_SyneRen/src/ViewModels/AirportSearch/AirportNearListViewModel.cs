@@ -1,3 +1,4 @@
+using AppResources = SyneRen.Infrastructure.Strings;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.Content;

@@ -7,7 +7,6 @@ using SyneRen.Extensions;
 using SyneRen.Infrastructure.Models;
 using SyneRen.PageModels.AirportSearch;
 using SyneRen.ViewModels.FlightStatus;
-using SyneRen.ViewToViewModelExtensions;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 

@@ -27,7 +27,7 @@ public class RecentSearchViewModel : BaseViewModel<RecentSearchModel>
     /// Throws InvalidOperationException if the model has no departure date, so every saved search
     /// needs one.
     /// </summary>
-    public DateTimeOffset DepartureDate => Model.DepartureDate.Value;
+    public DateTimeOffset DepartureDate => Model.DepartureDate;
 
     public DateTimeOffset? ReturnDate => Model.ReturnDate is { } returnDate
         ? returnDate

@@ -11,6 +11,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Mopups.Services;
 using Serilog;
+using SyneRen.Pages.AirportSearch;
 
 namespace SyneRen.ViewModels.AirportSearch;
 

@@ -17,6 +17,7 @@ using SyneRen.Infrastructure.Services;
 using SyneRen.PageModels;
 using SyneRen.PageModels.Booking;
 using SyneRen.Presentation;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.ViewModels.Booking;
 

@@ -17,6 +17,7 @@ using SyneRen.Infrastructure;
 using SyneRen.PageModels;
 using SyneRen.PageModels.Booking;
 using SyneRen.Presentation;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.ViewModels.Booking;
 
@@ -149,7 +150,7 @@ public class BarclaysInstantOfferPromoControlViewModel : BaseViewModel<IFlowServ
     {
         try
         {
-            var openMiloFlow = await AlertsService.ShowConfirmationAsync(bodyKey: Strings.ReviewTrip_BarclaysExitingAlertBody, titleKey: Strings.ReviewTrip_BarclaysExitingAlertHeader, primaryButtonKey: Strings.ReviewTrip_BarclaysExitingAlertPrimaryCTA, secondaryButtonKey: Strings.ReviewTrip_BarclaysExitingAlertSecondaryCTA);
+            var openMiloFlow = await AlertsService.ShowConfirmationAsync(icon: null, messageKey: Strings.ReviewTrip_BarclaysExitingAlertBody, titleKey: Strings.ReviewTrip_BarclaysExitingAlertHeader, positiveButtonText: Strings.ReviewTrip_BarclaysExitingAlertPrimaryCTA, negativeButtonText: Strings.ReviewTrip_BarclaysExitingAlertSecondaryCTA);
 
             // The traveller declined to leave the app, so nothing is opened.
             if (!openMiloFlow)
@@ -282,9 +283,9 @@ public class BarclaysInstantOfferPromoControlViewModel : BaseViewModel<IFlowServ
         // locale without a code change.
         return BarclaysUrlBuilder
                 .Build(
-                    barclaysCampaignId: localizationService.GetString(localizationKey: "ReviewTrip_BarclaysInstantOfferCampaignId"),
-                    barclaysCellNumber: localizationService.GetString(localizationKey: "ReviewTrip_BarclaysInstantOfferCellNumber"),
-                    barclaysReferrerId: localizationService.GetString(localizationKey: "ReviewTrip_BarclaysInstantOfferReferrerId"))
+                    campaignId: localizationService.GetString(key: "ReviewTrip_BarclaysInstantOfferCampaignId"),
+                    cellNumber: localizationService.GetString(key: "ReviewTrip_BarclaysInstantOfferCellNumber"),
+                    referrerid: localizationService.GetString(key: "ReviewTrip_BarclaysInstantOfferReferrerId"))
                 .WithBarclaysSignatureParams(barclaysSignatureParamsBuilder);
     }
 

@@ -1,5 +1,5 @@
+using GALNONIX.Experience.Mobile.Core.Models.Auth;
 using System.Collections.ObjectModel;
-using CommunityToolkit.Maui.Core.Primitives;
 using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.Content;
 using GALNONIX.Experience.Mobile.Core.Models.Users;
@@ -11,7 +11,6 @@ using SyneRen.Core.Interfaces.Platform;
 using SyneRen.Core.Models.Analytics;
 using SyneRen.Core.Models.Booking;
 using SyneRen.Core.Models.Common;
-using SyneRen.Core.Models.Shopping.Flight;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
 using SyneRen.PageModels.AirportSearch;
@@ -372,17 +371,17 @@ public class BookingViewModel : BaseViewModel
     /// </summary>
     public void ApplyRecentSearch(RecentSearchModel search)
     {
-        FromAirport = new AirportViewModel(search.Origin);
-        ToAirport = new AirportViewModel(search.Destination);
+        FromAirport = new AirportViewModel(search.Origin, true);
+        ToAirport = new AirportViewModel(search.Destination, false);
 
         if (!search.ReturnDate.HasValue && search.DepartureDate >= DateTime.Today)
         {
             // For a one-way search the departure date is passed as both ends of the range.
-            CalendarPicker.SetInitValues(search.DepartureDate, search.DepartureDate);
+            CalendarPicker.SetInitValues(search.DepartureDate, search.DepartureDate, false);
         }
         else if (search.ReturnDate.HasValue && search.DepartureDate >= DateTime.Today && search.ReturnDate >= DateTime.Today)
         {
-            CalendarPicker.SetInitValues(search.DepartureDate, search.ReturnDate.GetValueOrDefault(search.DepartureDate));
+            CalendarPicker.SetInitValues(search.DepartureDate, search.ReturnDate.GetValueOrDefault(search.DepartureDate), false);
         }
 
         PassengersQuantityEntry = FormatPassengersQuantity(new PassengersQuantityViewModel
@@ -660,7 +659,7 @@ public class BookingViewModel : BaseViewModel
 
         var bookAnalyticModel = new BookAnalyticsModel
         {
-            AuthToken = IsSignedIn ? authToken : null,
+            AuthToken = IsSignedIn ? new AuthToken { AccessToken = authToken } : null,
             SignInMode = SignInMode,
             Origin = FromAirport?.Airport.AirportCode,
             Destination = ToAirport?.Airport.AirportCode,
@@ -735,6 +734,11 @@ public class BookingViewModel : BaseViewModel
 
 public class FareControlViewModel
 {
+    /// <summary>
+    /// Chooses the journey whose id is the parameter (the flight results page's NextCommand).
+    /// </summary>
+    public System.Windows.Input.ICommand ChangeJourneyCommand { get; set; }
+
     public bool ShowFrom { get; set; }
 
     public string Fare { get; set; }

@@ -12,7 +12,6 @@ using Microsoft.Maui.Controls;
 using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
 using GALNONIX.Experience.Mobile.Core.Models.Reference;
-using GALNONIX.Experience.Mobile.Core.Models.Payments.Netprice.Response;
 using Journey = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Journey;
 using Passenger = GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Passenger;
 

@@ -8,18 +8,14 @@ using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using GALNONIX.Experience.Mobile.Core.Models.Wallet;
-using SyneRen.Core.Enumerations.CheckIn;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Flights;
 using SyneRen.Core.Models.Navigation;
-using SyneRen.Core.Models.Wallet;
 using SyneRen.Extensions;
 using SyneRen.Helpers;
 using SyneRen.Infrastructure;
-using SyneRen.Infrastructure.Constants;
 using SyneRen.Infrastructure.Extensions;
-using SyneRen.Infrastructure.Interfaces;
 using SyneRen.PageModels;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.PageModels.FlightStatus;
@@ -631,7 +627,7 @@ public class BoardingPassViewModel : BasePageViewModel,
         // most one list is ever set.
         IsInStandbyList = flightPassenger.IsPassTraveler == true && flightPassenger.IsPositiveSpace == false;
         IsInUpgradeList = flightPassenger.IsPassTraveler == true && flightPassenger.IsPositiveSpace == true;
-        IsSelectee = (flightPassenger as FlightPassenger).IsSelectee();
+        IsSelectee = (flightPassenger as FlightPassenger).IsSelectee == true;
         SeatCategoryText = formatService!.GetSeatCategoryText(flightPassenger);
     }
 

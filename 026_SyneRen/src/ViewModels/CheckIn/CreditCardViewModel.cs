@@ -9,6 +9,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Content;
 using GALNONIX.Experience.Mobile.Core.Models.Reference;
 using SyneRen.Core.Interfaces.Content;
 using Microsoft.Extensions.DependencyInjection;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 
 namespace SyneRen.ViewModels.CheckIn;
 

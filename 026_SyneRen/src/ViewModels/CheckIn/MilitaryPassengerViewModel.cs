@@ -1,3 +1,4 @@
+using GALNONIX.Experience.Mobile.Core.Models.Catalogs;
 using CommunityToolkit.Mvvm.ComponentModel;
 using SyneRen.Core.Interfaces.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
@@ -154,7 +155,7 @@ public class MilitaryPassengerViewModel : BaseViewModel<Passenger>
         }
         else
         {
-            MilitaryTravelWaiverType = MilitaryTravelType.None;
+            MilitaryTravelWaiverType = null;
         }
     }
 
@@ -169,7 +170,7 @@ public class MilitaryPassengerViewModel : BaseViewModel<Passenger>
         }
         else
         {
-            MilitaryTravelWaiverType = MilitaryTravelType.None;
+            MilitaryTravelWaiverType = null;
         }
     }
 }

@@ -3,18 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using CommunityToolkit.Mvvm.Input;
-using GALNONIX.Experience.Mobile.Core.Extensions;
 using GALNONIX.Experience.Mobile.Core.Models.Bags;
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Extensions;
-using SyneRen.Multilingual;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Infrastructure.Extensions;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
 
 namespace SyneRen.ViewModels.CheckIn
 {

@@ -1,5 +1,4 @@
 using SyneRen.Core.Interfaces.Common;
-using SyneRen.Core.Utilities.DependencyInjection;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 
 namespace SyneRen.ViewModels.CheckIn;
@@ -65,7 +64,7 @@ public class PassengerSelectionViewModel : BaseViewModel<Passenger>
     /// <summary>
     /// Resolved lazily on first use and then cached.
     /// </summary>
-    protected ILogService LogService => _logService ??= ServiceContainer.GetService<ILogService>();
+    protected ILogService LogService => _logService ??= ServiceHelper.GetService<ILogService>();
 
     public bool IsCardVisible
     {
@@ -452,7 +451,7 @@ public class PassengerSelectionViewModel : BaseViewModel<Passenger>
     private string GetNameFormattedText(Passenger passenger)
     {
         // Resolved on every call rather than cached.
-        var formattingService = ServiceContainer.GetService<IFormattingService>();
+        var formattingService = ServiceHelper.GetService<IFormattingService>();
 
         string result = formattingService.FormatFullName(passenger.Name);
 
@@ -481,7 +480,7 @@ public class PassengerSelectionViewModel : BaseViewModel<Passenger>
     {
         string infantName = string.Empty;
 
-        var formattingService = ServiceContainer.GetService<IFormattingService>();
+        var formattingService = ServiceHelper.GetService<IFormattingService>();
 
         if (passenger.IsWithInfant == true && passenger.Infant != null)
         {

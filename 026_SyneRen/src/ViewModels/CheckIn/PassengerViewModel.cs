@@ -17,6 +17,8 @@ using SyneRen.Extensions;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using Microsoft.Extensions.DependencyInjection;
+using Passenger = GALNONIX.Experience.Mobile.Core.Models.Trips.Passenger;
+using Lounge = GALNONIX.Experience.Mobile.Core.Models.Wallet.Lounge;
 
 namespace SyneRen.ViewModels.CheckIn;
 

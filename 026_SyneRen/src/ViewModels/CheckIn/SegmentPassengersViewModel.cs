@@ -117,7 +117,7 @@ public class SegmentPassengersViewModel : BaseViewModel
         IEnumerable<Passenger> devicePassengers = null;
         // Only passengers who may be shown a boarding pass, are checked in, are not infants and
         // are not selectees are kept; a null check-in flag counts as not checked in.
-        List<FlightPassenger> checkedInPassengers = segment.FlightPassengers.Where(f => f.CanShowBoardingPass() && f.IsCheckedIn.GetValueOrDefault() && !f.IsInfant(trip) && !f.IsSelectee()).ToList();
+        List<FlightPassenger> checkedInPassengers = segment.FlightPassengers.Where(f => f.CanShowBoardingPass() && f.IsCheckedIn.GetValueOrDefault() && !f.IsInfant(trip) && f.IsSelectee != true).ToList();
 
         if (trip.IsGroupBooking.GetValueOrDefault())
         {

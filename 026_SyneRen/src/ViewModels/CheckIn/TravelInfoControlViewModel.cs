@@ -1,3 +1,4 @@
+using GALNONIX.Experience.Mobile.Core.Models.SecurityInfo;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -22,8 +22,8 @@ public class AvatarImageViewModel : BaseViewModel
     private ImageSource _source;
     private bool _hasError;
 
-    private readonly SyneRen.Core.Interfaces.Platform.IDeviceService deviceService = Services.GetService<SyneRen.Core.Interfaces.Platform.IDeviceService>();
-    private readonly SyneRen.Core.Interfaces.Common.IDownloadService downloadService = Services.GetService<IDownloadService>();
+    private readonly SyneRen.Core.Interfaces.Platform.IDeviceService deviceService = Application.Current.Handler.MauiContext.Services.GetService<SyneRen.Core.Interfaces.Platform.IDeviceService>();
+    private readonly SyneRen.Core.Interfaces.Common.IDownloadService downloadService = Application.Current.Handler.MauiContext.Services.GetService<IDownloadService>();
 
     public AvatarImageViewModel(SyneRen.Core.Interfaces.Content.IAvatarService avatarService)
     {

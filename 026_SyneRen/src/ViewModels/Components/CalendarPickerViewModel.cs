@@ -7,8 +7,6 @@ using SyneRen.Extensions;
 using SyneRen.Features.DateRangePicker.PageModels;
 using SyneRen.Infrastructure.Services;
 using SyneRen.PageModels;
-using SyneRen.PageModels.Book;
-using SyneRen.PageModels.Bundles;
 using Microsoft.Extensions.DependencyInjection;
 using Serilog;
 using Str = SyneRen.Infrastructure.Strings;
@@ -257,7 +255,7 @@ public class CalendarPickerViewModel : BaseViewModel
                 DepartureDate = FromDate,
                 ReturnDate = ToDate,
                 DisabledDates = twelveMonthsFromNow.GetRemainingDaysOfMonth(),
-                Mode = IsRangeSelection ? DateRangePickerMode.Range : DateRangePickerMode.Single
+                Mode = IsRangeSelection ? DateRangePickerMode.DateRange : DateRangePickerMode.SingleDate
             };
             var pickerResult = await NavigationService.NavigateAsync<DateRangePickerPageViewModel, DateRangePickerParameters, CalendarSelectionModel>(parameters);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using CommunityToolkit.Maui.ApplicationModel;
 using CommunityToolkit.Mvvm.Input;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Extensions;
@@ -10,7 +9,6 @@ using SyneRen.PageModels;
 using SyneRen.ViewModels.More;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
-using IPopupService = CommunityToolkit.Maui.Core.IPopupService;
 
 namespace SyneRen.ViewModels.FlightStatus;
 

@@ -9,7 +9,6 @@ using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Flights;
 using SyneRen.Core.Interfaces.Platform;
-using SyneRen.Core.Models.HomePage.FlightStatus;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Services.Trips;

@@ -17,6 +17,7 @@ using SyneRen.Services.Trips;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Serilog;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
 
 namespace SyneRen.ViewModels.FlightStatus
 {

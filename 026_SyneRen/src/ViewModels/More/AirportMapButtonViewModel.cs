@@ -70,7 +70,7 @@ public class AirportMapButtonViewModel : BaseViewModel
     /// Both availability flags are computed once from the airport code; changing AirportCode later
     /// does not recompute them or the command's CanExecute.
     /// </summary>
-    public AirportMapButtonViewModel(string airportCode, string gateNumber, string baggageClaimNumber, string terminal)
+    public AirportMapButtonViewModel(string airportCode, string gateNumber, string baggageClaimNumber = null, string terminal = null)
     {
         AirportCode = airportCode;
         GateNumber = gateNumber;

@@ -15,7 +15,6 @@ using SyneRen.Core.Models.BoardingPasses;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Core.Models.Common;
 using SyneRen.Core.Models.Flights;
-using SyneRen.Core.Models.UniversalSearch.Flight;
 using SyneRen.Extensions;
 using SyneRen.FlowStates;
 using SyneRen.Infrastructure.Extensions;

@@ -18,7 +18,6 @@ using SyneRen.PageModels.MyTrips;
 using SyneRen.ViewModels.FlightStatus;
 using GALNONIX.Experience.Mobile.Core.Models.Content;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
-using GALNONIX.Payment.Mobile.Core.BusinessLogic.Services.Payment;
 using JetBrains.Annotations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -27,6 +27,8 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Serilog;
 using TripStatus = SyneRen.Core.Models.Trips.TripStatus;
+using Flight = GALNONIX.Experience.Mobile.Core.Models.Flights.Flight;
+using Segment = GALNONIX.Experience.Mobile.Core.Models.Trips.Segment;
 
 namespace SyneRen.ViewModels.MyTrips
 {

@@ -6,8 +6,8 @@ using SyneRen.PageModels;
 using SyneRen.Core.Models.Seats.Dynamic;
 using SyneRen.Infrastructure.Builders;
 using Constants = SyneRen.Core.Constants;
-using DynamicSeatMapSvgDocumentAdapter = SyneRen.Helpers.DynamicSeatMapSvgDocumentAdapter;
 using System.Text.RegularExpressions;
+using DynamicSeatMapSvgDocumentAdapter = SyneRen.Helpers.DynamicSeatMapSvgDocumentAdapter;
 
 namespace SyneRen.ViewModels.Seats;
 

@@ -3,6 +3,8 @@ using SyneRen.Core.Constants.Colors;
 using SyneRen.Effects;
 using SyneRen.MarkupExtensions;
 using SyneRen.Pages.AirportSearch;
+using SyneRen.ViewModels.AirportSearch;
+using FlightStatusAirportViewModel = SyneRen.ViewModels.FlightStatus.AirportViewModel;
 
 using Keyboard = Microsoft.Maui.Keyboard;
 
@@ -297,7 +299,7 @@ public partial class AirportSearchListView : ContentView
                 {
                     Style = (Style)FindResource("Body-sm-TextPrimaryAccent-Strong-Label")
                 };
-                regionLabel.SetBinding(Label.TextProperty, nameof(SyneRen.Core.Models.Location.DisplayRegion), converter: new VisitedCityGroupRegionConverters());
+                regionLabel.SetBinding(Label.TextProperty, nameof(Grouping<string, FlightStatusAirportViewModel>.Key));
 
                 groupLabel.Add(regionLabel);
 
@@ -311,7 +313,7 @@ public partial class AirportSearchListView : ContentView
                 {
                     Style = (Style)FindResource("Body-base-TextStrong-Label")
                 };
-                groupHeaderLabel.SetBinding(Label.TextProperty, nameof(SyneRen.Core.Models.Location.DisplayRegion), converter: new VisitedCityGroupRegionConverters());
+                groupHeaderLabel.SetBinding(Label.TextProperty, nameof(Grouping<string, FlightStatusAirportViewModel>.Key));
 
                 groupHeaderStackLayout.Add(groupHeaderLabel);
                 grid.Add(groupHeaderStackLayout);

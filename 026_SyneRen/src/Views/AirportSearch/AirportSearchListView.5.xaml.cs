@@ -1,9 +1,10 @@
-using CommunityToolkit.Maui.Markup;
+//TMP using CommunityToolkit.Maui.Markup;
 using SyneRen.MarkupExtensions;
 using SyneRen.Pages.AirportSearch;
 
 using static Microsoft.Maui.GridLength;
 using static Microsoft.Maui.Graphics.Colors;
+using SyneRen.ViewModels.AirportSearch;
 
 namespace SyneRen.Views.AirportSearch;
 
@@ -65,7 +66,7 @@ public partial class AirportSearchListView
                         .AutomationId("AirportResult")
                         .FontSize(19)
                         .DynamicResource(VisualElement.StyleProperty, "TextStrong-Medium-Label")
-                        .Bind(Label.TextProperty, nameof(AirportSearchViewModel.DisplayLongNameWithCode))
+                        .Bind(Label.TextProperty, nameof(SyneRen.ViewModels.FlightStatus.AirportViewModel.DisplayLongNameWithCode))
                         .Margin(16, 0, 0, 0)
                         .VerticalOptions(LayoutOptions.CenterAndExpand)
                         .VerticalTextAlignment(TextAlignment.Center)

@@ -1,8 +1,6 @@
 #nullable disable
 
-using CommunityToolkit.Maui.Animations;
 using SyneRen.Core.Constants;
-using SyneRen.Core.Enums;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Views.Components;
 

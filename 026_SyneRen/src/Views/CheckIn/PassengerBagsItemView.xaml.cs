@@ -1,6 +1,5 @@
 using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Common;
-using SyneRen.Core.Interfaces.Common.Utilities;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace SyneRen.Views.CheckIn;

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using CommunityToolkit.Maui.Extensions;
 using Microsoft.Maui.Devices;
 
 namespace SyneRen.Views.Components;

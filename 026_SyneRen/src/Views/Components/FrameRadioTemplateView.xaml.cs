@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Layouts;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;

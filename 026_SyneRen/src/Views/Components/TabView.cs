@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
+using Microsoft.Maui.Layouts;
 
 namespace SyneRen.Views.Components;
 

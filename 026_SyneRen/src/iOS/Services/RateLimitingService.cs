@@ -8,7 +8,7 @@ namespace SyneRen.iOS.Services;
 /// Exposes the inherited headers logic through the interface by explicit implementation, forwarding
 /// each call to the base class.
 /// </summary>
-public class RateLimitingService : QuameRioService, IRateLimitingService
+public class RateLimitingService : ShapeSecurityService, IRateLimitingService
 {
     IDictionary<string, string> IRateLimitingService.GenerateRequestHeaders(string endpoint)
     {

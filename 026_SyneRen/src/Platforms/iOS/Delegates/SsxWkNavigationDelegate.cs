@@ -1,4 +1,5 @@
 using Foundation;
+using SyneRen.Controls;
 using SyneRen.Core.Models.EventArgs;
 using WebKit;
 

@@ -9,7 +9,7 @@ namespace SyneRen.Platforms.iOS.Handlers;
 
 public class ContentPageHandler : PageHandler
 {
-    protected override void ConnectHandler(Microsoft.Maui.Platform.ContentView nativeView)
+    protected override void ConnectHandler(object nativeView)
     {
         base.ConnectHandler(nativeView);
         // Event subscribed here and removed in DisconnectHandler so the page does not keep a dead
@@ -17,7 +17,7 @@ public class ContentPageHandler : PageHandler
         ContentPage.NavigatedTo += OnNavigatedTo;
     }
 
-    protected override void DisconnectHandler(Microsoft.Maui.Platform.ContentView nativeView)
+    protected override void DisconnectHandler(object nativeView)
     {
         ContentPage.NavigatedTo -= OnNavigatedTo;
         base.DisconnectHandler(nativeView);

@@ -12,6 +12,7 @@ using SyneRen.Core.Models.CheckIn;
 using SyneRen.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using State = GALNONIX.Experience.Mobile.Core.Models.Content.State;
+using Country = GALNONIX.Experience.Mobile.Core.Models.Reference.Country;
 
 namespace SyneRen.Presentation.ViewModels.CheckInModels;
 

@@ -1,14 +1,10 @@
 using CommunityToolkit.Maui;
-using GALNONIX.Experience.Mobile.Core.Constants;
-using GALNONIX.Experience.Mobile.Core.Constants.MyTrips;
 using SyneRen.Core.Interfaces.CheckIn;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Extensions;
 using SyneRen.Infrastructure;
-using SyneRen.Mobile.UI;
 using SyneRen.PageModels.MyTrips;
 using SyneRen.ViewModels.FlightStatus;
-using SyneRen.ViewModels.Utilities;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using System;

@@ -1,0 +1,6 @@
+namespace SyneRen.Controls.BoardingPass;
+
+public partial class EmptyBoardingPassCardControl : ContentView
+{
+    public EmptyBoardingPassCardControl() => InitializeComponent();
+}
