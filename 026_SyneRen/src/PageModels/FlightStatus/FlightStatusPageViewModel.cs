@@ -5,6 +5,7 @@ using Microsoft.Maui.Controls;
 using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using SyneRen.Core.Interfaces.Common;
+using SyneRen.Core.Utils;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using SyneRen.Services.Trips;
 using SyneRen.Core.Models.Analytics;
@@ -452,7 +453,7 @@ namespace SyneRen.PageModels.FlightStatus
         {
             // An existing view model is reused when CopyOrdered supplies one; only a new flight
             // gets a new view model.
-            var result = flightWatchlistItemViewModel ?? new FlightWatchlistItemViewModel(pagination: false, showFlag: false, model: flight);
+            var result = flightWatchlistItemViewModel ?? new FlightWatchlistItemViewModel(flight: flight);
             result.AnalyticsPageName = "flight-number";
             result.ReferencePageModel(this);
 

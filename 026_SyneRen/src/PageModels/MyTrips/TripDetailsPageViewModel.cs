@@ -1410,7 +1410,7 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
             }
             else
             {
-                TrackPageEventAction("ha.app.tripManageTrip", isLink: true);
+                TrackPageEventAction("ha.app.tripManageTrip");
 
                 var url = "https://mytrips.carrier.example/itinerary?confirmationCode={0}&lastName={1}";
                 // The last name of the first passenger is used for the website lookup. Missing
@@ -1592,7 +1592,7 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
             }
             else
             {
-                await WrapTaskInBusyActivityIndicator(StartCheckInFlow(trip, selectedSegment, null, true, true, useCache: false, "TripDetailsPageView"));
+                await WrapTaskInBusyActivityIndicator(StartCheckInFlow(trip, selectedSegment, null, true, true, page: "TripDetailsPageView"));
             }
 
         }

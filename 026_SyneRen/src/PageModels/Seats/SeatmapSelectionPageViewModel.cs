@@ -1549,7 +1549,7 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
         // loyalty level "PLAT".
         if (CheckInInfo.SelectedPassengers.Any(x => x.Loyalty != null && x.Loyalty.Level != null && x.Loyalty.Level == "PLAT"))
         {
-            if (originAirport.DetermineMarketType(desAirport).GetValueOrDefault() == Market.International)
+            if (AirportExtensions.DetermineMarketType(originAirport, desAirport).GetValueOrDefault() == Market.International)
             {
                 return CabinType.Pridemark;
             }

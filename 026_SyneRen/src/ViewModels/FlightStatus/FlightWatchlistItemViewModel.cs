@@ -171,7 +171,7 @@ public class FlightWatchlistItemViewModel : FlightViewModel, IUpdateModel<Flight
                 await PageModel.EnableNotificationsIfNeeded();
                 
                 PageModel.TrackPageEventAction(
-                    analyticsActionName: "ha.app.checkin.okClick",
+                    eventName: "ha.app.checkin.okClick",
                     new AnalyticsData("ha.app.user.msgInfoShown", "Added to watchlist"));
 
                 IsOnWatchlist = !IsOnWatchlist;

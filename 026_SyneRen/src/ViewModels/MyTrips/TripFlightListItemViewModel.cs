@@ -501,13 +501,12 @@ public class TripFlightListItemViewModel : FlightViewModel, IUpdateModel<Flight>
         SegmentId = segment.Id;
 
         var checkInEligibility = await PageModel.WrapTaskInBusyActivityIndicator(
-            CheckInEligibilityService.GetCheckInEligibility(trip, segment, "TripDetailsPageView", isTripCard: true,
-                isLastPageOfWizard: segment?.AreAllPassengersCheckedIn() ?? false));
+            CheckInEligibilityService.GetCheckInEligibility(trip, segment, "TripDetailsPageView"));
 
         // The eligibility service decides whether seat editing may go on. If it returns false,
         // nothing further happens here.
         var handleCheckIn =
-            await TripCheckInService.HandleCheckInEligibility(checkInEligibility, trip, segment, isFromSearchFlight: false);
+            await TripCheckInService.HandleCheckInEligibility(checkInEligibility, trip, segment);
 
         if (handleCheckIn)
         {

@@ -1,4 +1,4 @@
-//TMP using CommunityToolkit.Maui.Markup;
+using CommunityToolkit.Maui.Markup;
 using SyneRen.MarkupExtensions;
 using SyneRen.Pages.AirportSearch;
 

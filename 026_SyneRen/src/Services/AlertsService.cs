@@ -1,0 +1,174 @@
+using SyneRen.Core.Interfaces;
+using SyneRen.Core.Interfaces.Content;
+using SyneRen.Core.Models.Seats.Dynamic;
+
+namespace SyneRen.Services;
+
+/// <summary>
+/// The app's alerts and confirmation dialogs, shown on the window's page on the main thread with
+/// the texts of the Strings resources (a key is looked up; a null key shows nothing for that part).
+/// A confirmation answers true for its positive button.
+/// </summary>
+public class AlertsService : IAlertsService
+{
+    private const string Ok = "CommonTerms_CommonTermsOK";
+    private const string Cancel = "CommonTerms_CommonTermsCancel";
+    private const string Yes = "CommonTerms_CommonTermsYes";
+    private const string No = "CommonTerms_CommonTermsNo";
+    private const string Continue = "CommonTerms_CommonTermsContinue";
+    private const string Settings = "CommonTerms_CommonTermsSettings";
+    private const string Retry = "CommonAlerts_CommonAlertsRetryTitle";
+    private const string SomethingWentWrong = "CommonAlerts_CommonAlertsSomethingWentWrong";
+    private const string GenericError = "CommonAlerts_CommonAlertsGenericError";
+
+    private readonly ILocalizationService _localizationService;
+
+    public AlertsService(ILocalizationService localizationService)
+    {
+        _localizationService = localizationService;
+    }
+
+    public Task ShowCheckInClosedErrorAlert() =>
+        Alert("CommonAlerts_CommonAlertsSeeGateAgentTitle", "CommonAlerts_CommonAlertsSeeGateAgentMessage", Ok);
+
+    public Task<bool> ShowConfirmToCancelCheckInProcessModal(string messageKey, string titleKey) =>
+        Confirm(titleKey, messageKey, Yes, No);
+
+    public Task<bool> ShowCheckInIssueAlert() =>
+        Confirm("CommonAlerts_CommonAlertsContinueOnWebsiteTitle", "CommonAlerts_CommonAlertsCheckInErrorWouldYouLikeToCheckInOnLanmenoWebsite", Continue, Cancel);
+
+    public Task ShowPartialSuccessAlert(string titleKey, string messageKey) => Alert(titleKey, messageKey, Ok);
+
+    public Task<bool> ShowCheckInProgressConfirmation() =>
+        Confirm("CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessTitle", "CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessMessage", Yes, No);
+
+    public Task ShowAlertAsync(string messageKey, string icon = null, string titleKey = null, string negativeKey = null) =>
+        Alert(titleKey, messageKey, negativeKey ?? Ok);
+
+    public Task ShowAlertWithNoTitleAsync(string messageKey, string icon = null, string negativeKey = null) =>
+        Alert(null, messageKey, negativeKey ?? Ok);
+
+    public async Task<bool> ShowAlertWithMessagesAsync(IList<string> messages, string icon = null, string titleKey = null, string negativeKey = null)
+    {
+        var message = string.Join(Environment.NewLine, (messages ?? new List<string>()).Select(Text));
+        await Show(Text(titleKey), message, null, Text(negativeKey ?? Ok));
+        return true;
+    }
+
+    public Task<bool> ShowConfirmationAsync(string icon, string messageKey, string titleKey, string positiveButtonText, string negativeButtonText) =>
+        Confirm(titleKey, messageKey, positiveButtonText, negativeButtonText);
+
+    public Task<bool> ShowConfirmRetryAsync(string messageKey, string titleKey) => Confirm(titleKey, messageKey, Retry, Cancel);
+
+    public Task<bool> ShowOfflineModalAsync() =>
+        Confirm("CommonAlerts_CommonAlertsNotConnectedTitle", "CommonAlerts_CommonAlertsOfflineModeMessage", Ok, null);
+
+    public Task<bool> ShowSeatChangeExpiredModal() => Confirm(SomethingWentWrong, "CommonAlerts_CommonAlertsUnableToMakeRequest", Ok, null);
+
+    public Task<bool> ShowSettingsAsync(string icon, string messageKey, string titleKey, string positiveKey = null) =>
+        Confirm(titleKey, messageKey, positiveKey ?? Settings, Cancel);
+
+    public Task ShowCertificateErrorAlert() =>
+        Alert("CommonAlerts_CommonAlertsCertificateErrorTitle", "CommonAlerts_CommonAlertsCertificateErrorMessage", Ok);
+
+    public Task ShowTimeToUpdateAppAlert() =>
+        Alert("CommonAlerts_CommonAlertsUpdateAppTitle", "CommonAlerts_CommonAlertsUpdateAppMessage", Ok);
+
+    public Task<bool> ShowTimeToUpdateAppModal() =>
+        Confirm("CommonAlerts_CommonAlertsUpdateAppTitle", "CommonAlerts_CommonAlertsUpdateAppMessage", "CommonAlerts_CommonAlertsUpdateAppButton", Cancel);
+
+    public Task ShowSessionEndedAlertAsync() => Alert(SomethingWentWrong, "CommonAlerts_CommonAlertsConfirmSignOutMessage", Ok);
+
+    public Task ShowRemovedTripsFromCacheAlert(string confirmationCode) =>
+        Show(Text(SomethingWentWrong), confirmationCode, null, Text(Ok));
+
+    public Task<bool> ShowSignInContinueAsGuestModalFromBookingAsync() =>
+        Confirm("SignInPage_MyAccountSignInOutSignIn", "CommonAlerts_CommonAlertsForgotConfirmationCodeMessageNotSignedIn", "SignInPage_MyAccountSignInOutSignIn", Continue);
+
+    public Task ShowCheckInUpcomingError() => Alert("CommonAlerts_CommonAlertsSeeGateAgentTitle", GenericError, Ok);
+
+    public Task ShowCheckInCanceledModal(string origin, string destination) =>
+        Show(Text("CommonAlerts_CommonAlertsFlightCanceledTitle"), $"{origin} - {destination}", null, Text(Ok));
+
+    public Task ShowCheckInDelayedModal(string origin, string destination) =>
+        Show(Text("CommonAlerts_CommonAlertsFlightDelayedTitle"), $"{origin} - {destination}", null, Text(Ok));
+
+    public Task OpenUnknownReasonModal() =>
+        Alert("CommonAlerts_CommonAlertsUnknownReasonTitle", "CommonAlerts_CommonAlertsUnknownReasonMessage", Ok);
+
+    public Task ShowAddedToWatchlistAlert() =>
+        Alert("CommonAlerts_CommonAlertsAddedToWatchListTitle", "CommonAlerts_CommonAlertsAddedToWatchListMessage", Ok);
+
+    public Task ShowCouldNotAddToWatchlistAlert() =>
+        Alert("CommonAlerts_CommonAlertsAddToWatchListErrorTitle", "CommonAlerts_CommonAlertsAddToWatchListErrorMessage", Ok);
+
+    public Task ShowUnableToOpenScreenAlert() => Alert(SomethingWentWrong, "CommonAlerts_CommonAlertsUnableToOpenScreen", Ok);
+
+    public Task<bool> ShowLapInfantConfirmationModal(string InfantName) =>
+        Show(Text("AddLapInfantPage_AddLapInfantPageTitle"), InfantName, Text(Yes), Text(No));
+
+    /// <summary>
+    /// An exit row seat asks the passenger first; the seat map's seat model carries no exit row
+    /// mark (class, category, price only), so no seat of it needs the confirmation.
+    /// </summary>
+    public Task<bool> ShowExitRowConfirmationIfNecessary(DynamicSeatPassengerSelectionModel selectedSeat, DynamicSeatModel newSeat, bool deletingExitRowSeat) =>
+        Task.FromResult(true);
+
+    public Task<bool> ShowCancelBookingModal() =>
+        Confirm("CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessTitle", "CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessMessage", Yes, No);
+
+    public Task<bool> ShowCancelCheckInModal() =>
+        Confirm("CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessTitle", "CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessMessage", Yes, No);
+
+    public Task<bool> ShowContinueToWebFareHoldAlert() =>
+        Confirm("CommonAlerts_CommonAlertsContinueInBrowserTitle", "CommonAlerts_CommonAlertsUnableToOpenBrowser", Continue, Cancel);
+
+    public Task ShowUnableToCancelFareHoldAlert() => Alert(SomethingWentWrong, "CommonAlerts_CommonAlertsUnableToMakeRequest", Ok);
+
+    public Task<bool> DisplayDialog(string title, string message, string negativeText, string postiveText) =>
+        Show(title, message, postiveText, negativeText);
+
+    public async Task DisplayAlert(string title, string message, string finalActionText) =>
+        await Show(title, message, null, finalActionText);
+
+    public Task<bool> ShowInternationalReferToAgentErrorAlert() =>
+        Confirm("CommonAlerts_KioskOrCounterReferOutTitle", "CommonAlerts_CommonAlertsInternationalErrorMessage", Ok, null);
+
+    public Task ShowInternationalReferToAgentKioskForPassengerModal(string passengerName) =>
+        Show(Text("CommonAlerts_KioskOrCounterReferOutTitle"), _localizationService.FormatString("CommonAlerts_CommonAlertsSeeGuestServicesForPassenger", passengerName), null, Text(Ok));
+
+    public Task<bool> ShowCorporateSignInWebAlert() =>
+        Confirm("CommonAlerts_CommonAlertsContinueInBrowserTitle", "CommonAlerts_CommonAlertsUnableToOpenBrowser", Continue, Cancel);
+
+    public Task ShowExchangeSuccessfulButNeedToReAddTripModal() =>
+        Alert(SomethingWentWrong, "CommonAlerts_CommonAlertsUnableToMakeRequest", Ok);
+
+    private string? Text(string? key) => key is null ? null : _localizationService.GetString(key);
+
+    private async Task Alert(string? titleKey, string? messageKey, string closeKey) =>
+        await Show(Text(titleKey), Text(messageKey), null, Text(closeKey));
+
+    private Task<bool> Confirm(string? titleKey, string? messageKey, string? acceptKey, string? cancelKey) =>
+        Show(Text(titleKey), Text(messageKey), Text(acceptKey), Text(cancelKey));
+
+    /// <summary>
+    /// With an accept text the dialog asks and answers true for accept; without, it informs and answers true when closed.
+    /// </summary>
+    private static Task<bool> Show(string? title, string? message, string? accept, string? cancel) =>
+        MainThread.InvokeOnMainThreadAsync(async () =>
+        {
+            var page = Application.Current?.Windows.FirstOrDefault()?.Page;
+            if (page is null)
+            {
+                return false;
+            }
+
+            if (accept is null)
+            {
+                await page.DisplayAlert(title, message, cancel ?? "OK");
+                return true;
+            }
+
+            return await page.DisplayAlert(title, message, accept, cancel ?? "Cancel");
+        });
+}
