@@ -1,4 +1,4 @@
-using System.Reflection;
+using CommunityToolkit.Maui;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
 using GALNONIX.Experience.Mobile.Infrastructure.Factories;
@@ -41,7 +41,9 @@ public static class MauiProgram
     public static MauiApp CreateMauiApp()
     {
         var builder = MauiApp.CreateBuilder();
-        builder.UseMauiApp<App>();
+        builder
+            .UseMauiApp<App>()
+            .UseMauiCommunityToolkit();
 
         var configuration = LoadConfiguration();
         builder.Services.AddSingleton<IConfiguration>(configuration);

@@ -124,6 +124,11 @@ public partial class WorkaroundPageView : CollapsibleHeaderListViewPageView
         PageContent = layout;
     }
 
+    /// <summary>
+    /// Item template of the purpose-of-visit list: one control per PurposeOfVisitControlViewModel.
+    /// </summary>
+    private object LoadPurposeOfVisitItem() => new SyneRen.Controls.PurposeOfVisitControl();
+
     private void AddButton(Layout container, string text, string commandPath, string commandParameter = null)
     {
         var button = new Button

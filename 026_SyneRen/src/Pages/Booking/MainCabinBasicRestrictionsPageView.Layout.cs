@@ -6,6 +6,14 @@ namespace SyneRen.Pages.Booking;
 // each, the box that accepts the restrictions and a select button for each fare.
 public partial class MainCabinBasicRestrictionsPageView
 {
+    /// <summary>
+    /// The navigation service makes pages without arguments and then gives them their page model.
+    /// </summary>
+    public MainCabinBasicRestrictionsPageView()
+    {
+        InitializeComponent();
+    }
+
     private void InitializeComponent()
     {
         AutomationId = "MainCabinBasicRestrictionsPage";
