@@ -412,7 +412,7 @@ namespace SyneRen.Extensions
         /// With a selected flight, only that flight is used. If its Id is not found, both "is by
         /// OA" values become "True" and the carrier values become null.
         /// </summary>
-        public static Dictionary<string, string> GetCheckInAncillariesFeatureFlagParameters(this Trip trip, Segment segment, string ancillariesId, string selectedFlightId = "")
+        public static Dictionary<string, string> GetCheckInAncillariesFeatureFlagParameters(this Trip trip, Segment segment, string ancillaryType, string selectedFlightId = "")
         {
             var result = new Dictionary<string, string>();
             string markedByOA;
@@ -435,7 +435,7 @@ namespace SyneRen.Extensions
 
                 result = new Dictionary<string, string>
                     {
-                        { "checkin-ancillaries-id", ancillariesId },
+                        { "checkin-ancillaries-id", ancillaryType },
                         { "checkin-ancillaries-is-group-booking-id", (trip?.IsGroupBooking).GetValueOrDefault().ToString() },
                         { "checkin-ancillaries-is-marketed-by-oa-id", (segment?.GetFlightsFromTrip(trip)?.Any(x => x.MarketedBy != "HA")).ToString() },
                         { "checkin-ancillaries-is-operated-by-oa-id", (segment?.GetFlightsFromTrip(trip)?.Any(x => x.OperatedBy != "HA")).ToString() },
@@ -447,7 +447,7 @@ namespace SyneRen.Extensions
             {
                 result = new Dictionary<string, string>
                     {
-                        { "checkin-ancillaries-id", ancillariesId },
+                        { "checkin-ancillaries-id", ancillaryType },
                         { "checkin-ancillaries-is-group-booking-id", (trip?.IsGroupBooking).GetValueOrDefault().ToString() },
                         { "checkin-ancillaries-is-marketed-by-oa-id", (segment?.GetFlightsFromTrip(trip)?.FirstOrDefault(x => x.Id == selectedFlightId)?.MarketedBy != "HA").ToString() },
                         { "checkin-ancillaries-is-operated-by-oa-id", (segment?.GetFlightsFromTrip(trip)?.FirstOrDefault(x => x.Id == selectedFlightId)?.OperatedBy != "HA").ToString() },

@@ -155,7 +155,7 @@ namespace SyneRen.PageModels.CheckIn
                     // so the first guest goes straight to the add path.
                     if (manageGroupBookingTripService.HasGroupBookingPassengersAddedOnCurrentDevice(checkInModel.TripInfo.Id))
                     {
-                        List<Passenger> localPassengersList = manageGroupBookingTripService.GetAllGroupBookingPassengersAddedOnCurrentDevice(checkInModel.TripInfo.Id);
+                        IList<Passenger> localPassengersList = manageGroupBookingTripService.GetAllGroupBookingPassengersAddedOnCurrentDevice(checkInModel.TripInfo.Id);
                         //Verify if passenger already enter to cache
                         if (localPassengersList.Any(p => p.Id == MatchingPassengers.FirstOrDefault().Id))
                         {

@@ -29,7 +29,7 @@ namespace SyneRen.PageModels.CheckIn;
 /// Shared base for check-in screens: cancel confirmation, cart cleanup, bypass-flag checks and
 /// saving personal details, all acting on the CheckInInfo model of the current flow.
 /// </summary>
-public abstract class BaseCheckInPageViewModel : CollapsibleHeaderPageViewModel<FlowStates.IFlowService<CheckInModel>>
+public abstract partial class BaseCheckInPageViewModel : CollapsibleHeaderPageViewModel<FlowStates.IFlowService<CheckInModel>>
 {
     public const string ErrorMessagePaymentFailed = "Payment Failed";
     private IAsyncRelayCommand? cancelCommand;
@@ -43,7 +43,7 @@ public abstract class BaseCheckInPageViewModel : CollapsibleHeaderPageViewModel<
     protected override string AnalyticsSiteSection { get; } = "checkin";
 
     protected BaseCheckInPageViewModel(string titleKey)
-        : base(titleKey, CollapsibleHeaderMode.Visible)
+        : base(titleKey)
     {
         HasGradient = true;
         // These two services are resolved eagerly, so the app handler and its MAUI context must
@@ -367,10 +367,10 @@ public abstract class BaseCheckInPageViewModel : CollapsibleHeaderPageViewModel<
         contextData.AddEvent("ha.app.user.alertMessages");
 
         TrackAlertAction(
-            actionName: "cancel check-in",
-            actionCompleted: true,
+            infoShownValue: "cancel check-in",
+            confirmed: true,
             "ha.app.checkin.cancelCheckinComplete",
-            additionalContextData: contextData
+            data: contextData
         );
     }
 }

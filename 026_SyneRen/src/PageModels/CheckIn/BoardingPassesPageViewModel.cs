@@ -356,21 +356,21 @@ public class BoardingPassesPageViewModel : CollapsibleHeaderPageViewModel<Boardi
         {
             boardingPassResponse = await BoardingPassesService.PostBoardingPassesAsync(request);
 
-            AnalyticsLogService.TrackAnalyticsEvent(event_: AnalyticsEvent.PostBoardingPassesSuccess,
-                model: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, boardingPassResponse));
+            AnalyticsLogService.TrackAnalyticsEvent(analyticsEvent: AnalyticsEvent.PostBoardingPassesSuccess,
+                boardingPasses: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, boardingPassResponse));
 
             HandleBoardingPassResponse(boardingPassResponse);
         }
         catch (GALNONIX.Experience.Mobile.Core.Models.Exceptions.ApiException ex) when (ex.Is409())
         {
-            AnalyticsLogService.TrackAnalyticsEvent(event_: AnalyticsEvent.PostBoardingPassesError,
-                model: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, null), exception: ex);
+            AnalyticsLogService.TrackAnalyticsEvent(analyticsEvent: AnalyticsEvent.PostBoardingPassesError,
+                boardingPasses: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, null), exception: ex);
         }
         catch (Exception ex)
         {
             //Failed 
-            AnalyticsLogService.TrackAnalyticsEvent(event_: AnalyticsEvent.PostBoardingPassesError,
-                    model: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, null), exception: ex);
+            AnalyticsLogService.TrackAnalyticsEvent(analyticsEvent: AnalyticsEvent.PostBoardingPassesError,
+                    boardingPasses: new PostBoardingPassesAnalyticsModel(Trip, SelectedSegment, null), exception: ex);
 
             // continue exection
             HandleBoardingPassResponse(boardingPassResponse);

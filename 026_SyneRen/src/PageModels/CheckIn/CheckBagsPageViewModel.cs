@@ -287,7 +287,7 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
             var bagOffers = await OffersService.GetOffersAsync(
                 new OffersRequest(new[] { "bags" }, CheckInInfo?.TripInfo?.ConfirmationCode!,
                     passengerIds: string.Join(',', CheckInInfo?.SelectedPassengers.Select(x => x.Id)!),
-                    journeyId: CheckInInfo.SelectedSegmentId)
+                    journeyIds: CheckInInfo.SelectedSegmentId)
             );
             AnalyticsLogService.TrackAnalyticsEvent(AnalyticsCheckInConstants.AnalyticsEvents.GetOffersRequestCompleted, CheckInInfo);
             return bagOffers;

@@ -1,3 +1,4 @@
+using Plugin.StoreReview;
 using SyneRen.Core.Models.Analytics;
 using System;
 using System.Collections.ObjectModel;
@@ -51,7 +52,7 @@ namespace SyneRen.PageModels.CheckIn
         private string analyticsScreenName = "checkin:checkin-summary";
 
         public CheckInCompletionPageViewModel()
-            : base("CheckInCompletionPage_CheckInConfirmationTitle", HeaderType.Small)
+            : base("CheckInCompletionPage_CheckInConfirmationTitle")
         {
             ReturnHomeCommand = new AsyncRelayCommand(ReturnHome);
             // CanViewBoardingPasses reads HasBoardingPasses. Changing HasBoardingPasses does not

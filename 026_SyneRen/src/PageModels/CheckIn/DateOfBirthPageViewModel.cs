@@ -123,7 +123,7 @@ public class DateOfBirthPageViewModel : CollapsibleHeaderPageViewModel<CheckInMo
                 // Stops a passenger from being added twice on this device.
                 if (manageGroupBookingTripService.GetAllGroupBookingPassengersAddedOnCurrentDevice(checkInModel.TripInfo.Id).Any(p => p.Id == MatchingPassengers.FirstOrDefault().Id))
                 {
-                    await AlertsService.ShowAlertAsync("CommonAlerts_DuplicateEntryErrorMessage", title: "CommonAlerts_DuplicateEntryErrorTitle", okButtonString: "CommonTerms_CommonTermsOK");
+                    await AlertsService.ShowAlertAsync("CommonAlerts_DuplicateEntryErrorMessage", titleKey: "CommonAlerts_DuplicateEntryErrorTitle", negativeKey: "CommonTerms_CommonTermsOK");
                     return;
                 }
 
@@ -148,8 +148,8 @@ public class DateOfBirthPageViewModel : CollapsibleHeaderPageViewModel<CheckInMo
         else
         {
             await AlertsService.ShowAlertAsync("CommonAlerts_NoNameMatchErrorMessage",
-                                               title: "CommonAlerts_NoNameMatchErrorTitle",
-                                               okButtonString: "CommonTerms_CommonTermsTryAgain");
+                                               titleKey: "CommonAlerts_NoNameMatchErrorTitle",
+                                               negativeKey: "CommonTerms_CommonTermsTryAgain");
         }
     }
 

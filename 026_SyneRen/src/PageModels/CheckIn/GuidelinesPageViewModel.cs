@@ -116,27 +116,27 @@ namespace SyneRen.PageModels.CheckIn
             {
                 // Infant IDs are sent only for passengers flagged as travelling with an infant; a
                 // missing or blank infant ID is dropped, and duplicates are removed.
-                var updatedTrip = await TripsService.CheckInSelectedPassengers(CheckInInfo.TripInfo.ConfirmationCode,
+                var updatedTrip = await TripCheckInService.CheckInSelectedPassengers(CheckInInfo,
                     CheckInInfo.SelectedPassengers.Select(x => x.Id),
                     CheckInInfo.SelectedPassengers.Where(x => x.IsWithInfant.GetValueOrDefault()).Distinct().Select(x => x.Infant?.Id)
                         .Where(id => !string.IsNullOrWhiteSpace(id)).Distinct());
 
                 // Travellers on the updated trip that were already checked in before this step,
                 // matched by passenger ID.
-                var alreadyCheckedInPassengers = updatedTrip.Travellers
+                var alreadyCheckedInPassengers = updatedTrip.Passengers
                     .Where(t => CheckInInfo.AlreadyCheckedInPassengers.Any(airPass => airPass.PassengerId == t.Id))
                     .Distinct().ToList();
 
                 // Only already checked-in travellers on this confirmation code are passed on. If
                 // any of them travels with an infant, the infants' IDs are added to the list as
                 // well.
-                updatedTrip = await TripsService.HandleOtherPassengersCheckingInAsync(updatedTrip,
+                updatedTrip = await TripCheckInService.HandleOtherPassengersCheckingInAsync(updatedTrip,
                     alreadyCheckedInPassengers.Any(p => p.IsWithInfant.GetValueOrDefault())
-                        ? alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.CurrentConfirmationCode)).Select(p => p.Id)
-                            .Concat(alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.CurrentConfirmationCode)
+                        ? alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.ConfirmationCode)).Select(p => p.Id)
+                            .Concat(alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.ConfirmationCode)
                                          && t.IsWithInfant.GetValueOrDefault())
                                 .Select(tr => tr.Infant.Id)).Distinct().ToList()
-                        : alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.CurrentConfirmationCode)).Select(p => p.Id));
+                        : alreadyCheckedInPassengers.Where(t => CheckInInfo.TripInfo.ConfirmationCode.Equals(t.ConfirmationCode)).Select(p => p.Id));
 
                 UpdateTripForBoardingPass(updatedTrip);
                 result = true;

@@ -526,7 +526,7 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
             {
                 PassengerId = passenger?.Passenger?.Id,
                 PassengerSegmentIds = passenger?.PassengerSegmentIds,
-                Passport = new Passport
+                Passport = new GALNONIX.Experience.Mobile.Core.Models.DcsPassengers.Passport
                 {
                     IssuanceLocation = passenger?.IssuanceCountry,
                     Gender = passenger?.GetGenderFromString(passenger.Gender),

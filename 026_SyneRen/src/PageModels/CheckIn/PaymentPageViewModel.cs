@@ -225,19 +225,19 @@ public partial class PaymentPageViewModel : BaseCheckInPageViewModel
     private async Task HandleCartsError()
     {
         await AlertsService.ShowAlertAsync(
-            message: Strings.PaymentPage_CheckInPaymentProcessingErrorMessage,
+            messageKey: Strings.PaymentPage_CheckInPaymentProcessingErrorMessage,
             icon: "\uEA0F",
-            title: Strings.CommonTerms_TitleError,
-            acceptTitle: Strings.CommonTerms_CommonTermsOK);
+            titleKey: Strings.CommonTerms_TitleError,
+            negativeKey: Strings.CommonTerms_CommonTermsOK);
     }
 
     private async Task HandlePaymentAuthError()
     {
         await AlertsService.ShowAlertAsync(
-            message: Strings.PaymentPage_CheckInPaymentProcessingErrorMessage,
+            messageKey: Strings.PaymentPage_CheckInPaymentProcessingErrorMessage,
             icon: "\uEA0F",
-            title: Strings.CommonTerms_TitleError,
-            acceptTitle: Strings.CommonTerms_CommonTermsOK);
+            titleKey: Strings.CommonTerms_TitleError,
+            negativeKey: Strings.CommonTerms_CommonTermsOK);
     }
 
     private async Task DisplayPaymentErrorModal(ApiException exception)
@@ -245,7 +245,7 @@ public partial class PaymentPageViewModel : BaseCheckInPageViewModel
         await AlertsService.DisplayAlert(
             title: LocalizationService.FormatString(Strings.PaymentPage_CheckInPaymentErrorTitle),
             message: LocalizationService.FormatString($"PaymentPage.Error.{exception.Error.Code}"),
-            okButtonResourceKey: LocalizationService.FormatString(Strings.CommonTerms_CommonTermsOK));
+            finalActionText: LocalizationService.FormatString(Strings.CommonTerms_CommonTermsOK));
     }
 
     /// <summary>

@@ -188,8 +188,8 @@ namespace SyneRen.PageModels.CheckIn
                 {
                     await AlertsService.ShowAlertAsync(
                         nameof(Strings.CommonAlerts_MasterSwitchCheckInDisabledMessage),
-                        buttonLabel1Key: nameof(Strings.CommonAlerts_MasterSwitchDisabledTitle),
-                        buttonLabel2Key: nameof(Strings.CommonTerms_CommonTermsOK));
+                        titleKey: nameof(Strings.CommonAlerts_MasterSwitchDisabledTitle),
+                        negativeKey: nameof(Strings.CommonTerms_CommonTermsOK));
                     return;
                 }
 

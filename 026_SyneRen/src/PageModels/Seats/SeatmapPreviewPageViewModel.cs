@@ -924,7 +924,7 @@ namespace SyneRen.PageModels.Seats
                         cabinType,
                         layers,
                         orientation,
-                        loyaltyID: this.seatmapPreviewViewModel.LoyaltyId);
+                        loyaltyIds: this.seatmapPreviewViewModel.LoyaltyId);
                 }
                 else
                 {
@@ -939,10 +939,10 @@ namespace SyneRen.PageModels.Seats
                         cabinType,
                         layers,
                         orientation,
-                        loyaltyID: this.seatmapPreviewViewModel.LoyaltyId);
+                        loyaltyIds: this.seatmapPreviewViewModel.LoyaltyId);
                 }                
 
-                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceSuccess, analyticsModel);
+                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceSuccess, analyticsModel, null);
             }
             catch (ApiException ex)
             {
@@ -950,10 +950,10 @@ namespace SyneRen.PageModels.Seats
                 // service-unavailable alert. The method still returns null.
                 analyticsModel.ErrorCode = ex?.Error?.Code?.ToString();
                 analyticsModel.ExceptionMessage = ex?.Error?.Message;
-                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceError, analyticsModel, exception: ex);
+                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceError, analyticsModel, null, exception: ex);
                 LogService.Error(ex, "Failed to GET /seatmap data.");
                 seatmapAPIError = true;
-                await AlertsService.ShowAlertAsync("SeatMap_ServiceUnavailableMessage", headerString: "SeatMap_ServiceUnavailableHeader", buttonTitleString: "CommonTerms_CommonTermsOkLowerCase");
+                await AlertsService.ShowAlertAsync("SeatMap_ServiceUnavailableMessage", titleKey: "SeatMap_ServiceUnavailableHeader", negativeKey: "CommonTerms_CommonTermsOkLowerCase");
             }
             catch (Exception e)
             {
@@ -961,7 +961,7 @@ namespace SyneRen.PageModels.Seats
                 // and the method returns null.
                 analyticsModel.ErrorCode = "-";
                 analyticsModel.ExceptionMessage = e.Message;
-                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceException, analyticsModel, exception: e);
+                AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.SeatMapServiceException, analyticsModel, null, exception: e);
                 LogService.Error(e, "Failed to GET /seatmap data.");
             }
 

@@ -23,7 +23,7 @@ namespace SyneRen.PageModels.Seats;
 /// <summary>
 /// The ViewModel that provides data to bind to the View
 /// </summary>
-public class SeatsPageViewModel : BaseCheckInPageViewModel
+public partial class SeatsPageViewModel : BaseCheckInPageViewModel
 {
     #region Fields
 
@@ -55,7 +55,7 @@ public class SeatsPageViewModel : BaseCheckInPageViewModel
     {
         ContinueCommand = new AsyncRelayCommand(() => Continue());
         CheckInWithoutBagsCommand = new AsyncRelayCommand(() => CheckInWithoutBags());
-        SelectSeatsCommand = new AsyncRelayCommand(() => WrapTaskInBusyActivityIndicator(ViewAndChangeSeats(), isNestedCall: true));
+        SelectSeatsCommand = new AsyncRelayCommand(() => WrapTaskInBusyActivityIndicator(ViewAndChangeSeats()));
     }
 
     #endregion
@@ -419,7 +419,7 @@ public class SeatsPageViewModel : BaseCheckInPageViewModel
                 if (CheckInInfo.TripInfo.IsMB2CReferenceIdPresent())
                 {
                     await RemoveRelatedCarts(
-                        rcException.RelatedCarts.Select(c => c.CartId).ToList(),
+                        new List<string> { rcException.RelatedCartId },
                         CheckInInfo.TripInfo.ConfirmationCode);
                 }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core.Models.Flights;
+using SyneRen.Extensions;
 using SyneRen.Infrastructure.Extensions;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;

@@ -9,8 +9,12 @@ using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Flights;
 using SyneRen.Core.Interfaces.Platform;
+using SyneRen.Core.Models.Analytics;
+using SyneRen.Core.Models.Common;
+using SyneRen.Core.Models.Platform;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
+using SyneRen.PageModels.FlightStatus;
 using SyneRen.Services.Trips;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -87,7 +91,7 @@ namespace SyneRen.ViewModels.FlightStatus
         /// </summary>
         private async Task CheckFlightStatusExecute()
         {
-            AnalyticsService.Track(AdobeAnalyticsConstants.Flightnumber);
+            TrackSearch?.Execute(new AnalyticsData("ha.app.flight.flightStatusSearchby", "flight-number"));
             var localizationKey = string.Empty;
             var analyticsMessageContent = string.Empty;
 
@@ -102,22 +106,21 @@ namespace SyneRen.ViewModels.FlightStatus
                 {
                     var title = LocalizationService.FormatString(LocalizationKeys.FlightStatus_FlightStatusPageTitle);
                     var flightWatchlistItemVMs = GetFlightWatchlistItemViewModels(validFlights, title).ToList();
-                    var navigationParameter = new FlightStatusBoardNavigationModel
+                    var navigationParameter = new FlightSearchResults
                     {
-                        Title = title,
-                        Flights = flightWatchlistItemVMs,
-                        IsFlightNumberSearch = true,
-                        IsOriginAirportSearch = false,
-                        IsDestinationAirportSearch = false
+                        Origin = validFlights[0].Origin,
+                        Destination = validFlights[0].ScheduledDestination,
+                        Date = DateHelper.GetQueryDate(SelectedDepartureDate),
+                        Flights = flightWatchlistItemVMs
                     };
 
-                    await NavigationService.NavigateAsync<FlightStatusBoardPageViewModel, FlightStatusBoardNavigationModel>(navigationParameter);
+                    await NavigationService.NavigateAsync<FlightSelectionPageViewModel, FlightSearchResults>(navigationParameter);
                 }
                 else
                 {
                     // Fire-and-forget: analytics tracking must not hold up or break the not-found
                     // alert.
-                    Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsService.Track(AnalyticsPageNames.FlightStatus, AnalyticsConstants.PageTypeTravel), LogService, "FlightStatusViewModel.CheckFlightStatusExecute", this));
+                    Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.AppFlightStatusFlightNotFound, new GetFlightsAnalyticsModel { LookupData = FlightNumberEntry, LookupMethod = "FlightStatusViewModel.CheckFlightStatusExecute", FlightNumber = FlightNumberEntry }), LogService, "FlightStatusViewModel.CheckFlightStatusExecute", this));
                     await DisplayFlightNotFoundMessageForFlightNumberSearch();
                 }
             }
@@ -125,13 +128,13 @@ namespace SyneRen.ViewModels.FlightStatus
             {
                 // A server-supplied error code is used as the localization key when present,
                 // otherwise the generic search error.
-                localizationKey = string.IsNullOrEmpty(ex.ErrorCode) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.ErrorCode;
-                analyticsMessageContent = ex.LogMessage;
+                localizationKey = LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage;
+                analyticsMessageContent = ex.Message;
             }
             catch (ApiObsoleteException ex)
             {
                 await NavigationService.DisplayObsoletePopup(ex);
-                analyticsMessageContent = ex.LogMessage;
+                analyticsMessageContent = ex.Message;
             }
             catch (System.Net.WebException ex)
             {
@@ -144,8 +147,8 @@ namespace SyneRen.ViewModels.FlightStatus
             }
             catch (ApiException ex)
             {
-                localizationKey = string.IsNullOrEmpty(ex.ErrorCode) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.ErrorCode;
-                analyticsMessageContent = ex.LogMessage;
+                localizationKey = string.IsNullOrEmpty(ex.Error?.Code?.ToString()) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.Error.Code.ToString();
+                analyticsMessageContent = ex.Message;
             }
             finally
             {
@@ -153,9 +156,9 @@ namespace SyneRen.ViewModels.FlightStatus
                 {
                     // Error tracking runs in the background before the alert is awaited, so a slow
                     // analytics call never delays the alert.
-                    _ = Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsService.Track(AnalyticsPageNames.FlightStatus, AnalyticsConstants.PageTypeTravel, AnalyticsConstants.FlightStatusError, analyticsMessageContent), LogService, "FlightStatusViewModel.CheckFlightStatusExecute", this));
+                    _ = Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.FetchFlightsFailed, new GetFlightsAnalyticsModel { LookupData = FlightNumberEntry, LookupMethod = "FlightStatusViewModel.CheckFlightStatusExecute", FlightNumber = FlightNumberEntry, ErrorCode = analyticsMessageContent }), LogService, "FlightStatusViewModel.CheckFlightStatusExecute", this));
 
-                    await AlertsService.ShowAlertAsync(localizationKey, LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage, LocalizationKeys.FlightStatusPage_FlightStatusSearchOK);
+                    await AlertsService.ShowAlertAsync(localizationKey, LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage, negativeKey: LocalizationKeys.FlightStatusPage_FlightStatusSearchOK);
                 }
             }
 

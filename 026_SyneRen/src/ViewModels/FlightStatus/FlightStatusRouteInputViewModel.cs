@@ -9,10 +9,14 @@ using GALNONIX.Experience.Mobile.Core.Models.Flights;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Flights;
 using SyneRen.Core.Interfaces.Platform;
+using SyneRen.Core.Models.Analytics;
+using SyneRen.Core.Models.Common;
+using SyneRen.Core.Models.Platform;
 using SyneRen.Core.Models.Navigation;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.PageModels.AirportSearch;
+using SyneRen.PageModels.FlightStatus;
 using SyneRen.Services.Trips;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
@@ -152,7 +156,7 @@ namespace SyneRen.ViewModels.FlightStatus
 
         private async Task CheckFlightStatusExecute()
         {
-            AnalyticsService.Track(AdobeAnalyticsConstants.AirportSearch);
+            TrackSearch?.Execute(new AnalyticsData("ha.app.flight.flightStatusSearchby", "flight-route"));
 
             var localizationKey = string.Empty;
             var analyticsMessageContent = string.Empty;
@@ -198,33 +202,32 @@ namespace SyneRen.ViewModels.FlightStatus
 
                     var flightWatchlistItemVMs = GetFlightWatchlistItemViewModels(validFlights, title).ToList();
 
-                    var navigationParameter = new FlightStatusBoardNavigationModel()
+                    var navigationParameter = new FlightSearchResults()
                     {
-                        Title = title,
-                        Flights = flightWatchlistItemVMs,
-                        IsFlightNumberSearch = false,
-                        IsOriginAirportSearch = false,
-                        IsDestinationAirportSearch = false
+                        Origin = FromAirport.Code,
+                        Destination = ToAirport.Code,
+                        Date = DateHelper.GetQueryDate(SelectedDepartureDate).Date,
+                        Flights = flightWatchlistItemVMs
                     };
 
-                    await NavigationService.NavigateAsync<FlightStatusBoardPageViewModel, FlightStatusBoardNavigationModel>(navigationParameter);
+                    await NavigationService.NavigateAsync<FlightSelectionPageViewModel, FlightSearchResults>(navigationParameter);
                 }
                 else
                 {
-                    Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsService.Track(AnalyticsPageNames.FlightStatus, AnalyticsConstants.PageTypeTravel), LogService, "FlightStatusViewModel.CheckFlightStatus", this));
+                    Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.AppFlightStatusFlightNotFound, new GetFlightsAnalyticsModel { LookupData = $"{FromAirport.Code}-{ToAirport.Code}", LookupMethod = "FlightStatusViewModel.CheckFlightStatus" }), LogService, "FlightStatusViewModel.CheckFlightStatus", this));
 
                     await DisplayFlightNotFoundMessageForRouteSearch();
                 }
             }
             catch (OfflineException ex)
             {
-                localizationKey = string.IsNullOrEmpty(ex.ErrorCode) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.ErrorCode;
-                analyticsMessageContent = ex.LogMessage;
+                localizationKey = LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage;
+                analyticsMessageContent = ex.Message;
             }
             catch (ApiObsoleteException ex)
             {
                 await NavigationService.DisplayObsoletePopup(ex);
-                analyticsMessageContent = ex.LogMessage;
+                analyticsMessageContent = ex.Message;
             }
             catch (System.Net.WebException ex)
             {
@@ -237,14 +240,14 @@ namespace SyneRen.ViewModels.FlightStatus
             }
             catch (ApiException ex)
             {
-                localizationKey = string.IsNullOrEmpty(ex.ErrorCode) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.ErrorCode;
-                analyticsMessageContent = ex.LogMessage;
+                localizationKey = string.IsNullOrEmpty(ex.Error?.Code?.ToString()) ? LocalizationKeys.FlightStatusPage_FlightStatusSearchGenericErrorMessage : ex.Error.Code.ToString();
+                analyticsMessageContent = ex.Message;
             }
             finally
             {
                 if (!string.IsNullOrEmpty(localizationKey))
                 {
-                    _ = Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsService.Track(AnalyticsPageNames.FlightStatus, AnalyticsConstants.PageTypeTravel, AnalyticsConstants.FlightStatusError, analyticsMessageContent), LogService, "FlightStatusViewModel.CheckFlightStatus", this));
+                    _ = Task.Run(() => BackgroundSafeService.ExecuteAsync(() => AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.FetchFlightsFailed, new GetFlightsAnalyticsModel { LookupData = $"{FromAirport.Code}-{ToAirport.Code}", LookupMethod = "FlightStatusViewModel.CheckFlightStatus", ErrorCode = analyticsMessageContent }), LogService, "FlightStatusViewModel.CheckFlightStatus", this));
 
                     // Unlike the flight-number search, this alert passes only the key and no
                     // fallback or button keys.

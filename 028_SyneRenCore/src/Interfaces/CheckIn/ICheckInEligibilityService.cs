@@ -22,7 +22,7 @@ namespace SyneRen.Core.Interfaces.CheckIn;
 /// </summary>
 public interface ICheckInEligibilityService
 {
-    Task<CheckInEligibility> GetCheckInEligibility(Trip trip, Segment segment = null, string page = "Unknown", bool bypassRegulatoryDetailsInhibition = true, List<string> selectedPassengerIds = null, bool bypassGetScanAttempts = false);
+    Task<CheckInEligibility> GetCheckInEligibility(Trip trip, Segment segment = null, string page = "Unknown", bool bypassRegulatoryDetailsInhibition = true, List<string> selectedPassengerIds = null, bool bypassGetScanAttempts = false, bool isScannedDocumentRequired = true, bool allowSSA = false);
     Task<Dictionary<string, string>> GetFeatureFlagParams(Trip trip, Segment selectedSegment);
     Task<(bool IsInboundInternational, bool IsOutboundInternational)> GetInternationalInboundOutboundFromFlightExtensions(Flight flight);
     Task<InternationalRouteModel> GetInternationalRouteModel(Trip trip, Segment selectedSegment);

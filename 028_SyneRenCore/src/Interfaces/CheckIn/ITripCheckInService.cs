@@ -31,6 +31,8 @@ public interface ITripCheckInService
     Task HandleInternationalCheckInReferOut(CheckInModel model, string referOutReason,
     string passengerName = null, Exception exception = null);
     Task OpenKioskCheckInModal(string alertCode);
+    Task<Trip> CheckInSelectedPassengers(CheckInModel checkInInfo, IEnumerable<string> passengerIds, IEnumerable<string> infantIds);
+    Task<Trip> HandleOtherPassengersCheckingInAsync(Trip trip, IEnumerable<string> otherPassengerIds);
     void TrackPageEventAction(string eventName, AnalyticsData data = null,
     bool trackCurrentPageAsPrevious = false);
 }

@@ -213,5 +213,11 @@ public enum AnalyticsEvent
     GetMissingRegulatoryDetails,
     GetMissingRegulatoryDetailsApiError,
     GetScanAttempts,
-    GetScanAttemptsApiError
+    GetScanAttemptsApiError,
+    GetBagsApisCompleted,
+    GetBagsApisFaild,
+    GetOffersRequestCompleted,
+    GetOffersRequestFailed,
+    PurchaseQuantityChangedCompleted,
+    PurchaseQuantityChangedFailed
 }

@@ -130,7 +130,7 @@ namespace SyneRen.Services.CheckIn
         public string InternationalReferOutReason { get; set; }
 
         /// <inheritdoc/>
-        public async Task<CheckInEligibility> GetCheckInEligibility(Trip trip, Segment segment = null, string page = "Unknown", bool bypassRegulatoryDetailsInhibition = true, List<string> selectedPassengerIds = null, bool bypassGetScanAttempts = false)
+        public async Task<CheckInEligibility> GetCheckInEligibility(Trip trip, Segment segment = null, string page = "Unknown", bool bypassRegulatoryDetailsInhibition = true, List<string> selectedPassengerIds = null, bool bypassGetScanAttempts = false, bool isScannedDocumentRequired = true, bool allowSSA = false)
         {
             var currentSegment = segment;
             // When no segment is given, the first segment of the trip is used. A null Segments
@@ -201,7 +201,9 @@ namespace SyneRen.Services.CheckIn
                         {
                             // bypassGetScanAttempts does not skip the call. The scan attempts are
                             // still fetched and cached, and only the result is overridden.
-                            if (await ValidatePassengersScanAttempts(passengerIds, trip, currentSegment.Id, page) || bypassGetScanAttempts)
+                            // A scan is not asked for when the caller needs no scanned document or
+                            // adds passengers to a segment whose passengers are all checked in.
+                            if (!isScannedDocumentRequired || allowSSA || await ValidatePassengersScanAttempts(passengerIds, trip, currentSegment.Id, page) || bypassGetScanAttempts)
                             {
                                 return CheckInEligibility.CanCheckIn;
                             }

@@ -119,6 +119,35 @@ public class TripCheckInService : ITripCheckInService
         Task.Run(() => StartCheckInAsync(checkInInfo, passengerIds));
     }
 
+    /// <summary>
+    /// Checks the selected passengers and their infants in and answers the refreshed trip.
+    /// </summary>
+    public Task<Trip> CheckInSelectedPassengers(CheckInModel checkInInfo, IEnumerable<string> passengerIds, IEnumerable<string> infantIds)
+    {
+        StartCheckIn(checkInInfo, passengerIds.Concat(infantIds ?? Enumerable.Empty<string>()).Distinct().ToList());
+        return GetTripCheckInResponse();
+    }
+
+    /// <summary>
+    /// Passengers of the trip checked in earlier are fetched again with the trip, so their boarding
+    /// passes come along; without such passengers, or when the refresh finds no trip, the trip is
+    /// answered as given.
+    /// </summary>
+    public async Task<Trip> HandleOtherPassengersCheckingInAsync(Trip trip, IEnumerable<string> otherPassengerIds)
+    {
+        var otherIds = otherPassengerIds?.ToList();
+        if (trip is null || otherIds is null || otherIds.Count == 0)
+            return trip;
+
+        var passengerIds = (trip.Passengers?.Select(t => t.Id) ?? Enumerable.Empty<string>()).Concat(otherIds).Distinct().ToList();
+        var refreshedTrip = await TripListService.GetTripByIdAsync(trip.Id, passengerIds, "OtherPassengersCheckingIn");
+        if (refreshedTrip is null)
+            return trip;
+
+        await TripListService.AddAsync(refreshedTrip, true);
+        return refreshedTrip;
+    }
+
     private async Task StartCheckInAsync(CheckInModel checkInInfo, IEnumerable<string> passengerIds)
     {
         try
