@@ -1,19 +1,16 @@
-using AndroidHost;
 using Microsoft.Maui.Controls;
 using SyneRen.PageModels.Home;
 using SyneRen.Pages.Home;
 
 namespace SyneRen.Tests.Start;
 
-[Collection("ApiServer")]
-public class StartTests(SyneRen.Tests.ApiServer.ApiServerFixture server)
+[Collection("App")]
+public class StartTests(AppFixture app)
 {
     [Fact]
     public void TheAppStartsOnTheHomeTabWithItsPageModel()
     {
-        Environment.SetEnvironmentVariable("SYNEREN_Api__BaseAddress", server.Host.ApiBaseAddress.ToString());
-
-        AndroidSystem.Start();
+        Assert.NotNull(app.System.Activity);
 
         var shell = Assert.IsAssignableFrom<Shell>(Application.Current!.Windows[0].Page);
         Assert.Equal("//HomePageView", shell.CurrentState.Location.OriginalString);
