@@ -1,3 +1,4 @@
+// Plain stand-in for the SafetyNet attestation SDK (no part binds it): reports Verify Apps off.
 using Android.App;
 
 namespace SyneRen.Droid;

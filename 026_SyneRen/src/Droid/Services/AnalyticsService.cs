@@ -1,3 +1,4 @@
+// Plain stand-in for the Adobe analytics calls (the Adobe bindings have no track calls): logs the events.
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using Serilog;
 using SyneRen.Core.Interfaces.Platform;

@@ -1,3 +1,4 @@
+// Plain stand-in for the remote feature-flag service: every flag off.
 using SyneRen.Core.Interfaces.Common;
 
 namespace SyneRen.Droid.Services;

@@ -1,3 +1,4 @@
+// Plain stand-in for the message centre's badge: no unread messages.
 using SyneRen.Core.Interfaces.Notifications;
 
 namespace SyneRen.Droid.Services;

@@ -1,3 +1,4 @@
+// Plain stand-in for the WelraRa chat SDK (its bindings have no entry points): keeps the account and push token.
 using SyneRen.Core.Interfaces.Common;
 
 namespace SyneRen.WelraRa.Android;
