@@ -109,6 +109,7 @@ public static class MauiProgram
         AddHttp<ITripsService, TripsService>((c, sp) => new TripsService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IResTripsService, ResTripsService>((c, sp) => new ResTripsService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IAuthService, AuthService>((c, sp) => new AuthService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
+        AddHttp<IUsersService, UsersService>((c, sp) => new UsersService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IBagsService, BagsService>((c, sp) => new BagsService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IBoardingPassesService, BoardingPassesService>((c, sp) => new BoardingPassesService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IContentService, ContentService>((c, sp) => new ContentService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
