@@ -110,6 +110,7 @@ public static class MauiProgram
         AddHttp<IResTripsService, ResTripsService>((c, sp) => new ResTripsService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IAuthService, AuthService>((c, sp) => new AuthService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IUsersService, UsersService>((c, sp) => new UsersService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
+        AddHttp<IWalletService, WalletService>((c, sp) => new WalletService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IBagsService, BagsService>((c, sp) => new BagsService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IBoardingPassesService, BoardingPassesService>((c, sp) => new BoardingPassesService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
         AddHttp<IContentService, ContentService>((c, sp) => new ContentService(c, HeadersOf(sp), Connectivity(sp), RateLimiting(sp)));
@@ -188,6 +189,11 @@ public static class MauiProgram
         services.AddSingleton<SyneRen.Services.Trips.IWatchlistService, SyneRen.Services.Trips.WatchlistService>();
         services.AddSingleton<SyneRen.Core.Interfaces.Flights.IFlightListService, SyneRen.Services.Flights.FlightListService>();
         services.AddSingleton<ICreditCardService, CreditCardService>();
+        services.AddSingleton<SyneRen.Core.Interfaces.Common.ISnackbarService, SyneRen.Services.SnackbarService>();
+        services.AddSingleton<SyneRen.Core.Interfaces.Common.ITimerService, SyneRen.Services.TimerService>();
+        services.AddSingleton<SyneRen.Core.Interfaces.CheckIn.IValidationService, SyneRen.Services.CheckIn.ValidationService>();
+        services.AddSingleton<SyneRen.Core.Interfaces.Content.ICountriesService, SyneRen.Services.Content.CountriesService>();
+        services.AddSingleton<SyneRen.Core.Interfaces.Booking.IBookingPassengerEligbilityService, SyneRen.Services.Booking.BookingPassengerEligbilityService>();
         services.AddSingleton<SyneRen.Services.Booking.AmadeusPaymentService>();
         services.AddSingleton<IShoppingAmadeusPaymentService>(sp => sp.GetRequiredService<SyneRen.Services.Booking.AmadeusPaymentService>());
         services.AddSingleton<IDayOfTravelAmadeusPaymentService>(sp => sp.GetRequiredService<SyneRen.Services.Booking.AmadeusPaymentService>());
