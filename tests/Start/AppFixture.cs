@@ -1,4 +1,7 @@
 using AndroidHost;
+using Microsoft.Maui.Controls;
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.PageModels;
 
 namespace SyneRen.Tests.Start;
 
@@ -22,6 +25,39 @@ public sealed class AppFixture : IAsyncLifetime
     }
 
     public Task DisposeAsync() => Task.CompletedTask;
+
+    /// <summary>The page the user sees: the top modal page, else the Shell's current page.</summary>
+    public static Page? Shown => Shell.Current.Navigation.ModalStack.LastOrDefault() ?? Shell.Current.CurrentPage;
+
+    /// <summary>Back to the start's screen: closes modals and pushed pages, and selects the Home tab.</summary>
+    public Task ResetAsync() => Task.Run(async () =>
+    {
+        var navigation = ServiceHelper.GetService<INavigationService>()!;
+        await navigation.PopToRootAsync();
+        navigation.ChangeTab("HomePageView");
+        await System.SettleAsync(TimeSpan.FromSeconds(5));
+    });
+
+    /// <summary>Waits until the shown page's model is a <typeparamref name="T"/> and returns it.</summary>
+    public static async Task<T> WaitForAsync<T>(int seconds = 15) where T : class
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (DateTime.UtcNow < end)
+        {
+            if (Shown?.BindingContext is T model)
+                return model;
+            await Task.Delay(50);
+        }
+        throw new TimeoutException($"{typeof(T).Name} not shown; shown: {Shown?.BindingContext?.GetType().Name}");
+    }
+
+    /// <summary>Waits for the app's alert, answers it with its positive or negative button, and returns it.</summary>
+    public static async Task<CustomAlertPageViewModel> AnswerAlertAsync(bool positive = false)
+    {
+        var alert = await WaitForAsync<CustomAlertPageViewModel>();
+        await (positive ? alert.PositiveCommand : alert.NegativeCommand).ExecuteAsync(null);
+        return alert;
+    }
 }
 
 [CollectionDefinition("App")]

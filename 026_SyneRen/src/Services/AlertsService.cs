@@ -1,6 +1,10 @@
 using SyneRen.Core.Interfaces;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Seats.Dynamic;
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Models.CustomAlertPageModel;
+using NavigationType = SyneRen.Core.Models.Navigation.NavigationType;
+using SyneRen.PageModels;
 
 namespace SyneRen.Services;
 
@@ -152,23 +156,21 @@ public class AlertsService : IAlertsService
         Show(Text(titleKey), Text(messageKey), Text(acceptKey), Text(cancelKey));
 
     /// <summary>
-    /// With an accept text the dialog asks and answers true for accept; without, it informs and answers true when closed.
+    /// The app's own alert page (CustomAlertPageView), shown modally: with an accept text it asks and answers true
+    /// for accept; without, it informs and answers true when closed. An alert closed without an answer answers false.
     /// </summary>
-    private static Task<bool> Show(string? title, string? message, string? accept, string? cancel) =>
-        MainThread.InvokeOnMainThreadAsync(async () =>
+    private static async Task<bool> Show(string? title, string? message, string? accept, string? cancel)
+    {
+        var alert = new AlertPageModel { Title = title, Message = message, PositiveButtonText = accept, NegativeButtonText = cancel ?? "OK" };
+        try
         {
-            var page = Application.Current?.Windows.FirstOrDefault()?.Page;
-            if (page is null)
-            {
-                return false;
-            }
-
-            if (accept is null)
-            {
-                await page.DisplayAlert(title, message, cancel ?? "OK");
-                return true;
-            }
-
-            return await page.DisplayAlert(title, message, accept, cancel ?? "Cancel");
-        });
+            var answer = await ServiceHelper.GetService<INavigationService>()!
+                .NavigateAsync<CustomAlertPageViewModel, AlertPageModel, BoolWrapper>(alert, NavigationType.PushModalAsync);
+            return accept is null || answer.Value;
+        }
+        catch (OperationCanceledException)
+        {
+            return false;
+        }
+    }
 }
