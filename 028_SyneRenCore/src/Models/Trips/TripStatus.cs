@@ -15,6 +15,8 @@ public enum TripStatus
     BoardingPass,
     Landed,
     LandedWithoutBaggageInfo,
+    LandedWithBaggage,
+    LandedWithoutBaggage,
     DeplanedWithBaggage,
     DeplanedWithoutBaggage
 }
