@@ -52,6 +52,7 @@ public static class MauiProgram
         RegisterApiServices(builder.Services, apiBaseAddress);
         RegisterAppServices(builder.Services);
         RegisterPlatformServices(builder.Services);
+        RegisterGalralioServices(builder.Services, configuration, apiBaseAddress);
 
         return builder.Build();
     }
@@ -226,6 +227,27 @@ public static class MauiProgram
         services.AddSingleton<SyneRen.IxriLix.Core.IAirportMapService, SyneRen.IxriLix.Android.AirportMapService>();
         services.AddSingleton<SyneRen.Alderio.GarvaNia.Core.Interfaces.IFraudProtectionService, SyneRen.Alderio.GarvaNia.Droid.FraudProtectionService>();
         services.AddSingleton<SyneRen.DorreVio.Interfaces.IGalralioNavigationService, SyneRen.Galralio.Android.GalralioNavigationService>();
+    }
+
+    /// <summary>
+    /// The ID-scanning vendor's services (part 031) that the Galralio navigation service takes: its
+    /// addresses (Galralio:*BaseAddress, a relative one taken from Api:BaseAddress), client id and
+    /// secret, and passport workflow key from the settings.
+    /// </summary>
+    private static void RegisterGalralioServices(IServiceCollection services, IConfiguration configuration, Uri apiBaseAddress)
+    {
+        Uri Address(string key) => new(apiBaseAddress, configuration[$"Galralio:{key}"] ?? throw new InvalidOperationException($"Galralio:{key} is not set."));
+        services.AddSingleton(_ => new SyneRen.DorreVio.Services.GalralioSettings
+        {
+            AuthenticationBaseAddress = Address("AuthenticationBaseAddress"),
+            AccountBaseAddress = Address("AccountBaseAddress"),
+            RetrievalBaseAddress = Address("RetrievalBaseAddress"),
+            ClientId = configuration["Galralio:ClientId"],
+            ClientSecret = configuration["Galralio:ClientSecret"],
+            WorkflowDefinitionKey = int.TryParse(configuration["Galralio:WorkflowDefinitionKey"], out var key) ? key : 0
+        });
+        services.AddSingleton<SyneRen.DorreVio.Interfaces.IGalralioAuthenticationService>(sp => new SyneRen.DorreVio.Services.GalralioAuthenticationService(new HttpClient(), sp.GetRequiredService<SyneRen.DorreVio.Services.GalralioSettings>()));
+        services.AddSingleton<SyneRen.DorreVio.Interfaces.IGalralioRetrievalService>(sp => new SyneRen.DorreVio.Services.GalralioRetrievalService(new HttpClient(), sp.GetRequiredService<SyneRen.DorreVio.Services.GalralioSettings>()));
     }
 
     /// <summary>
