@@ -1,4 +1,4 @@
-// Stand-in for the iOS host: UIKit.UITextField, with the left view the app sets.
+// Stand-in for the iOS host: UIKit.UITextField, with the left view, autofill hint and keyboard accessory view the app sets.
 using Foundation;
 using ObjCRuntime;
 
@@ -16,5 +16,9 @@ namespace UIKit {
 		public virtual UIView? LeftView { get; set; }
 
 		public virtual UITextFieldViewMode LeftViewMode { get; set; }
+
+		public virtual NSString? TextContentType { get; set; }
+
+		public virtual UIView? InputAccessoryView { get; set; }
 	}
 }

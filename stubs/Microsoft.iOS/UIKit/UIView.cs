@@ -36,6 +36,11 @@ namespace UIKit {
 
 		public virtual UIView [] Subviews => subviews.ToArray ();
 
+		public virtual UIColor? TintColor { get; set; }
+
+		/// <summary>Gives up the keyboard focus (the host has no keyboard: answers that the view did).</summary>
+		public virtual bool ResignFirstResponder () => true;
+
 		public virtual void AddSubview (UIView view)
 		{
 			subviews.Add (view);

@@ -52,7 +52,7 @@ namespace Android.Content
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (serviceClass?.Handle ?? IntPtr.Zero);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSystemService.(Ljava/lang/Class;)Ljava/lang/Object;", this, __args);
-			return global::Java.Lang.Object.GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Java.Lang.Object> (__rm.Handle != IntPtr.Zero ? __rm.Handle : SystemService (serviceClass), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;I)Landroid/content/Intent;", "")]
