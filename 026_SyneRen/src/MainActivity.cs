@@ -320,9 +320,11 @@ namespace SyneRen
                 // is passed on. A null Scheme, or a null Host with https, throws into the catch.
                 if (dataString.Scheme.Equals("carrierapp") || (dataString.Scheme.Equals("https")&& dataString.Host.Equals("links.carrier.example")))
                 {
+                    // carrierapp://trips?... names the path of the app link https://links.carrier.example/trips?...
+                    var link = dataString.Scheme.Equals("carrierapp") ? "https://links.carrier.example/" + dataString.ToString().Substring("carrierapp://".Length) : dataString.ToString();
                     // HandleDeepLink has already started when the task is handed over; the busy
                     // overlay covers it until it ends.
-                    BasePageViewModel.ExecuteWrapTaskInBusyOverlay(MauiApplication.Current.Services.GetRequiredService<IDeeplinkNavigationService>().HandleDeepLink(dataString.ToString()), "CommonTerms_CommonTermsLoading", true);
+                    BasePageViewModel.ExecuteWrapTaskInBusyOverlay(MauiApplication.Current.Services.GetRequiredService<IDeeplinkNavigationService>().HandleDeepLink(link), "CommonTerms_CommonTermsLoading", true);
                 }
 
             }

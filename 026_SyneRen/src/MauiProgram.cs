@@ -222,6 +222,7 @@ public static class MauiProgram
         services.AddSingleton<IDeviceAuthenticationService, DeviceAuthenticationService>();
         services.AddSingleton<IImageService, ImageService>();
         services.AddSingleton<IPlatformPassService, PlatformPassService>();
+        services.AddSingleton<ITimeFormatService, SyneRen.Platforms.Android.Services.TimeFormatService>();
         services.AddSingleton<INotificationService, PlatformNotificationService>();
         services.AddSingleton<IChatService, SyneRen.WelraRa.Android.ChatService>();
         services.AddSingleton<SyneRen.IxriLix.Core.IAirportMapService, SyneRen.IxriLix.Android.AirportMapService>();

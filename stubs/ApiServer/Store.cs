@@ -93,8 +93,9 @@ public sealed class TripState
     public decimal GrandTotal { get; set; }
     public string UserId { get; set; }
 
+    // A check-in cart names the segment by its id, or as the app builds it: SEG-HA101-HNLOGG-2026-12-14-0700.
     public PassengerSegmentState PassengerSegment(string passengerId, string segmentId) =>
-        Segments.FirstOrDefault(s => s.Id == segmentId)?.PassengerSegments.FirstOrDefault(ps => ps.Passenger.Id == passengerId);
+        Segments.FirstOrDefault(s => s.Id == segmentId || $"SEG-{s.Flight.AirlineCode}{s.Flight.FlightNumber}-{s.Flight.Origin.Code}{s.Flight.Destination.Code}-{s.Flight.DepartureLocal:yyyy-MM-dd-HHmm}" == segmentId)?.PassengerSegments.FirstOrDefault(ps => ps.Passenger.Id == passengerId);
 }
 
 public sealed class TokenState { public string AccessToken { get; init; } public string RefreshToken { get; init; } public UserSeed User { get; init; } public DateTime Expiration { get; set; } }
@@ -108,7 +109,7 @@ public sealed class Store
     public object Gate { get; } = new();
     public Seed Seed { get; }
     public DateTime Today { get; }
-    public Dictionary<string, FlightState> Flights { get; } = new(StringComparer.OrdinalIgnoreCase);
+    public Dictionary<string, FlightState> Flights { get; } = new(new FlightIdComparer());
     public Dictionary<string, TripState> Trips { get; } = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, TokenState> Tokens { get; } = new();
     public Dictionary<string, GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn.Cart> CheckinCarts { get; } = new();
@@ -162,7 +163,22 @@ public sealed class Store
 
     public AirportSeed Airport(string code) => Seed.Airports.FirstOrDefault(a => Json.Same(a.Code, code));
 
-    public static string FlightId(string airline, string flightNumber, DateTime localDate, string origin) => $"{airline}{flightNumber}-{localDate:yyyyMMdd}-{origin}";
+    // The app reads a flight id as airline, four-digit number, yyyyMMdd, origin, destination (HA-0101-20261214-HNL-OGG).
+    public static string FlightId(string airline, string flightNumber, DateTime localDate, string origin, string destination) => $"{airline}-{flightNumber.PadLeft(4, '0')}-{localDate:yyyyMMdd}-{origin}-{destination}";
+
+    // Flights are named by airline and number, date and origin: the short form HA101-20261214-HNL names the same flight.
+    private sealed class FlightIdComparer : IEqualityComparer<string>
+    {
+        static string Key(string id)
+        {
+            var p = id.ToUpperInvariant().Split('-');
+            return p.Length >= 5 ? $"{p[0]}{p[1].TrimStart('0')}-{p[2]}-{p[3]}" : id.ToUpperInvariant();
+        }
+
+        public bool Equals(string x, string y) => x == null || y == null ? x == y : Key(x) == Key(y);
+
+        public int GetHashCode(string id) => Key(id).GetHashCode();
+    }
 
     private FlightState MakeFlight(ScheduleSeed schedule, DateTime date)
     {
@@ -172,7 +188,7 @@ public sealed class Store
         var arrivalUtc = departure.AddHours(-origin.UtcOffset).AddMinutes(schedule.Minutes);
         var flight = new FlightState
         {
-            Id = FlightId(Seed.Airline.Code, schedule.FlightNumber, date, origin.Code),
+            Id = FlightId(Seed.Airline.Code, schedule.FlightNumber, date, origin.Code, destination.Code),
             AirlineCode = Seed.Airline.Code,
             FlightNumber = schedule.FlightNumber,
             Origin = origin,

@@ -1,7 +1,10 @@
 using AndroidHost;
 using Microsoft.Maui.Controls;
 using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Interfaces.Account;
+using SyneRen.Core.Interfaces.Trips;
 using SyneRen.PageModels;
+using SyneRen.Services.Trips;
 
 namespace SyneRen.Tests.Start;
 
@@ -17,6 +20,13 @@ public sealed class AppFixture : IAsyncLifetime
     {
         started ??= Task.Run(async () =>
         {
+            // MAUI's runtime XAML reader keeps one list of the XAML namespaces of the loaded assemblies and extends it
+            // when XAML meets an assembly it has not seen. On Android all XAML is read on the one main thread; here the
+            // page models' work runs on several threads, so every assembly of the app is loaded before it starts.
+            foreach (var file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+            {
+                try { global::System.Reflection.Assembly.LoadFrom(file); } catch (BadImageFormatException) { }
+            }
             var server = await global::ApiServer.ApiServerHost.StartAsync("http://127.0.0.1:0");
             Environment.SetEnvironmentVariable("SYNEREN_Api__BaseAddress", server.ApiBaseAddress.ToString());
             return AndroidSystem.Start();
@@ -29,14 +39,34 @@ public sealed class AppFixture : IAsyncLifetime
     /// <summary>The page the user sees: the top modal page, else the Shell's current page.</summary>
     public static Page? Shown => Shell.Current.Navigation.ModalStack.LastOrDefault() ?? Shell.Current.CurrentPage;
 
-    /// <summary>Back to the start's screen: closes modals and pushed pages, and selects the Home tab.</summary>
+    /// <summary>Back to the start's state: closes modals and pushed pages, signs the user out, forgets the trips in My
+    /// Trips and the watched flights, and selects the Home tab.</summary>
     public Task ResetAsync() => Task.Run(async () =>
     {
         var navigation = ServiceHelper.GetService<INavigationService>()!;
         await navigation.PopToRootAsync();
+        var authentication = ServiceHelper.GetService<IAuthenticationService>()!;
+        if (authentication.IsSignedIn())
+            await authentication.LogoutAsync();
+        var trips = ServiceHelper.GetService<ITripListService>()!;
+        foreach (var trip in (await trips.ResolveAllCachedAsync()).ToList())
+            await Forget(() => trips.RemoveAsync(trip));
+        var watchlist = ServiceHelper.GetService<IWatchlistService>()!;
+        foreach (var flight in (await watchlist.ResolveAllCachedAsync()).Where(f => f != null).ToList())
+            await Forget(() => watchlist.RemoveAsync(flight));
+        await System.SettleAsync(TimeSpan.FromSeconds(3));
+        await navigation.PopToRootAsync();
         navigation.ChangeTab("HomePageView");
         await System.SettleAsync(TimeSpan.FromSeconds(5));
     });
+
+    /// <summary>Removes a saved trip or flight. The page models' work runs on several threads here (Android has one main
+    /// thread), so a list a page shows may be changing as the item goes; the item is gone from the service either way.</summary>
+    static async Task Forget(Func<Task> remove)
+    {
+        try { await remove(); }
+        catch (Exception e) when (e is ArgumentOutOfRangeException or InvalidOperationException) { }
+    }
 
     /// <summary>Waits until the shown page's model is a <typeparamref name="T"/> and returns it.</summary>
     public static async Task<T> WaitForAsync<T>(int seconds = 15) where T : class
@@ -60,5 +90,5 @@ public sealed class AppFixture : IAsyncLifetime
     }
 }
 
-[CollectionDefinition("App")]
+[CollectionDefinition("App", DisableParallelization = true)]
 public class AppCollection : ICollectionFixture<AppFixture>;

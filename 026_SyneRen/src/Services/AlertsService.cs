@@ -87,7 +87,7 @@ public class AlertsService : IAlertsService
         Show(Text(SomethingWentWrong), confirmationCode, null, Text(Ok));
 
     public Task<bool> ShowSignInContinueAsGuestModalFromBookingAsync() =>
-        Confirm("SignInPage_MyAccountSignInOutSignIn", "CommonAlerts_CommonAlertsForgotConfirmationCodeMessageNotSignedIn", "SignInPage_MyAccountSignInOutSignIn", Continue);
+        Confirm("BookingPage_SignInTitleModal", "BookingPage_SignInMessageModal", "BookingPage_SignInContinueAsGuestModal", "BookingPage_SignInButtonModal");
 
     public Task ShowCheckInUpcomingError() => Alert("CommonAlerts_CommonAlertsSeeGateAgentTitle", GenericError, Ok);
 
@@ -164,8 +164,12 @@ public class AlertsService : IAlertsService
         var alert = new AlertPageModel { Title = title, Message = message, PositiveButtonText = accept, NegativeButtonText = cancel ?? "OK" };
         try
         {
+            var depth = Shell.Current.Navigation.ModalStack.Count;
             var answer = await ServiceHelper.GetService<INavigationService>()!
                 .NavigateAsync<CustomAlertPageViewModel, AlertPageModel, BoolWrapper>(alert, NavigationType.PushModalAsync);
+            // The answer comes before the alert closes: the caller goes on (and may navigate) once it has closed.
+            for (var i = 0; i < 100 && Shell.Current.Navigation.ModalStack.Count > depth; i++)
+                await Task.Delay(20);
             return accept is null || answer.Value;
         }
         catch (OperationCanceledException)

@@ -73,8 +73,9 @@ public static class CheckinRoutes
                             missing.Add(new MissingDetail { DetailsCategory = "identityDocument", IsOptional = false, DetailsChoices = new List<DetailsChoice> { new() { DetailsType = "passport", RegulatoryType = "passport", CanBeDeclined = false, RequiredDetailsFields = new List<string> { "number", "expiryDate", "issuanceCountry", "nationalityCode", "birthDate", "gender" } } } });
                         if (segment.Flight.International && ps.Passenger.DestinationAddress == null)
                             missing.Add(new MissingDetail { DetailsCategory = "destinationAddress", IsOptional = false, DetailsChoices = new List<DetailsChoice> { new() { DetailsType = "address", RegulatoryType = "destinationAddress", CanBeDeclined = false, RequiredDetailsFields = new List<string> { "addressLine1", "cityName", "countryCode", "zipCode" } } } });
+                        // An emergency contact is asked for on international journeys; it may be declined.
                         if (ps.Passenger.EmergencyContactName == null)
-                            missing.Add(new MissingDetail { DetailsCategory = "emergencyContact", IsOptional = true, DetailsChoices = new List<DetailsChoice> { new() { DetailsType = "contact", RegulatoryType = "emergencyContact", CanBeDeclined = true, RequiredDetailsFields = new List<string> { "name", "phoneNumber" } } } });
+                            missing.Add(new MissingDetail { DetailsCategory = "emergencyContact", IsOptional = !segment.Flight.International, DetailsChoices = new List<DetailsChoice> { new() { DetailsType = "contact", RegulatoryType = "emergencyContact", CanBeDeclined = true, RequiredDetailsFields = new List<string> { "name", "phoneNumber" } } } });
                         return new DcsPassenger { PassengerId = ps.Passenger.Id, StatusCleared = missing.All(m => m.IsOptional == true), MissingDetails = missing };
                     }).ToList()
                 });
@@ -237,7 +238,7 @@ public static class CheckinRoutes
                         return new BoardingPassResult { PassengerSegmentId = id, Error = new GALNONIX.Experience.Mobile.Core.Models.BoardingPasses.Error { ErrorType = ErrorType.Error, Element = id, Message = ps == null ? "Passenger segment not found." : "Passenger is not checked in." } };
                     return new BoardingPassResult
                     {
-                        PassengerSegmentId = id, DocumentType = "BOARDING_PASS", Message = "Boarding pass issued.",
+                        PassengerSegmentId = id, DocumentType = "BOARDING_PASS", Message = "Success",
                         BoardingPassData = new BoardingPassData
                         {
                             Barcode = ps.Barcode, BoardingZone = ps.BoardingZone, Gate = Models.Gate(f), BoardingPassPrintStatus = BoardingPassPrintStatus.Allowed,
@@ -269,6 +270,20 @@ public static class CheckinRoutes
             var link = WalletLink(request, "loyalty-" + Guid.NewGuid().ToString("N")[..8]);
             return Json.Ok(new Loyalty.WalletLoyaltyPassResponse { AdaptiveLinkId = link.AdaptiveLinkId, AdaptiveLinkExternalId = link.AdaptiveLinkExternalId, Url = link.Url, IosUrl = link.IosUrl, AndroidUrl = link.AndroidUrl });
         });
+
+        // A wallet link leads, as the pass service's links do, to the wallet's save page: the link answers a
+        // redirect whose continue address ends in the signed pass (a JWT naming the pass in payload.flightObjects).
+        api.MapGet("/wallet/passes/{pass}", (HttpRequest request, string pass) =>
+        {
+            var id = pass.Split('.')[0];
+            if (!WalletPasses.TryGetValue(id, out var externalId)) return Json.NotFound($"Wallet pass {id}");
+            static string Part(string json) => Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(json)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            var jwt = Part("{\"alg\":\"RS256\",\"typ\":\"JWT\"}") + "." +
+                      Part(System.Text.Json.JsonSerializer.Serialize(new { iss = "wallet@carrier.example", aud = "google", typ = "savetowallet", payload = new { flightObjects = new[] { new { id = externalId } } } })) + "." + Part(id);
+            return Results.Redirect($"{request.Scheme}://{request.Host}/api/wallet/save?continue={Uri.EscapeDataString("https://pay.google.com/gp/v/save/" + jwt)}");
+        });
+
+        api.MapGet("/wallet/save", () => Results.Ok());
 
         api.MapGet("/bags", (string airlineCode, string flightNumber, string departureDate, string lastNames, string origin) =>
         {
@@ -357,9 +372,12 @@ public static class CheckinRoutes
         });
     }
 
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> WalletPasses = new();
+
     private static Link WalletLink(HttpRequest request, string externalId)
     {
         var id = Guid.NewGuid().ToString("N")[..12];
+        WalletPasses[id] = externalId;
         var url = $"{request.Scheme}://{request.Host}/api/wallet/passes/{id}";
         return new Link { AdaptiveLinkId = id, AdaptiveLinkExternalId = externalId, Url = url, IosUrl = url + ".pkpass", AndroidUrl = url + "?platform=android" };
     }

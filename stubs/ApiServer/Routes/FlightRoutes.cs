@@ -31,7 +31,7 @@ public static class FlightRoutes
                 var flights = store.Flights.Values
                     .Where(f => f.DepartureLocal.Date == date && (string.IsNullOrEmpty(flightNumber) || f.FlightNumber == flightNumber.TrimStart('0'))
                         && (string.IsNullOrEmpty(origin) || Json.Same(f.Origin.Code, origin)) && (string.IsNullOrEmpty(destination) || Json.Same(f.Destination.Code, destination)))
-                    .OrderBy(f => f.DepartureUtc).Select(f => Models.Flight(f, store.Seed.Airline.Name)).ToList();
+                    .OrderBy(f => f.DepartureUtc).Select(f => WithStatus(Models.Flight(f, store.Seed.Airline.Name), f)).ToList();
                 return flights.Count == 0 ? Results.NoContent() : Json.Ok<ICollection<Flight>>(flights);
             }
         });
@@ -138,6 +138,15 @@ public static class FlightRoutes
             ReferOutUrls = new List<string>(),
             FlightsSubjectToApproval = new List<string>()
         }));
+    }
+
+    /// <summary>A searched flight's status by the clock, in the app's groups: scheduled (Default) before departure,
+    /// Active in the air, Arrived after arrival.</summary>
+    static Flight WithStatus(Flight flight, FlightState f)
+    {
+        var now = DateTime.UtcNow;
+        flight.Status.FlightStatus = now < f.DepartureUtc ? FlightStatus.Default : now < f.ArrivalUtc ? FlightStatus.Active : FlightStatus.Arrived;
+        return flight;
     }
 
     public static AirportReference AirportReference(AirportSeed a, Store store)

@@ -31,6 +31,9 @@ namespace ApiServer;
 
 public static class ShoppingRoutes
 {
+    // The fare brands offered on every flight: main cabin basic, main cabin, first; their share of the flight's fare and booking code.
+    static readonly (string Id, decimal Factor, string BookingCode)[] Brands = { ("MB", 0.85m, "Q"), ("MN", 1.0m, "Y"), ("FC", 2.5m, "F") };
+
     public static void MapShoppingRoutes(this RouteGroupBuilder api, Store store)
     {
         var bagPrices = store.Seed.BagPrices;
@@ -71,11 +74,26 @@ public static class ShoppingRoutes
                         OperatingAirline = new Offers.OperatingAirlineFlight { AirlineCode = f.AirlineCode, FlightNumber = f.FlightNumber, OperatingAirline = f.AirlineCode, OperatingFlight = f.FlightNumber }
                     }).ToList(),
                     Journeys = flights.Select(f => new Offers.Journey { Id = "J-" + f.Id, OriginDestination = OD(f), DurationInMins = f.Minutes.ToString(), Segments = new List<string> { "SEG-" + f.Id }, LayoverDurationsInMins = new List<string>() }).ToList(),
-                    PassengerProducts = flights.SelectMany(f => new[] { ("MB", 0.85m), ("MN", 1.0m), ("FC", 2.5m) }.Select(brand => new Offers.PassengerProduct
+                    PassengerProducts = flights.SelectMany(f => Brands.Select(brand =>
                     {
-                        JourneyIds = new List<string> { "J-" + f.Id }, SolutionId = $"{brand.Item1}-{f.Id}", Brand = brand.Item1, Source = "STUB",
-                        BaseFare = Price(Math.Round(f.Fare * brand.Item2 * 0.9m, 2) * paxCount), TotalFare = Price(Math.Round(f.Fare * brand.Item2, 2) * paxCount),
-                        PassengerPrices = new List<Offers.PassengerPrice> { new() { PassengerIds = passengers.Select(p => p.Id).ToList(), Pricing = new Offers.Pricing { TotalFare = Price(Math.Round(f.Fare * brand.Item2, 2)) } } }
+                        // Per passenger: the brand's fare, 90% of it the base fare and the rest US tax.
+                        var fare = Math.Round(f.Fare * brand.Factor, 2);
+                        var baseFare = Math.Round(fare * 0.9m, 2);
+                        var taxes = new List<Offers.Taxes> { new() { Amount = (fare - baseFare).ToString("0.00", CultureInfo.InvariantCulture), Currency = "USD", DecimalPlaces = "2", Code = "US", TaxCode = "US", CountryCode = "US" } };
+                        var journeyPricing = new List<Offers.JourneyPricing>
+                        {
+                            new()
+                            {
+                                JourneyId = "J-" + f.Id, BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = taxes, TotalTax = taxes[0],
+                                Segments = new List<Offers.SegmentBookingCode> { new() { Id = "SEG-" + f.Id, BookingCode = brand.BookingCode, Availability = "9" } }
+                            }
+                        };
+                        return new Offers.PassengerProduct
+                        {
+                            JourneyIds = new List<string> { "J-" + f.Id }, SolutionId = $"{brand.Id}-{f.Id}", Brand = brand.Id, Source = "STUB",
+                            BaseFare = Price(baseFare * paxCount), TotalFare = Price(fare * paxCount), TotalTax = taxes[0], JourneyPricing = journeyPricing,
+                            PassengerPrices = new List<Offers.PassengerPrice> { new() { PassengerIds = passengers.Select(p => p.Id).ToList(), Pricing = new Offers.Pricing { BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = taxes, TotalTax = taxes[0], JourneyPricing = journeyPricing } } }
+                        };
                     })).ToList()
                 });
             }
@@ -88,12 +106,18 @@ public static class ShoppingRoutes
                 var trip = store.FindTrip(confirmationCode);
                 if (trip == null) return Json.NotFound($"Trip {confirmationCode}");
                 var journeys = trip.Segments.Where(s => Json.In(s.Id, Json.List(journeyIds))).ToList();
-                // One checked-bag service (product 0GO, type RegularBag), priced for the first bag.
+                // One checked-bag service (product 0GO, type RegularBag), priced for the first bag, and one special item.
                 var definitions = new List<Offers.ServiceDefinition>
                 {
                     new()
                     {
                         Id = "SD-0GO", ProductId = BagProductId, CommercialName = "Checked bag", Type = "RegularBag", MaxQuantity = "10",
+                        Attributes = new List<GALNONIX.Experience.Mobile.Core.Models.Common.Attribute> { new() { Name = "price", Unit = "USD", Value = BagPrice(0).ToString("0.00", CultureInfo.InvariantCulture) } }
+                    },
+                    // A special item (golf bag, product 0D6), priced like a checked bag.
+                    new()
+                    {
+                        Id = "SD-0D6", ProductId = "0D6", CommercialName = "GOLF BAG", Type = "SpecialBag", MaxQuantity = "2",
                         Attributes = new List<GALNONIX.Experience.Mobile.Core.Models.Common.Attribute> { new() { Name = "price", Unit = "USD", Value = BagPrice(0).ToString("0.00", CultureInfo.InvariantCulture) } }
                     }
                 };
@@ -272,12 +296,32 @@ public static class ShoppingRoutes
                 var trip = item.Information?.Trip;
                 if (trip?.Journeys == null || trip.Passengers == null || trip.Passengers.Count == 0) return Json.BadRequest("Each item must hold the journeys and passengers.");
                 decimal itemTotal = 0;
-                foreach (var segment in trip.Journeys.SelectMany(j => j.Segments ?? new List<ShopCart.Segment>()))
+                // A lap infant flies free; every other passenger pays the brand's fare of each segment.
+                var paying = trip.Passengers.Where(p => p.IsInfant != true).ToList();
+                decimal perPassenger = 0;
+                foreach (var journey in trip.Journeys)
                 {
-                    var flight = FlightOf(segment);
-                    if (flight == null) return Json.NotFound($"Flight {segment.MarketingFlightNumber}");
-                    itemTotal += flight.Fare * trip.Passengers.Count;
+                    decimal journeyFare = 0;
+                    foreach (var segment in journey.Segments ?? new List<ShopCart.Segment>())
+                    {
+                        var flight = FlightOf(segment);
+                        if (flight == null) return Json.NotFound($"Flight {segment.MarketingFlightNumber}");
+                        journeyFare += Math.Round(flight.Fare * (Brands.FirstOrDefault(b => b.Id == segment.BrandId) is { Id: not null } brand ? brand.Factor : 1m), 2);
+                    }
+
+                    journey.GrandTotal = journeyFare * paying.Count;
+                    perPassenger += journeyFare;
+                    itemTotal += journeyFare * paying.Count;
                 }
+
+                // Each segment carries the trip's price per passenger (base fare 90%, the rest taxes), as the offer is priced whole.
+                ShopCart.PriceDetails Amount(decimal amount) => new() { Amount = amount.ToString("0.00", CultureInfo.InvariantCulture), Currency = "USD", DecimalPlaces = "2" };
+                var baseFare = Math.Round(perPassenger * 0.9m, 2);
+                foreach (var segment in trip.Journeys.SelectMany(j => j.Segments ?? new List<ShopCart.Segment>()))
+                    segment.PaxPriceDetails = paying.Select((p, i) => new ShopCart.PaxPriceDetails
+                    {
+                        PassengerId = p.PassengerId ?? $"PAX{i + 1}", BaseFareAmount = Amount(baseFare), TaxAmountDetails = Amount(perPassenger - baseFare), TotalAmount = Amount(perPassenger)
+                    }).ToList();
 
                 foreach (var seat in trip.Ancillaries?.Seats ?? new List<ShopCart.AmadeusShoppingSeat>()) itemTotal += seat.Price ?? 0;
                 if (decimal.TryParse(trip.Ancillaries?.TripInsurance?.Accepted == true ? trip.Ancillaries.TripInsurance.Price : null, NumberStyles.Any, CultureInfo.InvariantCulture, out var insurance)) itemTotal += insurance;
@@ -610,7 +654,7 @@ public static class ShoppingRoutes
             {
                 GetProductPriceOfferResult = new GetProductPriceOfferResult
                 {
-                    TransactionID = body.Request.TransactionID ?? Guid.NewGuid().ToString("N"), Status = new GALNONIX.Experience.Mobile.Core.Models.TripInsurance.Status { Code = "OK" },
+                    TransactionID = body.Request.TransactionID ?? Guid.NewGuid().ToString("N"), Status = new GALNONIX.Experience.Mobile.Core.Models.TripInsurance.Status { Code = "SUCCESS" },
                     InsuranceOffer = new InsuranceOffer { Header = "Protect your trip", Body = "Trip cancellation, interruption and baggage cover.", QuotePackID = quoteId, TemplateID = "T1", TemplateType = "STANDARD", TreatmentID = "TR1" },
                     ProductPrice = new ProductPrice
                     {

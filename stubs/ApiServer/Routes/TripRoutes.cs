@@ -130,7 +130,7 @@ public static class TripRoutes
         UserSeed Authorized(HttpRequest request, string userId)
         {
             var user = store.UserByToken(request.Headers.Authorization.FirstOrDefault());
-            return user != null && (user.UserId == userId || Json.Same(user.LoyaltyNumber, userId)) ? user : null;
+            return user != null && (user.UserId == userId || Json.Same(user.LoyaltyNumber, userId) || Json.Same(user.Username, userId)) ? user : null;
         }
 
         api.MapGet("/users/{userId}/trips", (HttpRequest request, string userId, bool? includeTripIdsOnly) =>
@@ -141,7 +141,7 @@ public static class TripRoutes
                 if (user == null) return Json.Error(401, "The access token is not valid for this user.");
                 var trips = store.Trips.Values.Where(t => t.UserId == user.UserId).ToList();
                 return includeTripIdsOnly == true
-                    ? Json.Ok<ICollection<string>>(trips.Select(t => t.TripId).ToList())
+                    ? Json.Ok<ICollection<Trip>>(trips.Select(t => new Trip { Id = t.TripId }).ToList())
                     : Json.Ok<ICollection<Trip>>(trips.Select(t => Models.Trip(t, store)).ToList());
             }
         });
@@ -168,7 +168,7 @@ public static class TripRoutes
                 return Json.Ok(new FrequentFlyer
                 {
                     FirstName = user.FirstName, LastName = user.LastName, Gender = user.Gender, Dob = DateTime.TryParse(user.DateOfBirth, out var dob) ? dob : null,
-                    AccountNumber = user.LoyaltyNumber, MemberLevel = user.Tier, MemberType = "Member", Username = user.Username, EmailAddress = user.Username,
+                    AccountNumber = user.LoyaltyNumber, MemberLevel = user.Tier, MemberType = "Member", PriorityCode = user.Tier switch { "Platinum" => 3, "Gold" => 5, "Premier Club" => 6, _ => 9 }, Username = user.Username, EmailAddress = user.Username,
                     Mileage = new Mileage { CurrentBalance = user.Miles }, HaCard = new HaCard { IsActiveCardholder = false, IsEligible = true }
                 });
             }

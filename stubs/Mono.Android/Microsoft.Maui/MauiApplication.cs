@@ -38,6 +38,7 @@ namespace Microsoft.Maui
 			DispatcherProvider.SetCurrent (new AndroidDispatcherProvider ());
 			Microsoft.Maui.ApplicationModel.Platform.Init (this);
 			Microsoft.Maui.Essentials.AndroidEssentials.Install (this);
+			Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, AndroidFontNamedSizeService> ();
 
 			var mauiApp = CreateMauiApp ();
 			Services = mauiApp.Services;

@@ -38,7 +38,7 @@ namespace SyneRen.PageModels.CheckIn
 
             // Once set, HasToFinishCheckIn stays true; the feature flag can only turn it on, never
             // off.
-            CheckInInfo.HasToFinishCheckIn = CheckInInfo.HasToFinishCheckIn ||
+            CheckInInfo.HasToFinishCheckIn = CheckInInfo.HasToFinishCheckIn || !CheckInInfo.IsEditMode ||
                                              await CheckBypassBothSeatsAndBagsAncillariesFeatureFlag();
         }
 

@@ -1385,7 +1385,7 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
     {
         try
         {
-            await DayOfTravelAncillariesService.UpdateCart(BuildAmadeusCart(), CheckInInfo);
+            await DayOfTravelAncillariesService.UpdateCart(BuildAmadeusCart(), CheckInInfo, isEditingSeats: true);
 
             AnalyticsLogService.TrackAnalyticsEvent(AnalyticsEvent.UpdateSeatSuccess, CheckInInfo);
         }

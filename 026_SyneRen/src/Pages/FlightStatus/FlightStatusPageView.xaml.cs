@@ -17,5 +17,11 @@ public partial class FlightStatusPageView : CollapsibleHeaderListViewPageView
     {
         // Must run first so named elements like expander and refreshView exist before use.
         InitializeComponent();
+
+        // The tab's page model, as the other tab pages make theirs.
+        var vm = new SyneRen.PageModels.FlightStatus.FlightStatusPageViewModel();
+        vm.Prepare();
+        BindingContext = vm;
+        _ = MainThread.InvokeOnMainThreadAsync(vm.Initialize);
     }
 }

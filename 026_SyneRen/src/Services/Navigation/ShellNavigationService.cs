@@ -168,13 +168,34 @@ public class ShellNavigationService : INavigationService
         switch (navigationType)
         {
             case NavigationType.PushAsync:
+            case NavigationType.Push:
+            case NavigationType.Default:
+            case NavigationType.InApp:
+            case NavigationType.Permanent:
+            case NavigationType.Relative:
                 // Pushes are marshalled to the main thread because callers may await from a
                 // background thread.
                 await MainThread.InvokeOnMainThreadAsync(async () => await Shell.Current.Navigation.PushAsync(page));
                 break;
             case NavigationType.PushModalAsync:
+            case NavigationType.Modal:
+            case NavigationType.PopUp:
+            case NavigationType.Pop:
                 await MainThread.InvokeOnMainThreadAsync(async () => await Shell.Current.Navigation.PushModalAsync(page));
                 break;
+            case NavigationType.PopAndPush:
+                // A popup still over the page (the confirmation that led here) closes before the push.
+                await MainThread.InvokeOnMainThreadAsync(async () =>
+                {
+                    if (Shell.Current.Navigation.ModalStack.Count > 0)
+                        await Shell.Current.Navigation.PopModalAsync();
+                    await Shell.Current.Navigation.PushAsync(page);
+                });
+                break;
         }
+
+        // The page model loads what it shows once its page is up (nothing else calls Initialize).
+        if (pageModel is SyneRen.PageModels.BasePageViewModel basePageModel)
+            await MainThread.InvokeOnMainThreadAsync(basePageModel.Initialize);
     }
 }

@@ -6,15 +6,17 @@ namespace SyneRen.Core.Models.CheckIn;
 public enum CheckInEligibility
 {
     Unknown,
-    Eligible,
     CanCheckIn,
-    Passenger,
+    // The callers name the open check-in Eligible (deep link), CanCheckIn (eligibility service) and Passenger (trip check-in).
+    Eligible = CanCheckIn,
+    Passenger = CanCheckIn,
     Online,
     Kiosk,
     Closed,
     AlertCode,
-    UpcomingError,
     UpcomingFlight,
+    // Read as UpcomingError by the trip check-in's alerts.
+    UpcomingError = UpcomingFlight,
     NoSegment,
     NotCheckingInFlight,
     InternationalPassengerSelectee,

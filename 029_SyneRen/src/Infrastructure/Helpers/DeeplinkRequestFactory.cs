@@ -135,6 +135,6 @@ public class DeeplinkRequestFactory : IDeeplinkRequestFactory
     private void SetDeeplinkSchemeAndHost()
     {
         DeeplinkScheme = "https";
-        DeeplinkHost = "deeplink.example";
+        DeeplinkHost = "links.carrier.example";
     }
 }

@@ -1,0 +1,202 @@
+using Microsoft.Maui.Controls;
+using SyneRen.Core.Interfaces.Content;
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Features.DateRangePicker.PageModels;
+using SyneRen.PageModels;
+using SyneRen.PageModels.AirportSearch;
+using SyneRen.PageModels.Booking;
+using SyneRen.Tests.Start;
+using SyneRen.ViewModels.Booking;
+
+namespace SyneRen.Tests.Booking;
+
+/// <summary>What the user does on the booking screens, one step each (run off the test runner's context).</summary>
+static class BookingSteps
+{
+    public static string Text(string key) => ServiceHelper.GetService<ILocalizationService>()!.GetString(key);
+
+    public static async Task<BookingPageViewModel> OpenBookTabAsync()
+    {
+        ServiceHelper.GetService<INavigationService>()!.ChangeTab("BookingPageView");
+        return await ShownAsync<BookingPageViewModel>();
+    }
+
+    /// <summary>Waits for the screen of <typeparamref name="T"/>, then until it has loaded: the user acts once the busy
+    /// overlay is gone.</summary>
+    public static async Task<T> ShownAsync<T>(int seconds = 15) where T : class
+    {
+        var model = await AppFixture.WaitForAsync<T>(seconds);
+        var quiet = 0;
+        for (var i = 0; i < seconds * 20 && quiet < 4; i++)
+        {
+            await Task.Delay(50);
+            quiet = Mopups.Services.MopupService.Instance.PopupStack.Count == 0 ? quiet + 1 : 0;
+        }
+        return model;
+    }
+
+    /// <summary>Taps the From or To entry, types the code into the airport search and taps the airport in the list.</summary>
+    public static async Task PickAirportAsync(BookingViewModel form, bool origin, string code)
+    {
+        var pick = form.SelectAirportCommand.ExecuteAsync(origin ? "FromEntry" : "ToEntry");
+        var picker = await ShownAsync<AirportWhereWeFlyPageViewModel>();
+        var list = picker.AirportSearchListViewModel;
+        await UntilAsync(() => list.Airports.Count > 0);
+        list.SearchEntry = code;
+        list.SearchCommand!.Execute(null);
+        // The tap selects the airport in the list, which runs its selection command.
+        list.SelectedAirport = list.AirportsResult!.First(a => a.Airport.AirportCode == code);
+        await pick;
+    }
+
+    /// <summary>Opens the calendar, taps the day(s) that many days from today and presses Done.</summary>
+    public static async Task PickDatesAsync(BookingViewModel form, params int[] daysFromToday)
+    {
+        var open = form.CalendarPicker.OpenCalendarCommand.ExecuteAsync(null);
+        var picker = await ShownAsync<DateRangePickerPageViewModel>();
+        var days = picker.CalendarViewModel.Months.SelectMany(m => m.SelectMany(w => w.GetAllNotNullDatesForThisWeek())).ToList();
+        foreach (var offset in daysFromToday)
+            picker.CalendarViewModel.SelectedCommand.Execute(days.First(d => d.Date == DateTime.Today.AddDays(offset)));
+        await picker.DoneCommand.ExecuteAsync(null);
+        await open;
+    }
+
+    public static async Task SetAdultsAsync(BookingViewModel form, int adults)
+    {
+        var open = form.SelectPassengersQuantityCommand.ExecuteAsync(null);
+        var page = await ShownAsync<PassengersQuantityPageViewModel>();
+        page.PassengersQuantity.Adults = adults;
+        await page.DoneCommand.ExecuteAsync(null);
+        await open;
+    }
+
+    /// <summary>Runs the search; the one-time sign-in prompt is answered with "Continue as guest".</summary>
+    public static async Task<BookingFlightResultsPageViewModel> SearchAsync(BookingViewModel form)
+    {
+        _ = form.BookingCommand.ExecuteAsync(null);
+        CustomAlertPageViewModel answered = null;
+        for (var i = 0; i < 100 && AppFixture.Shown?.BindingContext is not BookingFlightResultsPageViewModel; i++)
+        {
+            if (AppFixture.Shown?.BindingContext is CustomAlertPageViewModel prompt && prompt != answered && prompt.Title == Text("BookingPage_SignInTitleModal"))
+                await (answered = prompt).PositiveCommand.ExecuteAsync(null);
+            await Task.Delay(100);
+        }
+
+        var results = await ShownAsync<BookingFlightResultsPageViewModel>();
+        await UntilAsync(() => results.Journeys.Count > 0);
+        return results;
+    }
+
+    /// <summary>A one-way search from the Book tab: airports picked from the list, the date, the number of adults.</summary>
+    public static async Task<BookingFlightResultsPageViewModel> SearchOneWayAsync(string from, string to, int daysFromToday, int adults)
+    {
+        var form = (await OpenBookTabAsync()).OneWaySearch;
+        await PickAirportAsync(form, true, from);
+        await PickAirportAsync(form, false, to);
+        await PickDatesAsync(form, daysFromToday);
+        await SetAdultsAsync(form, adults);
+        return await SearchAsync(form);
+    }
+
+    /// <summary>Chooses the first flight and the fare brand (basic economy: accepts its restrictions).</summary>
+    public static async Task ChooseFareAsync(BookingFlightResultsPageViewModel results, string brand)
+    {
+        _ = results.NextCommand.ExecuteAsync(results.Journeys[0].JourneyId);
+        var fares = await ShownAsync<FareSelectionPageViewModel>();
+        await UntilAsync(() => fares.SelectFareCommand != null && fares.FareSelectionMainCabin != null);
+        _ = fares.SelectFareCommand.ExecuteAsync(brand);
+        if (brand == "MB")
+        {
+            var restrictions = await ShownAsync<MainCabinBasicRestrictionsPageViewModel>();
+            restrictions.AcceptRestrictionsChecked = true;
+            restrictions.MainCabinBasicTappedCommand.Execute(null);
+        }
+    }
+
+    public static async Task<AddGuestInfoPageViewModel> GuestAsync(int number)
+    {
+        var guest = await ShownAsync<AddGuestInfoPageViewModel>();
+        await UntilAsync(() => AppFixture.Shown?.BindingContext is AddGuestInfoPageViewModel { SelectedGuestNumber: var n } && n == number);
+        return (AddGuestInfoPageViewModel)AppFixture.Shown!.BindingContext;
+    }
+
+    public static void Fill(AddGuestInfoPageViewModel guest, string firstName, string lastName)
+    {
+        guest.FirstName = firstName;
+        guest.LastName = lastName;
+        guest.SelectedGender = guest.GenderList![2]!;
+        guest.SelectedMonth = guest.MonthList![3];
+        guest.SelectedDay = 12;
+        guest.SelectedYear = 1985;
+    }
+
+    /// <summary>Enters each guest (last name Akana), then the contact email and phone, and continues to the trip review.</summary>
+    public static async Task<ReviewTripPageViewModel> EnterGuestsAndContactAsync(params string[] firstNames)
+    {
+        for (var i = 0; i < firstNames.Length; i++)
+        {
+            var guest = await GuestAsync(i + 1);
+            Fill(guest, firstNames[i], "Akana");
+            _ = guest.NextCommand.ExecuteAsync(null);
+        }
+
+        var contact = await ShownAsync<ContactInfoPageViewModel>();
+        await UntilAsync(() => contact.PhoneNumberList?.Count > 0);
+        contact.Email = "malia.akana@example.com";
+        contact.PhoneNumberList![0].PassengerContactPhoneNumber = "(808) 555-0134";
+        _ = contact.NextCommand.ExecuteAsync(null);
+        var review = await ShownAsync<ReviewTripPageViewModel>();
+        await UntilAsync(() => review.AmountDue != null && review.TripInsuranceControlModel != null);
+        return review;
+    }
+
+    /// <summary>Declines trip insurance and continues to payment.</summary>
+    public static async Task<BookingPaymentPageViewModel> ContinueToPaymentAsync(ReviewTripPageViewModel review)
+    {
+        review.TripInsuranceControlModel.TripInsuranceRadioCommand.Execute("No");
+        _ = review.ContinueCommand.ExecuteAsync(null);
+        var payment = await ShownAsync<BookingPaymentPageViewModel>();
+        await UntilAsync(() => payment.CreditCardInfo.SelectedCountry != null);
+        return payment;
+    }
+
+    public static void FillPurchaser(BookingPaymentPageViewModel payment, string cardNumber = null, string expiration = null)
+    {
+        var card = payment.CreditCardInfo;
+        card.FirstName = "Malia";
+        card.LastName = "Akana";
+        card.CardNumber = cardNumber;
+        card.SelectedDate = expiration;
+        card.SecurityCode = cardNumber == null ? null : "123";
+        card.StreetAddress = "1 Kalakaua Ave";
+        card.City = "Honolulu";
+        card.SelectedState = "HI";
+        card.PostalCode = "96815";
+    }
+
+    /// <summary>Completes the purchase and waits for the confirmation screen with its record locator.</summary>
+    public static async Task<ShoppingConfirmationPageViewModel> PurchaseAsync(BookingPaymentPageViewModel payment)
+    {
+        Assert.True(payment.CompletePurchaseCommand.CanExecute(null));
+        _ = payment.CompletePurchaseCommand.ExecuteAsync(null);
+        var confirmation = await ShownAsync<ShoppingConfirmationPageViewModel>(60);
+        await UntilAsync(() => !string.IsNullOrEmpty(confirmation.ConfirmationCardViewModel?.ConfirmationCode));
+        return confirmation;
+    }
+
+    /// <summary>Whether the ApiServer holds a trip with this record locator and last name.</summary>
+    public static async Task<bool> TripExistsAsync(string recordLocator, string lastName)
+    {
+        using var http = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!) };
+        var response = await http.GetAsync($"trips?lastName={lastName}&confirmationCode={recordLocator}");
+        return response.IsSuccessStatusCode;
+    }
+
+    public static async Task UntilAsync(Func<bool> condition, int seconds = 15)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition() && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        Assert.True(condition(), "timed out");
+    }
+}

@@ -1,0 +1,144 @@
+using CommunityToolkit.Mvvm.Input;
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Infrastructure;
+using SyneRen.PageModels.CheckIn;
+using SyneRen.PageModels.Home;
+using SyneRen.PageModels.Seats;
+using SyneRen.Tests.Start;
+using static SyneRen.Tests.CheckInJobs.CheckInSteps;
+
+namespace SyneRen.Tests.CheckInJobs;
+
+[Collection("App")]
+public class CheckInJobsTests(AppFixture app)
+{
+    static List<string> WalletSaves => (List<string>)typeof(Android.Gms.Pay.Pay).GetNestedType("PayClient", System.Reflection.BindingFlags.NonPublic)!
+        .GetField("Saved")!.GetValue(null)!;
+
+    // HXKALE flies HA101 tomorrow: Leilani is checked in with a paid bag and golf bag, then her pass is
+    // shown, its details opened and the pass added to the wallet.
+    [Fact]
+    public Task CheckingIn_WithPaidBags_GivesABoardingPass_ItsDetails_AndTheWallet()
+        => RunJobAsync(app, async () =>
+        {
+            await SearchAsync("HXKALE", "Kahale");
+            var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            Assert.Equal(["Leilani Kahale", "Keoni Kahale"], passengers.PassengerSelections.Select(p => p.Model.Name.FirstName + " " + p.Model.Name.LastName));
+            // Leilani checks in; Keoni stays for later.
+            passengers.PassengerSelections[0].IsSelectedForCheckInProcess = true;
+            passengers.PassengerSelections[1].IsSelectedForCheckInProcess = false;
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+
+            var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
+            await RunAsync(() => guidelines.ContinueCommand.ExecuteAsync(null));
+            var seats = await AppFixture.WaitForAsync<SeatsPageViewModel>();
+            await RunAsync(() => seats.ContinueCommand.ExecuteAsync(null));
+
+            var bags = await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
+            var leilani = bags.PassengerBags![0];
+            await RunAsync(async () =>
+            {
+                leilani.SelectedRegularBagProduct = leilani.RegularBagProducts.First(p => p.Quantity == 1);
+                while (bags.TotalBagFees == 0) await Task.Delay(50);
+            }, 20);
+            Assert.Equal(30m, bags.TotalBagFees);
+
+            // She brings a golf bag too: the special items page gives it back to the bags page.
+            var specialItems = leilani.ChangeSpecialItemsCommand.ExecuteAsync(leilani);
+            var special = await AppFixture.WaitForAsync<SpecialBagSelectionPageViewModel>();
+            Assert.Equal("Golf bag", special.SpecialBags.Single().Item);
+            special.SpecialBags.Single().Quantity = 1;
+            await RunAsync(() => special.SaveCommand.ExecuteAsync(null));
+            await RunAsync(() => specialItems);
+            Assert.Equal(60m, bags.TotalBagFees);
+            await RunAsync(() => bags.ContinueCommand!.ExecuteAsync(null));
+
+            var payment = await AppFixture.WaitForAsync<PaymentPageViewModel>();
+            Assert.Equal(60m, payment.PaymentCharges.Sum(c => c.Cost));
+            var card = payment.CreditCardInfo;
+            (card.FirstName, card.LastName, card.CardNumber, card.SecurityCode) = ("Leilani", "Kahale", "4111111111111111", "123");
+            (card.StreetAddress, card.City, card.StateProvinceEntry, card.PostalCode) = ("1 Kalakaua Ave", "Honolulu", "HI", "96815");
+            card.SelectedDate = DateTime.UtcNow.AddYears(2).ToString("MM/yy");
+            await RunAsync(() => payment.PayCommand.ExecuteAsync(null));
+
+            var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
+            Assert.True(completion.HasBoardingPasses);
+            await RunAsync(() => completion.ViewBoardingPassesCommand.ExecuteAsync(null));
+
+            var boardingPasses = await AppFixture.WaitForAsync<BoardingPassesPageViewModel>();
+            var leg = Assert.Single(boardingPasses.BoardingPasses);
+            var pass = Assert.Single(leg.BoardingPasses);
+            Assert.Equal("Leilani Kahale", pass.PassengerName);
+            Assert.Equal("5A", pass.Seat);
+
+            await RunAsync(() => pass.OpenBoardingPassDetailsPageCommand.ExecuteAsync(null));
+            var details = await AppFixture.WaitForAsync<BoardingPassDetailsPageViewModel>();
+            Assert.Same(pass, details.BoardingPassView);
+            await ServiceHelper.GetService<INavigationService>()!.CloseAsync();
+
+            // Her one pass goes straight to the platform's wallet (Google Wallet's save, as the host's Pay client keeps it).
+            var saved = WalletSaves.Count;
+            await RunAsync(() => boardingPasses.ManageWalletCommand.ExecuteAsync(null));
+            Assert.Contains("flightObjects", Assert.Single(WalletSaves.Skip(saved)));
+        });
+
+    // HXTOKY flies HNL-NRT tomorrow: the check-in asks for her passport (one that expires before the
+    // flight lands cannot be saved), where she stays and an emergency contact (not saved without its
+    // name), then checks her in.
+    [Fact]
+    public Task AnInternationalTrip_AsksForAValidPassport_TheStay_AndAnEmergencyContact_BeforeCheckingIn()
+        => RunJobAsync(app, async () =>
+        {
+            await SearchAsync("HXTOKY", "Tanaka");
+            var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            Assert.Single(passengers.PassengerSelections).IsSelectedForCheckInProcess = true;
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+
+            var passport = await AppFixture.WaitForAsync<PassportInfoPageViewModel>();
+            var aiko = Assert.Single(passport.PassportScanControlViewModels);
+            Assert.False(passport.SaveCommand.CanExecute(null));
+
+            // What the passport scan gives: a passport that expires the day the flight leaves.
+            aiko.ExpirationDate = DateTime.UtcNow.Date.AddDays(1);
+            aiko.PassportScanCompleted = true;
+            Assert.False(passport.SaveCommand.CanExecute(null));
+
+            // A valid one is saved, and the trip goes on to where she stays and her emergency contact.
+            (aiko.FirstName, aiko.LastName, aiko.PassportNumber, aiko.Nationality, aiko.IssuanceCountry, aiko.Gender) = ("Aiko", "Tanaka", "TK1234567", "JPN", "JPN", "F");
+            (aiko.DateOfBirth, aiko.IssuanceDate, aiko.ExpirationDate) = (new DateTime(1990, 4, 9), DateTime.UtcNow.Date.AddYears(-2), DateTime.UtcNow.Date.AddYears(5));
+            await RunAsync(() => passport.SaveCommand.ExecuteAsync(null));
+            var travelInfo = await AppFixture.WaitForAsync<TravelInfoPageViewModel>();
+            var stay = Assert.Single(travelInfo.TravelInfoControlModel);
+            stay.SelectedCountry = stay.Countries.First(c => c.Country2LetterCode == "JP");
+            (stay.TravelInfoAddressEntry, stay.TravelInfoCityEntry, stay.TravelInfoStateProvinceEntry, stay.TravelInfoZipCodeEntry) = ("1-1 Marunouchi", "Tokyo", "Tokyo", "100-0005");
+            await RunAsync(() => travelInfo.SaveCommand.ExecuteAsync(null));
+
+            // Without the contact's first name the emergency contact cannot be saved.
+            var emergency = await AppFixture.WaitForAsync<EmergencyContactPageViewModel>();
+            var contact = Assert.Single(emergency.ContactInformationControlModel);
+            (contact.PassengerContactLastName, contact.PassengerContactPhoneNumber) = ("Tanaka", "(808) 555-0100");
+            Assert.False(emergency.SaveCommand.CanExecute(null));
+            contact.PassengerContactFirstName = "Kenji";
+            Assert.True(emergency.SaveCommand.CanExecute(null));
+            await RunAsync(() => emergency.SaveCommand.ExecuteAsync(null));
+
+            // With all she needs given, she is checked in and has her boarding pass.
+            var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
+            await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
+            var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
+            Assert.True(completion.HasBoardingPasses);
+        });
+
+    // HXMAUI flies in three days, before check-in opens: the app says so and goes back home.
+    [Fact]
+    public Task ATripNotYetOpenForCheckIn_IsRefused()
+        => RunJobAsync(app, async () =>
+        {
+            var search = await StartSearchAsync("HXMAUI", "Smith");
+            var alert = await AppFixture.AnswerAlertAsync(true);
+            await search;
+
+            Assert.Equal(Strings.CommonAlerts_CommonAlertsSeeGateAgentTitle, alert.Title);
+            await AppFixture.WaitForAsync<HomePageViewModel>();
+        });
+}

@@ -1,0 +1,70 @@
+using System.Windows.Input;
+using SyneRen.Core.Interfaces.Trips;
+using SyneRen.PageModels;
+using SyneRen.PageModels.CheckIn;
+using SyneRen.PageModels.Home;
+using SyneRen.Tests.Start;
+
+namespace SyneRen.Tests.CheckInJobs;
+
+/// <summary>What the user does on the way into check-in, and a command run that fails on an unexpected alert.</summary>
+static class CheckInSteps
+{
+    /// <summary>Runs a job from the start (Home); the reset after it forgets the trips its reservation search saved to My Trips.</summary>
+    public static async Task RunJobAsync(AppFixture app, Func<Task> job)
+    {
+        await app.ResetAsync();
+        try
+        {
+            await Task.Run(job);
+        }
+        finally
+        {
+            await app.ResetAsync();
+        }
+    }
+
+    /// <summary>Home's check-in button, then the reservation search of the check-in page (its command is started, not awaited).</summary>
+    public static async Task<Task> StartSearchAsync(string recordLocator, string lastName)
+    {
+        var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+        ((ICommand)home.CheckInCommand!).Execute(null);
+        // With a saved trip open for check-in, Home offers its segments first; the user searches another reservation.
+        var end = DateTime.UtcNow.AddSeconds(15);
+        while (AppFixture.Shown?.BindingContext is not (CheckInPageViewModel or SegmentSelectionPageViewModel) && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        if (AppFixture.Shown?.BindingContext is SegmentSelectionPageViewModel segments)
+            await RunAsync(() => segments.SearchForReservationCommand.ExecuteAsync(null));
+        var checkIn = await AppFixture.WaitForAsync<CheckInPageViewModel>();
+        checkIn.LocateReservationViewModel.ConfirmationCodeOrTicketNumber = recordLocator;
+        checkIn.LocateReservationViewModel.PassengerLastName = lastName;
+        return checkIn.LocateReservationViewModel.SearchCommand.ExecuteAsync(null);
+    }
+
+    public static async Task SearchAsync(string recordLocator, string lastName)
+    {
+        var search = await StartSearchAsync(recordLocator, lastName);
+        await RunAsync(() => search);
+    }
+
+    /// <summary>Runs a bound command to its end; an alert shown meanwhile is answered and fails the step with its text.</summary>
+    public static async Task RunAsync(Func<Task> command, int seconds = 60)
+    {
+        var run = command();
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!run.IsCompleted && DateTime.UtcNow < end)
+        {
+            if (AppFixture.Shown?.BindingContext is CustomAlertPageViewModel alert)
+            {
+                await alert.PositiveCommand.ExecuteAsync(null);
+                throw new InvalidOperationException($"Alert: {alert.Title} {alert.Message}");
+            }
+
+            await Task.Delay(50);
+        }
+
+        if (!run.IsCompleted)
+            throw new TimeoutException("The command did not end.");
+        await run;
+    }
+}

@@ -1,0 +1,205 @@
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Interfaces.Trips;
+using SyneRen.PageModels.AirportSearch;
+using SyneRen.PageModels.CheckIn;
+using SyneRen.PageModels.FlightStatus;
+using SyneRen.PageModels.Home;
+using SyneRen.PageModels.MyTrips;
+using SyneRen.PageModels.Seats;
+using SyneRen.Services.Trips;
+using SyneRen.Tests.Start;
+using Strings = SyneRen.Infrastructure.Strings;
+using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
+using System.Windows.Input;
+using System.Xml.Linq;
+
+namespace SyneRen.Tests.TripsJobs;
+
+/// <summary>My Trips, trip details, flight status and deep links, each from the start through the page models.</summary>
+[Collection("App")]
+public class TripsJobsTests(AppFixture app)
+{
+    static INavigationService Navigation => ServiceHelper.GetService<INavigationService>()!;
+
+    static async Task<FindMyTripPageViewModel> FindTripAsync(string code, string lastName)
+    {
+        Navigation.ChangeTab("TripsPageView");
+        var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
+        await trips.FindTripCommand!.ExecuteAsync(null);
+        var find = await AppFixture.WaitForAsync<FindMyTripPageViewModel>();
+        find.LocateReservationViewModel.ConfirmationCodeOrTicketNumber = code;
+        find.LocateReservationViewModel.PassengerLastName = lastName;
+        await find.LocateReservationViewModel.SearchCommand.ExecuteAsync(null);
+        return find;
+    }
+
+    static async Task Until(Func<bool> condition, int seconds = 10)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition() && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        Assert.True(condition());
+    }
+
+    /// <summary>Runs a job from the start; the reset after it forgets the trips and flights it saved to My Trips and the watchlist.</summary>
+    async Task RunAndForgetNewTripsAsync(Func<Task> job)
+    {
+        await app.ResetAsync();
+        try
+        {
+            await Task.Run(job);
+        }
+        finally
+        {
+            await app.ResetAsync();
+        }
+    }
+
+    [Fact]
+    public Task FindMyTrip_OpensTripDetails_ListsItInMyTrips_AndRemoveTakesItOut() => RunAndForgetNewTripsAsync(async () =>
+    {
+        await FindTripAsync("HXKALE", "Kahale");
+
+        var details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        Assert.Equal("HXKALE", details.ConfirmationCode);
+        await Until(() => details.TripSegments.Count == 2);
+        Assert.Single(details.TripSegments[0].Flights);
+        Assert.True(details.SelectedSegment!.TripDetailsDisplaySettings.HasManageTrip);
+
+        await Navigation.PopToRootAsync();
+        var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
+        await Until(() => trips.Trips.Any(t => t.ConfirmationCode == "HXKALE"));
+        Assert.Contains("Keoni", trips.Trips.First(t => t.ConfirmationCode == "HXKALE").PassengersNames);
+
+        await trips.Trips.First(t => t.ConfirmationCode == "HXKALE").DetailsCommand.ExecuteAsync(null);
+        details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await details.RemoveTripCommand.ExecuteAsync(null);
+        await AppFixture.WaitForAsync<TripsPageViewModel>();
+        await Until(() => trips.Trips.All(t => t.ConfirmationCode != "HXKALE"));
+    });
+
+    [Fact]
+    public Task FindMyTrip_WithARecordLocatorTheApiDoesNotKnow_ShowsTheMessageAndStays() => RunAndForgetNewTripsAsync(async () =>
+    {
+        var find = await FindTripAsync("NOPE00", "Kahale");
+
+        // the trip list service answers null for an API error (404 included): the search's "unable to find your trip" message
+        await Until(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest);
+        Assert.IsType<FindMyTripPageViewModel>(AppFixture.Shown!.BindingContext);
+    });
+
+    [Theory]
+    [InlineData("carrierapp://trips?pnr=HXMAUI&lastName=Smith", typeof(TripDetailsPageViewModel))]
+    [InlineData("https://links.carrier.example/trips?pnr=HXMAUI&lastName=Smith", typeof(TripDetailsPageViewModel))]
+    [InlineData("https://links.carrier.example/checkin?pnr=HXKALE&lastName=Kahale", typeof(PassengerSelectionPageViewModel))]
+    [InlineData("https://links.carrier.example/flightStatus?flightId=HA-0101-{tomorrow}-HNL-OGG", typeof(FlightDetailsPageViewModel))]
+    [InlineData("carrierapp://trips?pnr=HXMAUI1&lastName=Smith", typeof(HomePageViewModel))]
+    public Task DeepLink_OpensTheScreenItsStateNames_OrNothingWhenItsParametersFailValidation(string link, Type shown) => RunAndForgetNewTripsAsync(async () =>
+    {
+        await app.System.OpenDeepLinkAsync(link.Replace("{tomorrow}", DateTime.UtcNow.AddDays(1).ToString("yyyyMMdd")));
+
+        Assert.IsType(shown, AppFixture.Shown!.BindingContext);
+        if (AppFixture.Shown.BindingContext is TripDetailsPageViewModel details)
+            Assert.Equal("HXMAUI", details.ConfirmationCode);
+    });
+
+    [Fact]
+    public Task FlightStatus_ByFlightNumber_ShowsDetails_UpgradeList_AndWatchesTheFlight() => RunAndForgetNewTripsAsync(async () =>
+    {
+        Navigation.ChangeTab("FlightStatusPageView");
+        var status = await AppFixture.WaitForAsync<FlightStatusPageViewModel>();
+        status.FlightStatusFlightNumberInput.SelectedDepartureDate = status.FlightStatusFlightNumberInput.DepartureDates[2];
+        status.FlightStatusFlightNumberInput.FlightNumberEntry = "101";
+        await status.FlightStatusFlightNumberInput.CheckFlightStatusCommand.ExecuteAsync(null);
+
+        var selection = await AppFixture.WaitForAsync<FlightSelectionPageViewModel>();
+        var result = Assert.Single(selection.ScheduledFlights.Flights);
+        await result.DetailsCommand.ExecuteAsync(null);
+        var details = await AppFixture.WaitForAsync<FlightDetailsPageViewModel>();
+        Assert.Equal("HNL", details.FlightRoute.OriginAirportCode);
+
+        await details.StandbyUpgradeListCommand.ExecuteAsync(null);
+        var lists = await AppFixture.WaitForAsync<FlightDetailsStandbyUpgradePageViewModel>();
+        await Until(() => lists.FlightDetailsUpgrade.HasLoaded);
+        Assert.Contains(lists.FlightDetailsUpgrade.Passengers, p => p.Name.StartsWith("KAHALE"));
+        await Navigation.CloseAsync();
+
+        details = await AppFixture.WaitForAsync<FlightDetailsPageViewModel>();
+        var watch = details.AddOrRemoveToWatchlistCommand.ExecuteAsync(null);
+        await AppFixture.AnswerAlertAsync(true);
+        await watch;
+        await Navigation.PopToRootAsync();
+        await Until(() => status.Flights.Any(f => f.FlightId == result.FlightId));
+    });
+
+    [Fact]
+    public Task FlightStatus_ByRoute_ListsTheRoutesFlights() => RunAndForgetNewTripsAsync(async () =>
+    {
+        Navigation.ChangeTab("FlightStatusPageView");
+        var route = (await AppFixture.WaitForAsync<FlightStatusPageViewModel>()).FlightStatusRouteInput;
+        route.SelectedDepartureDate = route.DepartureDates[2];
+        foreach (var (entry, code) in new[] { ("FromEntry", "HNL"), ("ToEntry", "LAX") })
+        {
+            var pick = route.SelectAirportCommand.ExecuteAsync(entry);
+            var airports = await AppFixture.WaitForAsync<AirportWhereWeFlyPageViewModel>();
+            await Until(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code));
+            await airports.AirportSelectedCommand.ExecuteAsync(airports.AirportSearchListViewModel.Airports.First(a => a.Code == code));
+            await pick;
+        }
+
+        await route.CheckFlightStatusCommand.ExecuteAsync(null);
+        var selection = await AppFixture.WaitForAsync<FlightSelectionPageViewModel>();
+        Assert.Equal("HNL", Assert.Single(selection.ScheduledFlights.Flights).FlightRoute.OriginAirportCode);
+    });
+
+    [Fact]
+    public Task Seats_TheSeatMapTakesFreeSeatsForThePassengers_NotAnOccupiedOne() => RunAndForgetNewTripsAsync(async () =>
+    {
+        // from Home's check-in to HXKALE's seats, as the user goes
+        ((ICommand)(await AppFixture.WaitForAsync<HomePageViewModel>()).CheckInCommand!).Execute(null);
+        var find = (await AppFixture.WaitForAsync<CheckInPageViewModel>()).LocateReservationViewModel;
+        find.ConfirmationCodeOrTicketNumber = "HXKALE";
+        find.PassengerLastName = "Kahale";
+        await find.SearchCommand.ExecuteAsync(null);
+        var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+        await Until(() => passengers.PassengerSelections.Count == 2);
+        foreach (var passenger in passengers.PassengerSelections)
+            passenger.IsSelectedForCheckInProcess = true;
+        await passengers.ContinueCommand.ExecuteAsync(null);
+        await (await AppFixture.WaitForAsync<GuidelinesPageViewModel>()).ContinueCommand.ExecuteAsync(null);
+        await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
+        var map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
+        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
+        var seatMap = map.SelectedDynamicSeatMapViewModel!;
+        string SeatOf(string passengerId) => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passengerId).SelectedSeat?.Id ?? "";
+
+        // the drawing the seat map shows (the API's SVG): a tap on a seat's middle
+        var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
+            $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0101&origin=HNL&destination=OGG")));
+        var main = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.Contains("main")).ToList();
+        void Tap(XElement seat) => seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)seat.Attribute("x")! + 16, (double)seat.Attribute("y")! + 16)));
+        var free = main.Where(e => e.Attribute("class")!.Value.EndsWith("available")).Take(2).ToList();
+        var before = SeatOf("HXKALE-P1");
+
+        Tap(main.First(e => e.Attribute("class")!.Value.EndsWith("occupied")));
+        await Task.Delay(300);
+        Assert.Equal(before, SeatOf("HXKALE-P1"));
+
+        Tap(free[0]);
+        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
+        Tap(free[1]);
+        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
+        await map.ContinueCommand.ExecuteAsync(null);
+        await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
+
+        // back on the seats, the seat map shows both seats taken by their passengers
+        await Navigation.CloseAsync();
+        await Navigation.CloseAsync();
+        await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
+        map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
+        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
+        seatMap = map.SelectedDynamicSeatMapViewModel!;
+        Assert.Equal("seat-" + free[0].Attribute("id")!.Value, SeatOf("HXKALE-P1"));
+        Assert.Equal("seat-" + free[1].Attribute("id")!.Value, SeatOf("HXKALE-P2"));
+    });
+}
