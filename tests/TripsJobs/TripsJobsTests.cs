@@ -33,14 +33,6 @@ public class TripsJobsTests(AppFixture app)
         return find;
     }
 
-    static async Task Until(Func<bool> condition, int seconds = 10)
-    {
-        var end = DateTime.UtcNow.AddSeconds(seconds);
-        while (!condition() && DateTime.UtcNow < end)
-            await Task.Delay(50);
-        Assert.True(condition());
-    }
-
     /// <summary>Runs a job from the start; the reset after it forgets the trips and flights it saved to My Trips and the watchlist.</summary>
     async Task RunAndForgetNewTripsAsync(Func<Task> job)
     {
@@ -62,20 +54,20 @@ public class TripsJobsTests(AppFixture app)
 
         var details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
         Assert.Equal("HXKALE", details.ConfirmationCode);
-        await Until(() => details.TripSegments.Count == 2);
+        Assert.True(await AppFixture.UntilAsync(() => details.TripSegments.Count == 2));
         Assert.Single(details.TripSegments[0].Flights);
         Assert.True(details.SelectedSegment!.TripDetailsDisplaySettings.HasManageTrip);
 
         await Navigation.PopToRootAsync();
         var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
-        await Until(() => trips.Trips.Any(t => t.ConfirmationCode == "HXKALE"));
+        Assert.True(await AppFixture.UntilAsync(() => trips.Trips.Any(t => t.ConfirmationCode == "HXKALE")));
         Assert.Contains("Keoni", trips.Trips.First(t => t.ConfirmationCode == "HXKALE").PassengersNames);
 
         await trips.Trips.First(t => t.ConfirmationCode == "HXKALE").DetailsCommand.ExecuteAsync(null);
         details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
         await details.RemoveTripCommand.ExecuteAsync(null);
         await AppFixture.WaitForAsync<TripsPageViewModel>();
-        await Until(() => trips.Trips.All(t => t.ConfirmationCode != "HXKALE"));
+        Assert.True(await AppFixture.UntilAsync(() => trips.Trips.All(t => t.ConfirmationCode != "HXKALE")));
     });
 
     [Fact]
@@ -84,7 +76,7 @@ public class TripsJobsTests(AppFixture app)
         var find = await FindTripAsync("NOPE00", "Kahale");
 
         // the trip list service answers null for an API error (404 included): the search's "unable to find your trip" message
-        await Until(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest);
+        Assert.True(await AppFixture.UntilAsync(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest));
         Assert.IsType<FindMyTripPageViewModel>(AppFixture.Shown!.BindingContext);
     });
 
@@ -120,7 +112,7 @@ public class TripsJobsTests(AppFixture app)
 
         await details.StandbyUpgradeListCommand.ExecuteAsync(null);
         var lists = await AppFixture.WaitForAsync<FlightDetailsStandbyUpgradePageViewModel>();
-        await Until(() => lists.FlightDetailsUpgrade.HasLoaded);
+        Assert.True(await AppFixture.UntilAsync(() => lists.FlightDetailsUpgrade.HasLoaded));
         Assert.Contains(lists.FlightDetailsUpgrade.Passengers, p => p.Name.StartsWith("KAHALE"));
         await Navigation.CloseAsync();
 
@@ -129,7 +121,7 @@ public class TripsJobsTests(AppFixture app)
         await AppFixture.AnswerAlertAsync(true);
         await watch;
         await Navigation.PopToRootAsync();
-        await Until(() => status.Flights.Any(f => f.FlightId == result.FlightId));
+        Assert.True(await AppFixture.UntilAsync(() => status.Flights.Any(f => f.FlightId == result.FlightId)));
     });
 
     [Fact]
@@ -142,7 +134,7 @@ public class TripsJobsTests(AppFixture app)
         {
             var pick = route.SelectAirportCommand.ExecuteAsync(entry);
             var airports = await AppFixture.WaitForAsync<AirportWhereWeFlyPageViewModel>();
-            await Until(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code));
+            Assert.True(await AppFixture.UntilAsync(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code)));
             await airports.AirportSelectedCommand.ExecuteAsync(airports.AirportSearchListViewModel.Airports.First(a => a.Code == code));
             await pick;
         }
@@ -162,14 +154,14 @@ public class TripsJobsTests(AppFixture app)
         find.PassengerLastName = "Kahale";
         await find.SearchCommand.ExecuteAsync(null);
         var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
-        await Until(() => passengers.PassengerSelections.Count == 2);
+        Assert.True(await AppFixture.UntilAsync(() => passengers.PassengerSelections.Count == 2));
         foreach (var passenger in passengers.PassengerSelections)
             passenger.IsSelectedForCheckInProcess = true;
         await passengers.ContinueCommand.ExecuteAsync(null);
         await (await AppFixture.WaitForAsync<GuidelinesPageViewModel>()).ContinueCommand.ExecuteAsync(null);
         await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
         var map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
-        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
+        Assert.True(await AppFixture.UntilAsync(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2));
         var seatMap = map.SelectedDynamicSeatMapViewModel!;
         string SeatOf(string passengerId) => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passengerId).SelectedSeat?.Id ?? "";
 
@@ -186,9 +178,9 @@ public class TripsJobsTests(AppFixture app)
         Assert.Equal(before, SeatOf("HXKALE-P1"));
 
         Tap(free[0]);
-        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
+        Assert.True(await AppFixture.UntilAsync(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value));
         Tap(free[1]);
-        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
+        Assert.True(await AppFixture.UntilAsync(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value));
         await map.ContinueCommand.ExecuteAsync(null);
         await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
 
@@ -197,7 +189,7 @@ public class TripsJobsTests(AppFixture app)
         await Navigation.CloseAsync();
         await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
         map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
-        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
+        Assert.True(await AppFixture.UntilAsync(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2));
         seatMap = map.SelectedDynamicSeatMapViewModel!;
         Assert.Equal("seat-" + free[0].Attribute("id")!.Value, SeatOf("HXKALE-P1"));
         Assert.Equal("seat-" + free[1].Attribute("id")!.Value, SeatOf("HXKALE-P2"));
