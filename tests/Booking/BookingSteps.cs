@@ -41,7 +41,7 @@ static class BookingSteps
         var pick = form.SelectAirportCommand.ExecuteAsync(origin ? "FromEntry" : "ToEntry");
         var picker = await ShownAsync<AirportWhereWeFlyPageViewModel>();
         var list = picker.AirportSearchListViewModel;
-        Assert.True(await AppFixture.UntilAsync(() => list.Airports.Count > 0));
+        await UntilAsync(() => list.Airports.Count > 0);
         list.SearchEntry = code;
         list.SearchCommand!.Execute(null);
         // The tap selects the airport in the list, which runs its selection command.
@@ -83,7 +83,7 @@ static class BookingSteps
         }
 
         var results = await ShownAsync<BookingFlightResultsPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => results.Journeys.Count > 0));
+        await UntilAsync(() => results.Journeys.Count > 0);
         return results;
     }
 
@@ -103,7 +103,7 @@ static class BookingSteps
     {
         _ = results.NextCommand.ExecuteAsync(results.Journeys[0].JourneyId);
         var fares = await ShownAsync<FareSelectionPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => fares.SelectFareCommand != null && fares.FareSelectionMainCabin != null));
+        await UntilAsync(() => fares.SelectFareCommand != null && fares.FareSelectionMainCabin != null);
         _ = fares.SelectFareCommand.ExecuteAsync(brand);
         if (brand == "MB")
         {
@@ -116,7 +116,7 @@ static class BookingSteps
     public static async Task<AddGuestInfoPageViewModel> GuestAsync(int number)
     {
         var guest = await ShownAsync<AddGuestInfoPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => AppFixture.Shown?.BindingContext is AddGuestInfoPageViewModel { SelectedGuestNumber: var n } && n == number));
+        await UntilAsync(() => AppFixture.Shown?.BindingContext is AddGuestInfoPageViewModel { SelectedGuestNumber: var n } && n == number);
         return (AddGuestInfoPageViewModel)AppFixture.Shown!.BindingContext;
     }
 
@@ -141,12 +141,12 @@ static class BookingSteps
         }
 
         var contact = await ShownAsync<ContactInfoPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => contact.PhoneNumberList?.Count > 0));
+        await UntilAsync(() => contact.PhoneNumberList?.Count > 0);
         contact.Email = "malia.akana@example.com";
         contact.PhoneNumberList![0].PassengerContactPhoneNumber = "(808) 555-0134";
         _ = contact.NextCommand.ExecuteAsync(null);
         var review = await ShownAsync<ReviewTripPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => review.AmountDue != null && review.TripInsuranceControlModel != null));
+        await UntilAsync(() => review.AmountDue != null && review.TripInsuranceControlModel != null);
         return review;
     }
 
@@ -156,7 +156,7 @@ static class BookingSteps
         review.TripInsuranceControlModel.TripInsuranceRadioCommand.Execute("No");
         _ = review.ContinueCommand.ExecuteAsync(null);
         var payment = await ShownAsync<BookingPaymentPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => payment.CreditCardInfo.SelectedCountry != null));
+        await UntilAsync(() => payment.CreditCardInfo.SelectedCountry != null);
         return payment;
     }
 
@@ -180,7 +180,7 @@ static class BookingSteps
         Assert.True(payment.CompletePurchaseCommand.CanExecute(null));
         _ = payment.CompletePurchaseCommand.ExecuteAsync(null);
         var confirmation = await ShownAsync<ShoppingConfirmationPageViewModel>(60);
-        Assert.True(await AppFixture.UntilAsync(() => !string.IsNullOrEmpty(confirmation.ConfirmationCardViewModel?.ConfirmationCode)));
+        await UntilAsync(() => !string.IsNullOrEmpty(confirmation.ConfirmationCardViewModel?.ConfirmationCode));
         return confirmation;
     }
 
@@ -192,4 +192,11 @@ static class BookingSteps
         return response.IsSuccessStatusCode;
     }
 
+    public static async Task UntilAsync(Func<bool> condition, int seconds = 15)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition() && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        Assert.True(condition(), "timed out");
+    }
 }

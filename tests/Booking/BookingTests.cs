@@ -46,7 +46,7 @@ public class BookingTests(AppFixture app)
 
         var open = book.ViewRecentSearchesCommand.ExecuteAsync(null);
         var recent = await ShownAsync<RecentSearchPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => recent.RecentFlights?.Count > 0));
+        await UntilAsync(() => recent.RecentFlights?.Count > 0);
         await recent.SelectionCommand.ExecuteAsync(recent.RecentFlights!.First(r => r.Destination.AirportCode == "LIH"));
         await open;
 
@@ -85,7 +85,7 @@ public class BookingTests(AppFixture app)
         await giftCard.ApplyCommand.ExecuteAsync(null);
         await giftCard.DoneCommand.ExecuteAsync(null);
         await open;
-        Assert.True(await AppFixture.UntilAsync(() => payment.GiftCardCoversFullAmountDue));
+        await UntilAsync(() => payment.GiftCardCoversFullAmountDue);
 
         FillPurchaser(payment);
         var confirmation = await PurchaseAsync(payment);
@@ -129,7 +129,7 @@ public class BookingTests(AppFixture app)
         await SetAdultsAsync(form, 1);
         var departing = await SearchAsync(form);
         await ChooseFareAsync(departing, "MN");
-        Assert.True(await AppFixture.UntilAsync(() => AppFixture.Shown?.BindingContext is BookingFlightResultsPageViewModel r && r != departing && r.Journeys.Count > 0));
+        await UntilAsync(() => AppFixture.Shown?.BindingContext is BookingFlightResultsPageViewModel r && r != departing && r.Journeys.Count > 0);
         var returning = (BookingFlightResultsPageViewModel)AppFixture.Shown!.BindingContext;
 
         var tap = returning.FlightDateSelectedCommand.ExecuteAsync(returning.FlightsDateViewModels.First(d => d.FlightDate == DateTime.Today.AddDays(1)));

@@ -24,6 +24,14 @@ public class HomeJobsTests(AppFixture app)
 {
     static INavigationService Navigation => ServiceHelper.GetService<INavigationService>()!;
 
+    static async Task<bool> Until(Func<bool> condition, int seconds = 10)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition() && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        return condition();
+    }
+
     /// <summary>Home's sign-in button opens the sign-in page; the user types the credentials and signs in.</summary>
     static async Task<SignInPageViewModel> SignInFromHomeAsync(string username, string password)
     {
@@ -40,17 +48,17 @@ public class HomeJobsTests(AppFixture app)
     static async Task<(MorePageViewModel More, CustomAlertPageViewModel Confirmation)> SignOutFromMoreAsync()
     {
         Navigation.ChangeTab("MorePageView");
-        Assert.True(await AppFixture.UntilAsync(() => Shell.Current.CurrentPage?.BindingContext is MorePageViewModel { IsSignedIn: true }));
+        Assert.True(await Until(() => Shell.Current.CurrentPage?.BindingContext is MorePageViewModel { IsSignedIn: true }));
         var more = (MorePageViewModel)Shell.Current.CurrentPage!.BindingContext;
         // More offers biometric sign-in to a signed-in user (its switch's Toggled runs the command); the host has no
         // sensor, so it asks to open the settings.
-        if (await AppFixture.UntilAsync(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel, 5))
+        if (await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel, 2))
             await AppFixture.AnswerAlertAsync(false);
         var signOut = more.SignOutPageCommand.ExecuteAsync(null);
         var confirmation = await AppFixture.AnswerAlertAsync(true);
         await signOut;
         // The biometric setting changes with the sign-out, and More asks again.
-        if (await AppFixture.UntilAsync(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel alert && alert != confirmation, 2))
+        if (await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel alert && alert != confirmation, 2))
             await AppFixture.AnswerAlertAsync(false);
         return (more, confirmation);
     }
@@ -85,7 +93,7 @@ public class HomeJobsTests(AppFixture app)
 
         Navigation.ChangeTab("HomePageView");
         home = await AppFixture.WaitForAsync<HomePageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => !home.IsSignedIn));
+        Assert.True(await Until(() => !home.IsSignedIn));
         Assert.Equal(Strings.SignInPage_MyAccountSignInOutSignIn, home.DisplayUsername);
     });
 
@@ -127,7 +135,7 @@ public class HomeJobsTests(AppFixture app)
             // The map opens once the maps SDK answers that the airport's venue is on the device.
             var open = ((CommunityToolkit.Mvvm.Input.IAsyncRelayCommand<object>)maps.OpenAirportMapCommand).ExecuteAsync("HNL");
             JniCall? venue = null;
-            Assert.True(await AppFixture.UntilAsync(() => (venue = JniHost.CallsTo("com/ixrilix/sdk/llpublic/LLVenueDatabase", "isVenueAvailableOnDevice")
+            Assert.True(await Until(() => (venue = JniHost.CallsTo("com/ixrilix/sdk/llpublic/LLVenueDatabase", "isVenueAvailableOnDevice")
                 .LastOrDefault(c => (string?)c.Arguments[0] == "hnl")) != null));
             JniHost.InvokeCallback((IJavaPeerable)venue!.Arguments[1]!, "successCallback", "(Z)V", true);
             await open.WaitAsync(TimeSpan.FromSeconds(10));
@@ -182,12 +190,12 @@ public class HomeJobsTests(AppFixture app)
             // As sign-in offers it after a typed sign-in.
             await Navigation.NavigateAsync<BiometrySoftAskPageViewModel, DeviceUser>(new DeviceUser { Username = "leilani@example.com", Password = "Aloha123!" });
             var softAsk = await AppFixture.WaitForAsync<BiometrySoftAskPageViewModel>();
-            await AppFixture.UntilAsync(() => softAsk.PermissionTitle != null);
+            await Until(() => softAsk.PermissionTitle != null);
             Assert.Equal(Strings.FaceIdSoftAsk_Title, softAsk.PermissionTitle);
 
             softAsk.AllowCommand.Execute(null);
 
-            Assert.True(await AppFixture.UntilAsync(() => AppFixture.Shown?.BindingContext is HomePageViewModel));
+            Assert.True(await Until(() => AppFixture.Shown?.BindingContext is HomePageViewModel));
             // The host's device has no biometric sensor: the prompt fails, so no device user is kept.
             Assert.False(await ServiceHelper.GetService<IDeviceAuthenticationService>()!.HasDeviceUserSaved());
         });

@@ -68,15 +68,6 @@ public sealed class AppFixture : IAsyncLifetime
         catch (Exception e) when (e is ArgumentOutOfRangeException or InvalidOperationException) { }
     }
 
-    /// <summary>Waits until the condition holds or the time is up; answers whether it holds.</summary>
-    public static async Task<bool> UntilAsync(Func<bool> condition, int seconds = 15)
-    {
-        var end = DateTime.UtcNow.AddSeconds(seconds);
-        while (!condition() && DateTime.UtcNow < end)
-            await Task.Delay(50);
-        return condition();
-    }
-
     /// <summary>Waits until the shown page's model is a <typeparamref name="T"/> and returns it.</summary>
     public static async Task<T> WaitForAsync<T>(int seconds = 15) where T : class
     {

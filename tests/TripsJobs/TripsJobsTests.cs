@@ -33,6 +33,14 @@ public class TripsJobsTests(AppFixture app)
         return find;
     }
 
+    static async Task Until(Func<bool> condition, int seconds = 10)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!condition() && DateTime.UtcNow < end)
+            await Task.Delay(50);
+        Assert.True(condition());
+    }
+
     /// <summary>Runs a job from the start; the reset after it forgets the trips and flights it saved to My Trips and the watchlist.</summary>
     async Task RunAndForgetNewTripsAsync(Func<Task> job)
     {
@@ -54,20 +62,20 @@ public class TripsJobsTests(AppFixture app)
 
         var details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
         Assert.Equal("HXKALE", details.ConfirmationCode);
-        Assert.True(await AppFixture.UntilAsync(() => details.TripSegments.Count == 2));
+        await Until(() => details.TripSegments.Count == 2);
         Assert.Single(details.TripSegments[0].Flights);
         Assert.True(details.SelectedSegment!.TripDetailsDisplaySettings.HasManageTrip);
 
         await Navigation.PopToRootAsync();
         var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => trips.Trips.Any(t => t.ConfirmationCode == "HXKALE")));
+        await Until(() => trips.Trips.Any(t => t.ConfirmationCode == "HXKALE"));
         Assert.Contains("Keoni", trips.Trips.First(t => t.ConfirmationCode == "HXKALE").PassengersNames);
 
         await trips.Trips.First(t => t.ConfirmationCode == "HXKALE").DetailsCommand.ExecuteAsync(null);
         details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
         await details.RemoveTripCommand.ExecuteAsync(null);
         await AppFixture.WaitForAsync<TripsPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => trips.Trips.All(t => t.ConfirmationCode != "HXKALE")));
+        await Until(() => trips.Trips.All(t => t.ConfirmationCode != "HXKALE"));
     });
 
     [Fact]
@@ -76,7 +84,7 @@ public class TripsJobsTests(AppFixture app)
         var find = await FindTripAsync("NOPE00", "Kahale");
 
         // the trip list service answers null for an API error (404 included): the search's "unable to find your trip" message
-        Assert.True(await AppFixture.UntilAsync(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest));
+        await Until(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest);
         Assert.IsType<FindMyTripPageViewModel>(AppFixture.Shown!.BindingContext);
     });
 
@@ -112,7 +120,7 @@ public class TripsJobsTests(AppFixture app)
 
         await details.StandbyUpgradeListCommand.ExecuteAsync(null);
         var lists = await AppFixture.WaitForAsync<FlightDetailsStandbyUpgradePageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => lists.FlightDetailsUpgrade.HasLoaded));
+        await Until(() => lists.FlightDetailsUpgrade.HasLoaded);
         Assert.Contains(lists.FlightDetailsUpgrade.Passengers, p => p.Name.StartsWith("KAHALE"));
         await Navigation.CloseAsync();
 
@@ -121,7 +129,7 @@ public class TripsJobsTests(AppFixture app)
         await AppFixture.AnswerAlertAsync(true);
         await watch;
         await Navigation.PopToRootAsync();
-        Assert.True(await AppFixture.UntilAsync(() => status.Flights.Any(f => f.FlightId == result.FlightId)));
+        await Until(() => status.Flights.Any(f => f.FlightId == result.FlightId));
     });
 
     [Fact]
@@ -134,7 +142,7 @@ public class TripsJobsTests(AppFixture app)
         {
             var pick = route.SelectAirportCommand.ExecuteAsync(entry);
             var airports = await AppFixture.WaitForAsync<AirportWhereWeFlyPageViewModel>();
-            Assert.True(await AppFixture.UntilAsync(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code)));
+            await Until(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code));
             await airports.AirportSelectedCommand.ExecuteAsync(airports.AirportSearchListViewModel.Airports.First(a => a.Code == code));
             await pick;
         }
@@ -154,14 +162,14 @@ public class TripsJobsTests(AppFixture app)
         find.PassengerLastName = "Kahale";
         await find.SearchCommand.ExecuteAsync(null);
         var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => passengers.PassengerSelections.Count == 2));
+        await Until(() => passengers.PassengerSelections.Count == 2);
         foreach (var passenger in passengers.PassengerSelections)
             passenger.IsSelectedForCheckInProcess = true;
         await passengers.ContinueCommand.ExecuteAsync(null);
         await (await AppFixture.WaitForAsync<GuidelinesPageViewModel>()).ContinueCommand.ExecuteAsync(null);
         await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
         var map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2));
+        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
         var seatMap = map.SelectedDynamicSeatMapViewModel!;
         string SeatOf(string passengerId) => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passengerId).SelectedSeat?.Id ?? "";
 
@@ -178,9 +186,9 @@ public class TripsJobsTests(AppFixture app)
         Assert.Equal(before, SeatOf("HXKALE-P1"));
 
         Tap(free[0]);
-        Assert.True(await AppFixture.UntilAsync(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value));
+        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
         Tap(free[1]);
-        Assert.True(await AppFixture.UntilAsync(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value));
+        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
         await map.ContinueCommand.ExecuteAsync(null);
         await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
 
@@ -189,7 +197,7 @@ public class TripsJobsTests(AppFixture app)
         await Navigation.CloseAsync();
         await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null);
         map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
-        Assert.True(await AppFixture.UntilAsync(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2));
+        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
         seatMap = map.SelectedDynamicSeatMapViewModel!;
         Assert.Equal("seat-" + free[0].Attribute("id")!.Value, SeatOf("HXKALE-P1"));
         Assert.Equal("seat-" + free[1].Attribute("id")!.Value, SeatOf("HXKALE-P2"));
