@@ -98,6 +98,8 @@ public class TripsJobsTests(AppFixture app)
     {
         await app.System.OpenDeepLinkAsync(link.Replace("{tomorrow}", DateTime.UtcNow.AddDays(1).ToString("yyyyMMdd")));
 
+        // the link's trip is fetched before its screen opens; a link that fails validation leaves Home as it is
+        await Until(() => shown.IsInstanceOfType(AppFixture.Shown?.BindingContext));
         Assert.IsType(shown, AppFixture.Shown!.BindingContext);
         if (AppFixture.Shown.BindingContext is TripDetailsPageViewModel details)
             Assert.Equal("HXMAUI", details.ConfirmationCode);
