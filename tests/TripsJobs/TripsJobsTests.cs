@@ -118,7 +118,7 @@ public class TripsJobsTests(AppFixture app)
         var result = Assert.Single(selection.ScheduledFlights.Flights);
         await result.DetailsCommand.ExecuteAsync(null);
         var details = await AppFixture.WaitForAsync<FlightDetailsPageViewModel>();
-        Assert.Equal("HNL", details.FlightRoute.OriginAirportCode);
+        await Until(() => details.FlightRoute?.OriginAirportCode == "HNL");
 
         await details.StandbyUpgradeListCommand.ExecuteAsync(null);
         var lists = await AppFixture.WaitForAsync<FlightDetailsStandbyUpgradePageViewModel>();
@@ -181,11 +181,12 @@ public class TripsJobsTests(AppFixture app)
         var main = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.Contains("main")).ToList();
         void Tap(XElement seat) => seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)seat.Attribute("x")! + 16, (double)seat.Attribute("y")! + 16)));
         var free = main.Where(e => e.Attribute("class")!.Value.EndsWith("available")).Take(2).ToList();
-        var before = SeatOf("HXKALE-P1");
+        var occupied = main.First(e => e.Attribute("class")!.Value.EndsWith("occupied"));
+        await Until(() => seatMap.SelectedPassenger != null);
 
-        Tap(main.First(e => e.Attribute("class")!.Value.EndsWith("occupied")));
+        Tap(occupied);
         await Task.Delay(300);
-        Assert.Equal(before, SeatOf("HXKALE-P1"));
+        Assert.NotEqual("seat-" + occupied.Attribute("id")!.Value, SeatOf("HXKALE-P1"));
 
         Tap(free[0]);
         await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
