@@ -94,6 +94,14 @@ public static class Models
 
     public static Gender? GenderOf(string gender) => Enum.TryParse<Gender>(gender, true, out var g) ? g : null;
 
+    /// <summary>A traveller's age in whole years today, from the date of birth (yyyy-MM-dd); none without one.</summary>
+    public static int? AgeOf(string dateOfBirth)
+    {
+        if (!DateTime.TryParse(dateOfBirth, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var born)) return null;
+        var today = DateTime.UtcNow.Date;
+        return today.Year - born.Year - (born.Date > today.AddYears(born.Year - today.Year) ? 1 : 0);
+    }
+
     public static Trips.Trip Trip(TripState t, Store store, ICollection<string> includePassengerIds = null)
     {
         var passengers = t.Passengers.Where(p => includePassengerIds == null || includePassengerIds.Count == 0 || includePassengerIds.Contains(p.Id)).ToList();
@@ -103,7 +111,7 @@ public static class Models
             ConfirmationCode = t.ConfirmationCode,
             RecordLocators = new List<ResTrips.RecordLocatorItem> { new() { Company = store.Seed.Airline.Code, RecordLocator = t.ConfirmationCode } },
             GrandTotal = t.GrandTotal.ToString("0.00"),
-            IsGroupBooking = false,
+            IsGroupBooking = EntryRules.IsGroupBooking(t),
             IsPassTravel = false,
             IsHeldTrip = false,
             Flights = t.Segments.Select(s => Flight(s.Flight, store.Seed.Airline.Name)).ToList(),
@@ -113,6 +121,8 @@ public static class Models
                 ConfirmationCode = t.ConfirmationCode,
                 Name = new Name { FirstName = p.FirstName, LastName = p.LastName },
                 DateOfBirth = p.DateOfBirth,
+                Age = AgeOf(p.DateOfBirth),
+                IsWithInfant = false,
                 Gender = GenderOf(p.Gender),
                 LanmenoMilesNumber = p.LoyaltyNumber,
                 KnownTravelerNumber = p.KnownTravelerNumber,
@@ -128,6 +138,7 @@ public static class Models
                 Destination = s.Flight.Destination.Code,
                 Departure = Time(s.Flight.DepartureLocal, s.Flight.Origin.UtcOffset),
                 Arrival = Time(s.Flight.ArrivalLocal, s.Flight.Destination.UtcOffset),
+                ContactTracingRequired = store.ContactTracingRequired(s.Flight),
                 MarketType = s.Flight.International ? Trips.MarketType.International : s.Flight.Origin.State == s.Flight.Destination.State ? Trips.MarketType.Domestic : Trips.MarketType.Continental,
                 AreAllPassengersCheckedIn = s.PassengerSegments.All(ps => ps.CheckedIn),
                 CanAllPassengersCheckIn = store.CheckInOpen(s.Flight),
@@ -161,7 +172,7 @@ public static class Models
         GrandTotal = t.GrandTotal.ToString("0.00"),
         Currency = "USD",
         IsHABooking = true,
-        IsGroupBooking = false,
+        IsGroupBooking = EntryRules.IsGroupBooking(t),
         IsPassTravel = false,
         Passengers = t.Passengers.Select(p => new ResTrips.Passenger
         {

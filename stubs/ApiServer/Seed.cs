@@ -24,7 +24,10 @@ public sealed class Seed
 
 public sealed class AirlineSeed { public string Code { get; set; } = "HA"; public string Name { get; set; } = ""; }
 public sealed class AirportSeed { public string Code { get; set; } public string Name { get; set; } public string City { get; set; } public string CountryCode { get; set; } public string State { get; set; } public int UtcOffset { get; set; } public double Latitude { get; set; } public double Longitude { get; set; } }
-public sealed class CountrySeed { public string Code2 { get; set; } public string Code3 { get; set; } public string Name { get; set; } public string PhonePrefix { get; set; } }
+public sealed class CountrySeed { public string Code2 { get; set; } public string Code3 { get; set; } public string Name { get; set; } public string PhonePrefix { get; set; }
+    // What the country asks of travellers arriving on an international flight (EntryRules.cs): contact tracing; of foreign
+    // nationals, their country of residence and a visa, unless their nationality enters visa-free for their purpose of visit.
+    public bool ContactTracing { get; set; } public bool ResidenceRequired { get; set; } public List<string> VisaFree { get; set; } public List<string> VisaFreePurposes { get; set; } }
 public sealed class StateSeed { public string Code { get; set; } public string Name { get; set; } }
 public sealed class TaxSeed { public string Code { get; set; } public string Description { get; set; } }
 public sealed class ScheduleSeed { public string FlightNumber { get; set; } public string Origin { get; set; } public string Destination { get; set; } public string Departure { get; set; } public int Minutes { get; set; } public string Aircraft { get; set; } public decimal Fare { get; set; } }

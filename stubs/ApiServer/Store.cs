@@ -62,6 +62,7 @@ public sealed class PassengerState
     public string CountryOfResidence { get; set; }
     public string Nationality { get; set; }
     public bool ContactTracingGiven { get; set; }
+    public string PurposeOfVisit { get; set; }
 }
 
 public sealed class PassengerSegmentState

@@ -202,7 +202,7 @@ public class TripsJobsTests(AppFixture app)
         map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
         await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
         seatMap = map.SelectedDynamicSeatMapViewModel!;
-        Assert.Equal("seat-" + free[0].Attribute("id")!.Value, SeatOf("HXKALE-P1"));
-        Assert.Equal("seat-" + free[1].Attribute("id")!.Value, SeatOf("HXKALE-P2"));
+        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
+        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
     });
 }

@@ -60,6 +60,10 @@ public abstract class CollapsiblePageViewModel<T, R> : CollapsiblePageViewModel<
         // finishes.
         base.ViewDisappearing();
 
+        // A page that a modal page (an alert) comes to cover stays open below it: its result is still to come.
+        if (SyneRen.Services.Navigation.ShellNavigationService.IsPushingModal)
+            return;
+
         // Attempt to close the Result task source in case no result has been set
         if (Result is not null && !Result.Task.IsCompleted)
         {

@@ -129,8 +129,9 @@ public class AlertsService : IAlertsService
 
     public Task ShowUnableToCancelFareHoldAlert() => Alert(SomethingWentWrong, "CommonAlerts_CommonAlertsUnableToMakeRequest", Ok);
 
+    // The callers answer true for the first text (Yes, Continue, Sign out...) and false for the second.
     public Task<bool> DisplayDialog(string title, string message, string negativeText, string postiveText) =>
-        Show(title, message, postiveText, negativeText);
+        Show(title, message, negativeText, postiveText);
 
     public async Task DisplayAlert(string title, string message, string finalActionText) =>
         await Show(title, message, null, finalActionText);

@@ -76,6 +76,7 @@ public static class CheckinRoutes
                         // An emergency contact is asked for on international journeys; it may be declined.
                         if (ps.Passenger.EmergencyContactName == null)
                             missing.Add(new MissingDetail { DetailsCategory = "emergencyContact", IsOptional = !segment.Flight.International, DetailsChoices = new List<DetailsChoice> { new() { DetailsType = "contact", RegulatoryType = "emergencyContact", CanBeDeclined = true, RequiredDetailsFields = new List<string> { "name", "phoneNumber" } } } });
+                        missing.AddRange(store.EntryDetailsMissing(segment.Flight, ps.Passenger));
                         return new DcsPassenger { PassengerId = ps.Passenger.Id, StatusCleared = missing.All(m => m.IsOptional == true), MissingDetails = missing };
                     }).ToList()
                 });
@@ -98,6 +99,7 @@ public static class CheckinRoutes
                 {
                     p.CountryOfResidence = i.PersonalDetails?.CountryOfResidence ?? p.CountryOfResidence;
                     p.Nationality = i.PersonalDetails?.NationalityCode ?? p.Nationality;
+                    p.PurposeOfVisit = i.PersonalDetails?.PurposeOfVisit ?? p.PurposeOfVisit;
                 },
                 (id, error) => new Result { PassengerId = id, Error = error }, results => new PassportsResponse { Results = results }));
 
@@ -171,6 +173,11 @@ public static class CheckinRoutes
                 var passenger = segment.PassengerSegments.Select(ps => ps.Passenger).FirstOrDefault(p => p.Id == body.Passenger.PassengerId);
                 if (passenger == null) return Json.NotFound($"Passenger {body.Passenger.PassengerId}");
                 passenger.ContactTracingGiven = true;
+                // The traveller's stay and emergency contact given for contact tracing count as the journey's too.
+                if (!body.InTransit && body.DestinationAddress != null)
+                    passenger.DestinationAddress ??= new GALNONIX.Experience.Mobile.Core.Models.DcsPassengers.Address { AddressLine1 = body.DestinationAddress.AddressLine1, AddressLine2 = body.DestinationAddress.AddressLine2, CityName = body.DestinationAddress.CityName, StateCode = body.DestinationAddress.StateCode, ZipCode = body.DestinationAddress.ZipCode, CountryCode = body.DestinationAddress.CountryCode };
+                if (body.EmergencyContact is { Declined: false, Name: not null })
+                    (passenger.EmergencyContactName, passenger.EmergencyContactPhone) = (body.EmergencyContact.Name, body.EmergencyContact.PhoneNumber?.Number);
                 return Results.StatusCode(201);
             }
         });
@@ -216,6 +223,7 @@ public static class CheckinRoutes
                     PassengerSegmentInfo = trip.Segments.SelectMany(s => s.PassengerSegments).Where(ps => ps.Passenger == p).Select(ps => new PassengerSegmentInfo
                     {
                         PassengerSegmentId = ps.Id, ClassOfService = "Y", NumberOfCheckedInBags = ps.Bags,
+                        SpecialKeywords = p.ContactTracingGiven ? new List<string> { "ATTS" } : new List<string>(),
                         Contacts = p.EmergencyContactName == null ? new List<Contact>() : new List<Contact> { new() { Purpose = "EMERGENCY", Phone = new PhoneContact { AddresseeName = p.EmergencyContactName, Number = p.EmergencyContactPhone } } }
                     }).ToList()
                 });

@@ -9,6 +9,7 @@ using SyneRen.Services.CheckIn;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using InfantGender = SyneRen.Core.Models.CheckIn.InfantGender;
 
@@ -36,6 +37,7 @@ namespace SyneRen.PageModels.CheckIn
         {
             PrivacyNoticeCommand = new AsyncRelayCommand(PrivacyNotice);
             CloseCommand = new AsyncRelayCommand(Close);
+            AddLapInfantCommand = new AsyncRelayCommand(AddLapInfant, AddLapInfantCommandCanExecute);
         }           
 
         private async Task PrivacyNotice()
@@ -271,6 +273,41 @@ namespace SyneRen.PageModels.CheckIn
             }
             return true;
         }
+        /// <summary>
+        /// Puts the infant on the chosen adult's lap in the trip that the check-in holds, once its
+        /// birth date keeps it under two for the whole trip and the user confirms its name; the page
+        /// then closes.
+        /// </summary>
+        private async Task AddLapInfant()
+        {
+            var trip = checkInModel.TripInfo;
+            if (!ValidateLapInfantAge(SelectedBirthDate, trip))
+            {
+                await AlertsService.ShowAlertAsync(nameof(Strings.AddLapInfantPage_AddInfantErrorMessage), null,
+                    nameof(Strings.AddLapInfantPage_UnableToAddInfant), nameof(Strings.AddLapInfantPage_ClickToExitPopUp));
+                return;
+            }
+
+            var name = new Name { FirstName = FirstName.Trim(), MiddleName = MiddleName?.Trim(), LastName = LastName.Trim() };
+            if (!await AlertsService.ShowLapInfantConfirmationModal(FormattingService.FormatFullName(name)))
+            {
+                return;
+            }
+
+            var adult = trip.Passengers.First(p => p.Id == SelectedAdult.Id);
+            adult.Infant = new Infant
+            {
+                InfantName = name,
+                DateOfBirth = SelectedBirthDate.ToString("yyyy-MM-dd"),
+                Gender = SelectedGender.GenderCode,
+                PassengerAssociatedId = adult.Id
+            };
+            adult.IsWithInfant = true;
+            checkInModel.PassengersWithInfantConfirmed.Add(adult.Id);
+
+            await NavigationService.CloseAsync();
+        }
+
         /// <summary>
         /// Returns true only when the infant's second birthday falls after the local date of the
         /// last flight's departure.

@@ -154,6 +154,7 @@ namespace SyneRen.PageModels.CheckIn
                 // open and an error alert is shown.
                 var updatedTrip = await WrapTaskInBusyActivityIndicator(SavePassengerSelection());
 
+                Result.SetResult(updatedTrip);
                 await NavigationService.CloseAsync();
             }
             catch (ApiException ex)

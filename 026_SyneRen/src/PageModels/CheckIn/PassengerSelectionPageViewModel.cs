@@ -82,6 +82,7 @@ namespace SyneRen.PageModels.CheckIn
             ContinueCommand = new AsyncRelayCommand(ValidateAndContinue, commandCanExecute);
             MoreInfoCommand = new AsyncRelayCommand(MoreInfo);
             AddGuestCommand = new AsyncRelayCommand(AddGuestCommandExecute);
+            AddLapInfantCommand = new AsyncRelayCommand(AddLapInfantCommandExecute);
         }
 
         public ObservableCollection<PassengerSelectionViewModel> PassengerSelections

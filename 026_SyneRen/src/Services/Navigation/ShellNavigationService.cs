@@ -15,6 +15,11 @@ namespace SyneRen.Services.Navigation;
 /// </summary>
 public class ShellNavigationService : INavigationService
 {
+    /// <summary>
+    /// True while a modal page is being pushed over the shown page, which stays open below it.
+    /// </summary>
+    public static bool IsPushingModal { get; private set; }
+
     /// <summary> 
     /// Initializes a new instance of the <see cref="ShellNavigationService"/> class. 
     /// </summary> 
@@ -181,7 +186,14 @@ public class ShellNavigationService : INavigationService
             case NavigationType.Modal:
             case NavigationType.PopUp:
             case NavigationType.Pop:
-                await MainThread.InvokeOnMainThreadAsync(async () => await Shell.Current.Navigation.PushModalAsync(page));
+                await MainThread.InvokeOnMainThreadAsync(async () =>
+                {
+                    // Shell makes the page below disappear as the modal comes (before its stack shows it).
+                    Task push;
+                    try { IsPushingModal = true; push = Shell.Current.Navigation.PushModalAsync(page); }
+                    finally { IsPushingModal = false; }
+                    await push;
+                });
                 break;
             case NavigationType.PopAndPush:
                 // A popup still over the page (the confirmation that led here) closes before the push.
