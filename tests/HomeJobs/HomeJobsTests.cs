@@ -98,6 +98,33 @@ public class HomeJobsTests(AppFixture app)
     });
 
     [Fact]
+    public Task More_ShowsTheSignedInMember() => RunSignedInAsync(async () =>
+    {
+        await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
+
+        Navigation.ChangeTab("MorePageView");
+        Assert.True(await Until(() => Shell.Current.CurrentPage?.BindingContext is MorePageViewModel { IsSignedIn: true }));
+        var more = (MorePageViewModel)Shell.Current.CurrentPage!.BindingContext;
+        Assert.Equal("John Smith", more.Username);
+        Assert.Equal("798765432", more.LanmenoMiles);
+        Assert.True(await Until(() => more.MileageBalance?.Contains("152,300") == true));
+
+        await SignOutFromMoreAsync();
+    });
+
+    [Fact]
+    public Task Home_ShowsTheNextTripOfTheSignedInUser() => RunSignedInAsync(async () =>
+    {
+        await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
+
+        var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+        Assert.True(await Until(() => home.SavedTrip?.Model?.ConfirmationCode == "HXMAUI" && home.HasUpcomingTrip, 20));
+        Assert.Equal("LAX", home.Header.DestinationAirportCode);
+
+        await SignOutFromMoreAsync();
+    });
+
+    [Fact]
     public async Task SignIn_WithAWrongPassword_ShowsTheAppsMessage()
     {
         await app.ResetAsync();
