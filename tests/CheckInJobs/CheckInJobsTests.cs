@@ -53,13 +53,7 @@ public class CheckInJobsTests(AppFixture app)
             Assert.Equal(60m, bags.TotalBagFees);
             await RunAsync(() => bags.ContinueCommand!.ExecuteAsync(null));
 
-            var payment = await AppFixture.WaitForAsync<PaymentPageViewModel>();
-            Assert.Equal(60m, payment.PaymentCharges.Sum(c => c.Cost));
-            var card = payment.CreditCardInfo;
-            (card.FirstName, card.LastName, card.CardNumber, card.SecurityCode) = ("Leilani", "Kahale", "4111111111111111", "123");
-            (card.StreetAddress, card.City, card.StateProvinceEntry, card.PostalCode) = ("1 Kalakaua Ave", "Honolulu", "HI", "96815");
-            card.SelectedDate = DateTime.UtcNow.AddYears(2).ToString("MM/yy");
-            await RunAsync(() => payment.PayCommand.ExecuteAsync(null));
+            Assert.Equal(60m, await PayByCardAsync("Leilani", "Kahale"));
 
             var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             Assert.True(completion.HasBoardingPasses);

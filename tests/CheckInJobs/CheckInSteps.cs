@@ -47,6 +47,19 @@ static class CheckInSteps
         await RunAsync(() => search);
     }
 
+    /// <summary>The payment page: the traveller's card and its billing address, then Pay; returns the page's charges.</summary>
+    public static async Task<decimal> PayByCardAsync(string firstName, string lastName)
+    {
+        var payment = await AppFixture.WaitForAsync<PaymentPageViewModel>();
+        var charges = payment.PaymentCharges.Sum(c => c.Cost);
+        var card = payment.CreditCardInfo;
+        (card.FirstName, card.LastName, card.CardNumber, card.SecurityCode) = (firstName, lastName, "4111111111111111", "123");
+        (card.StreetAddress, card.City, card.StateProvinceEntry, card.PostalCode) = ("1 Kalakaua Ave", "Honolulu", "HI", "96815");
+        card.SelectedDate = DateTime.UtcNow.AddYears(2).ToString("MM/yy");
+        await RunAsync(() => payment.PayCommand.ExecuteAsync(null));
+        return charges;
+    }
+
     /// <summary>Runs a bound command to its end; an alert shown meanwhile is answered and fails the step with its text.</summary>
     public static async Task RunAsync(Func<Task> command, int seconds = 60)
     {

@@ -55,13 +55,7 @@ public class MilitaryBagsAndInfantTests(AppFixture app)
             }, 20);
             await RunAsync(() => bags.ContinueCommand!.ExecuteAsync(null));
 
-            var payment = await AppFixture.WaitForAsync<PaymentPageViewModel>();
-            Assert.Equal(30m, payment.PaymentCharges.Sum(c => c.Cost));
-            var card = payment.CreditCardInfo;
-            (card.FirstName, card.LastName, card.CardNumber, card.SecurityCode) = ("Kai", "Akana", "4111111111111111", "123");
-            (card.StreetAddress, card.City, card.StateProvinceEntry, card.PostalCode) = ("1 Kalakaua Ave", "Honolulu", "HI", "96815");
-            card.SelectedDate = DateTime.UtcNow.AddYears(2).ToString("MM/yy");
-            await RunAsync(() => payment.PayCommand.ExecuteAsync(null));
+            Assert.Equal(30m, await PayByCardAsync("Kai", "Akana"));
             Assert.True((await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>()).HasBoardingPasses);
         });
 
