@@ -1,13 +1,15 @@
 // The start: a stand-in for the Android system's part in starting the app. It creates MainApplication (as Android
 // creates the Application object and its managed peer) and calls its onCreate, creates MainActivity, attaches it to
 // the application and runs onCreate, onStart and onResume through the Android stand-in (Java.Interop.JniHost), then
-// hands the deep link given on the command line to onNewIntent as an ACTION_VIEW Intent. After each step it prints
-// what the app's Shell shows: the current route, the page and its page model with the model's state.
+// hands the deep link given on the command line to onNewIntent as an ACTION_VIEW Intent, each on the main thread (as
+// Android runs an app's lifecycle on its main Looper thread). After each step it prints what the app's Shell shows:
+// the current route, the page and its page model with the model's state.
 using System.Collections;
 using System.Reflection;
 using Android.Runtime;
 using Java.Interop;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
 using SyneRen;
 
 namespace AndroidHost;
@@ -18,10 +20,10 @@ public static class Program
 	{
 		var deepLink = args.FirstOrDefault ();
 		var host = AndroidSystem.Start ();
-		Print ("after start-up (onCreate, onStart, onResume)");
+		await AndroidDispatcher.Main.DispatchAsync (() => Print ("after start-up (onCreate, onStart, onResume)"));
 		if (!string.IsNullOrEmpty (deepLink)) {
 			await host.OpenDeepLinkAsync (deepLink);
-			Print ($"after the deep link {deepLink}");
+			await AndroidDispatcher.Main.DispatchAsync (() => Print ($"after the deep link {deepLink}"));
 		}
 		return 0;
 	}
@@ -47,9 +49,16 @@ public sealed class AndroidSystem
 
 	public MainActivity Activity { get; }
 
-	/// <summary>Creates the application and the launcher activity and runs the activity up to onResume; returns
-	/// once the Shell has settled.</summary>
+	/// <summary>Creates the application and the launcher activity and runs the activity up to onResume on the main
+	/// thread; returns once the Shell has settled.</summary>
 	public static AndroidSystem Start (TimeSpan? settle = null)
+	{
+		var system = AndroidDispatcher.Main.DispatchAsync (Create).GetAwaiter ().GetResult ();
+		system.SettleAsync (settle ?? TimeSpan.FromSeconds (15)).GetAwaiter ().GetResult ();
+		return system;
+	}
+
+	static AndroidSystem Create ()
 	{
 		// The Java Application object first, then its managed peer, as Android does for an [Application] class.
 		var applicationHandle = JniHost.NewObject (JniHost.JavaNameOf (typeof (MainApplication)));
@@ -63,9 +72,7 @@ public sealed class AndroidSystem
 		Call (activity, "onStart", "()V");
 		Call (activity, "onResume", "()V");
 
-		var system = new AndroidSystem (application, activity);
-		system.SettleAsync (settle ?? TimeSpan.FromSeconds (15)).GetAwaiter ().GetResult ();
-		return system;
+		return new AndroidSystem (application, activity);
 	}
 
 	/// <summary>A deep link opened from outside the app: Android hands the running (singleTop) activity an
@@ -73,7 +80,7 @@ public sealed class AndroidSystem
 	public async Task OpenDeepLinkAsync (string link, TimeSpan? settle = null)
 	{
 		var intent = new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (link));
-		Call (Activity, "onNewIntent", "(Landroid/content/Intent;)V", intent);
+		await AndroidDispatcher.Main.DispatchAsync (() => Call (Activity, "onNewIntent", "(Landroid/content/Intent;)V", intent));
 		await SettleAsync (settle ?? TimeSpan.FromSeconds (15));
 	}
 

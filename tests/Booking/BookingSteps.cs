@@ -10,7 +10,7 @@ using SyneRen.ViewModels.Booking;
 
 namespace SyneRen.Tests.Booking;
 
-/// <summary>What the user does on the booking screens, one step each (run off the test runner's context).</summary>
+/// <summary>What the user does on the booking screens, one step each (run on the app's main thread).</summary>
 static class BookingSteps
 {
     public static string Text(string key) => ServiceHelper.GetService<ILocalizationService>()!.GetString(key);

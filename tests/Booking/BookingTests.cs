@@ -164,7 +164,7 @@ public class BookingTests(AppFixture app)
         Assert.True(guest.NextCommand.CanExecute(null));
     });
 
-    Task Run(Func<Task> job) => Task.Run(async () =>
+    Task Run(Func<Task> job) => AppFixture.RunOnMainAsync(async () =>
     {
         await app.ResetAsync();
         await job();

@@ -16,7 +16,7 @@ static class CheckInSteps
         await app.ResetAsync();
         try
         {
-            await Task.Run(job);
+            await AppFixture.RunOnMainAsync(job);
         }
         finally
         {

@@ -69,7 +69,7 @@ public class HomeJobsTests(AppFixture app)
         await app.ResetAsync();
         try
         {
-            await Task.Run(job);
+            await AppFixture.RunOnMainAsync(job);
         }
         finally
         {
@@ -128,7 +128,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task SignIn_WithAWrongPassword_ShowsTheAppsMessage()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             var signIn = await SignInFromHomeAsync("leilani@example.com", "wrong-password");
 
@@ -143,7 +143,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task More_ListsItsItems_AndOpensAirportMaps()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             Navigation.ChangeTab("MorePageView");
             var more = await AppFixture.WaitForAsync<MorePageViewModel>();
@@ -175,7 +175,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task More_GetARide_OpensTheRideSite()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             Navigation.ChangeTab("MorePageView");
             var more = await AppFixture.WaitForAsync<MorePageViewModel>();
@@ -192,7 +192,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task NotificationSoftAsk_Allow_RecordsTheAnswer()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             // As Home asks where the platform shows the soft ask.
             var ask = Navigation.NavigateAsync<NotificationSoftAskPageViewModel, BoolWrapper, BoolWrapper>(new BoolWrapper(), SyneRen.Core.Models.Navigation.NavigationType.Modal);
@@ -212,7 +212,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task BiometrySoftAsk_Allow_AsksTheDeviceAndReturns()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             // As sign-in offers it after a typed sign-in.
             await Navigation.NavigateAsync<BiometrySoftAskPageViewModel, DeviceUser>(new DeviceUser { Username = "leilani@example.com", Password = "Aloha123!" });
@@ -232,7 +232,7 @@ public class HomeJobsTests(AppFixture app)
     public async Task CustomAlert_ShowsAndCloses()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             Navigation.ChangeTab("MorePageView");
             var more = await AppFixture.WaitForAsync<MorePageViewModel>();

@@ -21,7 +21,7 @@ public class PlatformServiceJobsTests(AppFixture app)
     public async Task An_api_reply_hands_its_headers_to_the_rate_limiting_sdk_that_the_start_initialized()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             var started = Assert.Single(JniHost.CallsTo(QuameRioClass, "initialize"), c => ReferenceEquals(c.Arguments[2], app.System.Activity)).Instance;
             int before = ValidationsOn(started).Length;
@@ -38,7 +38,7 @@ public class PlatformServiceJobsTests(AppFixture app)
     public async Task Adding_a_boarding_pass_answers_true_once_the_wallet_saved_it()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             using var links = new WalletLinks();
 
@@ -54,7 +54,7 @@ public class PlatformServiceJobsTests(AppFixture app)
     public async Task A_new_push_token_reaches_airship_and_the_chat()
     {
         await app.ResetAsync();
-        await Task.Run(() =>
+        await AppFixture.RunOnMainAsync(() =>
         {
             var service = new SyneRen.Droid.Services.LanmenoFirebaseMessagingService();
 
@@ -69,7 +69,7 @@ public class PlatformServiceJobsTests(AppFixture app)
     public async Task Allowing_push_notifications_registers_the_user_with_airship()
     {
         await app.ResetAsync();
-        await Task.Run(async () =>
+        await AppFixture.RunOnMainAsync(async () =>
         {
             var notifications = ServiceHelper.GetService<INotificationService>()!;
             var push = UAirship.Shared().PushManager;

@@ -1,5 +1,6 @@
 using AndroidHost;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.Trips;
@@ -20,13 +21,6 @@ public sealed class AppFixture : IAsyncLifetime
     {
         started ??= Task.Run(async () =>
         {
-            // MAUI's runtime XAML reader keeps one list of the XAML namespaces of the loaded assemblies and extends it
-            // when XAML meets an assembly it has not seen. On Android all XAML is read on the one main thread; here the
-            // page models' work runs on several threads, so every assembly of the app is loaded before it starts.
-            foreach (var file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
-            {
-                try { global::System.Reflection.Assembly.LoadFrom(file); } catch (BadImageFormatException) { }
-            }
             var server = await global::ApiServer.ApiServerHost.StartAsync("http://127.0.0.1:0");
             Environment.SetEnvironmentVariable("SYNEREN_Api__BaseAddress", server.ApiBaseAddress.ToString());
             return AndroidSystem.Start();
@@ -41,7 +35,7 @@ public sealed class AppFixture : IAsyncLifetime
 
     /// <summary>Back to the start's state: closes modals and pushed pages, signs the user out, forgets the trips in My
     /// Trips, the watched flights and the check-in cart, and selects the Home tab.</summary>
-    public Task ResetAsync() => Task.Run(async () =>
+    public Task ResetAsync() => RunOnMainAsync(async () =>
     {
         var navigation = ServiceHelper.GetService<INavigationService>()!;
         await navigation.PopToRootAsync();
@@ -50,10 +44,10 @@ public sealed class AppFixture : IAsyncLifetime
             await authentication.LogoutAsync();
         var trips = ServiceHelper.GetService<ITripListService>()!;
         foreach (var trip in (await trips.ResolveAllCachedAsync()).ToList())
-            await Forget(() => trips.RemoveAsync(trip));
+            await trips.RemoveAsync(trip);
         var watchlist = ServiceHelper.GetService<IWatchlistService>()!;
         foreach (var flight in (await watchlist.ResolveAllCachedAsync()).Where(f => f != null).ToList())
-            await Forget(() => watchlist.RemoveAsync(flight));
+            await watchlist.RemoveAsync(flight);
         // A paid check-in leaves its cart in memory, and the next check-in would go on with it.
         ((SyneRen.Services.CheckIn.DayOfTravelAncillariesService)ServiceHelper.GetService<SyneRen.Core.Interfaces.CheckIn.IDayOfTravelAncillariesService>()!).DeleteCartFromMemory();
         await System.SettleAsync(TimeSpan.FromSeconds(3));
@@ -65,12 +59,30 @@ public sealed class AppFixture : IAsyncLifetime
         await System.SettleAsync(TimeSpan.FromSeconds(5));
     });
 
-    /// <summary>Removes a saved trip or flight. The page models' work runs on several threads here (Android has one main
-    /// thread), so a list a page shows may be changing as the item goes; the item is gone from the service either way.</summary>
-    static async Task Forget(Func<Task> remove)
+    /// <summary>Runs a step of a test on the app's main thread, as Android runs the UI's events there: the step's awaits
+    /// come back to the main thread.</summary>
+    public static Task RunOnMainAsync(Func<Task> step) => AndroidDispatcher.Main.DispatchAsync(() => StepContext.Run(step));
+
+    public static Task RunOnMainAsync(Action step) => AndroidDispatcher.Main.DispatchAsync(() => StepContext.Run(step));
+
+    /// <summary>The steps' context on the main thread. Each message of a step runs under a context of its own, so what a
+    /// step awaits resumes it as a new message of the main thread's queue, as the user's next tap comes, never inside
+    /// the app's code that completed it (which then goes on first, e.g. to queue the close of its page).</summary>
+    sealed class StepContext : SynchronizationContext
     {
-        try { await remove(); }
-        catch (Exception e) when (e is ArgumentOutOfRangeException or InvalidOperationException) { }
+        public static T Run<T>(Func<T> step)
+        {
+            var main = Current;
+            SetSynchronizationContext(new StepContext());
+            try { return step(); }
+            finally { SetSynchronizationContext(main); }
+        }
+
+        public static void Run(Action step) => Run(() => { step(); return true; });
+
+        public override void Post(SendOrPostCallback d, object? state) => AndroidDispatcher.Main.Dispatch(() => Run(() => d(state)));
+
+        public override SynchronizationContext CreateCopy() => this;
     }
 
     /// <summary>Waits until the shown page's model is a <typeparamref name="T"/> and returns it.</summary>

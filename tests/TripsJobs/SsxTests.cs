@@ -25,7 +25,7 @@ public class SsxTests(AppFixture app)
         settings[ExchangeFlag] = "true";
         try
         {
-            await Task.Run(async () =>
+            await AppFixture.RunOnMainAsync(async () =>
             {
                 ServiceHelper.GetService<INavigationService>()!.ChangeTab("TripsPageView");
                 await (await AppFixture.WaitForAsync<TripsPageViewModel>()).FindTripCommand!.ExecuteAsync(null);

@@ -47,7 +47,7 @@ public class TripsJobsTests(AppFixture app)
         await app.ResetAsync();
         try
         {
-            await Task.Run(job);
+            await AppFixture.RunOnMainAsync(job);
         }
         finally
         {
