@@ -10,7 +10,7 @@ namespace SyneRen.Services.Content;
 /// document, loaded once and kept until ClearAirports; both the collections and the airport
 /// lookups read it. A failed load gives empty collections and is tried again on the next use.
 /// </summary>
-public class ContentCollectionService : ICollectionService, IAirportService
+public class ContentCollectionService : ICollectionService, IAirportService, IInitializingService
 {
     private readonly IContentService _contentService;
     private readonly ILogService _logService;
@@ -45,8 +45,11 @@ public class ContentCollectionService : ICollectionService, IAirportService
 
     public void ClearAirports() => _content = null;
 
-    // The synchronous collections wait for the load off the caller's thread, so a caller on the
-    // main thread can't deadlock on it.
+    /// <summary>Loads the content at the app's start (Home initializes it).</summary>
+    public Task Initialize() => LoadAsync();
+
+    // The synchronous collections wait for the load off the caller's thread, and the load never
+    // comes back to the main thread, so a caller on the main thread can't deadlock on it.
     private GALNONIX.Experience.Mobile.Core.Models.Content.Content? Content() =>
         _content ?? Task.Run(LoadAsync).GetAwaiter().GetResult();
 
@@ -57,10 +60,10 @@ public class ContentCollectionService : ICollectionService, IAirportService
             return _content;
         }
 
-        await _gate.WaitAsync();
+        await _gate.WaitAsync().ConfigureAwait(false);
         try
         {
-            _content ??= await _contentService.GetContentAsync();
+            _content ??= await _contentService.GetContentAsync().ConfigureAwait(false);
         }
         catch (Exception ex)
         {
