@@ -19,7 +19,7 @@ public class CheckInJobsTests(AppFixture app)
     // shown, its details opened and the pass added to the wallet.
     [Fact]
     public Task CheckingIn_WithPaidBags_GivesABoardingPass_ItsDetails_AndTheWallet()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXKALE", "Kahale");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
@@ -81,7 +81,7 @@ public class CheckInJobsTests(AppFixture app)
     // name), then checks her in.
     [Fact]
     public Task AnInternationalTrip_AsksForAValidPassport_TheStay_AndAnEmergencyContact_BeforeCheckingIn()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXTOKY", "Tanaka");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
@@ -126,7 +126,7 @@ public class CheckInJobsTests(AppFixture app)
     // HXMAUI flies in three days, before check-in opens: the app says so and goes back home.
     [Fact]
     public Task ATripNotYetOpenForCheckIn_IsRefused()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             var search = await StartSearchAsync("HXMAUI", "Smith");
             var alert = await AppFixture.AnswerAlertAsync(true);

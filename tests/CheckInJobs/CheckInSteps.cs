@@ -10,20 +10,6 @@ namespace SyneRen.Tests.CheckInJobs;
 /// <summary>What the user does on the way into check-in, and a command run that fails on an unexpected alert.</summary>
 static class CheckInSteps
 {
-    /// <summary>Runs a job from the start (Home); the reset after it forgets the trips its reservation search saved to My Trips.</summary>
-    public static async Task RunJobAsync(AppFixture app, Func<Task> job)
-    {
-        await app.ResetAsync();
-        try
-        {
-            await AppFixture.RunOnMainAsync(job);
-        }
-        finally
-        {
-            await app.ResetAsync();
-        }
-    }
-
     /// <summary>Home's check-in button, then the reservation search of the check-in page (its command is started, not awaited).</summary>
     public static async Task<Task> StartSearchAsync(string recordLocator, string lastName)
     {

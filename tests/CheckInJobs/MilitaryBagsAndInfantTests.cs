@@ -15,7 +15,7 @@ public class MilitaryBagsAndInfantTests(AppFixture app)
     // page asks to confirm), finds it kept when he opens the page again, then pays for a bag and is checked in.
     [Fact]
     public Task MilitaryOrders_AreSavedFromTheBagsPage_AndTheCheckInGoesOn()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXMILI", "Akana");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
@@ -63,7 +63,7 @@ public class MilitaryBagsAndInfantTests(AppFixture app)
     // that makes the child two before the flight is refused with the page's message. Then she is checked in.
     [Fact]
     public Task ALapInfant_IsAddedFromThePassengerSelection_AndTheCheckInGoesOn()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXLAPS", "Nakoa");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();

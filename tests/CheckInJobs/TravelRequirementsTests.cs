@@ -20,7 +20,7 @@ public class TravelRequirementsTests(AppFixture app)
     // (its burden and privacy act statements open from there), his passport, where he lives and why he visits, and is checked in.
     [Fact]
     public Task ArrivingInTheUs_AsksContactTracing_Residence_AndPurposeOfVisit_BeforeCheckingIn()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXSATO", "Sato");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
@@ -90,7 +90,7 @@ public class TravelRequirementsTests(AppFixture app)
     // so the app asks which one by date of birth. The check-in's FAQ opens from the same page.
     [Fact]
     public Task AGroupBookingGuest_IsAddedByName_AndDateOfBirthWhenTwoShareIt()
-        => RunJobAsync(app, async () =>
+        => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXOHAN", "Kealoha");
             var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();

@@ -63,22 +63,8 @@ public class HomeJobsTests(AppFixture app)
         return (more, confirmation);
     }
 
-    /// <summary>Runs a job that signs in; the reset after it signs the user out and forgets the trips the sign-in saved.</summary>
-    async Task RunSignedInAsync(Func<Task> job)
-    {
-        await app.ResetAsync();
-        try
-        {
-            await AppFixture.RunOnMainAsync(job);
-        }
-        finally
-        {
-            await app.ResetAsync();
-        }
-    }
-
     [Fact]
-    public Task SignIn_ShowsTheUserOnHomeAndMore_AndSignOutEndsIt() => RunSignedInAsync(async () =>
+    public Task SignIn_ShowsTheUserOnHomeAndMore_AndSignOutEndsIt() => app.RunJobAsync(async () =>
     {
         await SignInFromHomeAsync("leilani@example.com", "Aloha123!");
 
@@ -98,7 +84,7 @@ public class HomeJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task More_ShowsTheSignedInMember() => RunSignedInAsync(async () =>
+    public Task More_ShowsTheSignedInMember() => app.RunJobAsync(async () =>
     {
         await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
 
@@ -113,7 +99,7 @@ public class HomeJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task Home_ShowsTheNextTripOfTheSignedInUser() => RunSignedInAsync(async () =>
+    public Task Home_ShowsTheNextTripOfTheSignedInUser() => app.RunJobAsync(async () =>
     {
         await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
 

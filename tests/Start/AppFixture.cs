@@ -59,6 +59,21 @@ public sealed class AppFixture : IAsyncLifetime
         await System.SettleAsync(TimeSpan.FromSeconds(5));
     });
 
+    /// <summary>Runs a job from the start's state on the main thread; the reset after it leaves the start's state again
+    /// (signed out, no trips or flights it saved).</summary>
+    public async Task RunJobAsync(Func<Task> job)
+    {
+        await ResetAsync();
+        try
+        {
+            await RunOnMainAsync(job);
+        }
+        finally
+        {
+            await ResetAsync();
+        }
+    }
+
     /// <summary>Runs a step of a test on the app's main thread, as Android runs the UI's events there: the step's awaits
     /// come back to the main thread.</summary>
     public static Task RunOnMainAsync(Func<Task> step) => AndroidDispatcher.Main.DispatchAsync(() => StepContext.Run(step));

@@ -41,22 +41,8 @@ public class TripsJobsTests(AppFixture app)
         Assert.True(condition());
     }
 
-    /// <summary>Runs a job from the start; the reset after it forgets the trips and flights it saved to My Trips and the watchlist.</summary>
-    async Task RunAndForgetNewTripsAsync(Func<Task> job)
-    {
-        await app.ResetAsync();
-        try
-        {
-            await AppFixture.RunOnMainAsync(job);
-        }
-        finally
-        {
-            await app.ResetAsync();
-        }
-    }
-
     [Fact]
-    public Task FindMyTrip_OpensTripDetails_ListsItInMyTrips_AndRemoveTakesItOut() => RunAndForgetNewTripsAsync(async () =>
+    public Task FindMyTrip_OpensTripDetails_ListsItInMyTrips_AndRemoveTakesItOut() => app.RunJobAsync(async () =>
     {
         await FindTripAsync("HXKALE", "Kahale");
 
@@ -79,7 +65,7 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task FindMyTrip_WithARecordLocatorTheApiDoesNotKnow_ShowsTheMessageAndStays() => RunAndForgetNewTripsAsync(async () =>
+    public Task FindMyTrip_WithARecordLocatorTheApiDoesNotKnow_ShowsTheMessageAndStays() => app.RunJobAsync(async () =>
     {
         var find = await FindTripAsync("NOPE00", "Kahale");
 
@@ -94,7 +80,7 @@ public class TripsJobsTests(AppFixture app)
     [InlineData("https://links.carrier.example/checkin?pnr=HXKALE&lastName=Kahale", typeof(PassengerSelectionPageViewModel))]
     [InlineData("https://links.carrier.example/flightStatus?flightId=HA-0101-{tomorrow}-HNL-OGG", typeof(FlightDetailsPageViewModel))]
     [InlineData("carrierapp://trips?pnr=HXMAUI1&lastName=Smith", typeof(HomePageViewModel))]
-    public Task DeepLink_OpensTheScreenItsStateNames_OrNothingWhenItsParametersFailValidation(string link, Type shown) => RunAndForgetNewTripsAsync(async () =>
+    public Task DeepLink_OpensTheScreenItsStateNames_OrNothingWhenItsParametersFailValidation(string link, Type shown) => app.RunJobAsync(async () =>
     {
         await app.System.OpenDeepLinkAsync(link.Replace("{tomorrow}", DateTime.UtcNow.AddDays(1).ToString("yyyyMMdd")));
 
@@ -106,7 +92,7 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task FlightStatus_ByFlightNumber_ShowsDetails_UpgradeList_AndWatchesTheFlight() => RunAndForgetNewTripsAsync(async () =>
+    public Task FlightStatus_ByFlightNumber_ShowsDetails_UpgradeList_AndWatchesTheFlight() => app.RunJobAsync(async () =>
     {
         Navigation.ChangeTab("FlightStatusPageView");
         var status = await AppFixture.WaitForAsync<FlightStatusPageViewModel>();
@@ -135,7 +121,7 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task FlightStatus_ByRoute_ListsTheRoutesFlights() => RunAndForgetNewTripsAsync(async () =>
+    public Task FlightStatus_ByRoute_ListsTheRoutesFlights() => app.RunJobAsync(async () =>
     {
         Navigation.ChangeTab("FlightStatusPageView");
         var route = (await AppFixture.WaitForAsync<FlightStatusPageViewModel>()).FlightStatusRouteInput;
@@ -155,7 +141,7 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task Seats_TheSeatMapTakesFreeSeatsForThePassengers_NotAnOccupiedOne() => RunAndForgetNewTripsAsync(async () =>
+    public Task Seats_TheSeatMapTakesFreeSeatsForThePassengers_NotAnOccupiedOne() => app.RunJobAsync(async () =>
     {
         // from Home's check-in to HXKALE's seats, as the user goes
         ((ICommand)(await AppFixture.WaitForAsync<HomePageViewModel>()).CheckInCommand!).Execute(null);
