@@ -53,6 +53,7 @@ public static class MauiProgram
         RegisterAppServices(builder.Services);
         RegisterPlatformServices(builder.Services);
         RegisterGalralioServices(builder.Services, configuration, apiBaseAddress);
+        ModifyWebView();
 
         return builder.Build();
     }
@@ -92,6 +93,7 @@ public static class MauiProgram
     {
         services.AddSingleton(new Headers());
         services.AddSingleton<IRateLimitingService, RateLimitingService>();
+        services.AddSingleton<IQuameRioService>(sp => (IQuameRioService)sp.GetRequiredService<IRateLimitingService>());
         services.AddSingleton<ApiCacheService>(_ => new MonkeyCacheService(ConnectivityApplicationId));
 
         // Each HttpClient service gets its own HttpClient: disposing a service disposes its client.
@@ -228,6 +230,38 @@ public static class MauiProgram
         services.AddSingleton<SyneRen.IxriLix.Core.IAirportMapService, SyneRen.IxriLix.Android.AirportMapService>();
         services.AddSingleton<SyneRen.Alderio.GarvaNia.Core.Interfaces.IFraudProtectionService, SyneRen.Alderio.GarvaNia.Droid.FraudProtectionService>();
         services.AddSingleton<SyneRen.DorreVio.Interfaces.IGalralioNavigationService, SyneRen.Galralio.Android.GalralioNavigationService>();
+    }
+
+    /// <summary>
+    /// Android's side of AppShell.ModifyWebView: the exchange page's script reaches SsxWebView through the
+    /// JavaScript interface named as the page posts to, and the card partner's web view gets its client (which runs
+    /// OnCompletedCommand on the response address), its user agent and its page.
+    /// </summary>
+    private static void ModifyWebView()
+    {
+        // Prepended: the interface is there before the source loads, so the first page can already post to it.
+        Microsoft.Maui.Handlers.WebViewHandler.Mapper.PrependToMapping("SsxWebAppInterface", (handler, view) =>
+        {
+            if (view is SyneRen.Controls.SsxWebView ssxWebView && handler.PlatformView is global::Android.Webkit.WebView platformView)
+            {
+                platformView.AddJavascriptInterface(new SyneRen.Platforms.Android.SsxWebAppInterface(ssxWebView), "AppSsxWebviewMessageHandler");
+            }
+        });
+
+        Microsoft.Maui.Handlers.WebViewHandler.Mapper.AppendToMapping("WebViewModification", (handler, view) =>
+        {
+            if (view is SyneRen.Controls.BarclaysWebView barclaysWebView && handler.PlatformView is global::Android.Webkit.WebView platformView)
+            {
+                var source = (UrlWebViewSource)barclaysWebView.Source;
+                platformView.SetWebViewClient(new SyneRen.Platforms.Android.BarclaysWebViewClient(barclaysWebView, (Microsoft.Maui.Handlers.WebViewHandler)handler) { SourceUrl = source.Url });
+                if (!string.IsNullOrEmpty(barclaysWebView.UserAgentHeader))
+                {
+                    platformView.Settings.UserAgentString = barclaysWebView.UserAgentHeader;
+                }
+
+                platformView.LoadUrl(source.Url);
+            }
+        });
     }
 
     /// <summary>

@@ -60,6 +60,9 @@ public sealed class AndroidSystem
 
 	static AndroidSystem Create ()
 	{
+		// The Java code of the APK's libraries that the host has not got, given to the Android stand-in as Android loads it.
+		GalralioAndroid.GalralioActivityService.Register ();
+
 		// The Java Application object first, then its managed peer, as Android does for an [Application] class.
 		var applicationHandle = JniHost.NewObject (JniHost.JavaNameOf (typeof (MainApplication)));
 		var application = Java.Lang.Object.GetObject<MainApplication> (applicationHandle, JniHandleOwnership.DoNotTransfer)!;

@@ -1,6 +1,7 @@
 // Stand-in for Google Play services (Xamarin.GooglePlayServices.Pay): Android.Gms.Pay.Pay and IPayClient (Google
 // Wallet passes). The host's Google Wallet is available (status 0 = PayApiAvailabilityStatus.AVAILABLE) and accepts
-// the passes it is given: it answers the calling activity's onActivityResult with the request code and RESULT_OK,
+// the passes it is given: it answers the calling activity's onActivityResult with the request code and RESULT_OK
+// (a later message on the main thread, as Android delivers activity results),
 // through the Android stand-in, as the Wallet's save screen does when the user saves.
 using System;
 using System.Collections.Generic;
@@ -35,7 +36,7 @@ namespace Android.Gms.Pay
 			{
 				lock (Saved)
 					Saved.Add (pass);
-				System.Threading.Tasks.Task.Run (() =>
+				Microsoft.Maui.Dispatching.AndroidDispatcher.Main.Dispatch (() =>
 					JniHost.InvokeCallback (activity, "onActivityResult", "(IILandroid/content/Intent;)V", requestCode, (int) Android.App.Result.Ok, null));
 			}
 

@@ -11,7 +11,7 @@ namespace SyneRen.Tests.Booking;
 public class BookingTests(AppFixture app)
 {
     [Fact]
-    public async Task SearchFromTheBookTabShowsTheFlightsOfTheRouteAndDay() => await Run(async () =>
+    public async Task SearchFromTheBookTabShowsTheFlightsOfTheRouteAndDay() => await app.RunJobAsync(async () =>
     {
         var form = (await OpenBookTabAsync()).OneWaySearch;
         await PickAirportAsync(form, true, "HNL");
@@ -37,7 +37,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task ARecentSearchFillsTheSearchAgain() => await Run(async () =>
+    public async Task ARecentSearchFillsTheSearchAgain() => await app.RunJobAsync(async () =>
     {
         await SearchOneWayAsync("HNL", "LIH", 3, 1);
         await app.ResetAsync();
@@ -56,7 +56,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task BookingTwoGuestsByCardEndsOnTheConfirmationWithTheNewRecordLocator() => await Run(async () =>
+    public async Task BookingTwoGuestsByCardEndsOnTheConfirmationWithTheNewRecordLocator() => await app.RunJobAsync(async () =>
     {
         await ChooseFareAsync(await SearchOneWayAsync("HNL", "OGG", 2, 2), "MB");
         var review = await EnterGuestsAndContactAsync("Malia", "Kai");
@@ -73,7 +73,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task AGiftCardPaysTheBooking() => await Run(async () =>
+    public async Task AGiftCardPaysTheBooking() => await app.RunJobAsync(async () =>
     {
         await ChooseFareAsync(await SearchOneWayAsync("OGG", "HNL", 2, 1), "MB");
         var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia"));
@@ -93,7 +93,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task TheApprovedCardOfferOfTheWebViewPaysTheBooking() => await Run(async () =>
+    public async Task TheApprovedCardOfferOfTheWebViewPaysTheBooking() => await app.RunJobAsync(async () =>
     {
         await ChooseFareAsync(await SearchOneWayAsync("HNL", "KOA", 3, 1), "MB");
         var review = await EnterGuestsAndContactAsync("Malia");
@@ -104,7 +104,10 @@ public class BookingTests(AppFixture app)
         await AppFixture.AnswerAlertAsync(positive: true);
         await ShownAsync<BarclaysWebViewPageViewModel>();
         var webView = AppFixture.Shown!.FindByName<SyneRen.Controls.BarclaysWebView>("BarclaysWebView");
-        webView.OnCompletedCommand.Execute($"{SyneRen.Core.Constants.Barclays.ResponseUrl}?DECISION=APPROVED&TOKEN=4111110000001111&CARDEXP=20{DateTime.Today.AddYears(2):yy}12");
+        // As MAUI's renderer does when the page shows: the web view's handler, made with the app's context, gives it its Android WebView.
+        var platformView = (global::Android.Webkit.WebView)Microsoft.Maui.Platform.ElementExtensions.ToHandler(webView, Application.Current!.Handler!.MauiContext!).PlatformView!;
+        // The partner's page redirects to the response address: Android's WebView asks its client, which takes it.
+        Assert.True(platformView.NavigateFromPage($"{SyneRen.Core.Constants.Barclays.ResponseUrl}?DECISION=APPROVED&TOKEN=4111110000001111&CARDEXP=20{DateTime.Today.AddYears(2):yy}12"));
 
         var payment = await ShownAsync<BookingPaymentPageViewModel>();
         Assert.True(payment.IsVisibleBarclaysApprovedCreditCard);
@@ -120,7 +123,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task AReturnDateBeforeTheDepartureShowsItsMessageAndStays() => await Run(async () =>
+    public async Task AReturnDateBeforeTheDepartureShowsItsMessageAndStays() => await app.RunJobAsync(async () =>
     {
         var form = (await OpenBookTabAsync()).RoundTripSearch;
         await PickAirportAsync(form, true, "HNL");
@@ -142,7 +145,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task EmptyRequiredFieldsGoNoFurther() => await Run(async () =>
+    public async Task EmptyRequiredFieldsGoNoFurther() => await app.RunJobAsync(async () =>
     {
         // Children without an adult: the passenger counts show their message and can't be done.
         var form = (await OpenBookTabAsync()).OneWaySearch;
@@ -162,12 +165,5 @@ public class BookingTests(AppFixture app)
         Assert.False(guest.NextCommand.CanExecute(null));
         guest.LastName = "Akana";
         Assert.True(guest.NextCommand.CanExecute(null));
-    });
-
-    Task Run(Func<Task> job) => AppFixture.RunOnMainAsync(async () =>
-    {
-        await app.ResetAsync();
-        await job();
-        await app.ResetAsync();
     });
 }

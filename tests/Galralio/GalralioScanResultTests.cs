@@ -1,14 +1,28 @@
 using Android.Content;
+using Com.Syneren.Galralio.Android;
 using Java.Interop;
 using SyneRen.Tests.Start;
 
 namespace SyneRen.Tests.Galralio;
 
-// The scan activity is started by the Java side of openGalralioActivity (the binding hands it only the activity and
-// the token); its result comes back to MainActivity, which routes request code 58646 to the Galralio service.
+// The scan activity is started by the Java side of openGalralioActivity (stubs/GalralioAndroid, loaded when the app
+// starts) from the app's activity, for a result with request code 58646 and the token; its result comes back to
+// MainActivity, which routes request code 58646 to the Galralio service.
 [Collection("App")]
 public class GalralioScanResultTests(AppFixture app)
 {
+    [Fact]
+    public void OpenGalralioActivity_StartsScanActivityForResult58646WithToken()
+    {
+        new GalralioActivityService().OpenGalralioActivity(app.System.Activity, "token-scan-start");
+
+        var call = Assert.Single(JniHost.CallsTo("android/app/Activity", "startActivityForResult"),
+                                 c => (c.Arguments[0] as Intent)?.GetStringExtra("token") == "token-scan-start");
+        Assert.Equal("(Landroid/content/Intent;I)V", call.Signature);
+        Assert.Equal(58646, call.Arguments[1]);
+        Assert.Equal(app.System.Activity.Handle, call.Instance);
+    }
+
     [Fact]
     public void ScanResult_58646_DeliveredToMainActivity_ReachesJavaOnGalralioActivityResult()
     {

@@ -35,6 +35,24 @@ public class PlatformServiceJobsTests(AppFixture app)
     }
 
     [Fact]
+    public async Task A_check_in_request_of_the_rest_services_carries_the_headers_of_the_rate_limiting_sdk_that_the_start_initialized()
+    {
+        await app.ResetAsync();
+        await AppFixture.RunOnMainAsync(async () =>
+        {
+            var started = Assert.Single(JniHost.CallsTo(QuameRioClass, "initialize"), c => ReferenceEquals(c.Arguments[2], app.System.Activity)).Instance;
+            int before = JniHost.CallsTo(QuameRioClass, "generateRequestHeaders").Count;
+
+            var passengers = new List<GALNONIX.Experience.Mobile.Core.Models.Trips.FlightPassenger> { new() };
+            try { await ServiceHelper.GetService<ICheckInService>()!.GetPassengersByFlightInformationAsync(false, false, "HA", passengers, "101", $"{DateTime.Today.AddDays(1):yyyy-MM-dd}", "HNL"); }
+            catch (Exception) { }
+
+            Assert.Contains(JniHost.CallsTo(QuameRioClass, "generateRequestHeaders").Skip(before),
+                c => c.Instance == started && (c.Arguments[0] as string)?.EndsWith("/checkin") == true);
+        });
+    }
+
+    [Fact]
     public async Task Adding_a_boarding_pass_answers_true_once_the_wallet_saved_it()
     {
         await app.ResetAsync();

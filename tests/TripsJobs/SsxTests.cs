@@ -4,7 +4,6 @@ using SyneRen.Controls;
 using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.PageModels.MyTrips;
-using SyneRen.Platforms.Android;
 using SyneRen.Tests.Start;
 using Strings = SyneRen.Infrastructure.Strings;
 
@@ -65,17 +64,19 @@ public class SsxTests(AppFixture app)
     [Fact]
     public Task TheWebPagesMessage_KeepsTheExchangeResult_AndAnUnreadableOneShowsTheExchangeErrorAndCloses() => RunOnTheExchangePageAsync(async (ssx, manage) =>
     {
-        // what the page's script calls (postAppSsxWebviewMessage) with the exchange's outcome
-        var bridge = new SsxWebAppInterface(AppFixture.Shown!.FindByName<SsxWebView>("SsxWebView"));
+        // As MAUI's renderer does when the page shows: the web view's handler, made with the app's context, gives it its Android WebView.
+        var platformView = (global::Android.Webkit.WebView)Microsoft.Maui.Platform.ElementExtensions.ToHandler(AppFixture.Shown!.FindByName<SsxWebView>("SsxWebView"), Application.Current!.Handler!.MauiContext!).PlatformView!;
+        // what the page's script calls (window.AppSsxWebviewMessageHandler.postAppSsxWebviewMessage) with the exchange's outcome
+        void Post(string message) => platformView.InvokeFromScript("AppSsxWebviewMessageHandler", "postAppSsxWebviewMessage", message);
 
-        bridge.PostAppSsxWebviewMessage("{\"status\":\"Updated\",\"updatedTripId\":\"THXKALE\"}");
+        Post("{\"status\":\"Updated\",\"updatedTripId\":\"THXKALE\"}");
         var end = DateTime.UtcNow.AddSeconds(10);
         while (ssx.ExchangeResult == null && DateTime.UtcNow < end)
             await Task.Delay(50);
         Assert.Equal("Updated", ssx.ExchangeResult?.Status);
         Assert.Equal("THXKALE", ssx.ExchangeResult?.UpdatedTripId);
 
-        bridge.PostAppSsxWebviewMessage("");
+        Post("");
         var error = await AppFixture.AnswerAlertAsync();
         Assert.Equal(Strings.SsxWebViewPage_TripExchangeErrorMessage, error.Message);
         await manage;

@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): the in-memory Java side that every JNI call of the
 // bindings reaches. It keeps the Java objects (handle, class, fields set, managed peer), answers a
-// method call with its return type's default and records the call, and lets a test hand a call from
-// "Java" back to a managed override through the binding's connector. It is no JVM.
+// method call with its return type's default and records the call (running the body that a library's stand-in gave
+// that Java method with Implement), and lets a test hand a call from "Java" back to a managed override through the
+// binding's connector. It is no JVM.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +19,7 @@ namespace Java.Interop
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<IntPtr, (string ClassName, string Name, string Signature)> memberIds = new Dictionary<IntPtr, (string, string, string)> ();
 		static readonly List<JniCall> calls = new List<JniCall> ();
+		static readonly Dictionary<(string, string, string), Action<JniCall>> bodies = new Dictionary<(string, string, string), Action<JniCall>> ();
 		static long nextHandle = 0x1000;
 
 		/// <summary>The JNIEnv* handed to the n_* callbacks.</summary>
@@ -46,6 +48,13 @@ namespace Java.Interop
 
 		/// <summary>Creates a Java object of the given class, as Java code would (no managed peer).</summary>
 		public static IntPtr NewObject (string className) => Create (className, null).Handle;
+
+		/// <summary>Gives a method of a Java class whose Java code the host has not got (a library's .aar) a body: it
+		/// runs with the call each time that method's call reaches the table, after the call is recorded.</summary>
+		public static void Implement (string className, string name, string signature, Action<JniCall> body)
+		{
+			lock (gate) bodies [(className, name, signature)] = body;
+		}
 
 		/// <summary>Hands a call from Java to the managed peer of <paramref name="target"/>: finds the native
 		/// method registered for it (name + JNI signature), gets the delegate from the binding's connector
@@ -157,8 +166,13 @@ namespace Java.Interop
 			var values = new object?[types.Count];
 			for (int i = 0; i < types.Count; i++)
 				values [i] = args == null ? null : DecodeArgument (types [i], args [i]);
-			lock (gate)
-				calls.Add (new JniCall (className, name, signature, instance, values));
+			var call = new JniCall (className, name, signature, instance, values);
+			Action<JniCall>? body;
+			lock (gate) {
+				calls.Add (call);
+				bodies.TryGetValue ((className, name, signature), out body);
+			}
+			body?.Invoke (call);
 		}
 
 		internal static unsafe void Record (string encodedMember, string className, IntPtr instance, long* args)
