@@ -1,43 +1,14 @@
-using Android.Content;
 using Com.Galralio.Analytics;
 using Com.Galralio.Jvision.Jvmrzjava.Swig;
 using Com.Galralio.NV.Models;
-using Com.Syneren.Galralio.Android;
 using Java.Interop;
 
 namespace SyneRen.Tests.Galralio;
 
-// Calls of the Galralio binding parts (045, 047, 050, 051) reach the Android stand-in with the
-// Java name and signature of the binding.
+// Calls of the Galralio binding parts (047, 050, 051) reach the Android stand-in with the
+// Java name and signature of the binding (045's: GalralioScanResultTests, through the running app).
 public class GalralioBindingTests
 {
-    [Fact]
-    public void OpenGalralioActivity_ReachesJavaWithActivityAndToken()
-    {
-        var activity = new Android.App.Activity();
-        new GalralioActivityService().OpenGalralioActivity(activity, "token-045-open");
-
-        var call = Assert.Single(JniHost.CallsTo("com/syneren/galralio/android/GalralioActivityService", "openGalralioActivity"),
-                                 c => (string?)c.Arguments[1] == "token-045-open");
-        Assert.Equal("(Landroid/app/Activity;Ljava/lang/String;)V", call.Signature);
-        Assert.Same(activity, call.Arguments[0]);
-    }
-
-    [Fact]
-    public void OnGalralioActivityResult_HandsTheScanRequestCodeAndIntentToJava()
-    {
-        // 58646 is the request code MainActivity.OnActivityResult routes to the Galralio service.
-        var data = new Intent();
-        var result = new GalralioActivityService().OnGalralioActivityResult(58646, -1, data);
-
-        var call = Assert.Single(JniHost.CallsTo("com/syneren/galralio/android/GalralioActivityService", "onGalralioActivityResult"),
-                                 c => ReferenceEquals(c.Arguments[2], data));
-        Assert.Equal("(IILandroid/content/Intent;)Lcom/syneren/galralio/android/GalralioActivityResult;", call.Signature);
-        Assert.Equal(58646, call.Arguments[0]);
-        Assert.Equal(-1, call.Arguments[1]);
-        Assert.Null(result);
-    }
-
     [Fact]
     public void MobileEventsCustomAlert_ReachesJava()
     {

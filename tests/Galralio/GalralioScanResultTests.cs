@@ -16,6 +16,11 @@ public class GalralioScanResultTests(AppFixture app)
     {
         new GalralioActivityService().OpenGalralioActivity(app.System.Activity, "token-scan-start");
 
+        var open = Assert.Single(JniHost.CallsTo("com/syneren/galralio/android/GalralioActivityService", "openGalralioActivity"),
+                                 c => (string?)c.Arguments[1] == "token-scan-start");
+        Assert.Equal("(Landroid/app/Activity;Ljava/lang/String;)V", open.Signature);
+        Assert.Same(app.System.Activity, open.Arguments[0]);
+
         var call = Assert.Single(JniHost.CallsTo("android/app/Activity", "startActivityForResult"),
                                  c => (c.Arguments[0] as Intent)?.GetStringExtra("token") == "token-scan-start");
         Assert.Equal("(Landroid/content/Intent;I)V", call.Signature);
