@@ -1,6 +1,6 @@
 // Stand-in for MAUI's Android layer (Microsoft.Maui on net10.0-android): the Android part of WebViewHandler, which
 // the net10.0 MAUI has not got (its WebViewHandler makes no platform view). As MAUI's Android handler does, a web
-// view's handler makes a MauiWebView in the activity's context with JavaScript on and gives it a MauiWebViewClient;
+// view's handler makes an Android WebView in the activity's context with JavaScript on and gives it a MauiWebViewClient;
 // it is the handler's PlatformViewFactory from the start (an app that sets its own factory replaces it, as on Android).
 using System.Runtime.CompilerServices;
 using Microsoft.Maui.ApplicationModel;
@@ -22,7 +22,7 @@ namespace Microsoft.Maui.Handlers
 		static object CreatePlatformView (ViewHandler<IWebView, object> handler)
 		{
 			var webViewHandler = (WebViewHandler) handler;
-			var platformView = new MauiWebView (webViewHandler, AndroidPlatform.CurrentActivity ?? AndroidPlatform.AppContext);
+			var platformView = new Android.Webkit.WebView (AndroidPlatform.CurrentActivity ?? AndroidPlatform.AppContext);
 			platformView.Settings.JavaScriptEnabled = true;
 			platformView.SetWebViewClient (new MauiWebViewClient (webViewHandler));
 			return platformView;
