@@ -1,3 +1,4 @@
+using Foundation;
 using MobileProtect;
 using ObjCRuntime;
 
@@ -7,14 +8,19 @@ namespace SyneRen.Tests.iOSBindings;
 public class MobileProtectTests
 {
     [Fact]
-    public void SetUserIdentifier_is_sent_to_the_DTMobileProtect_class()
+    public void The_generated_classes_send_their_selectors_to_the_class_and_the_instances()
     {
         var before = Messaging.Sends.Count;
 
-        ApiDefinitionProxy.Create<DTMobileProtect>().SetUserIdentifier("user-1");
+        var configuration = new DTMobileProtectConfiguration(new NSDictionary());
+        DTMobileProtect.InitWithConfiguration(configuration);
+        DTMobileProtect.SetUserIdentifier("user-1");
+        var device = new DeviceCheck();
+        _ = device.IsDeviceSecure;
 
-        var sent = Messaging.Sends.Skip(before).Single(s => s.Selector == "setUserIdentifier:");
-        Assert.Equal(Class.GetHandle("DTMobileProtect"), (NativeHandle)sent.Receiver);
-        Assert.Equal("user-1", sent.StringArg(0));
+        var sent = Messaging.Sends.Skip(before).ToList();
+        Assert.Contains(sent, s => s.Selector == "initWithConfiguration:" && s.Receiver == Class.GetHandle("DTMobileProtect") && s.Values[0] == configuration);
+        Assert.Contains(sent, s => s.Selector == "setUserIdentifier:" && s.Receiver == Class.GetHandle("DTMobileProtect") && s.StringArg(0) == "user-1");
+        Assert.Contains(sent, s => s.Selector == "isDeviceSecure" && s.Receiver == device.Handle);
     }
 }
