@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): android.content.res.Resources (display metrics), bound as the bindings call it; calls
-// reach the stand-in's table (Java.Interop.JniHost).
+// reach the stand-in's table (Java.Interop.JniHost). getDisplayMetrics answers the resources' DisplayMetrics (field mMetrics),
+// made at the first read with the baseline density 1 (160 dpi: the host has no screen).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,8 +12,13 @@ namespace Android.Content.Res
 		public virtual unsafe Android.Util.DisplayMetrics? DisplayMetrics {
 			[Register ("getDisplayMetrics", "()Landroid/util/DisplayMetrics;", "")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getDisplayMetrics.()Landroid/util/DisplayMetrics;", this, null);
-				return global::Java.Lang.Object.GetObject<Android.Util.DisplayMetrics> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.InvokeVirtualObjectMethod ("getDisplayMetrics.()Landroid/util/DisplayMetrics;", this, null);
+				var fields = JniHost.Find (Handle)!.Fields;
+				if (!fields.TryGetValue ("mMetrics", out var metrics)) {
+					fields ["mMetrics"] = metrics = JniHost.NewObject ("android/util/DisplayMetrics");
+					JniHost.Find ((IntPtr) metrics!)!.Fields ["density"] = 1f;
+				}
+				return global::Java.Lang.Object.GetObject<Android.Util.DisplayMetrics> ((IntPtr) metrics!, JniHandleOwnership.DoNotTransfer);
 			}
 		}
 	}

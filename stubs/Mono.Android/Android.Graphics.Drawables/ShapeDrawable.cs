@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): android.graphics.drawable.ShapeDrawable, bound as the bindings call it; calls reach
-// the stand-in's table (Java.Interop.JniHost).
+// the stand-in's table (Java.Interop.JniHost). getPaint answers the drawable's own Paint (field mPaint), which Android makes
+// with the drawable: made at the first read here.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -34,8 +35,11 @@ namespace Android.Graphics.Drawables
 		public unsafe Android.Graphics.Paint? Paint {
 			[Register ("getPaint", "()Landroid/graphics/Paint;", "")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getPaint.()Landroid/graphics/Paint;", this, null);
-				return global::Java.Lang.Object.GetObject<Android.Graphics.Paint> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getPaint.()Landroid/graphics/Paint;", this, null);
+				var fields = JniHost.Find (Handle)!.Fields;
+				if (!fields.TryGetValue ("mPaint", out var paint))
+					fields ["mPaint"] = paint = JniHost.NewObject ("android/graphics/Paint");
+				return global::Java.Lang.Object.GetObject<Android.Graphics.Paint> ((IntPtr) paint!, JniHandleOwnership.DoNotTransfer);
 			}
 		}
 

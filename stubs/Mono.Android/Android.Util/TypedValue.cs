@@ -1,5 +1,5 @@
 // Stand-in for the Android host (Mono.Android): android.util.TypedValue, bound as the bindings call it; calls reach
-// the stand-in's table (Java.Interop.JniHost).
+// the stand-in's table (Java.Interop.JniHost). applyDimension converts pixels and dp (by the metrics' density) as Android does.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -28,7 +28,12 @@ namespace Android.Util
 			__args [0] = new JniArgumentValue ((int) unit);
 			__args [1] = new JniArgumentValue (value);
 			__args [2] = new JniArgumentValue (metrics == null ? IntPtr.Zero : ((global::Java.Lang.Object) metrics).Handle);
-			return _members.StaticMethods.InvokeSingleMethod ("applyDimension.(IFLandroid/util/DisplayMetrics;)F", __args);
+			var answer = _members.StaticMethods.InvokeSingleMethod ("applyDimension.(IFLandroid/util/DisplayMetrics;)F", __args);
+			return unit switch {
+				ComplexUnitType.Px => value,
+				ComplexUnitType.Dip => value * metrics!.Density,
+				_ => answer,
+			};
 		}
 	}
 }
