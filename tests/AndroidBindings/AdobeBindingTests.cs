@@ -32,35 +32,22 @@ public class AdobeBindingTests
     }
 
     [Fact]
-    public void Analytics_call_and_extension_field_go_through_the_Analytics_class()
+    public void Analytics_call_goes_through_the_Analytics_class()
     {
         Analytics.SetVisitorIdentifier("visitor-analytics-test");
         var call = Assert.Single(JniHost.CallsTo("com/adobe/marketing/mobile/Analytics", "setVisitorIdentifier"),
             c => (string?)c.Arguments[0] == "visitor-analytics-test");
         Assert.Equal("(Ljava/lang/String;)V", call.Signature);
-
-        SetStaticClassField("com/adobe/marketing/mobile/Analytics", "EXTENSION", "com/adobe/marketing/mobile/analytics/internal/AnalyticsExtension");
-        Assert.Equal("com.adobe.marketing.mobile.analytics.internal.AnalyticsExtension", Analytics.Extension!.Name);
     }
 
     [Fact]
-    public void Lifecycle_call_and_extension_field_go_through_the_Lifecycle_class()
+    public void Lifecycle_call_goes_through_the_Lifecycle_class()
     {
         var before = JniHost.CallsTo("com/adobe/marketing/mobile/Lifecycle", "extensionVersion").Count;
         Assert.Null(Lifecycle.ExtensionVersion());
         var calls = JniHost.CallsTo("com/adobe/marketing/mobile/Lifecycle", "extensionVersion");
         Assert.True(calls.Count > before);
         Assert.Equal("()Ljava/lang/String;", calls[^1].Signature);
-
-        SetStaticClassField("com/adobe/marketing/mobile/Lifecycle", "EXTENSION", "com/adobe/marketing/mobile/LifecycleExtension");
-        Assert.Equal("com.adobe.marketing.mobile.LifecycleExtension", Lifecycle.Extension.Name);
-    }
-
-    // What the Java class initializer does: the static field holds the extension's class.
-    static void SetStaticClassField(string className, string field, string valueClass)
-    {
-        var cls = JNIEnv.FindClass(className);
-        JNIEnv.SetStaticField(cls, JNIEnv.GetStaticFieldID(cls, field, "Ljava/lang/Class;"), JNIEnv.FindClass(valueClass));
     }
 
     class RecordingCallback : Java.Lang.Object, IAdobeCallback

@@ -116,6 +116,16 @@ public class PlatformServiceJobsTests(AppFixture app)
             c => c.Arguments[0] is Java.Lang.Object channel && created.Contains(channel.Handle));
     }
 
+    [Fact]
+    public void The_start_registers_the_adobe_extensions_that_its_list_names()
+    {
+        var call = Assert.Single(JniHost.CallsTo("com/adobe/marketing/mobile/MobileCore", "registerExtensions"),
+            c => c.Arguments[1]?.GetType().DeclaringType == typeof(MainActivity));
+
+        var registered = Assert.IsAssignableFrom<System.Collections.IEnumerable>(call.Arguments[0]).Cast<Java.Lang.Class>().Select(c => c.Name);
+        Assert.Equal(new[] { "Identity", "Lifecycle", "Signal", "Analytics" }.Select(n => "com.adobe.marketing.mobile." + n), registered);
+    }
+
     static JniCall[] ValidationsOn(IntPtr instance) =>
         JniHost.CallsTo(QuameRioClass, "validateResponseHeaders").Where(c => c.Instance == instance).ToArray();
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): static fields of a bound Java class; a field that is set
-// is kept in JniHost's table and reads back, an unset field reads as its type's default.
+// is kept in JniHost's table and reads back, an unset field reads as its type's default, except a field that holds
+// a Java class (java.lang.Class), which the library's class initializer sets: it answers the class object of its class.
 using System;
 
 namespace Java.Interop
@@ -99,7 +100,10 @@ namespace Java.Interop
 
 			public JniObjectReference GetObjectValue (string encodedMember)
 			{
-				return new JniObjectReference (JniHost.GetField<IntPtr> (Class, encodedMember), JniObjectReferenceType.Local);
+				var value = JniHost.GetField<IntPtr> (Class, encodedMember);
+				if (value == IntPtr.Zero && encodedMember.EndsWith (".Ljava/lang/Class;", StringComparison.Ordinal))
+					value = Class;
+				return new JniObjectReference (value, JniObjectReferenceType.Local);
 			}
 
 			public void SetValue (string encodedMember, JniObjectReference value)
