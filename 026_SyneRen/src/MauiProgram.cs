@@ -9,6 +9,7 @@ using GALNONIX.Payment.Mobile.Infrastructure.Services;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
+using Serilog;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.Adobe;
 using SyneRen.Core.Interfaces.BoardingPasses;
@@ -40,6 +41,9 @@ public static class MauiProgram
 
     public static MauiApp CreateMauiApp()
     {
+        // The app's log (Serilog's Log, which the app writes to everywhere) goes to the console: .NET for Android
+        // writes the console to the Android log; on this host it is the console that AndroidHost prints to.
+        Log.Logger = new LoggerConfiguration().WriteTo.Console().CreateLogger();
         var builder = MauiApp.CreateBuilder();
         builder
             .UseMauiApp<App>()

@@ -1,4 +1,5 @@
 using Microsoft.Maui.Controls;
+using SyneRen.Core.Interfaces.Common;
 using SyneRen.PageModels.Home;
 using SyneRen.Pages.Home;
 
@@ -16,5 +17,24 @@ public class StartTests(AppFixture app)
         Assert.Equal("//HomePageView", shell.CurrentState.Location.OriginalString);
         var page = Assert.IsType<HomePageView>(shell.CurrentPage);
         Assert.IsType<HomePageViewModel>(page.BindingContext);
+    }
+
+    [Fact]
+    public void AnErrorTheAppLogsIsWrittenToTheAndroidLog()
+    {
+        var console = Console.Out;
+        var androidLog = new StringWriter();
+        Console.SetOut(androidLog);
+        try
+        {
+            ServiceHelper.GetService<ILogService>()!.Error(new InvalidOperationException("seat map unavailable"), "Unable to load the seat map.");
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        Assert.Contains("ERR] Unable to load the seat map.", androidLog.ToString());
+        Assert.Contains("System.InvalidOperationException: seat map unavailable", androidLog.ToString());
     }
 }
