@@ -55,9 +55,16 @@ public static class Models
             Arrival = Time(f.ArrivalLocal, f.Destination.UtcOffset),
             OriginGate = Gate(f),
             OriginTerminal = "1",
-            DestinationTerminal = "1"
+            DestinationTerminal = "1",
+            FlightStatus = StatusOf(f)
         }
     };
+
+    /// <summary>A flight's live status by the clock: on time until it departs, in the air, then arrived.</summary>
+    public static GALNONIX.Experience.Mobile.Core.Models.Flights.FlightStatus StatusOf(FlightState f) =>
+        DateTime.UtcNow < f.DepartureUtc ? GALNONIX.Experience.Mobile.Core.Models.Flights.FlightStatus.OnTime
+        : DateTime.UtcNow < f.ArrivalUtc ? GALNONIX.Experience.Mobile.Core.Models.Flights.FlightStatus.InAir
+        : GALNONIX.Experience.Mobile.Core.Models.Flights.FlightStatus.Arrived;
 
     public static V2.Flight FlightV2(FlightState f, Store store)
     {

@@ -20,6 +20,7 @@ public sealed class Seed
     public List<GiftCardSeed> GiftCards { get; set; } = new();
     public List<decimal> BagPrices { get; set; } = new();
     public SeatPriceSeed SeatPrices { get; set; } = new();
+    public List<GALNONIX.Experience.Mobile.Core.Models.Content.BannerImage> HomePageBanners { get; set; } = new();
 }
 
 public sealed class AirlineSeed { public string Code { get; set; } = "HA"; public string Name { get; set; } = ""; }

@@ -1,5 +1,5 @@
-// Stand-in for the Plugin.Fingerprint package: CrossFingerprint, the entry point of the biometric prompt. A plain
-// stand-in for device security: the host has no biometric sensor, so authentication is reported as not available.
+// Stand-in for the Plugin.Fingerprint package: CrossFingerprint, the entry point of the biometric prompt, on a device
+// with an enrolled fingerprint (FingerprintImplementation).
 using System;
 using Plugin.Fingerprint.Abstractions;
 

@@ -12,7 +12,7 @@ namespace SyneRen.Tests.CheckInJobs;
 [Collection("App")]
 public class CheckInJobsTests(AppFixture app)
 {
-    static List<string> WalletSaves => (List<string>)typeof(Android.Gms.Pay.Pay).GetNestedType("PayClient", System.Reflection.BindingFlags.NonPublic)!
+    internal static List<string> WalletSaves => (List<string>)typeof(Android.Gms.Pay.Pay).GetNestedType("PayClient", System.Reflection.BindingFlags.NonPublic)!
         .GetField("Saved")!.GetValue(null)!;
 
     // HXKALE flies HA101 tomorrow: Leilani is checked in with a paid bag and golf bag, then her pass is

@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.Input;
 using Java.Interop;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -15,6 +16,7 @@ using SyneRen.Services.Trips;
 using SyneRen.Tests.Start;
 using SyneRen.Views.Home;
 using Strings = SyneRen.Infrastructure.Strings;
+using TripStatus = SyneRen.Core.Models.Trips.TripStatus;
 
 namespace SyneRen.Tests.HomeJobs;
 
@@ -32,34 +34,51 @@ public class HomeJobsTests(AppFixture app)
         return condition();
     }
 
-    /// <summary>Home's sign-in button opens the sign-in page; the user types the credentials and signs in.</summary>
-    static async Task<SignInPageViewModel> SignInFromHomeAsync(string username, string password)
+    static IEnumerable<IVisualTreeElement> OnScreen => ((IVisualTreeElement)AppFixture.Shown!).GetVisualTreeDescendants();
+
+    /// <summary>Home's sign-in button opens the sign-in page; the user types the credentials into its entries and taps
+    /// Sign in.</summary>
+    static async Task<SignInPageViewModel> TypeSignInAsync(string username, string password)
     {
         var home = await AppFixture.WaitForAsync<HomePageViewModel>();
         await home.SignInPageCommand!.ExecuteAsync(null);
         var signIn = await AppFixture.WaitForAsync<SignInPageViewModel>();
-        signIn.SignInViewModel.MellaNexEntry = username;
-        signIn.SignInViewModel.PasswordEntry = password;
-        await signIn.SignInViewModel.SignInCommand!.ExecuteAsync(null);
+        OnScreen.OfType<Entry>().Single(e => e.AutomationId == "lanmenoMilesEntry").Text = username;
+        OnScreen.OfType<Entry>().Single(e => e.AutomationId == "passwordEntry").Text = password;
+        var button = OnScreen.OfType<Button>().Single(b => b.AutomationId == "SignInButton");
+        Assert.True(button.Command.CanExecute(null));
+        await ((IAsyncRelayCommand)button.Command).ExecuteAsync(null);
         return signIn;
     }
 
-    /// <summary>More's sign-out button, confirmed in the app's alert; returns the More page model and the alert.</summary>
-    static async Task<(MorePageViewModel More, CustomAlertPageViewModel Confirmation)> SignOutFromMoreAsync()
+    /// <summary>A typed sign-in from Home; the device has an enrolled fingerprint, so the app then offers biometric
+    /// sign-in, which the user declines or allows, and Home shows again.</summary>
+    static async Task SignInFromHomeAsync(string username, string password, bool allowBiometrics = false)
+    {
+        await TypeSignInAsync(username, password);
+        var softAsk = await AppFixture.WaitForAsync<BiometrySoftAskPageViewModel>();
+        (allowBiometrics ? softAsk.AllowCommand : softAsk.NotNowCommand).Execute(null);
+        await AppFixture.WaitForAsync<HomePageViewModel>();
+    }
+
+    /// <summary>More, signed in.</summary>
+    static async Task<MorePageViewModel> OpenMoreAsync()
     {
         Navigation.ChangeTab("MorePageView");
         Assert.True(await Until(() => Shell.Current.CurrentPage?.BindingContext is MorePageViewModel { IsSignedIn: true }));
-        var more = (MorePageViewModel)Shell.Current.CurrentPage!.BindingContext;
-        // More offers biometric sign-in to a signed-in user (its switch's Toggled runs the command); the host has no
-        // sensor, so it asks to open the settings.
-        if (await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel, 2))
-            await AppFixture.AnswerAlertAsync(false);
+        return (MorePageViewModel)Shell.Current.CurrentPage!.BindingContext;
+    }
+
+    /// <summary>More's sign-out button, confirmed in the app's alert (the only one that shows); returns the More page
+    /// model and the alert.</summary>
+    static async Task<(MorePageViewModel More, CustomAlertPageViewModel Confirmation)> SignOutFromMoreAsync()
+    {
+        var more = await OpenMoreAsync();
+        Assert.False(await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel, 2));
         var signOut = more.SignOutPageCommand.ExecuteAsync(null);
         var confirmation = await AppFixture.AnswerAlertAsync(true);
         await signOut;
-        // The biometric setting changes with the sign-out, and More asks again.
-        if (await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel alert && alert != confirmation, 2))
-            await AppFixture.AnswerAlertAsync(false);
+        Assert.False(await Until(() => AppFixture.Shown?.BindingContext is CustomAlertPageViewModel, 2));
         return (more, confirmation);
     }
 
@@ -84,19 +103,124 @@ public class HomeJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task More_ShowsTheSignedInMember() => app.RunJobAsync(async () =>
+    public Task More_ShowsTheSignedInMember_AndCopiesTheMemberNumber() => app.RunJobAsync(async () =>
     {
         await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
 
-        Navigation.ChangeTab("MorePageView");
-        Assert.True(await Until(() => Shell.Current.CurrentPage?.BindingContext is MorePageViewModel { IsSignedIn: true }));
-        var more = (MorePageViewModel)Shell.Current.CurrentPage!.BindingContext;
+        var more = await OpenMoreAsync();
         Assert.Equal("John Smith", more.Username);
         Assert.Equal("798765432", more.LanmenoMiles);
         Assert.True(await Until(() => more.MileageBalance?.Contains("152,300") == true));
+        Assert.Contains(OnScreen.OfType<Label>(), l => l.Text == Strings.Common_MembershipLevelPlatinum);
+
+        // A tap on the member number copies it.
+        var number = OnScreen.OfType<Label>().Single(l => l.Text == "798765432").GestureRecognizers.OfType<TapGestureRecognizer>().Single().Command;
+        Assert.True(number.CanExecute(null));
+        await ((IAsyncRelayCommand)number).ExecuteAsync(null);
+        Assert.Equal("798765432", await Microsoft.Maui.ApplicationModel.DataTransfer.Clipboard.Default.GetTextAsync());
+        Assert.Equal(Strings.MorePage_CopiedToClipboardText, ((Label)OnScreen.OfType<ContentView>().Single(v => v.StyleId == "snackbarView").Content).Text);
 
         await SignOutFromMoreAsync();
     });
+
+    [Fact]
+    public async Task More_AddsTheMembersLoyaltyPassToTheWallet_WhileSignedIn()
+    {
+        var settings = ServiceHelper.GetService<Microsoft.Extensions.Configuration.IConfiguration>()!;
+        settings["FeatureFlags:mobile-wallet-loyalty-passes-enabled"] = "true";
+        try
+        {
+            await app.RunJobAsync(async () =>
+            {
+                await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
+                var more = await OpenMoreAsync();
+                ImageButton Wallet() => OnScreen.OfType<ImageButton>().Single(b => b.Command == more.AddWalletLoyaltyPassCommand);
+                Assert.True(await Until(() => Wallet().IsVisible));
+
+                var saved = CheckInJobs.CheckInJobsTests.WalletSaves.Count;
+                await ((IAsyncRelayCommand)Wallet().Command).ExecuteAsync(null);
+                var pass = System.Text.Json.Nodes.JsonNode.Parse(Microsoft.IdentityModel.Tokens.Base64UrlEncoder.Decode(
+                    Assert.Single(CheckInJobs.CheckInJobsTests.WalletSaves.Skip(saved)).Split('.')[1]))!["payload"]!["loyaltyObjects"]![0]!;
+                Assert.Equal("John Smith", (string?)pass["accountName"]);
+                Assert.Equal("798765432", (string?)pass["accountId"]);
+                Assert.Equal("Platinum", (string?)pass["tier"]);
+                Assert.Equal(152300, (int?)pass["loyaltyPoints"]!["balance"]!["int"]);
+
+                await SignOutFromMoreAsync();
+                Assert.False(Wallet().IsVisible);
+            });
+        }
+        finally
+        {
+            settings["FeatureFlags:mobile-wallet-loyalty-passes-enabled"] = null;
+        }
+    }
+
+    [Fact]
+    public Task More_AllowBiometricSignIn_RunsOnTheUsersToggleOnly() => app.RunJobAsync(async () =>
+    {
+        Navigation.ChangeTab("MorePageView");
+        var more = await AppFixture.WaitForAsync<MorePageViewModel>();
+        var ran = more.AllowAuthenticationCommand.ExecutionTask;
+        Navigation.ChangeTab("HomePageView");
+        await SignInFromHomeAsync("leilani@example.com", "Aloha123!");
+
+        // More shows the switch set, as the page model has it, and asks nothing.
+        await OpenMoreAsync();
+        var allow = OnScreen.OfType<Switch>().Single(s => ((Grid)s.Parent).Children.OfType<Label>().Any(l => l.Text == Strings.MorePage_MoreAllowAuthentication));
+        Assert.True(await Until(() => allow.IsToggled));
+        Assert.Same(ran, more.AllowAuthenticationCommand.ExecutionTask);
+
+        allow.IsToggled = false;
+        Assert.NotSame(ran, ran = more.AllowAuthenticationCommand.ExecutionTask);
+
+        await SignOutFromMoreAsync();
+        Assert.Same(ran, more.AllowAuthenticationCommand.ExecutionTask);
+    });
+
+    [Fact]
+    public Task BiometricSignIn_OnceAllowed_SignsTheMemberInWithTheFingerprint() => app.RunJobAsync(async () =>
+    {
+        await SignInFromHomeAsync("leilani@example.com", "Aloha123!", allowBiometrics: true);
+        var device = ServiceHelper.GetService<IDeviceAuthenticationService>()!;
+        Assert.True(await device.HasDeviceUserSaved());
+        await SignOutFromMoreAsync();
+
+        // The sign-in page offers the saved member's biometric sign-in at once; the enrolled finger answers.
+        Navigation.ChangeTab("HomePageView");
+        var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+        await home.SignInPageCommand!.ExecuteAsync(null);
+        Assert.True(await Until(() => AppFixture.Shown?.BindingContext == home && home.IsSignedIn));
+        Assert.Contains("Leilani", home.DisplayUsername);
+    });
+
+    [Fact]
+    public Task Home_OffersCheckIn_OnTheCardOfATripOpenForIt() => app.RunJobAsync(async () =>
+    {
+        await SignInFromHomeAsync("mele.kainoa@example.com", "Kainoa789!");
+
+        var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+        Assert.True(await Until(() => home.SavedTrip?.Model?.ConfirmationCode == "HXMELE" && home.SavedTrip.TripCardDisplayType == TripStatus.CheckIn, 20));
+        Assert.True(home.SavedTrip!.HasTwoButtons);
+
+        await home.SavedTrip.SecondaryCommand.ExecuteAsync(null);
+        var passengers = await AppFixture.WaitForAsync<SyneRen.PageModels.CheckIn.PassengerSelectionPageViewModel>(20);
+        Assert.Equal("Mele", Assert.Single(passengers.PassengerSelections).Model.Name.FirstName);
+    });
+
+    [Fact]
+    public async Task Home_ShowsTheContentsBanners()
+    {
+        await app.ResetAsync();
+        await AppFixture.RunOnMainAsync(async () =>
+        {
+            var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+            Assert.True(await Until(() => home.BannerImages?.Count == 2));
+            var images = OnScreen.OfType<Image>().Select(i => (i.Source as UriImageSource)?.Uri?.ToString()).ToList();
+            Assert.Contains("https://www.airline.example/content/banners/island-hopper.jpg", images);
+            Assert.Contains("https://www.airline.example/content/banners/lanmenomiles-card.jpg", images);
+        });
+    }
 
     [Fact]
     public Task Home_ShowsTheNextTripOfTheSignedInUser() => app.RunJobAsync(async () =>
@@ -116,7 +240,7 @@ public class HomeJobsTests(AppFixture app)
         await app.ResetAsync();
         await AppFixture.RunOnMainAsync(async () =>
         {
-            var signIn = await SignInFromHomeAsync("leilani@example.com", "wrong-password");
+            var signIn = await TypeSignInAsync("leilani@example.com", "wrong-password");
 
             Assert.Equal(Strings.SignInPage_MyAccountSignInOutFailedLogin, signIn.SignInViewModel.ErrorMessage);
             Assert.Same(signIn, AppFixture.Shown?.BindingContext);
@@ -191,26 +315,6 @@ public class HomeJobsTests(AppFixture app)
             Assert.EndsWith("push notification opt in", notifications.AllowingPageName);
             Assert.True(AirshipDotNet.Airship.Instance.UserNotificationsEnabled);
             Assert.IsType<HomePageViewModel>(AppFixture.Shown?.BindingContext);
-        });
-    }
-
-    [Fact]
-    public async Task BiometrySoftAsk_Allow_AsksTheDeviceAndReturns()
-    {
-        await app.ResetAsync();
-        await AppFixture.RunOnMainAsync(async () =>
-        {
-            // As sign-in offers it after a typed sign-in.
-            await Navigation.NavigateAsync<BiometrySoftAskPageViewModel, DeviceUser>(new DeviceUser { Username = "leilani@example.com", Password = "Aloha123!" });
-            var softAsk = await AppFixture.WaitForAsync<BiometrySoftAskPageViewModel>();
-            await Until(() => softAsk.PermissionTitle != null);
-            Assert.Equal(Strings.FaceIdSoftAsk_Title, softAsk.PermissionTitle);
-
-            softAsk.AllowCommand.Execute(null);
-
-            Assert.True(await Until(() => AppFixture.Shown?.BindingContext is HomePageViewModel));
-            // The host's device has no biometric sensor: the prompt fails, so no device user is kept.
-            Assert.False(await ServiceHelper.GetService<IDeviceAuthenticationService>()!.HasDeviceUserSaved());
         });
     }
 

@@ -33,8 +33,8 @@ public sealed class AppFixture : IAsyncLifetime
     /// <summary>The page the user sees: the top modal page, else the Shell's current page.</summary>
     public static Page? Shown => Shell.Current.Navigation.ModalStack.LastOrDefault() ?? Shell.Current.CurrentPage;
 
-    /// <summary>Back to the start's state: closes modals and pushed pages, signs the user out, forgets the trips in My
-    /// Trips, the watched flights and the check-in cart, and selects the Home tab.</summary>
+    /// <summary>Back to the start's state: closes modals and pushed pages, signs the user out, forgets the device user
+    /// saved for biometric sign-in, the trips in My Trips, the watched flights and the check-in cart, and selects the Home tab.</summary>
     public Task ResetAsync() => RunOnMainAsync(async () =>
     {
         var navigation = ServiceHelper.GetService<INavigationService>()!;
@@ -42,6 +42,7 @@ public sealed class AppFixture : IAsyncLifetime
         var authentication = ServiceHelper.GetService<IAuthenticationService>()!;
         if (authentication.IsSignedIn())
             await authentication.LogoutAsync();
+        ServiceHelper.GetService<SyneRen.Core.Interfaces.Platform.IDeviceAuthenticationService>()!.RemoveDeviceUser();
         var trips = ServiceHelper.GetService<ITripListService>()!;
         foreach (var trip in (await trips.ResolveAllCachedAsync()).ToList())
             await trips.RemoveAsync(trip);

@@ -275,19 +275,23 @@ public static class CheckinRoutes
         {
             var body = await Json.ReadAsync<Loyalty.WalletLoyaltyPassRequest>(request);
             if (body?.Payload == null) return Json.BadRequest("payload must be given.");
-            var link = WalletLink(request, "loyalty-" + Guid.NewGuid().ToString("N")[..8]);
+            // The pass is the member's whose number the payload names: name, number, tier and miles as the server keeps them.
+            var member = store.Seed.Users.FirstOrDefault(u => u.LoyaltyNumber != null && u.LoyaltyNumber == body.Payload.Fields?.MemberId?.Value);
+            if (member == null) return Json.NotFound($"Member {body.Payload.Fields?.MemberId?.Value}");
+            var link = WalletLink(request, "loyalty-" + member.LoyaltyNumber, new { loyaltyObjects = new[] { new { id = "loyalty-" + member.LoyaltyNumber, accountName = $"{member.FirstName} {member.LastName}", accountId = member.LoyaltyNumber,
+                tier = member.Tier, loyaltyPoints = new { label = "Miles", balance = new { @int = member.Miles } } } } });
             return Json.Ok(new Loyalty.WalletLoyaltyPassResponse { AdaptiveLinkId = link.AdaptiveLinkId, AdaptiveLinkExternalId = link.AdaptiveLinkExternalId, Url = link.Url, IosUrl = link.IosUrl, AndroidUrl = link.AndroidUrl });
         });
 
         // A wallet link leads, as the pass service's links do, to the wallet's save page: the link answers a
-        // redirect whose continue address ends in the signed pass (a JWT naming the pass in payload.flightObjects).
+        // redirect whose continue address ends in the signed pass (a JWT holding the pass's objects in its payload).
         api.MapGet("/wallet/passes/{pass}", (HttpRequest request, string pass) =>
         {
             var id = pass.Split('.')[0];
-            if (!WalletPasses.TryGetValue(id, out var externalId)) return Json.NotFound($"Wallet pass {id}");
+            if (!WalletPasses.TryGetValue(id, out var passObjects)) return Json.NotFound($"Wallet pass {id}");
             static string Part(string json) => Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(json)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
             var jwt = Part("{\"alg\":\"RS256\",\"typ\":\"JWT\"}") + "." +
-                      Part(System.Text.Json.JsonSerializer.Serialize(new { iss = "wallet@carrier.example", aud = "google", typ = "savetowallet", payload = new { flightObjects = new[] { new { id = externalId } } } })) + "." + Part(id);
+                      Part(System.Text.Json.JsonSerializer.Serialize(new { iss = "wallet@carrier.example", aud = "google", typ = "savetowallet", payload = passObjects })) + "." + Part(id);
             return Results.Redirect($"{request.Scheme}://{request.Host}/api/wallet/save?continue={Uri.EscapeDataString("https://pay.google.com/gp/v/save/" + jwt)}");
         });
 
@@ -380,12 +384,14 @@ public static class CheckinRoutes
         });
     }
 
-    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> WalletPasses = new();
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, object> WalletPasses = new();
 
-    private static Link WalletLink(HttpRequest request, string externalId)
+    /// <summary>A link to the wallet's save page for a pass: a boarding pass (a flight object named by the external id) unless
+    /// the pass's objects are given.</summary>
+    private static Link WalletLink(HttpRequest request, string externalId, object passObjects = null)
     {
         var id = Guid.NewGuid().ToString("N")[..12];
-        WalletPasses[id] = externalId;
+        WalletPasses[id] = passObjects ?? new { flightObjects = new[] { new { id = externalId } } };
         var url = $"{request.Scheme}://{request.Host}/api/wallet/passes/{id}";
         return new Link { AdaptiveLinkId = id, AdaptiveLinkExternalId = externalId, Url = url, IosUrl = url + ".pkpass", AndroidUrl = url + "?platform=android" };
     }

@@ -135,6 +135,7 @@ public static class FlightRoutes
             Countries = store.Seed.Countries.Select(c => new ContentModel.Country { CountryCode = c.Code2, CountryFullName = c.Name, CountryShortName = c.Name }).ToList(),
             States = store.Seed.States.Select(s => new ContentModel.State { StateCode = s.Code, StateFullName = s.Name }).ToList(),
             MobileContent = new Dictionary<string, string>(),
+            HomePageBannerImages = store.Seed.HomePageBanners,
             ReferOutUrls = new List<string>(),
             FlightsSubjectToApproval = new List<string>()
         }));

@@ -1,11 +1,12 @@
 // Stand-in for MAUI's Android layer (Microsoft.Maui.Essentials on net10.0-android): the Android implementations of
 // the Essentials APIs the app uses (DeviceInfo, AppInfo, Preferences, SecureStorage, Connectivity, FileSystem,
-// Launcher, Browser, Geolocation). The net10.0 Essentials has none (its calls throw NotImplementedInReferenceAssemblyException); each
+// Launcher, Browser, Geolocation, Clipboard). The net10.0 Essentials has none (its calls throw NotImplementedInReferenceAssemblyException); each
 // platform build of Essentials installs its own through the APIs' internal SetCurrent/SetDefault, which is what
 // Install does here, once, when the MauiApplication is created.
 using System;
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Devices.Sensors;
 using Microsoft.Maui.Networking;
@@ -33,6 +34,7 @@ namespace Microsoft.Maui.Essentials
 			Set (typeof (Launcher), "SetDefault", new AndroidLauncher ());
 			Set (typeof (Browser), "SetDefault", new AndroidBrowser ());
 			Set (typeof (Geolocation), "SetDefault", new AndroidGeolocation ());
+			Set (typeof (Clipboard), "SetDefault", new AndroidClipboard ());
 		}
 
 		static void Set (Type api, string setter, object implementation)

@@ -43,7 +43,7 @@ namespace SyneRen.PageModels.Account
             JoinMellaNexCommand = new AsyncRelayCommand(JoinMellaNex);
             ForgotPasswordCommand = new AsyncRelayCommand(ForgotPassword);
             ForgotUsernameCommand = new AsyncRelayCommand(ForgotUsername);
-            BiometricsSignInCommand = new AsyncRelayCommand(BiometricsSignIn);
+            BiometricsSignInCommand = new AsyncRelayCommand(SignInWithBiometrics);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace SyneRen.PageModels.Account
                     // formSignIn is set only for the duration of the automatic prompt and is reset
                     // in finally whether the prompt succeeds or throws.
                     this.formSignIn = true;
-                    await BiometricsSignIn();
+                    await SignInWithBiometrics();
                 }
                 catch (Exception e)
                 {
@@ -166,6 +166,19 @@ namespace SyneRen.PageModels.Account
             catch (Exception e)
             {
                 LogService.Error(e, "Error calling Face ID when opening the Sign-In screen");
+            }
+        }
+
+        /// <summary>
+        /// The saved device user's biometric sign-in; once signed in, the app returns to where sign-in was started, as
+        /// after the form's sign-in.
+        /// </summary>
+        private async Task SignInWithBiometrics()
+        {
+            await BiometricsSignIn();
+            if (AuthenticationService.IsSignedIn())
+            {
+                await HandleSuccessfulSignInNavigation();
             }
         }
 

@@ -80,6 +80,7 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
     private bool showMessageCenterBadge;
     private bool showLiveChatBadge;
     private bool canAuthenticationBeEnabled;
+    private bool isUpdatingAuthentication;
     
     #region Services
     
@@ -608,7 +609,9 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
     {
         SignInPageCommand = new AsyncRelayCommand(SignIn);
         SignOutPageCommand = new AsyncRelayCommand(SignOut);
-        AllowAuthenticationCommand = new AsyncRelayCommand(AllowAuthentication);
+        // The switch's Toggled runs the command; it also fires when the page model sets the switch's value, and the
+        // command runs on the user's toggle only.
+        AllowAuthenticationCommand = new AsyncRelayCommand(AllowAuthentication, () => !isUpdatingAuthentication);
         AllowPushNotificationsCommand = new AsyncRelayCommand(AllowPushNotifications);
         AddWalletLoyaltyPassCommand = new AsyncRelayCommand(ManageWalletLoyaltyPass);
         OpenMessageCenterCommand = new AsyncRelayCommand(() => OpenMessageCenter());
@@ -1005,6 +1008,8 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
         finally
         {
             IsSignedIn = !string.IsNullOrWhiteSpace(Username);
+            // The loyalty pass is the signed-in member's: the wallet button goes with the sign-out.
+            CanManageLoyaltyWallet &= IsSignedIn;
         }    
 
     }
@@ -1117,7 +1122,9 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
             isNeeded = !await DeviceAuthService.HasDeviceUserSaved();
         }
 
+        isUpdatingAuthentication = true;
         CanAuthenticationBeEnabled = isNeeded;
+        isUpdatingAuthentication = false;
     }
     
     private async Task AllowAuthentication()
