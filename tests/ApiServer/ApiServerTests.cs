@@ -285,7 +285,7 @@ public sealed class ApiServerTests(ApiServerFixture server)
     public async Task GiftCardRedeemLowersTheBalance()
     {
         using var giftCards = new GiftCardService(server.Http(), server.Headers(), server.Connectivity, null);
-        var card = new Card { CardNumber = "6006491234560002", PinNumber = "8765" };
+        var card = new Card { CardNumber = "6006491234560000002", PinNumber = "8765" };
 
         var before = await giftCards.PostGiftCardApplyAsync(new GiftCardRequest { PreAuth = new PreAuth { Card = card } });
         var redeemed = await giftCards.PostGiftCardRedeemAsync(new GiftCardRedeemRequest

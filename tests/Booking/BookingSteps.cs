@@ -1,4 +1,5 @@
 using Microsoft.Maui.Controls;
+using Mopups.Services;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Features.DateRangePicker.PageModels;
@@ -49,6 +50,25 @@ static class BookingSteps
         await pick;
     }
 
+    /// <summary>Taps a region below the airport search; the region's airports open in a popup.</summary>
+    public static async Task<AirportGroupingListPageViewModel> OpenRegionAsync(AirportWhereWeFlyPageViewModel picker, string region)
+    {
+        // The tap selects the region in the list, which runs its selection command.
+        picker.RegionListViewModel.SelectedRegion = region;
+        await UntilAsync(() => MopupService.Instance.PopupStack.LastOrDefault()?.BindingContext is AirportGroupingListPageViewModel);
+        return (AirportGroupingListPageViewModel)MopupService.Instance.PopupStack.Last().BindingContext;
+    }
+
+    /// <summary>Taps the From or To entry, opens the region and taps the airport in its list.</summary>
+    public static async Task PickAirportFromRegionAsync(BookingViewModel form, bool origin, string region, string code)
+    {
+        var pick = form.SelectAirportCommand.ExecuteAsync(origin ? "FromEntry" : "ToEntry");
+        var grouping = await OpenRegionAsync(await ShownAsync<AirportWhereWeFlyPageViewModel>(), region);
+        var popup = MopupService.Instance.PopupStack.Last();
+        popup.FindByName<CollectionView>("lst").SelectedItem = grouping.WhereWeFlyAirportList.GroupedAirports.SelectMany(g => g).First(a => a.Airport.AirportCode == code);
+        await pick;
+    }
+
     /// <summary>Opens the calendar, taps the day(s) that many days from today and presses Done.</summary>
     public static async Task PickDatesAsync(BookingViewModel form, params int[] daysFromToday)
     {
@@ -61,11 +81,12 @@ static class BookingSteps
         await open;
     }
 
-    public static async Task SetAdultsAsync(BookingViewModel form, int adults)
+    public static async Task SetAdultsAsync(BookingViewModel form, int adults, int children = 0)
     {
         var open = form.SelectPassengersQuantityCommand.ExecuteAsync(null);
         var page = await ShownAsync<PassengersQuantityPageViewModel>();
         page.PassengersQuantity.Adults = adults;
+        page.PassengersQuantity.Children = children;
         await page.DoneCommand.ExecuteAsync(null);
         await open;
     }
@@ -120,23 +141,23 @@ static class BookingSteps
         return (AddGuestInfoPageViewModel)AppFixture.Shown!.BindingContext;
     }
 
-    public static void Fill(AddGuestInfoPageViewModel guest, string firstName, string lastName)
+    public static void Fill(AddGuestInfoPageViewModel guest, string firstName, string lastName, int year = 1985)
     {
         guest.FirstName = firstName;
         guest.LastName = lastName;
         guest.SelectedGender = guest.GenderList![2]!;
         guest.SelectedMonth = guest.MonthList![3];
         guest.SelectedDay = 12;
-        guest.SelectedYear = 1985;
+        guest.SelectedYear = year;
     }
 
-    /// <summary>Enters each guest (last name Akana), then the contact email and phone, and continues to the trip review.</summary>
+    /// <summary>Enters each guest (last name Akana; a child born eight years ago), then the contact email and phone, and continues to the trip review.</summary>
     public static async Task<ReviewTripPageViewModel> EnterGuestsAndContactAsync(params string[] firstNames)
     {
         for (var i = 0; i < firstNames.Length; i++)
         {
             var guest = await GuestAsync(i + 1);
-            Fill(guest, firstNames[i], "Akana");
+            Fill(guest, firstNames[i], "Akana", guest.GuestNumberTitle.StartsWith(Text("BookingAddGuestInfoPage_AddGuestInfoChildX")[..5]) ? DateTime.Today.Year - 8 : 1985);
             _ = guest.NextCommand.ExecuteAsync(null);
         }
 
@@ -184,12 +205,13 @@ static class BookingSteps
         return confirmation;
     }
 
-    /// <summary>Whether the ApiServer holds a trip with this record locator and last name.</summary>
-    public static async Task<bool> TripExistsAsync(string recordLocator, string lastName)
+    /// <summary>Whether the ApiServer holds a trip with this record locator and last name (and these flights).</summary>
+    public static async Task<bool> TripExistsAsync(string recordLocator, string lastName, params string[] flightNumbers)
     {
         using var http = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!) };
         var response = await http.GetAsync($"trips?lastName={lastName}&confirmationCode={recordLocator}");
-        return response.IsSuccessStatusCode;
+        var trip = await response.Content.ReadAsStringAsync();
+        return response.IsSuccessStatusCode && flightNumbers.All(n => trip.Contains($"\"flightNumber\":\"{n}\""));
     }
 
     public static async Task UntilAsync(Func<bool> condition, int seconds = 15)

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.Maui.Controls;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.PageModels.AirportSearch;
@@ -73,6 +74,33 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
+    public async Task ARoundTripForAnAdultAndAChildFromTheHawaiiRegionEndsOnTheConfirmation() => await app.RunJobAsync(async () =>
+    {
+        var form = (await OpenBookTabAsync()).RoundTripSearch;
+        await PickAirportFromRegionAsync(form, true, "Hawaii", "LIH");
+        await PickAirportFromRegionAsync(form, false, "Hawaii", "HNL");
+        await PickDatesAsync(form, 2, 4);
+        await SetAdultsAsync(form, 1, 1);
+        var departing = await SearchAsync(form);
+        // The dates show the lowest round-trip fare a guest: LIH-HNL and back in main cabin basic, 67.15 each way.
+        Assert.Equal("$135", departing.SelectedFlightsDateViewModel.FlightFare);
+        Assert.Equal("$135", departing.FlightsDateViewModels[4].FlightFare);
+
+        await ChooseFareAsync(departing, "MN");
+        await UntilAsync(() => AppFixture.Shown?.BindingContext is BookingFlightResultsPageViewModel r && r != departing && r.Journeys.Count > 0);
+        await ChooseFareAsync((BookingFlightResultsPageViewModel)AppFixture.Shown!.BindingContext, "MN");
+        var review = await EnterGuestsAndContactAsync("Malia", "Kai");
+        Assert.Equal(2, review.GuestCostViewModels.Count);
+        var payment = await ContinueToPaymentAsync(review);
+        FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
+        var confirmation = await PurchaseAsync(payment);
+
+        var (leave, back) = (DateTime.Today.AddDays(2), DateTime.Today.AddDays(4));
+        Assert.Equal(string.Format(CultureInfo.GetCultureInfo("en-US"), "{0:ddd}, {0:MMM d} - {1:ddd}, {1:MMM d, yyyy}", leave, back), confirmation.ConfirmationCardViewModel.TripDatesText);
+        Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana", "132", "131"));
+    });
+
+    [Fact]
     public async Task AGiftCardPaysTheBooking() => await app.RunJobAsync(async () =>
     {
         await ChooseFareAsync(await SearchOneWayAsync("OGG", "HNL", 2, 1), "MB");
@@ -142,6 +170,34 @@ public class BookingTests(AppFixture app)
         Assert.Equal(Text("BookingFlightResultsPage_ThisDateIsBeforeYourSelectedDepartureDate"), alert.Message);
         Assert.Same(returning, AppFixture.Shown?.BindingContext);
         Assert.Equal(DateTime.Today.AddDays(4), returning.SelectedFlightsDateViewModel.FlightDate);
+    });
+
+    [Fact]
+    public async Task CancellingARegionOrTheSearchLeavesWhereTheUserAsks() => await app.RunJobAsync(async () =>
+    {
+        // A region lists the airports of its market; its Close leaves the popup and the airport search stays.
+        var form = (await OpenBookTabAsync()).OneWaySearch;
+        var pick = form.SelectAirportCommand.ExecuteAsync("ToEntry");
+        var picker = await ShownAsync<AirportWhereWeFlyPageViewModel>();
+        var northAmerica = await OpenRegionAsync(picker, "North America");
+        Assert.Equal(new[] { "LAX", "SEA" }, northAmerica.WhereWeFlyAirportList.GroupedAirports.SelectMany(g => g).Select(a => a.Airport.AirportCode).Order());
+        await northAmerica.CloseCommand.ExecuteAsync(null);
+        await UntilAsync(() => Mopups.Services.MopupService.Instance.PopupStack.Count == 0);
+        Assert.Same(picker, AppFixture.Shown?.BindingContext);
+        await picker.CloseCommand.ExecuteAsync(null);
+        await pick;
+
+        // Cancel on the flight results asks with the booking's texts: Keep editing stays, Yes starts over.
+        var results = await SearchOneWayAsync("HNL", "OGG", 2, 1);
+        var cancel = results.CancelCommand.ExecuteAsync(null);
+        var prompt = await AppFixture.AnswerAlertAsync(positive: false);
+        await cancel;
+        Assert.Equal(Text("StartOverModal_Title"), prompt.Title);
+        Assert.Same(results, AppFixture.Shown?.BindingContext);
+        cancel = results.CancelCommand.ExecuteAsync(null);
+        await AppFixture.AnswerAlertAsync(positive: true);
+        await cancel;
+        await ShownAsync<BookingPageViewModel>();
     });
 
     [Fact]

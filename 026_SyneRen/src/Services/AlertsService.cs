@@ -118,8 +118,9 @@ public class AlertsService : IAlertsService
     public Task<bool> ShowExitRowConfirmationIfNecessary(DynamicSeatPassengerSelectionModel selectedSeat, DynamicSeatModel newSeat, bool deletingExitRowSeat) =>
         Task.FromResult(true);
 
-    public Task<bool> ShowCancelBookingModal() =>
-        Confirm("CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessTitle", "CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessMessage", Yes, No);
+    // The booking's start-over prompt; the booking callers read false as "start over" and true as "keep editing".
+    public async Task<bool> ShowCancelBookingModal() =>
+        !await Show(Text("StartOverModal_Title"), Text("StartOverModal_Message"), _localizationService.FormatString("StartOverModal_ConfirmationButton", "\n"), _localizationService.FormatString("StartOverModel_Cancel", "\n"));
 
     public Task<bool> ShowCancelCheckInModal() =>
         Confirm("CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessTitle", "CommonAlerts_CommonAlertsConfirmToCancelCheckInProcessMessage", Yes, No);

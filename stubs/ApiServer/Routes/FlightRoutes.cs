@@ -130,7 +130,7 @@ public static class FlightRoutes
             Airports = store.Seed.Airports.Select(a => new ContentModel.Airport
             {
                 AirportCode = a.Code, DisplayLongName = $"{a.City} ({a.Code})", DisplayShortName = a.City, Latitude = a.Latitude, Longitude = a.Longitude,
-                Country2LetterCode = a.CountryCode, Market = a.CountryCode != "US" ? ContentModel.Market.Asia : a.State == "HI" ? ContentModel.Market.Hawaii : ContentModel.Market.Domestic
+                Country2LetterCode = a.CountryCode, Market = a.State == "HI" ? ContentModel.Market.Interisland : a.CountryCode == "US" ? ContentModel.Market.TransPacific : ContentModel.Market.SouthPacific
             }).ToList(),
             Countries = store.Seed.Countries.Select(c => new ContentModel.Country { CountryCode = c.Code2, CountryFullName = c.Name, CountryShortName = c.Name }).ToList(),
             States = store.Seed.States.Select(s => new ContentModel.State { StateCode = s.Code, StateFullName = s.Name }).ToList(),

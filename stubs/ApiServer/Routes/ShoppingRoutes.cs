@@ -32,7 +32,8 @@ namespace ApiServer;
 public static class ShoppingRoutes
 {
     // The fare brands offered on every flight: main cabin basic, main cabin, first; their share of the flight's fare and booking code.
-    static readonly (string Id, decimal Factor, string BookingCode)[] Brands = { ("MB", 0.85m, "Q"), ("MN", 1.0m, "Y"), ("FC", 2.5m, "F") };
+    // A search that asks for miles prices gets the award brands (main cabin, first), 100 miles a dollar of the fare.
+    static readonly (string Id, decimal Factor, string BookingCode, bool Miles)[] Brands = { ("MB", 0.85m, "Q", false), ("MN", 1.0m, "Y", false), ("FC", 2.5m, "F", false), ("AM", 1.0m, "Y", true), ("AF", 2.5m, "F", true) };
 
     public static void MapShoppingRoutes(this RouteGroupBuilder api, Store store)
     {
@@ -50,16 +51,26 @@ public static class ShoppingRoutes
             var body = await Json.ReadAsync<Offers.FareSearchRequest>(request);
             if (body?.Journeys == null || body.Journeys.Count == 0 || body.Journeys.Any(j => j.DepartureDate == null)) return Json.BadRequest("journeys with origin, destination and departureDate must be given.");
             var paxCount = body.Passengers?.Sum(p => p.Quantity ?? 1) ?? 1;
+            var miles = Json.Same(body.SearchPreferences?.ShowMilesPrice, "true");
+            // A calendar search also takes the flights of the two days before and after each date.
+            var days = body.SearchType == Offers.SearchType.CalendarFlex ? 2 : 0;
             lock (store.Gate)
             {
-                var flights = body.Journeys.SelectMany(j => store.Flights.Values.Where(f => Json.Same(f.Origin.Code, j.Origin) && Json.Same(f.Destination.Code, j.Destination) && f.DepartureLocal.Date == j.DepartureDate.Value.Date))
-                    .OrderBy(f => f.DepartureUtc).ToList();
+                var legs = body.Journeys.Select(j => store.Flights.Values.Where(f => Json.Same(f.Origin.Code, j.Origin) && Json.Same(f.Destination.Code, j.Destination) && Math.Abs((f.DepartureLocal.Date - j.DepartureDate.Value.Date).TotalDays) <= days)
+                    .OrderBy(f => f.DepartureUtc).ToList()).ToList();
+                var flights = legs.SelectMany(l => l).Distinct().OrderBy(f => f.DepartureUtc).ToList();
+                // A product covers one flight of each journey asked for (outbound and return), each leaving after the one before arrives.
+                IEnumerable<List<FlightState>> trips = new[] { new List<FlightState>() };
+                foreach (var leg in legs)
+                    trips = trips.SelectMany(t => leg.Where(f => t.Count == 0 || f.DepartureUtc > t[^1].ArrivalUtc).Select(f => t.Append(f).ToList())).ToList();
                 Offers.AirportFlightInformation OD(FlightState f) => new()
                 {
                     Departure = new Offers.AirportInformation { AirportCode = f.Origin.Code, AirportDateTime = f.DepartureLocal, UtcDateTime = f.DepartureUtc, AirportOffset = f.Origin.UtcOffset, Terminal = "1" },
                     Arrival = new Offers.AirportInformation { AirportCode = f.Destination.Code, AirportDateTime = f.ArrivalLocal, UtcDateTime = f.ArrivalUtc, AirportOffset = f.Destination.UtcOffset, Terminal = "1" }
                 };
                 Offers.Price Price(decimal amount) => new() { Amount = amount.ToString("0.00", CultureInfo.InvariantCulture), Currency = "USD", DecimalPlaces = "2" };
+                Offers.Price Miles(decimal amount) => new() { Amount = amount.ToString("0", CultureInfo.InvariantCulture), DecimalPlaces = "0" };
+                Offers.Taxes Tax(decimal amount) => new() { Amount = amount.ToString("0.00", CultureInfo.InvariantCulture), Currency = "USD", DecimalPlaces = "2", Code = "US", TaxCode = "US", CountryCode = "US" };
                 var passengers = (body.Passengers ?? new List<Offers.RequestedPassenger> { new() { Type = Offers.PassengerType.Adult, Quantity = 1 } })
                     .SelectMany(p => Enumerable.Repeat(p.Type ?? Offers.PassengerType.Adult, p.Quantity ?? 1)).Select((type, i) => new Offers.Passenger { Id = $"PAX{i + 1}", PaxTypeCode = type }).ToList();
                 return Json.Ok(new Offers.FareSearchResult
@@ -74,25 +85,35 @@ public static class ShoppingRoutes
                         OperatingAirline = new Offers.OperatingAirlineFlight { AirlineCode = f.AirlineCode, FlightNumber = f.FlightNumber, OperatingAirline = f.AirlineCode, OperatingFlight = f.FlightNumber }
                     }).ToList(),
                     Journeys = flights.Select(f => new Offers.Journey { Id = "J-" + f.Id, OriginDestination = OD(f), DurationInMins = f.Minutes.ToString(), Segments = new List<string> { "SEG-" + f.Id }, LayoverDurationsInMins = new List<string>() }).ToList(),
-                    PassengerProducts = flights.SelectMany(f => Brands.Select(brand =>
+                    PassengerProducts = trips.SelectMany(trip => Brands.Where(b => b.Miles == miles).Select(brand =>
                     {
-                        // Per passenger: the brand's fare, 90% of it the base fare and the rest US tax.
-                        var fare = Math.Round(f.Fare * brand.Factor, 2);
-                        var baseFare = Math.Round(fare * 0.9m, 2);
-                        var taxes = new List<Offers.Taxes> { new() { Amount = (fare - baseFare).ToString("0.00", CultureInfo.InvariantCulture), Currency = "USD", DecimalPlaces = "2", Code = "US", TaxCode = "US", CountryCode = "US" } };
-                        var journeyPricing = new List<Offers.JourneyPricing>
+                        // Per passenger and journey: the brand's fare, 90% of it the base fare and the rest US tax; in miles, 100 a dollar of the fare, the tax in cash.
+                        var journeyPricing = trip.Select(f =>
                         {
-                            new()
+                            var fare = Math.Round(f.Fare * brand.Factor, 2);
+                            var baseFare = Math.Round(fare * 0.9m, 2);
+                            return new Offers.JourneyPricing
                             {
-                                JourneyId = "J-" + f.Id, BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = taxes, TotalTax = taxes[0],
+                                JourneyId = "J-" + f.Id, BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = new List<Offers.Taxes> { Tax(fare - baseFare) }, TotalTax = Tax(fare - baseFare),
+                                BaseMiles = miles ? Miles(fare * 100) : null, TotalMiles = miles ? Miles(fare * 100) : null,
                                 Segments = new List<Offers.SegmentBookingCode> { new() { Id = "SEG-" + f.Id, BookingCode = brand.BookingCode, Availability = "9" } }
-                            }
-                        };
+                            };
+                        }).ToList();
+                        decimal Sum(Func<Offers.JourneyPricing, string> amount) => journeyPricing.Sum(p => decimal.Parse(amount(p), CultureInfo.InvariantCulture));
+                        var (perBase, perFare, perTax, perMiles) = (Sum(p => p.BaseFare.Amount), Sum(p => p.TotalFare.Amount), Sum(p => p.TotalTax.Amount), miles ? Sum(p => p.TotalMiles.Amount) : 0);
                         return new Offers.PassengerProduct
                         {
-                            JourneyIds = new List<string> { "J-" + f.Id }, SolutionId = $"{brand.Id}-{f.Id}", Brand = brand.Id, Source = "STUB",
-                            BaseFare = Price(baseFare * paxCount), TotalFare = Price(fare * paxCount), TotalTax = taxes[0], JourneyPricing = journeyPricing,
-                            PassengerPrices = new List<Offers.PassengerPrice> { new() { PassengerIds = passengers.Select(p => p.Id).ToList(), Pricing = new Offers.Pricing { BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = taxes, TotalTax = taxes[0], JourneyPricing = journeyPricing } } }
+                            JourneyIds = trip.Select(f => "J-" + f.Id).ToList(), SolutionId = $"{brand.Id}-{string.Join("-", trip.Select(f => f.Id))}", Brand = brand.Id, Source = "STUB",
+                            BaseFare = Price(perBase * paxCount), TotalFare = Price(perFare * paxCount), TotalTax = Tax(perTax * paxCount), JourneyPricing = journeyPricing,
+                            BaseMiles = miles ? Miles(perMiles * paxCount) : null, TotalMiles = miles ? Miles(perMiles * paxCount) : null,
+                            PassengerPrices = new List<Offers.PassengerPrice>
+                            {
+                                new()
+                                {
+                                    PassengerIds = passengers.Select(p => p.Id).ToList(),
+                                    Pricing = new Offers.Pricing { BaseFare = Price(perBase), TotalFare = Price(perFare), Taxes = new List<Offers.Taxes> { Tax(perTax) }, TotalTax = Tax(perTax), JourneyPricing = journeyPricing, BaseMiles = miles ? Miles(perMiles) : null, TotalMiles = miles ? Miles(perMiles) : null }
+                                }
+                            }
                         };
                     })).ToList()
                 });
@@ -299,6 +320,8 @@ public static class ShoppingRoutes
                 // A lap infant flies free; every other passenger pays the brand's fare of each segment.
                 var paying = trip.Passengers.Where(p => p.IsInfant != true).ToList();
                 decimal perPassenger = 0;
+                // An award brand's fare is paid in miles (100 a dollar of the fare); its tax stays due in cash.
+                var inMiles = false;
                 foreach (var journey in trip.Journeys)
                 {
                     decimal journeyFare = 0;
@@ -306,12 +329,14 @@ public static class ShoppingRoutes
                     {
                         var flight = FlightOf(segment);
                         if (flight == null) return Json.NotFound($"Flight {segment.MarketingFlightNumber}");
-                        journeyFare += Math.Round(flight.Fare * (Brands.FirstOrDefault(b => b.Id == segment.BrandId) is { Id: not null } brand ? brand.Factor : 1m), 2);
+                        var brand = Brands.FirstOrDefault(b => b.Id == segment.BrandId);
+                        inMiles |= brand.Miles;
+                        journeyFare += Math.Round(flight.Fare * (brand.Id != null ? brand.Factor : 1m), 2);
                     }
 
-                    journey.GrandTotal = journeyFare * paying.Count;
+                    journey.GrandTotal = journeyFare * paying.Count * (inMiles ? 100 : 1);
                     perPassenger += journeyFare;
-                    itemTotal += journeyFare * paying.Count;
+                    itemTotal += (inMiles ? journeyFare - Math.Round(journeyFare * 0.9m, 2) : journeyFare) * paying.Count;
                 }
 
                 // Each segment carries the trip's price per passenger (base fare 90%, the rest taxes), as the offer is priced whole.
@@ -320,7 +345,7 @@ public static class ShoppingRoutes
                 foreach (var segment in trip.Journeys.SelectMany(j => j.Segments ?? new List<ShopCart.Segment>()))
                     segment.PaxPriceDetails = paying.Select((p, i) => new ShopCart.PaxPriceDetails
                     {
-                        PassengerId = p.PassengerId ?? $"PAX{i + 1}", BaseFareAmount = Amount(baseFare), TaxAmountDetails = Amount(perPassenger - baseFare), TotalAmount = Amount(perPassenger)
+                        PassengerId = p.PassengerId ?? $"PAX{i + 1}", BaseFareAmount = Amount(inMiles ? perPassenger * 100 : baseFare), TaxAmountDetails = Amount(perPassenger - baseFare), TotalAmount = Amount(inMiles ? perPassenger * 100 : perPassenger)
                     }).ToList();
 
                 foreach (var seat in trip.Ancillaries?.Seats ?? new List<ShopCart.AmadeusShoppingSeat>()) itemTotal += seat.Price ?? 0;
@@ -385,6 +410,8 @@ public static class ShoppingRoutes
                         }
 
                         order.ConfirmationCode = booked.ConfirmationCode;
+                        foreach (var giftCard in body.PaymentInformation?.GiftCards ?? new List<GALNONIX.Experience.Mobile.Core.Models.Order.GiftCard>())
+                            store.GiftCardBalances[giftCard.CardNumber] -= giftCard.Amount ?? 0;
                         cart.State = "COMPLETE";
                     }
                 }
@@ -416,6 +443,9 @@ public static class ShoppingRoutes
         string Decline(PaymentInformation payment, decimal amount)
         {
             if (amount <= 0) return null;
+            // Each gift card pays the amount applied of it, when its balance still covers that.
+            foreach (var giftCard in payment?.GiftCards ?? new List<GALNONIX.Experience.Mobile.Core.Models.Order.GiftCard>())
+                if (!store.GiftCardBalances.TryGetValue(giftCard.CardNumber ?? "", out var balance) || balance < (giftCard.Amount ?? 0)) return $"The gift card balance does not cover {giftCard.Amount:0.00}.";
             var card = payment?.CreditCards?.FirstOrDefault();
             if (card == null) return payment?.GiftCards?.Sum(g => g.Amount ?? 0) >= amount ? null : "No form of payment covers the amount.";
             var expiration = card.ExpirationDate ?? (card.PaymentToken != null && store.CardTokens.TryGetValue(card.PaymentToken, out var e) ? e : null);
@@ -601,9 +631,11 @@ public static class ShoppingRoutes
             if (string.IsNullOrEmpty(card?.CardNumber)) return Json.BadRequest("preAuth.card.cardNumber must be given.");
             lock (store.Gate)
             {
+                // An error's message starts with the processor's code, which the app reads: 04 / 08 no such card, 01 no balance.
                 var seed = store.Seed.GiftCards.FirstOrDefault(g => g.CardNumber == card.CardNumber);
-                if (seed == null) return Json.NotFound("Gift card");
-                if (seed.Pin != card.PinNumber) return Json.BadRequest("The gift card PIN is not correct.");
+                if (seed == null) return Json.Error(404, "04 The gift card was not found.");
+                if (seed.Pin != card.PinNumber) return Json.BadRequest("08 The gift card PIN is not correct.");
+                if (store.GiftCardBalances[card.CardNumber] <= 0) return Json.BadRequest("01 The gift card has no balance.");
                 return Json.Ok(new GiftCardApplyResponse
                 {
                     PreAuthResponse = new PreAuthResponse { Card = new Card { CardNumber = card.CardNumber }, ApprovedAmount = new ApprovedAmount { Currency = "USD", Amount = store.GiftCardBalances[card.CardNumber] }, TransactionID = Guid.NewGuid().ToString("N")[..12], Stan = Stan() }
@@ -621,8 +653,8 @@ public static class ShoppingRoutes
                 foreach (var giftCard in cards)
                 {
                     var number = giftCard.Card?.CardNumber ?? "";
-                    if (!store.GiftCardBalances.TryGetValue(number, out var balance)) return Json.NotFound("Gift card");
-                    if ((giftCard.TransactionAmount?.Amount ?? 0) > balance) return Json.BadRequest($"The gift card balance {balance:0.00} does not cover {giftCard.TransactionAmount?.Amount:0.00}.");
+                    if (!store.GiftCardBalances.TryGetValue(number, out var balance)) return Json.Error(404, "04 The gift card was not found.");
+                    if ((giftCard.TransactionAmount?.Amount ?? 0) > balance) return Json.BadRequest($"01 The gift card balance {balance:0.00} does not cover {giftCard.TransactionAmount?.Amount:0.00}.");
                 }
 
                 return Json.Ok<ICollection<RedeemResponse>>(cards.Select(giftCard =>
