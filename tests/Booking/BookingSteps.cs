@@ -1,11 +1,17 @@
 using Microsoft.Maui.Controls;
+using System.Net.Http.Json;
+using System.Text.Json.Nodes;
+using System.Windows.Input;
+using CommunityToolkit.Mvvm.Input;
 using Mopups.Services;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Features.DateRangePicker.PageModels;
 using SyneRen.PageModels;
+using SyneRen.PageModels.Account;
 using SyneRen.PageModels.AirportSearch;
 using SyneRen.PageModels.Booking;
+using SyneRen.PageModels.Seats;
 using SyneRen.Tests.Start;
 using SyneRen.ViewModels.Booking;
 
@@ -15,6 +21,19 @@ namespace SyneRen.Tests.Booking;
 static class BookingSteps
 {
     public static string Text(string key) => ServiceHelper.GetService<ILocalizationService>()!.GetString(key);
+
+    /// <summary>Taps a button: only an enabled command runs, as the button that binds it is enabled.</summary>
+    public static Task Tap(IAsyncRelayCommand command, object? parameter = null)
+    {
+        Assert.True(command.CanExecute(parameter), "the button is disabled");
+        return command.ExecuteAsync(parameter);
+    }
+
+    public static void Tap(ICommand command, object? parameter = null)
+    {
+        Assert.True(command.CanExecute(parameter), "the button is disabled");
+        command.Execute(parameter);
+    }
 
     public static async Task<BookingPageViewModel> OpenBookTabAsync()
     {
@@ -36,15 +55,28 @@ static class BookingSteps
         return model;
     }
 
+    /// <summary>Taps Sign in on the Book tab and signs in with the credentials.</summary>
+    public static async Task<BookingPageViewModel> SignInFromBookTabAsync(string username, string password)
+    {
+        var book = await OpenBookTabAsync();
+        var open = Tap(book.SignInCommand);
+        var signIn = (await ShownAsync<SignInPageViewModel>()).SignInViewModel;
+        signIn.MellaNexEntry = username;
+        signIn.PasswordEntry = password;
+        await Tap(signIn.SignInCommand!);
+        await open;
+        return await ShownAsync<BookingPageViewModel>();
+    }
+
     /// <summary>Taps the From or To entry, types the code into the airport search and taps the airport in the list.</summary>
     public static async Task PickAirportAsync(BookingViewModel form, bool origin, string code)
     {
-        var pick = form.SelectAirportCommand.ExecuteAsync(origin ? "FromEntry" : "ToEntry");
+        var pick = Tap(form.SelectAirportCommand, origin ? "FromEntry" : "ToEntry");
         var picker = await ShownAsync<AirportWhereWeFlyPageViewModel>();
         var list = picker.AirportSearchListViewModel;
         await UntilAsync(() => list.Airports.Count > 0);
         list.SearchEntry = code;
-        list.SearchCommand!.Execute(null);
+        Tap(list.SearchCommand!);
         // The tap selects the airport in the list, which runs its selection command.
         list.SelectedAirport = list.AirportsResult!.First(a => a.Airport.AirportCode == code);
         await pick;
@@ -62,7 +94,7 @@ static class BookingSteps
     /// <summary>Taps the From or To entry, opens the region and taps the airport in its list.</summary>
     public static async Task PickAirportFromRegionAsync(BookingViewModel form, bool origin, string region, string code)
     {
-        var pick = form.SelectAirportCommand.ExecuteAsync(origin ? "FromEntry" : "ToEntry");
+        var pick = Tap(form.SelectAirportCommand, origin ? "FromEntry" : "ToEntry");
         var grouping = await OpenRegionAsync(await ShownAsync<AirportWhereWeFlyPageViewModel>(), region);
         var popup = MopupService.Instance.PopupStack.Last();
         popup.FindByName<CollectionView>("lst").SelectedItem = grouping.WhereWeFlyAirportList.GroupedAirports.SelectMany(g => g).First(a => a.Airport.AirportCode == code);
@@ -72,34 +104,34 @@ static class BookingSteps
     /// <summary>Opens the calendar, taps the day(s) that many days from today and presses Done.</summary>
     public static async Task PickDatesAsync(BookingViewModel form, params int[] daysFromToday)
     {
-        var open = form.CalendarPicker.OpenCalendarCommand.ExecuteAsync(null);
+        var open = Tap(form.CalendarPicker.OpenCalendarCommand);
         var picker = await ShownAsync<DateRangePickerPageViewModel>();
         var days = picker.CalendarViewModel.Months.SelectMany(m => m.SelectMany(w => w.GetAllNotNullDatesForThisWeek())).ToList();
         foreach (var offset in daysFromToday)
-            picker.CalendarViewModel.SelectedCommand.Execute(days.First(d => d.Date == DateTime.Today.AddDays(offset)));
-        await picker.DoneCommand.ExecuteAsync(null);
+            Tap(picker.CalendarViewModel.SelectedCommand, days.First(d => d.Date == DateTime.Today.AddDays(offset)));
+        await Tap(picker.DoneCommand);
         await open;
     }
 
     public static async Task SetAdultsAsync(BookingViewModel form, int adults, int children = 0)
     {
-        var open = form.SelectPassengersQuantityCommand.ExecuteAsync(null);
+        var open = Tap(form.SelectPassengersQuantityCommand);
         var page = await ShownAsync<PassengersQuantityPageViewModel>();
         page.PassengersQuantity.Adults = adults;
         page.PassengersQuantity.Children = children;
-        await page.DoneCommand.ExecuteAsync(null);
+        await Tap(page.DoneCommand);
         await open;
     }
 
     /// <summary>Runs the search; the one-time sign-in prompt is answered with "Continue as guest".</summary>
     public static async Task<BookingFlightResultsPageViewModel> SearchAsync(BookingViewModel form)
     {
-        _ = form.BookingCommand.ExecuteAsync(null);
+        _ = Tap(form.BookingCommand);
         CustomAlertPageViewModel answered = null;
         for (var i = 0; i < 100 && AppFixture.Shown?.BindingContext is not BookingFlightResultsPageViewModel; i++)
         {
             if (AppFixture.Shown?.BindingContext is CustomAlertPageViewModel prompt && prompt != answered && prompt.Title == Text("BookingPage_SignInTitleModal"))
-                await (answered = prompt).PositiveCommand.ExecuteAsync(null);
+                await Tap((answered = prompt).PositiveCommand);
             await Task.Delay(100);
         }
 
@@ -122,15 +154,15 @@ static class BookingSteps
     /// <summary>Chooses the first flight and the fare brand (basic economy: accepts its restrictions).</summary>
     public static async Task ChooseFareAsync(BookingFlightResultsPageViewModel results, string brand)
     {
-        _ = results.NextCommand.ExecuteAsync(results.Journeys[0].JourneyId);
+        _ = Tap(results.NextCommand, results.Journeys[0].JourneyId);
         var fares = await ShownAsync<FareSelectionPageViewModel>();
         await UntilAsync(() => fares.SelectFareCommand != null && fares.FareSelectionMainCabin != null);
-        _ = fares.SelectFareCommand.ExecuteAsync(brand);
+        _ = Tap(fares.SelectFareCommand, brand);
         if (brand == "MB")
         {
             var restrictions = await ShownAsync<MainCabinBasicRestrictionsPageViewModel>();
             restrictions.AcceptRestrictionsChecked = true;
-            restrictions.MainCabinBasicTappedCommand.Execute(null);
+            Tap(restrictions.MainCabinBasicTappedCommand);
         }
     }
 
@@ -151,21 +183,26 @@ static class BookingSteps
         guest.SelectedYear = year;
     }
 
-    /// <summary>Enters each guest (last name Akana; a child born eight years ago), then the contact email and phone, and continues to the trip review.</summary>
+    /// <summary>Enters each guest (last name Akana; a child born eight years ago), then the contact email and phone, and continues
+    /// to the trip review.</summary>
     public static async Task<ReviewTripPageViewModel> EnterGuestsAndContactAsync(params string[] firstNames)
     {
         for (var i = 0; i < firstNames.Length; i++)
         {
             var guest = await GuestAsync(i + 1);
             Fill(guest, firstNames[i], "Akana", guest.GuestNumberTitle.StartsWith(Text("BookingAddGuestInfoPage_AddGuestInfoChildX")[..5]) ? DateTime.Today.Year - 8 : 1985);
-            _ = guest.NextCommand.ExecuteAsync(null);
+            _ = Tap(guest.NextCommand);
         }
 
         var contact = await ShownAsync<ContactInfoPageViewModel>();
         await UntilAsync(() => contact.PhoneNumberList?.Count > 0);
         contact.Email = "malia.akana@example.com";
         contact.PhoneNumberList![0].PassengerContactPhoneNumber = "(808) 555-0134";
-        _ = contact.NextCommand.ExecuteAsync(null);
+        _ = Tap(contact.NextCommand);
+        // A fare with seat choice shows the seat map first: its seats are skipped.
+        await UntilAsync(() => AppFixture.Shown?.BindingContext is ReviewTripPageViewModel or SeatmapSelectionPageViewModel);
+        if (AppFixture.Shown!.BindingContext is SeatmapSelectionPageViewModel)
+            await Tap((await ShownAsync<SeatmapSelectionPageViewModel>()).SkipSeatsCommand);
         var review = await ShownAsync<ReviewTripPageViewModel>();
         await UntilAsync(() => review.AmountDue != null && review.TripInsuranceControlModel != null);
         return review;
@@ -174,8 +211,8 @@ static class BookingSteps
     /// <summary>Declines trip insurance and continues to payment.</summary>
     public static async Task<BookingPaymentPageViewModel> ContinueToPaymentAsync(ReviewTripPageViewModel review)
     {
-        review.TripInsuranceControlModel.TripInsuranceRadioCommand.Execute("No");
-        _ = review.ContinueCommand.ExecuteAsync(null);
+        Tap(review.TripInsuranceControlModel.TripInsuranceRadioCommand, "No");
+        _ = Tap(review.ContinueCommand);
         var payment = await ShownAsync<BookingPaymentPageViewModel>();
         await UntilAsync(() => payment.CreditCardInfo.SelectedCountry != null);
         return payment;
@@ -195,11 +232,34 @@ static class BookingSteps
         card.PostalCode = "96815";
     }
 
+    /// <summary>Taps Apply Gift Card on the payment, types the card's number and PIN and taps Apply (not awaited: an error
+    /// alert comes first); the task ends when the gift card page closes.</summary>
+    public static async Task<(ApplyGiftCardPageViewModel Page, Task Closed)> ApplyGiftCardAsync(BookingPaymentPageViewModel payment, string number, string pin)
+    {
+        var closed = Tap(payment.ApplyGiftCardControlModel.GiftCardTapCommand);
+        var page = await ShownAsync<ApplyGiftCardPageViewModel>();
+        page.GiftCardNumber = number;
+        page.GiftCardPin = pin;
+        _ = Tap(page.ApplyCommand);
+        return (page, closed);
+    }
+
+    /// <summary>The gift card's balance at the ApiServer (a pre-authorization approves all of it), after spending some of
+    /// it elsewhere (redeemed at the ApiServer) if asked.</summary>
+    public static async Task<decimal> GiftCardBalanceAsync(string number, string pin, decimal spend = 0)
+    {
+        using var http = new HttpClient { BaseAddress = new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!) };
+        var card = new { cardNumber = number, pinNumber = pin };
+        if (spend > 0)
+            (await http.PostAsJsonAsync("gift-cards/redeem", new { preAuthComplete = new { giftCards = new[] { new { card, transactionAmount = new { amount = spend, currency = "USD" } } } } })).EnsureSuccessStatusCode();
+        var reply = await http.PostAsJsonAsync("gift-cards/apply", new { preAuth = new { card } });
+        return (decimal)JsonNode.Parse(await reply.Content.ReadAsStringAsync())!["preAuthResponse"]!["approvedAmount"]!["amount"]!;
+    }
+
     /// <summary>Completes the purchase and waits for the confirmation screen with its record locator.</summary>
     public static async Task<ShoppingConfirmationPageViewModel> PurchaseAsync(BookingPaymentPageViewModel payment)
     {
-        Assert.True(payment.CompletePurchaseCommand.CanExecute(null));
-        _ = payment.CompletePurchaseCommand.ExecuteAsync(null);
+        _ = Tap(payment.CompletePurchaseCommand);
         var confirmation = await ShownAsync<ShoppingConfirmationPageViewModel>(60);
         await UntilAsync(() => !string.IsNullOrEmpty(confirmation.ConfirmationCardViewModel?.ConfirmationCode));
         return confirmation;

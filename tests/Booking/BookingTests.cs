@@ -20,13 +20,13 @@ public class BookingTests(AppFixture app)
         await PickDatesAsync(form, 2);
 
         // Passengers: the infant information opens from the passenger counts, then two adults.
-        var counts = form.SelectPassengersQuantityCommand.ExecuteAsync(null);
+        var counts = Tap(form.SelectPassengersQuantityCommand);
         var page = await ShownAsync<PassengersQuantityPageViewModel>();
-        await page.OpenTravelingWithInfantCommand.ExecuteAsync(null);
+        await Tap(page.OpenTravelingWithInfantCommand);
         await ShownAsync<InfantInformationPageViewModel>();
         await ServiceHelper.GetService<INavigationService>()!.CloseAsync();
         page.PassengersQuantity.Adults = 2;
-        await page.DoneCommand.ExecuteAsync(null);
+        await Tap(page.DoneCommand);
         await counts;
         Assert.Equal(2, form.PassengersQuantity.Adults);
 
@@ -43,12 +43,12 @@ public class BookingTests(AppFixture app)
         await SearchOneWayAsync("HNL", "LIH", 3, 1);
         await app.ResetAsync();
         var book = await OpenBookTabAsync();
-        await book.OneWaySearch.SwapOriginAndDestinationCommand.ExecuteAsync(null);
+        await Tap(book.OneWaySearch.SwapOriginAndDestinationCommand);
 
-        var open = book.ViewRecentSearchesCommand.ExecuteAsync(null);
+        var open = Tap(book.ViewRecentSearchesCommand);
         var recent = await ShownAsync<RecentSearchPageViewModel>();
         await UntilAsync(() => recent.RecentFlights?.Count > 0);
-        await recent.SelectionCommand.ExecuteAsync(recent.RecentFlights!.First(r => r.Destination.AirportCode == "LIH"));
+        await Tap(recent.SelectionCommand, recent.RecentFlights!.First(r => r.Destination.AirportCode == "LIH"));
         await open;
 
         Assert.True(book.HasRecentSearches);
@@ -101,23 +101,80 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task AGiftCardPaysTheBooking() => await app.RunJobAsync(async () =>
+    public async Task AGiftCardPaysTheBookingOfTwoGuestsAndKeepsWhatIsLeft() => await app.RunJobAsync(async () =>
     {
-        await ChooseFareAsync(await SearchOneWayAsync("OGG", "HNL", 2, 1), "MB");
-        var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia"));
+        await ChooseFareAsync(await SearchOneWayAsync("HNL", "LIH", 2, 2), "MB");
+        var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia", "Kai"));
 
-        var open = payment.ApplyGiftCardControlModel.GiftCardTapCommand.ExecuteAsync(null);
-        var giftCard = await ShownAsync<ApplyGiftCardPageViewModel>();
-        giftCard.GiftCardNumber = "6006491234560001";
-        giftCard.GiftCardPin = "4321";
-        await giftCard.ApplyCommand.ExecuteAsync(null);
-        await giftCard.DoneCommand.ExecuteAsync(null);
-        await open;
+        var (giftCard, closed) = await ApplyGiftCardAsync(payment, "6006491234560000001", "4321");
+        await UntilAsync(() => giftCard.DoneCommand.CanExecute(null));
+        await Tap(giftCard.DoneCommand);
+        await closed;
         await UntilAsync(() => payment.GiftCardCoversFullAmountDue);
 
         FillPurchaser(payment);
         var confirmation = await PurchaseAsync(payment);
-        Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana"));
+        Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana", "131"));
+        // Two main cabin basic fares of 67.15 were taken from the card's 150.00.
+        Assert.Equal(15.70m, await GiftCardBalanceAsync("6006491234560000001", "4321"));
+    });
+
+    [Fact]
+    public async Task AGiftCardThatIsUnknownEmptyOrShortAtPurchaseIsRefusedWithItsMessage() => await app.RunJobAsync(async () =>
+    {
+        await ChooseFareAsync(await SearchOneWayAsync("KOA", "HNL", 2, 1), "MB");
+        var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia"));
+
+        // The processor's code in the error picks the message: no such card, no balance.
+        var (giftCard, closed) = await ApplyGiftCardAsync(payment, "6006491234569999999", "4321");
+        Assert.Equal(Text("BookingPaymentPage_GiftCardApiErrorNoCardFoundTitle"), (await AppFixture.AnswerAlertAsync()).Title);
+        async Task ApplyAgainAsync(string number, string pin)
+        {
+            (giftCard.GiftCardNumber, giftCard.GiftCardPin) = (number, pin);
+            await UntilAsync(() => giftCard.ApplyCommand.CanExecute(null));
+            _ = Tap(giftCard.ApplyCommand);
+        }
+        await ApplyAgainAsync("6006491234560000003", "1111");
+        Assert.Equal(Text("BookingPaymentPage_GiftCardApiErrorNoBalanceTitle"), (await AppFixture.AnswerAlertAsync()).Title);
+
+        // A card applied in part (its 25.00 of 84.15), then spent elsewhere, is refused at purchase: the booking starts over.
+        await ApplyAgainAsync("6006491234560000002", "8765");
+        await UntilAsync(() => giftCard.DoneCommand.CanExecute(null));
+        await Tap(giftCard.DoneCommand);
+        await closed;
+        Assert.Equal(5m, await GiftCardBalanceAsync("6006491234560000002", "8765", spend: 20m));
+        FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
+        _ = Tap(payment.CompletePurchaseCommand);
+        Assert.Equal(Text("BookingPaymentPageView_ProcOrderPnrCreationErrorErrorMessage"), (await AppFixture.AnswerAlertAsync()).Message);
+        await ShownAsync<BookingPageViewModel>();
+        Assert.Equal(5m, await GiftCardBalanceAsync("6006491234560000002", "8765"));
+    });
+
+    [Fact]
+    public async Task AMemberBooksTwoGuestsWithMilesAfterAFareTheBalanceDoesNotCover() => await app.RunJobAsync(async () =>
+    {
+        var form = (await SignInFromBookTabAsync("leilani@example.com", "Aloha123!")).OneWaySearch;
+        await PickAirportAsync(form, true, "HNL");
+        await PickAirportAsync(form, false, "KOA");
+        await PickDatesAsync(form, 3);
+        await SetAdultsAsync(form, 2);
+        // Miles in the radio group of the search's currency: it is checked, Dollars unchecked.
+        (form.SegmentedOptions[0].IsSelected, form.SegmentedOptions[1].IsSelected) = (false, true);
+        var results = await SearchAsync(form);
+        Assert.Equal(("48,250 mi", "9,900 mi", "+ $10"), (results.MileageBalance, results.Journeys[0].FareControlModel.Fare, results.Journeys[0].FareControlModel.Tax));
+
+        // First class for two, 49,500 miles, is more than the balance; back to the flights, main cabin is 19,800.
+        await ChooseFareAsync(results, "AF");
+        var insufficient = await ShownAsync<InsufficientMilesPageViewModel>();
+        Assert.Equal(("49,500 mi", "48,250 mi"), (insufficient.TotalMilesRequired, insufficient.LanmenoMilesBalance));
+        await Tap(insufficient.BackToSearchResultCommand);
+        await ChooseFareAsync(await ShownAsync<BookingFlightResultsPageViewModel>(), "AM");
+        var review = await EnterGuestsAndContactAsync("Malia", "Kai");
+        Assert.Equal(("19,800 mi", "+ $9.90"), (review.AmountDue, review.GuestCostViewModels[1].PassengerTotalPriceAfterMiles));
+        var payment = await ContinueToPaymentAsync(review);
+        FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
+        var confirmation = await PurchaseAsync(payment);
+        Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana", "121"));
     });
 
     [Fact]
@@ -125,10 +182,10 @@ public class BookingTests(AppFixture app)
     {
         await ChooseFareAsync(await SearchOneWayAsync("HNL", "KOA", 3, 1), "MB");
         var review = await EnterGuestsAndContactAsync("Malia");
-        review.TripInsuranceControlModel.TripInsuranceRadioCommand.Execute("No");
+        Tap(review.TripInsuranceControlModel.TripInsuranceRadioCommand, "No");
 
         // Apply now, leave for the partner's page; its web view returns to the response address with the decision.
-        _ = review.BarclaysInstantOfferPromoControlViewModel.ApplyNowCommand.ExecuteAsync(null);
+        _ = Tap(review.BarclaysInstantOfferPromoControlViewModel.ApplyNowCommand);
         await AppFixture.AnswerAlertAsync(positive: true);
         await ShownAsync<BarclaysWebViewPageViewModel>();
         var webView = AppFixture.Shown!.FindByName<SyneRen.Controls.BarclaysWebView>("BarclaysWebView");
@@ -163,7 +220,7 @@ public class BookingTests(AppFixture app)
         await UntilAsync(() => AppFixture.Shown?.BindingContext is BookingFlightResultsPageViewModel r && r != departing && r.Journeys.Count > 0);
         var returning = (BookingFlightResultsPageViewModel)AppFixture.Shown!.BindingContext;
 
-        var tap = returning.FlightDateSelectedCommand.ExecuteAsync(returning.FlightsDateViewModels.First(d => d.FlightDate == DateTime.Today.AddDays(1)));
+        var tap = Tap(returning.FlightDateSelectedCommand, returning.FlightsDateViewModels.First(d => d.FlightDate == DateTime.Today.AddDays(1)));
         var alert = await AppFixture.AnswerAlertAsync();
         await tap;
 
@@ -177,24 +234,24 @@ public class BookingTests(AppFixture app)
     {
         // A region lists the airports of its market; its Close leaves the popup and the airport search stays.
         var form = (await OpenBookTabAsync()).OneWaySearch;
-        var pick = form.SelectAirportCommand.ExecuteAsync("ToEntry");
+        var pick = Tap(form.SelectAirportCommand, "ToEntry");
         var picker = await ShownAsync<AirportWhereWeFlyPageViewModel>();
         var northAmerica = await OpenRegionAsync(picker, "North America");
         Assert.Equal(new[] { "LAX", "SEA" }, northAmerica.WhereWeFlyAirportList.GroupedAirports.SelectMany(g => g).Select(a => a.Airport.AirportCode).Order());
-        await northAmerica.CloseCommand.ExecuteAsync(null);
+        await Tap(northAmerica.CloseCommand);
         await UntilAsync(() => Mopups.Services.MopupService.Instance.PopupStack.Count == 0);
         Assert.Same(picker, AppFixture.Shown?.BindingContext);
-        await picker.CloseCommand.ExecuteAsync(null);
+        await Tap(picker.CloseCommand);
         await pick;
 
         // Cancel on the flight results asks with the booking's texts: Keep editing stays, Yes starts over.
         var results = await SearchOneWayAsync("HNL", "OGG", 2, 1);
-        var cancel = results.CancelCommand.ExecuteAsync(null);
+        var cancel = Tap(results.CancelCommand);
         var prompt = await AppFixture.AnswerAlertAsync(positive: false);
         await cancel;
         Assert.Equal(Text("StartOverModal_Title"), prompt.Title);
         Assert.Same(results, AppFixture.Shown?.BindingContext);
-        cancel = results.CancelCommand.ExecuteAsync(null);
+        cancel = Tap(results.CancelCommand);
         await AppFixture.AnswerAlertAsync(positive: true);
         await cancel;
         await ShownAsync<BookingPageViewModel>();
@@ -205,13 +262,13 @@ public class BookingTests(AppFixture app)
     {
         // Children without an adult: the passenger counts show their message and can't be done.
         var form = (await OpenBookTabAsync()).OneWaySearch;
-        var counts = form.SelectPassengersQuantityCommand.ExecuteAsync(null);
+        var counts = Tap(form.SelectPassengersQuantityCommand);
         var page = await ShownAsync<PassengersQuantityPageViewModel>();
         page.PassengersQuantity.Adults = 0;
         page.PassengersQuantity.Children = 1;
         Assert.True(page.PassengersQuantity.ShowChildrenMessage);
         Assert.False(page.DoneCommand.CanExecute(null));
-        await page.CloseCommand.ExecuteAsync(null);
+        await Tap(page.CloseCommand);
         await counts;
 
         // A guest without a last name can't go on to the next step.

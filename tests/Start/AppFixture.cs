@@ -23,6 +23,8 @@ public sealed class AppFixture : IAsyncLifetime
         {
             var server = await global::ApiServer.ApiServerHost.StartAsync("http://127.0.0.1:0");
             Environment.SetEnvironmentVariable("SYNEREN_Api__BaseAddress", server.ApiBaseAddress.ToString());
+            // Awards booking on: the Book tab reads the flag once, as its page is made (miles searches of a signed-in member).
+            Environment.SetEnvironmentVariable("SYNEREN_FeatureFlags__awards-booking-enabled", "true");
             return AndroidSystem.Start();
         });
         System = await started;
