@@ -87,7 +87,7 @@ public class GalralioNavigationService : IGalralioNavigationService
         {
             try
             {
-                PermissionStatus status = await Permissions.RequestAsync<Permissions.Camera>();
+                PermissionStatus status = await MainThread.InvokeOnMainThreadAsync(() => AndroidPermissions.RequestAsync(new Permissions.Camera()));
 
                 if (status != PermissionStatus.Granted)
                 {

@@ -52,7 +52,7 @@ public sealed class ApiServerHost : IAsyncDisposable
         api.MapTripRoutes(store);
         api.MapCheckinRoutes(store);
         api.MapShoppingRoutes(store);
-        app.MapGroup("/galralio").MapGalralioRoutes(app.Configuration);
+        app.MapGroup("/galralio").MapGalralioRoutes(app.Configuration, store);
         app.MapFallback((HttpContext context) => Json.Error(404, $"No route {context.Request.Method} {context.Request.Path}."));
         return app;
     }

@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Infrastructure;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.PageModels.Home;
@@ -76,11 +77,11 @@ public class CheckInJobsTests(AppFixture app)
             Assert.Contains("flightObjects", Assert.Single(WalletSaves.Skip(saved)));
         });
 
-    // HXTOKY flies HNL-NRT tomorrow: the check-in asks for her passport (one that expires before the
-    // flight lands cannot be saved), where she stays and an emergency contact (not saved without its
-    // name), then checks her in.
+    // HXTOKY flies HNL-NRT tomorrow: the check-in has her scan her passport (the scan screen reads it, the
+    // vendor's workflow gives its details), asks where she stays and an emergency contact (not saved without
+    // its name), then checks her in with that passport.
     [Fact]
-    public Task AnInternationalTrip_AsksForAValidPassport_TheStay_AndAnEmergencyContact_BeforeCheckingIn()
+    public Task AnInternationalTrip_ScansThePassport_AsksTheStay_AndAnEmergencyContact_BeforeCheckingIn()
         => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXTOKY", "Tanaka");
@@ -92,14 +93,12 @@ public class CheckInJobsTests(AppFixture app)
             var aiko = Assert.Single(passport.PassportScanControlViewModels);
             Assert.False(passport.SaveCommand.CanExecute(null));
 
-            // What the passport scan gives: a passport that expires the day the flight leaves.
-            aiko.ExpirationDate = DateTime.UtcNow.Date.AddDays(1);
-            aiko.PassportScanCompleted = true;
-            Assert.False(passport.SaveCommand.CanExecute(null));
-
-            // A valid one is saved, and the trip goes on to where she stays and her emergency contact.
-            (aiko.FirstName, aiko.LastName, aiko.PassportNumber, aiko.Nationality, aiko.IssuanceCountry, aiko.Gender) = ("Aiko", "Tanaka", "TK1234567", "JPN", "JPN", "F");
-            (aiko.DateOfBirth, aiko.IssuanceDate, aiko.ExpirationDate) = (new DateTime(1990, 4, 9), DateTime.UtcNow.Date.AddYears(-2), DateTime.UtcNow.Date.AddYears(5));
+            // Her scanned passport: she, as booked, holding a US passport (her trip leaves from Honolulu) valid for years.
+            await ScanPassportAsync(passport, aiko);
+            Assert.True(aiko.PassportScanCompleted);
+            Assert.Equal(("Aiko", "Tanaka", new DateTime(1992, 1, 20), "F", "USA", "USA"), (aiko.FirstName, aiko.LastName, aiko.DateOfBirth, aiko.Gender, aiko.Nationality, aiko.IssuanceCountry));
+            Assert.Matches("^[A-Z][0-9]{8}$", aiko.PassportNumber);
+            Assert.Equal(aiko.IssuanceDate.AddYears(10), aiko.ExpirationDate);
             await RunAsync(() => passport.SaveCommand.ExecuteAsync(null));
             var travelInfo = await AppFixture.WaitForAsync<TravelInfoPageViewModel>();
             var stay = Assert.Single(travelInfo.TravelInfoControlModel);
@@ -121,6 +120,10 @@ public class CheckInJobsTests(AppFixture app)
             await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
             var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             Assert.True(completion.HasBoardingPasses);
+
+            // Her trip holds the passport she scanned.
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXTOKY");
+            Assert.Equal(aiko.PassportNumber, Assert.Single(trip.Passengers).Passport.PassportNumber);
         });
 
     // HXMAUI flies in three days, before check-in opens: the app says so and goes back home.

@@ -3,6 +3,7 @@ using SyneRen.Core.Interfaces.Trips;
 using SyneRen.PageModels;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.PageModels.Home;
+using SyneRen.ViewModels.CheckIn;
 using SyneRen.Tests.Start;
 
 namespace SyneRen.Tests.CheckInJobs;
@@ -44,6 +45,16 @@ static class CheckInSteps
         card.SelectedDate = DateTime.UtcNow.AddYears(2).ToString("MM/yy");
         await RunAsync(() => payment.PayCommand.ExecuteAsync(null));
         return charges;
+    }
+
+    /// <summary>A passenger's scan button on the passport page, the camera allowed on the soft ask: the scan screen reads
+    /// the passport and the page shows what the vendor read.</summary>
+    public static async Task ScanPassportAsync(PassportInfoPageViewModel passport, PassportScanControlViewModel passenger)
+    {
+        var scan = passport.OpenPassportFlowCommand.ExecuteAsync(passenger);
+        var softAsk = await AppFixture.WaitForAsync<CameraPermissionSoftAskPageViewModel>();
+        await RunAsync(() => softAsk.AllowCameraPermissionCommand.ExecuteAsync(null));
+        await RunAsync(() => scan);
     }
 
     /// <summary>Runs a bound command to its end; an alert shown meanwhile is answered and fails the step with its text.</summary>

@@ -57,11 +57,11 @@ public class TravelRequirementsTests(AppFixture app)
             Assert.True(row.ContactTracingCompleted);
             await RunAsync(() => tracing.ContinueCommand.ExecuteAsync(null));
 
+            // His passport, scanned, is Japanese (his trip leaves from Tokyo).
             var passport = await AppFixture.WaitForAsync<PassportInfoPageViewModel>();
             var haruto = Assert.Single(passport.PassportScanControlViewModels);
-            (haruto.FirstName, haruto.LastName, haruto.PassportNumber, haruto.Nationality, haruto.IssuanceCountry, haruto.Gender) = ("Haruto", "Sato", "TS7654321", "JPN", "JPN", "M");
-            (haruto.DateOfBirth, haruto.IssuanceDate, haruto.ExpirationDate) = (new DateTime(1985, 11, 3), DateTime.UtcNow.Date.AddYears(-1), DateTime.UtcNow.Date.AddYears(8));
-            haruto.PassportScanCompleted = true;
+            await ScanPassportAsync(passport, haruto);
+            Assert.Equal("JPN", haruto.Nationality);
             await RunAsync(() => passport.SaveCommand.ExecuteAsync(null));
 
             // A foreign national says where he lives (not saved before a country is chosen) ...

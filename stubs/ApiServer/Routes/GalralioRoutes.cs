@@ -3,11 +3,16 @@
 // - POST oauth2/token: OAuth2 client credentials (Basic id:secret, grant_type=client_credentials), checked
 //   against the stand-in's own Galralio:ClientId / Galralio:ClientSecret; answers a snake_case Bearer token.
 // - POST account/v1/accounts (Bearer): an account for the request's userReference with one workflow execution
-//   of the requested workflow and an SDK token for the scanner (lifetime: the request's tokenLifetime, e.g. "30m").
+//   of the requested workflow and an SDK token for the scanner (lifetime: the request's tokenLifetime, e.g. "30m"),
+//   shaped as a JWT whose claims name the vendor's address (iss) and the execution (sub), as the scanner reads it.
+// - POST sdk/v1/scans (Bearer SDK token): the scanner's upload of the document; answers what the vendor extracted.
 // - GET retrieval/v1/accounts/{accountId}/workflow-executions/{id}[/status] (Bearer): executions it made.
-//   There is no scanner here: each status request moves an execution one step, INITIATED -> ACQUIRED -> PROCESSED,
-//   as the scan is acquired and processed while the app polls; an execution still INITIATED when its SDK token
-//   has expired is TOKEN_EXPIRED. Details carry an extraction of the requested document type and country.
+//   Each status request moves an execution one step, INITIATED -> ACQUIRED -> PROCESSED, as the scan is acquired
+//   and processed while the app polls; an execution still INITIATED when its SDK token has expired is
+//   TOKEN_EXPIRED. Details carry an extraction of the requested document type and country.
+// The document is the passport of the account's user: the airline's passenger whose id the account's userReference
+// is (name, birth date, gender), issued by the country the passenger's trip leaves from; its number and dates follow
+// from that reference, so every scan for the passenger reads the same passport.
 // A token it did not issue (or an expired one) answers 401; an unknown account or execution 404.
 using System;
 using System.Collections.Generic;
@@ -38,12 +43,13 @@ public static class GalralioRoutes
         public string Country;
         public DateTime CreatedAt;
         public DateTime SdkTokenExpiresAt;
+        public string SdkToken;
         public DateTime? StartedAt;
         public DateTime? CompletedAt;
         public string Status = "INITIATED";
     }
 
-    public static void MapGalralioRoutes(this RouteGroupBuilder vendor, IConfiguration configuration)
+    public static void MapGalralioRoutes(this RouteGroupBuilder vendor, IConfiguration configuration, Store store)
     {
         var clientId = configuration["Galralio:ClientId"] ?? "YOUR_GALRALIO_CLIENT_ID";
         var clientSecret = configuration["Galralio:ClientSecret"] ?? "YOUR_GALRALIO_CLIENT_SECRET";
@@ -67,6 +73,29 @@ public static class GalralioRoutes
 
         Execution Find(string accountId, string id) =>
             executions.TryGetValue(id, out var e) && e.AccountId == accountId ? e : null;
+
+        static string Part(string json) => Convert.ToBase64String(Encoding.UTF8.GetBytes(json)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+
+        // The extracted passport (see above); an account for no known passenger has only the type and country asked.
+        JsonObject Document(Execution e)
+        {
+            lock (store.Gate)
+            {
+                var passenger = store.FindPassenger(e.UserReference);
+                var origin = store.TripOf(e.UserReference)?.Segments.FirstOrDefault()?.Flight.Origin;
+                var country = e.Country ?? store.Seed.Countries.FirstOrDefault(c => c.Code2 == origin?.CountryCode)?.Code3;
+                if (passenger == null) return new JsonObject { ["type"] = e.DocumentType, ["issuingCountry"] = country };
+                var number = (uint)e.UserReference.Aggregate(17, (h, c) => unchecked(h * 31 + c));
+                var issued = store.Today.AddDays(-(200 + number % 1800));
+                return new JsonObject
+                {
+                    ["type"] = e.DocumentType, ["issuingCountry"] = country, ["firstName"] = passenger.FirstName, ["lastName"] = passenger.LastName,
+                    ["dateOfBirth"] = passenger.DateOfBirth, ["gender"] = string.IsNullOrEmpty(passenger.Gender) ? null : passenger.Gender[..1].ToUpperInvariant(),
+                    ["documentNumber"] = $"{(char)('A' + number % 26)}{number % 100000000:00000000}",
+                    ["issuingDate"] = issued.ToString("yyyy-MM-dd"), ["expiryDate"] = issued.AddYears(10).ToString("yyyy-MM-dd")
+                };
+            }
+        }
 
         vendor.MapPost("/oauth2/token", async (HttpRequest request) =>
         {
@@ -110,16 +139,20 @@ public static class GalralioRoutes
 
             var credential = body["workflowDefinition"]["credentials"]?.AsArray().FirstOrDefault();
             var now = DateTime.UtcNow;
+            var expires = now + Lifetime((string)body["tokenLifetime"]);
+            var id = NewId();
             var execution = new Execution
             {
-                Id = NewId(),
+                Id = id,
                 AccountId = NewId(),
                 UserReference = userReference,
                 DefinitionKey = key.ToString(),
                 DocumentType = (string)credential?["type"]?["values"]?.AsArray().FirstOrDefault() ?? "PASSPORT",
                 Country = (string)credential?["country"]?["values"]?.AsArray().FirstOrDefault(),
                 CreatedAt = now,
-                SdkTokenExpiresAt = now + Lifetime((string)body["tokenLifetime"]),
+                SdkTokenExpiresAt = expires,
+                SdkToken = Part("{\"alg\":\"HS256\",\"typ\":\"JWT\"}") + "." +
+                           Part(new JsonObject { ["iss"] = Href(request, ""), ["sub"] = id, ["exp"] = new DateTimeOffset(expires).ToUnixTimeSeconds() }.ToJsonString()) + "." + NewSecret(),
             };
             lock (gate) executions[execution.Id] = execution;
 
@@ -127,13 +160,24 @@ public static class GalralioRoutes
             {
                 ["timestamp"] = now,
                 ["account"] = new JsonObject { ["id"] = execution.AccountId },
-                ["sdk"] = new JsonObject { ["token"] = NewSecret() },
+                ["sdk"] = new JsonObject { ["token"] = execution.SdkToken },
                 ["workflowExecution"] = new JsonObject
                 {
                     ["id"] = execution.Id,
                     ["credentials"] = new JsonArray(new JsonObject { ["id"] = NewId(), ["category"] = (string)credential?["category"] ?? "ID" })
                 }
             });
+        });
+
+        vendor.MapPost("/sdk/v1/scans", (HttpRequest request) =>
+        {
+            var header = request.Headers.Authorization.ToString();
+            Execution e;
+            lock (gate) e = executions.Values.FirstOrDefault(x => header == "Bearer " + x.SdkToken && x.SdkTokenExpiresAt > DateTime.UtcNow);
+            if (e == null) return Problem(401, "unauthorized", "Missing, unknown or expired SDK token.");
+            var document = Document(e);
+            document["workflowExecutionId"] = e.Id;
+            return Answer(document);
         });
 
         vendor.MapGet("/retrieval/v1/accounts/{accountId}/workflow-executions/{id}/status", (HttpRequest request, string accountId, string id) =>
@@ -208,7 +252,7 @@ public static class GalralioRoutes
                             ["id"] = NewId(),
                             ["credentials"] = new JsonArray(new JsonObject { ["id"] = credentialId, ["category"] = "ID" }),
                             ["decision"] = decision.DeepClone(),
-                            ["data"] = new JsonObject { ["type"] = e.DocumentType, ["issuingCountry"] = e.Country }
+                            ["data"] = Document(e)
                         })
                     };
                 }

@@ -10,5 +10,9 @@ namespace Java.Interop
 	public sealed record JniCall (string ClassName, string Name, string Signature, IntPtr Instance, object?[] Arguments)
 	{
 		public bool IsStatic => Instance == IntPtr.Zero;
+
+		/// <summary>What the Java method answers: set by the body a library's stand-in gave it (JniHost.Implement); a
+		/// string or Java object for a method that returns an object, else the return type's default.</summary>
+		public object? Result { get; set; }
 	}
 }

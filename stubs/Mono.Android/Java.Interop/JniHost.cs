@@ -1,7 +1,7 @@
 // Stand-in for the Android host (Mono.Android): the in-memory Java side that every JNI call of the
 // bindings reaches. It keeps the Java objects (handle, class, fields set, managed peer), answers a
 // method call with its return type's default and records the call (running the body that a library's stand-in gave
-// that Java method with Implement), and lets a test hand a call from "Java" back to a managed override through the
+// that Java method with Implement, whose answer an object method returns), and lets a test hand a call from "Java" back to a managed override through the
 // binding's connector. It is no JVM.
 using System;
 using System.Collections.Generic;
@@ -160,7 +160,7 @@ namespace Java.Interop
 
 		// ---- calls ------------------------------------------------------------------------------
 
-		internal static unsafe void Record (string className, string name, string signature, IntPtr instance, long* args)
+		internal static unsafe object? Record (string className, string name, string signature, IntPtr instance, long* args)
 		{
 			var types = ParseSignature (signature, out _);
 			var values = new object?[types.Count];
@@ -173,15 +173,20 @@ namespace Java.Interop
 				bodies.TryGetValue ((className, name, signature), out body);
 			}
 			body?.Invoke (call);
+			return call.Result;
 		}
 
-		internal static unsafe void Record (string encodedMember, string className, IntPtr instance, long* args)
+		internal static unsafe object? Record (string encodedMember, string className, IntPtr instance, long* args)
 		{
 			int dot = encodedMember.IndexOf ('.');
 			var name = dot < 0 ? "<init>" : encodedMember.Substring (0, dot);
 			var sig = dot < 0 ? encodedMember : encodedMember.Substring (dot + 1);
-			Record (className, name, sig, instance, args);
+			return Record (className, name, sig, instance, args);
 		}
+
+		/// <summary>An object method's answer as the reference the binding reads: null, a Java string, a Java object.</summary>
+		internal static JniObjectReference Reference (object? answer) =>
+			new JniObjectReference ((IntPtr) ToNative (answer, "L", typeof (IntPtr))!, JniObjectReferenceType.Local);
 
 		static object? DecodeArgument (string type, long bits)
 		{

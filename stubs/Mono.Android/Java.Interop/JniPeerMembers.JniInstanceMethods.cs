@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): instance methods of a bound Java class; every call is recorded
-// in JniHost and answers its return type's default.
+// in JniHost and answers its return type's default, or, for an object method, what the body given to that Java
+// method with JniHost.Implement answered.
 using System;
 
 namespace Java.Interop
@@ -88,8 +89,7 @@ namespace Java.Interop
 
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters);
-				return default;
+				return JniHost.Reference (JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters));
 			}
 
 			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -147,8 +147,7 @@ namespace Java.Interop
 
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters);
-				return default;
+				return JniHost.Reference (JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters));
 			}
 
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -206,8 +205,7 @@ namespace Java.Interop
 
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters);
-				return default;
+				return JniHost.Reference (JniHost.Record (encodedMember, members.JniPeerTypeName, HandleOf (self), (long*) parameters));
 			}
 		}
 	}

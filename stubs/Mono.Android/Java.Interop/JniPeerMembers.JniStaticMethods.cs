@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): static methods of a bound Java class; every call is recorded
-// in JniHost and answers its return type's default.
+// in JniHost and answers its return type's default, or, for an object method, what the body given to that Java
+// method with JniHost.Implement answered.
 using System;
 
 namespace Java.Interop
@@ -70,8 +71,7 @@ namespace Java.Interop
 
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 			{
-				JniHost.Record (encodedMember, members.JniPeerTypeName, IntPtr.Zero, (long*) parameters);
-				return default;
+				return JniHost.Reference (JniHost.Record (encodedMember, members.JniPeerTypeName, IntPtr.Zero, (long*) parameters));
 			}
 		}
 	}
