@@ -1,3 +1,5 @@
+using SyneRen.Core.Interfaces.Navigation;
+using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Infrastructure;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.Tests.Start;
@@ -87,9 +89,10 @@ public class TravelRequirementsTests(AppFixture app)
         });
 
     // HXOHAN is a group booking of ten Kealohas on HA131 tomorrow: each guest is added by name; two are named Kimo,
-    // so the app asks which one by date of birth. The check-in's FAQ opens from the same page.
+    // so the app asks which one by date of birth. Kimo the son, then Malia are added (once each) and both are checked
+    // in. The check-in's FAQ opens from the same page.
     [Fact]
-    public Task AGroupBookingGuest_IsAddedByName_AndDateOfBirthWhenTwoShareIt()
+    public Task GroupBookingGuests_AreAddedByName_AndDateOfBirthWhenTwoShareIt_ThenCheckedIn()
         => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXOHAN", "Kealoha");
@@ -129,14 +132,34 @@ public class TravelRequirementsTests(AppFixture app)
             await Until(() => passengers.PassengerSelections.Count > 0);
             Assert.Equal("HXOHAN-P3", Assert.Single(passengers.PassengerSelections).PassengerId);
 
-            // He cannot be added twice on this device.
+            // A second guest of the booking is found by name as well.
+            await app.System.SettleAsync(TimeSpan.FromSeconds(10));
             await RunAsync(() => passengers.AddGuestCommand.ExecuteAsync(null));
             guest = await AppFixture.WaitForAsync<AddGuestPageViewModel>();
-            (guest.GuestFirstName, guest.GuestLastName) = ("Kimo", "Kealoha");
+            (guest.GuestFirstName, guest.GuestLastName) = ("Malia", "Kealoha");
+            await RunAsync(() => guest.AddGuestCommand.ExecuteAsync(null));
+            await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            await Until(() => passengers.PassengerSelections.Count == 2);
+
+            // She cannot be added twice on this device.
+            await app.System.SettleAsync(TimeSpan.FromSeconds(10));
+            await RunAsync(() => passengers.AddGuestCommand.ExecuteAsync(null));
+            guest = await AppFixture.WaitForAsync<AddGuestPageViewModel>();
+            (guest.GuestFirstName, guest.GuestLastName) = ("Malia", "Kealoha");
             adding = guest.AddGuestCommand.ExecuteAsync(null);
             Assert.Equal(Strings.CommonAlerts_DuplicateEntryErrorTitle, (await AppFixture.AnswerAlertAsync()).Title);
             await adding;
-            // The page refreshes its guests after an add (behind the busy overlay): let that end before leaving.
-            await app.System.SettleAsync(TimeSpan.FromSeconds(10));
+            await ServiceHelper.GetService<INavigationService>()!.CloseAsync();
+
+            // Both are checked in.
+            await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            foreach (var selection in passengers.PassengerSelections)
+                selection.IsSelectedForCheckInProcess = true;
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+            var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
+            await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
+            Assert.True((await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>()).HasBoardingPasses);
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXOHAN");
+            Assert.Equal(["HXOHAN-P2", "HXOHAN-P3"], trip.Segments.Single().FlightPassengers.Where(p => p.IsCheckedIn == true).Select(p => p.PassengerId).Order());
         });
 }

@@ -108,9 +108,10 @@ namespace SyneRen.Infrastructure.Services.CheckIn
                 }
             }
 
-            // Throws if checkInInfo or its TripInfo is null, after all passengers have already
-            // been updated.
-            checkInInfo.TripInfo.Passengers = passengers;
+            // The trip's passengers given here are replaced by them; the others stay (a group
+            // booking's guests not entered yet, who can still be added). Throws if checkInInfo or
+            // its TripInfo is null, after all passengers have already been updated.
+            checkInInfo.TripInfo.Passengers = checkInInfo.TripInfo.Passengers.Select(p => passengers.FirstOrDefault(given => given.Id == p.Id) ?? p).ToList();
             return passengers;
         }
     }
