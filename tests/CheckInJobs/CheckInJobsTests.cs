@@ -58,6 +58,8 @@ public class CheckInJobsTests(AppFixture app)
 
             var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             Assert.True(completion.HasBoardingPasses);
+            // Keoni is still to check in.
+            Assert.True(completion.ShowCheckInRemainingGuestsButton);
             await RunAsync(() => completion.ViewBoardingPassesCommand.ExecuteAsync(null));
 
             var boardingPasses = await AppFixture.WaitForAsync<BoardingPassesPageViewModel>();
@@ -120,6 +122,7 @@ public class CheckInJobsTests(AppFixture app)
             await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
             var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             Assert.True(completion.HasBoardingPasses);
+            Assert.False(completion.ShowCheckInRemainingGuestsButton);
 
             // Her trip holds the passport she scanned.
             var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXTOKY");

@@ -168,6 +168,10 @@ public class TripCheckInService : ITripCheckInService
                 context = "AfterSuccessfulCheckIn";
             }
 
+            // Every HA passenger of the segment is checked in when those left out of this check-in already were.
+            checkInInfo.AllHAPassengersAreCheckedIn = checkInInfo.TripInfo.AreAllHAPassengersCheckedIn(checkInInfo.SelectedSegmentId,
+                checkInInfo.TripInfo.Passengers.Select(p => p.Id).Except(passengerIds));
+
             var tripResponse = await TripListService.GetTripByIdAsync(checkInInfo.TripInfo.Id, passengerIds, context,
                 checkInInfo: checkInInfo);
 
