@@ -142,7 +142,8 @@ public static class Models
                 MarketType = s.Flight.International ? Trips.MarketType.International : s.Flight.Origin.State == s.Flight.Destination.State ? Trips.MarketType.Domestic : Trips.MarketType.Continental,
                 AreAllPassengersCheckedIn = s.PassengerSegments.All(ps => ps.CheckedIn),
                 CanAllPassengersCheckIn = store.CheckInOpen(s.Flight),
-                Bags = s.PassengerSegments.Where(ps => ps.Bags > 0).Select(ps => new Trips.Bag { PassengerId = ps.Passenger.Id, Count = ps.Bags, ProductId = ShoppingRoutes.BagProductId }).ToList(),
+                Bags = s.PassengerSegments.Where(ps => ps.Bags > 0).Select(ps => new Trips.Bag { PassengerId = ps.Passenger.Id, Count = ps.Bags, ProductId = ShoppingRoutes.BagProductId })
+                    .Concat(s.PassengerSegments.SelectMany(ps => ps.SpecialItems.GroupBy(id => id).Select(g => new Trips.Bag { PassengerId = ps.Passenger.Id, Count = g.Count(), ProductId = g.Key }))).ToList(),
                 FlightPassengers = s.PassengerSegments.Where(ps => passengers.Contains(ps.Passenger)).Select(ps => new Trips.FlightPassenger
                 {
                     FlightId = s.Flight.Id,

@@ -73,6 +73,8 @@ public sealed class PassengerSegmentState
     public string Seat { get; set; }
     public bool CheckedIn { get; set; }
     public int Bags { get; set; }
+    /// <summary>The special items bought (golf bags...), one product id each; not counted as bags.</summary>
+    public List<string> SpecialItems { get; } = new();
     public string Barcode { get; set; }
     public string BoardingZone { get; set; }
 }

@@ -1,6 +1,7 @@
 using CommunityToolkit.Mvvm.Input;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Interfaces.Trips;
+using SyneRen.Extensions;
 using SyneRen.Infrastructure;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.PageModels.Home;
@@ -16,10 +17,10 @@ public class CheckInJobsTests(AppFixture app)
     static List<string> WalletSaves => (List<string>)typeof(Android.Gms.Pay.Pay).GetNestedType("PayClient", System.Reflection.BindingFlags.NonPublic)!
         .GetField("Saved")!.GetValue(null)!;
 
-    // HXKALE flies HA101 tomorrow: Leilani is checked in with a paid bag and golf bag, then her pass is
-    // shown, its details opened and the pass added to the wallet.
+    // HXKALE flies HA101 tomorrow: Leilani is checked in with a paid bag and golf bag (kept as such by the airline),
+    // then her pass is shown, its details opened and the pass added to the wallet.
     [Fact]
-    public Task CheckingIn_WithPaidBags_GivesABoardingPass_ItsDetails_AndTheWallet()
+    public Task CheckingIn_WithABagAndAGolfBag_KeepsBoth_GivesABoardingPass_ItsDetails_AndTheWallet()
         => app.RunJobAsync(async () =>
         {
             await SearchAsync("HXKALE", "Kahale");
@@ -55,6 +56,9 @@ public class CheckInJobsTests(AppFixture app)
             await RunAsync(() => bags.ContinueCommand!.ExecuteAsync(null));
 
             Assert.Equal(60m, await PayByCardAsync("Leilani", "Kahale"));
+            // The airline keeps what she bought: a checked bag and a golf bag.
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXKALE");
+            Assert.Equal((1, 1), (trip.Segments.First().GetBagCount("HXKALE-P1", regularBagsOnly: true), trip.Segments.First().GetBagCount("HXKALE-P1", specialBagsOnly: true)));
 
             var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             Assert.True(completion.HasBoardingPasses);

@@ -222,7 +222,7 @@ public static class CheckinRoutes
                     Loyalty = p.LoyaltyNumber == null ? new List<PassengerLoyalty>() : new List<PassengerLoyalty> { new() { Company = p.LoyaltyCompany, Number = p.LoyaltyNumber, Level = p.Tier } },
                     PassengerSegmentInfo = trip.Segments.SelectMany(s => s.PassengerSegments).Where(ps => ps.Passenger == p).Select(ps => new PassengerSegmentInfo
                     {
-                        PassengerSegmentId = ps.Id, ClassOfService = "Y", NumberOfCheckedInBags = ps.Bags,
+                        PassengerSegmentId = ps.Id, ClassOfService = "Y", NumberOfCheckedInBags = ps.Bags + ps.SpecialItems.Count,
                         SpecialKeywords = p.ContactTracingGiven ? new List<string> { "ATTS" } : new List<string>(),
                         Contacts = p.EmergencyContactName == null ? new List<Contact>() : new List<Contact> { new() { Purpose = "EMERGENCY", Phone = new PhoneContact { AddresseeName = p.EmergencyContactName, Number = p.EmergencyContactPhone } } }
                     }).ToList()
@@ -293,6 +293,7 @@ public static class CheckinRoutes
 
         api.MapGet("/wallet/save", () => Results.Ok());
 
+        // A paid checked bag has no special bag type (the app counts it as bought); a special item is listed by its product.
         api.MapGet("/bags", (string airlineCode, string flightNumber, string departureDate, string lastNames, string origin) =>
         {
             var date = FlightRoutes.Date(departureDate);
@@ -302,7 +303,8 @@ public static class CheckinRoutes
                 if (flight == null) return Json.NotFound("Flight");
                 var names = Json.List(lastNames);
                 var bags = store.PassengerSegmentsOn(flight).Where(ps => Json.In(ps.Passenger.LastName, names))
-                    .SelectMany(ps => Enumerable.Range(1, ps.Bags).Select(n => new BagsResponse { ProductId = ShoppingRoutes.BagProductId, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes { BagType = "REGULAR" } }))
+                    .SelectMany(ps => Enumerable.Range(1, ps.Bags).Select(n => new BagsResponse { ProductId = ShoppingRoutes.BagProductId, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes() })
+                        .Concat(ps.SpecialItems.Select(id => new BagsResponse { ProductId = id, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes() })))
                     .ToList();
                 return bags.Count == 0 ? Results.NoContent() : Json.Ok<ICollection<BagsResponse>>(bags);
             }

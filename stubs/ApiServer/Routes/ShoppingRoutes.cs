@@ -117,7 +117,7 @@ public static class ShoppingRoutes
                     // A special item (golf bag, product 0D6), priced like a checked bag.
                     new()
                     {
-                        Id = "SD-0D6", ProductId = "0D6", CommercialName = "GOLF BAG", Type = "SpecialBag", MaxQuantity = "2",
+                        Id = "SD-0D6", ProductId = SpecialItemProductId, CommercialName = "GOLF BAG", Type = "SpecialBag", MaxQuantity = "2",
                         Attributes = new List<GALNONIX.Experience.Mobile.Core.Models.Common.Attribute> { new() { Name = "price", Unit = "USD", Value = BagPrice(0).ToString("0.00", CultureInfo.InvariantCulture) } }
                     }
                 };
@@ -269,7 +269,10 @@ public static class ShoppingRoutes
             {
                 var ps = PassengerSegmentOf(trip, bag.AssociatedPassenger, cart.JourneyId);
                 if (ps == null) return Json.BadRequest($"The bag names no passenger segment of trip {trip.ConfirmationCode}.");
-                bag.Price = Enumerable.Range(ps.Bags, bag.Quantity ?? 1).Sum(BagPrice);
+                // A checked bag costs by how many the passenger has; a special item is priced as offered.
+                if (bag.ProductId == BagProductId) bag.Price = Enumerable.Range(ps.Bags, bag.Quantity ?? 1).Sum(BagPrice);
+                else if (bag.ProductId == SpecialItemProductId) bag.Price = BagPrice(0) * (bag.Quantity ?? 1);
+                else return Json.BadRequest($"Product {bag.ProductId} is not offered.");
                 total += bag.Price.Value;
             }
 
@@ -359,7 +362,8 @@ public static class ShoppingRoutes
                         foreach (var bag in checkinCart.Items?.Bags ?? new List<CheckInCart.BagItem>())
                         {
                             var ps = PassengerSegmentOf(trip, bag.AssociatedPassenger, checkinCart.JourneyId);
-                            if (ps != null) ps.Bags += bag.Quantity ?? 1;
+                            if (ps != null && bag.ProductId == BagProductId) ps.Bags += bag.Quantity ?? 1;
+                            else ps?.SpecialItems.AddRange(Enumerable.Repeat(bag.ProductId, bag.Quantity ?? 1));
                         }
 
                         checkinCart.State = "COMPLETE";
@@ -719,6 +723,7 @@ public static class ShoppingRoutes
     }
 
     public const string BagProductId = "0GO";
+    public const string SpecialItemProductId = "0D6";
 
     private static string Stan() => Random.Shared.Next(100000, 999999).ToString();
 
