@@ -122,7 +122,8 @@ public static class Models
                 Name = new Name { FirstName = p.FirstName, LastName = p.LastName },
                 DateOfBirth = p.DateOfBirth,
                 Age = AgeOf(p.DateOfBirth),
-                IsWithInfant = false,
+                IsWithInfant = p.Infant != null,
+                Infant = p.Infant == null ? null : new Trips.Infant { Id = p.Infant.Id, InfantName = new Name { FirstName = p.Infant.FirstName, LastName = p.Infant.LastName }, DateOfBirth = p.Infant.DateOfBirth, Gender = GenderOf(p.Infant.Gender), PassengerAssociatedId = p.Id },
                 Gender = GenderOf(p.Gender),
                 LanmenoMilesNumber = p.LoyaltyNumber,
                 KnownTravelerNumber = p.KnownTravelerNumber,
@@ -144,10 +145,11 @@ public static class Models
                 CanAllPassengersCheckIn = store.CheckInOpen(s.Flight),
                 Bags = s.PassengerSegments.Where(ps => ps.Bags > 0).Select(ps => new Trips.Bag { PassengerId = ps.Passenger.Id, Count = ps.Bags, ProductId = ShoppingRoutes.BagProductId })
                     .Concat(s.PassengerSegments.SelectMany(ps => ps.SpecialItems.GroupBy(id => id).Select(g => new Trips.Bag { PassengerId = ps.Passenger.Id, Count = g.Count(), ProductId = g.Key }))).ToList(),
-                FlightPassengers = s.PassengerSegments.Where(ps => passengers.Contains(ps.Passenger)).Select(ps => new Trips.FlightPassenger
+                FlightPassengers = s.PassengerSegments.Where(ps => passengers.Contains(ps.Passenger) || passengers.Any(p => p.Infant == ps.Passenger)).Select(ps => new Trips.FlightPassenger
                 {
                     FlightId = s.Flight.Id,
                     PassengerId = ps.Passenger.Id,
+                    AssociatedAdultPassengerId = passengers.FirstOrDefault(p => p.Infant == ps.Passenger)?.Id,
                     PassengerSegmentId = ps.Id,
                     FirstName = ps.Passenger.FirstName,
                     LastName = ps.Passenger.LastName,

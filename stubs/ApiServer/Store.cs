@@ -63,6 +63,9 @@ public sealed class PassengerState
     public string Nationality { get; set; }
     public bool ContactTracingGiven { get; set; }
     public string PurposeOfVisit { get; set; }
+    /// <summary>The lap infant this passenger travels with: not in the trip's passenger list; its passenger segments are
+    /// on the trip's segments.</summary>
+    public PassengerState Infant { get; set; }
 }
 
 public sealed class PassengerSegmentState
@@ -315,7 +318,10 @@ public sealed class Store
         if (passengerSegment.CheckedIn) return null;
         if (!CheckInOpen(flight)) return $"Check-in for flight {flight.FlightNumber} is not open.";
         if (flight.International && passengerSegment.Passenger.Passport == null) return "A passport is required for this flight.";
-        if (passengerSegment.Seat == null)
+        // A lap infant has no seat: it boards on the seat of its adult, who is checked in first.
+        var lap = passengerSegment.Segment.PassengerSegments.FirstOrDefault(a => a.Passenger.Infant == passengerSegment.Passenger);
+        if (lap is { CheckedIn: false }) return $"The infant's adult {lap.Passenger.Id} is not checked in.";
+        if (passengerSegment.Seat == null && lap == null)
         {
             var seat = flight.AllSeats().Where(s => flight.Cabin(s) == "Main").FirstOrDefault(flight.IsFree);
             if (seat == null) return $"Flight {flight.FlightNumber} has no free seat.";
@@ -323,9 +329,10 @@ public sealed class Store
         }
 
         passengerSegment.CheckedIn = true;
-        passengerSegment.BoardingZone = flight.Cabin(passengerSegment.Seat) == "Main" ? "3" : "1";
+        var seatOrLap = lap?.Seat ?? passengerSegment.Seat;
+        passengerSegment.BoardingZone = flight.Cabin(seatOrLap) == "Main" ? "3" : "1";
         var p = passengerSegment.Passenger;
-        passengerSegment.Barcode = $"M1{p.LastName.ToUpperInvariant()}/{p.FirstName.ToUpperInvariant()} E{passengerSegment.Segment.Id.Split('-')[0]} {flight.Origin.Code}{flight.Destination.Code}{flight.AirlineCode} {flight.FlightNumber.PadLeft(4, '0')} {flight.DepartureLocal.DayOfYear:000}Y{passengerSegment.Seat.PadLeft(4, '0')}";
+        passengerSegment.Barcode = $"M1{p.LastName.ToUpperInvariant()}/{p.FirstName.ToUpperInvariant()} E{passengerSegment.Segment.Id.Split('-')[0]} {flight.Origin.Code}{flight.Destination.Code}{flight.AirlineCode} {flight.FlightNumber.PadLeft(4, '0')} {flight.DepartureLocal.DayOfYear:000}Y{seatOrLap.PadLeft(4, '0')}";
         return null;
     }
 

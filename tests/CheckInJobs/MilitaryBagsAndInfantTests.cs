@@ -1,5 +1,8 @@
 using Microsoft.Maui;
 using GALNONIX.Experience.Mobile.Core.Models.Catalogs;
+using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
+using GALNONIX.Experience.Mobile.Core.Models.SecurityInfo;
+using SyneRen.Core.Interfaces.Trips;
 using SyneRen.Infrastructure;
 using SyneRen.PageModels.CheckIn;
 using SyneRen.PageModels.Seats;
@@ -60,7 +63,8 @@ public class MilitaryBagsAndInfantTests(AppFixture app)
         });
 
     // HXLAPS flies HA131 tomorrow: Hoku adds her baby on her lap from the passenger selection; a birth date
-    // that makes the child two before the flight is refused with the page's message. Then she is checked in.
+    // that makes the child two before the flight is refused with the page's message. The airline then keeps the
+    // baby on her lap: both are checked in, and the boarding passes show her with her infant, and the infant.
     [Fact]
     public Task ALapInfant_IsAddedFromThePassengerSelection_AndTheCheckInGoesOn()
         => app.RunJobAsync(async () =>
@@ -96,6 +100,44 @@ public class MilitaryBagsAndInfantTests(AppFixture app)
             await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
             var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
             await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
-            Assert.True((await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>()).HasBoardingPasses);
+            var completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
+            Assert.True(completion.HasBoardingPasses);
+            await RunAsync(() => completion.ViewBoardingPassesCommand.ExecuteAsync(null));
+            var passes = Assert.Single((await AppFixture.WaitForAsync<BoardingPassesPageViewModel>()).BoardingPasses).BoardingPasses;
+            Assert.Equal(["Hoku Nakoa", "Lani Nakoa"], passes.Select(p => p.PassengerName));
+            Assert.True(passes[0].IsWithInfant);
+            Assert.Equal(Strings.BoardingPassesPage_InfantSeat, passes[1].Seat);
+
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXLAPS");
+            var lani = Assert.Single(trip.Passengers).Infant;
+            Assert.Equal(("Lani", "Nakoa"), (lani.InfantName.FirstName, lani.InfantName.LastName));
+            var onBoard = trip.Segments.Single().FlightPassengers;
+            Assert.Equal([hoku.PassengerId, lani.Id], onBoard.Where(p => p.IsCheckedIn == true).Select(p => p.PassengerId));
+        });
+
+    // HXOHAN: while Pua adds a baby on Kimo's lap, the airline has already put one there (at the airport): the API
+    // refuses a second, and the page says the infant could not be added and stays.
+    [Fact]
+    public Task ALapInfant_TheAirlineRefuses_IsNotAdded_AndThePageStays()
+        => app.RunJobAsync(async () =>
+        {
+            await SearchAsync("HXOHAN", "Kealoha");
+            var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            await RunAsync(() => passengers.AddLapInfantCommand.ExecuteAsync(null));
+            var infant = await AppFixture.WaitForAsync<AddLapInfantPageViewModel>();
+            infant.SelectedAdult = infant.MatchingPassengers.First(a => a.Id == "HXOHAN-P1");
+            infant.SelectedGender = infant.GenderList.First();
+            (infant.FirstName, infant.LastName, infant.SelectedBirthDate) = ("Makana", "Kealoha", DateTime.Today.AddMonths(-5));
+
+            await ServiceHelper.GetService<ICheckInService>()!.CreateSecurityInfoAsync(
+                new Documents { TravelDocuments = { new TravelDocument { DocumentType = TravelDocumentType.DateOfBirth, DateOfBirth = "2026-01-05", Name = new() { FirstName = "Nalu", LastName = "Kealoha" } } } },
+                true, new PassengerInfo { Id = "HXOHAN-P1" }, new Itinerary(), [new Validation { ValidationType = ValidationType.DOCV }]);
+
+            var add = infant.AddLapInfantCommand.ExecuteAsync(null);
+            await AppFixture.AnswerAlertAsync(true);
+            var refused = await AppFixture.AnswerAlertAsync();
+            await RunAsync(() => add);
+            Assert.Equal((Strings.AddLapInfantPage_UnableToAddInfant, Strings.AddLapInfantPage_AddInfantErrorMessage), (refused.Title, refused.Message));
+            Assert.Same(infant, await AppFixture.WaitForAsync<AddLapInfantPageViewModel>());
         });
 }

@@ -253,7 +253,7 @@ public static class CheckinRoutes
                             BoardingStatus = GALNONIX.Experience.Mobile.Core.Models.Flights.BoardingStatus.NotStarted, IsSelectee = false, IsTsaPreCheck = ps.Passenger.KnownTravelerNumber != null,
                             BoardingWindow = new BoardingWindow { Start = Models.Time(f.DepartureLocal.AddMinutes(-40), f.Origin.UtcOffset), End = Models.Time(f.DepartureLocal.AddMinutes(-10), f.Origin.UtcOffset) }
                         },
-                        PassengerData = new PassengerData { FirstName = ps.Passenger.FirstName, LastName = ps.Passenger.LastName, SeatNumber = ps.Seat, CabinType = f.Cabin(ps.Seat), TicketNumber = ps.Passenger.TicketNumber },
+                        PassengerData = new PassengerData { FirstName = ps.Passenger.FirstName, LastName = ps.Passenger.LastName, SeatNumber = ps.Seat, CabinType = ps.Seat == null ? null : f.Cabin(ps.Seat), TicketNumber = ps.Passenger.TicketNumber },
                         Flight = new BpFlight { Origin = f.Origin.Code, Destination = f.Destination.Code, DepartureDateTime = Models.Time(f.DepartureLocal, f.Origin.UtcOffset), ArrivalDateTime = Models.Time(f.ArrivalLocal, f.Destination.UtcOffset), Stops = new List<Stops>() }
                     };
                 }).ToList();
@@ -351,6 +351,18 @@ public static class CheckinRoutes
             {
                 var p = store.FindPassenger(body.PassengerInfo.Id);
                 if (p == null) return Json.NotFound($"Passenger {body.PassengerInfo.Id}");
+                if (body.Infant == true)
+                {
+                    // The documents are the lap infant's, who travels on this passenger's lap: one infant a lap.
+                    var document = body.Documents?.TravelDocuments?.FirstOrDefault();
+                    if (string.IsNullOrEmpty(document?.Name?.FirstName) || string.IsNullOrEmpty(document.DateOfBirth)) return Json.BadRequest("The infant's name and date of birth must be given.");
+                    if (p.Infant != null) return Json.Error(409, $"Passenger {p.Id} already travels with an infant.");
+                    p.Infant = new PassengerState { Id = p.Id + "I", FirstName = document.Name.FirstName, LastName = document.Name.LastName, DateOfBirth = document.DateOfBirth, Gender = document.Gender, TicketNumber = p.TicketNumber };
+                    foreach (var segment in store.TripOf(p.Id).Segments)
+                        segment.PassengerSegments.Add(new PassengerSegmentState { Id = $"{p.Infant.Id}-{segment.Id.Split('-')[1]}", Passenger = p.Infant, Segment = segment });
+                    return Json.OkNet(true);
+                }
+
                 var passport = body.Documents?.TravelDocuments?.FirstOrDefault(d => d.DocumentType == Security.TravelDocumentType.Passport);
                 if (passport != null)
                     p.Passport = new Passport { Number = passport.DocumentNumber, IssuanceCountry = passport.IssueCountry, NationalityCode = passport.Nationality, FirstName = passport.Name?.FirstName, LastName = passport.Name?.LastName, ExpiryDate = DateTime.TryParse(passport.ExpiryDate, out var e) ? e : null };

@@ -3,6 +3,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using GALNONIX.Payment.Mobile.Core.Interfaces;
 using SyneRen.Core.Models.CheckIn;
+using SyneRen.Extensions;
 using SyneRen.Infrastructure;
 using SyneRen.Infrastructure.Extensions;
 using SyneRen.Services.CheckIn;
@@ -274,9 +275,9 @@ namespace SyneRen.PageModels.CheckIn
             return true;
         }
         /// <summary>
-        /// Puts the infant on the chosen adult's lap in the trip that the check-in holds, once its
-        /// birth date keeps it under two for the whole trip and the user confirms its name; the page
-        /// then closes.
+        /// Puts the infant on the chosen adult's lap, through the API, in the trip that the check-in
+        /// holds, once its birth date keeps it under two for the whole trip and the user confirms its
+        /// name; the page then closes. When the API refuses it, the page says so and stays.
         /// </summary>
         private async Task AddLapInfant()
         {
@@ -295,13 +296,32 @@ namespace SyneRen.PageModels.CheckIn
             }
 
             var adult = trip.Passengers.First(p => p.Id == SelectedAdult.Id);
-            adult.Infant = new Infant
+            var infant = new Infant
             {
                 InfantName = name,
                 DateOfBirth = SelectedBirthDate.ToString("yyyy-MM-dd"),
                 Gender = SelectedGender.GenderCode,
                 PassengerAssociatedId = adult.Id
             };
+            try
+            {
+                // The API keeps the infant on the adult and gives it its id and its place on each flight, which the
+                // check-in's trip takes.
+                var updated = await WrapTaskInBusyActivityIndicator(TripCheckInService.AddLapInfantAsync(checkInModel, adult, infant));
+                adult.Infant = updated.Passengers.First(p => p.Id == adult.Id).Infant;
+                foreach (var segment in trip.Segments)
+                {
+                    segment.FlightPassengers = updated.GetSegmentById(segment.Id)?.FlightPassengers ?? segment.FlightPassengers;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogService.Error(ex, "Unable to add the lap infant.");
+                await AlertsService.ShowAlertAsync(nameof(Strings.AddLapInfantPage_AddInfantErrorMessage), null,
+                    nameof(Strings.AddLapInfantPage_UnableToAddInfant), nameof(Strings.AddLapInfantPage_ClickToExitPopUp));
+                return;
+            }
+
             adult.IsWithInfant = true;
             checkInModel.PassengersWithInfantConfirmed.Add(adult.Id);
 

@@ -32,6 +32,7 @@ public interface ITripCheckInService
     string passengerName = null, Exception exception = null);
     Task OpenKioskCheckInModal(string alertCode);
     Task<Trip> CheckInSelectedPassengers(CheckInModel checkInInfo, IEnumerable<string> passengerIds, IEnumerable<string> infantIds);
+    Task<Trip> AddLapInfantAsync(CheckInModel checkInInfo, Passenger adult, Infant infant);
     Task<Trip> HandleOtherPassengersCheckingInAsync(Trip trip, IEnumerable<string> otherPassengerIds);
     void TrackPageEventAction(string eventName, AnalyticsData data = null,
     bool trackCurrentPageAsPrevious = false);

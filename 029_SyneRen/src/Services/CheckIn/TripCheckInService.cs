@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Flights;
+using GALNONIX.Experience.Mobile.Core.Models.SecurityInfo;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
 using SyneRen.Core.Interfaces;
 using SyneRen.Core.Interfaces.CheckIn;
@@ -37,6 +38,7 @@ public class TripCheckInService : ITripCheckInService
     private IAnalyticsService _analyticsService;
     private IDeviceService _deviceService;
     private INavigationService _navigationService;
+    private ICheckInService _checkInService;
 
     private readonly ICheckInEligibilityService _checkInEligibilityService;
     #endregion
@@ -104,6 +106,9 @@ public class TripCheckInService : ITripCheckInService
 
     protected INavigationService NavigationService => _navigationService ??=
         Application.Current.Handler.MauiContext.Services.GetService<INavigationService>();
+
+    protected ICheckInService CheckInService => _checkInService ??=
+        Application.Current.Handler.MauiContext.Services.GetService<ICheckInService>();
     #endregion
 
     #region Public Methods
@@ -126,6 +131,36 @@ public class TripCheckInService : ITripCheckInService
     {
         StartCheckIn(checkInInfo, passengerIds.Concat(infantIds ?? Enumerable.Empty<string>()).Distinct().ToList());
         return GetTripCheckInResponse();
+    }
+
+    /// <summary>
+    /// Sends a lap infant with the adult on whose lap it travels (the infant's security info, with its name, gender and
+    /// date of birth, for the check-in's flight) and answers the trip fetched again, where the infant has its id.
+    /// </summary>
+    public async Task<Trip> AddLapInfantAsync(CheckInModel checkInInfo, Passenger adult, Infant infant)
+    {
+        var segment = checkInInfo.TripInfo.GetSegmentById(checkInInfo.SelectedSegmentId);
+        var flight = checkInInfo.TripInfo.GetFlightsBySegment(segment).First();
+        var document = new TravelDocument
+        {
+            DocumentType = TravelDocumentType.DateOfBirth,
+            DateOfBirth = infant.DateOfBirth,
+            Gender = infant.Gender?.ToString(),
+            Name = new GALNONIX.Experience.Mobile.Core.Models.SecurityInfo.Name { FirstName = infant.InfantName.FirstName, MiddleName = infant.InfantName.MiddleName, LastName = infant.InfantName.LastName }
+        };
+        var itinerary = new Itinerary
+        {
+            AirlineCode = flight.AirlineCode,
+            FlightNumber = flight.FlightNumber,
+            Origin = flight.Origin,
+            DepartureDate = flight.ScheduledDeparture?.AirportDateTimeString?.ToString("yyyy-MM-dd"),
+            BookingClass = segment.FlightPassengers?.FirstOrDefault(p => p.PassengerId == adult.Id)?.BookingClass
+        };
+
+        await CheckInService.CreateSecurityInfoAsync(new Documents { TravelDocuments = { document } }, true,
+            new PassengerInfo { Id = adult.Id, FirstName = adult.Name?.FirstName, LastName = adult.Name?.LastName }, itinerary,
+            new List<Validation> { new() { ValidationType = ValidationType.DOCV } });
+        return await TripListService.GetTripByIdAsync(checkInInfo.TripInfo.Id, checkInInfo.TripInfo.Passengers.Select(p => p.Id), "AddLapInfant", checkInInfo: checkInInfo);
     }
 
     /// <summary>
