@@ -222,7 +222,7 @@ public static class CheckinRoutes
                     Loyalty = p.LoyaltyNumber == null ? new List<PassengerLoyalty>() : new List<PassengerLoyalty> { new() { Company = p.LoyaltyCompany, Number = p.LoyaltyNumber, Level = p.Tier } },
                     PassengerSegmentInfo = trip.Segments.SelectMany(s => s.PassengerSegments).Where(ps => ps.Passenger == p).Select(ps => new PassengerSegmentInfo
                     {
-                        PassengerSegmentId = ps.Id, ClassOfService = "Y", NumberOfCheckedInBags = ps.Bags,
+                        PassengerSegmentId = ps.Id, ClassOfService = "Y", NumberOfCheckedInBags = ps.Bags + ps.SpecialItems.Count,
                         SpecialKeywords = p.ContactTracingGiven ? new List<string> { "ATTS" } : new List<string>(),
                         Contacts = p.EmergencyContactName == null ? new List<Contact>() : new List<Contact> { new() { Purpose = "EMERGENCY", Phone = new PhoneContact { AddresseeName = p.EmergencyContactName, Number = p.EmergencyContactPhone } } }
                     }).ToList()
@@ -253,7 +253,7 @@ public static class CheckinRoutes
                             BoardingStatus = GALNONIX.Experience.Mobile.Core.Models.Flights.BoardingStatus.NotStarted, IsSelectee = false, IsTsaPreCheck = ps.Passenger.KnownTravelerNumber != null,
                             BoardingWindow = new BoardingWindow { Start = Models.Time(f.DepartureLocal.AddMinutes(-40), f.Origin.UtcOffset), End = Models.Time(f.DepartureLocal.AddMinutes(-10), f.Origin.UtcOffset) }
                         },
-                        PassengerData = new PassengerData { FirstName = ps.Passenger.FirstName, LastName = ps.Passenger.LastName, SeatNumber = ps.Seat, CabinType = f.Cabin(ps.Seat), TicketNumber = ps.Passenger.TicketNumber },
+                        PassengerData = new PassengerData { FirstName = ps.Passenger.FirstName, LastName = ps.Passenger.LastName, SeatNumber = ps.Seat, CabinType = ps.Seat == null ? null : f.Cabin(ps.Seat), TicketNumber = ps.Passenger.TicketNumber },
                         Flight = new BpFlight { Origin = f.Origin.Code, Destination = f.Destination.Code, DepartureDateTime = Models.Time(f.DepartureLocal, f.Origin.UtcOffset), ArrivalDateTime = Models.Time(f.ArrivalLocal, f.Destination.UtcOffset), Stops = new List<Stops>() }
                     };
                 }).ToList();
@@ -297,6 +297,7 @@ public static class CheckinRoutes
 
         api.MapGet("/wallet/save", () => Results.Ok());
 
+        // A paid checked bag has no special bag type (the app counts it as bought); a special item is listed by its product.
         api.MapGet("/bags", (string airlineCode, string flightNumber, string departureDate, string lastNames, string origin) =>
         {
             var date = FlightRoutes.Date(departureDate);
@@ -306,7 +307,8 @@ public static class CheckinRoutes
                 if (flight == null) return Json.NotFound("Flight");
                 var names = Json.List(lastNames);
                 var bags = store.PassengerSegmentsOn(flight).Where(ps => Json.In(ps.Passenger.LastName, names))
-                    .SelectMany(ps => Enumerable.Range(1, ps.Bags).Select(n => new BagsResponse { ProductId = ShoppingRoutes.BagProductId, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes { BagType = "REGULAR" } }))
+                    .SelectMany(ps => Enumerable.Range(1, ps.Bags).Select(n => new BagsResponse { ProductId = ShoppingRoutes.BagProductId, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes() })
+                        .Concat(ps.SpecialItems.Select(id => new BagsResponse { ProductId = id, Passenger = new BagPassenger { ExternalId = ps.Passenger.Id }, SpecialAttributes = new SpecialAttributes() })))
                     .ToList();
                 return bags.Count == 0 ? Results.NoContent() : Json.Ok<ICollection<BagsResponse>>(bags);
             }
@@ -353,6 +355,18 @@ public static class CheckinRoutes
             {
                 var p = store.FindPassenger(body.PassengerInfo.Id);
                 if (p == null) return Json.NotFound($"Passenger {body.PassengerInfo.Id}");
+                if (body.Infant == true)
+                {
+                    // The documents are the lap infant's, who travels on this passenger's lap: one infant a lap.
+                    var document = body.Documents?.TravelDocuments?.FirstOrDefault();
+                    if (string.IsNullOrEmpty(document?.Name?.FirstName) || string.IsNullOrEmpty(document.DateOfBirth)) return Json.BadRequest("The infant's name and date of birth must be given.");
+                    if (p.Infant != null) return Json.Error(409, $"Passenger {p.Id} already travels with an infant.");
+                    p.Infant = new PassengerState { Id = p.Id + "I", FirstName = document.Name.FirstName, LastName = document.Name.LastName, DateOfBirth = document.DateOfBirth, Gender = document.Gender, TicketNumber = p.TicketNumber };
+                    foreach (var segment in store.TripOf(p.Id).Segments)
+                        segment.PassengerSegments.Add(new PassengerSegmentState { Id = $"{p.Infant.Id}-{segment.Id.Split('-')[1]}", Passenger = p.Infant, Segment = segment });
+                    return Json.OkNet(true);
+                }
+
                 var passport = body.Documents?.TravelDocuments?.FirstOrDefault(d => d.DocumentType == Security.TravelDocumentType.Passport);
                 if (passport != null)
                     p.Passport = new Passport { Number = passport.DocumentNumber, IssuanceCountry = passport.IssueCountry, NationalityCode = passport.Nationality, FirstName = passport.Name?.FirstName, LastName = passport.Name?.LastName, ExpiryDate = DateTime.TryParse(passport.ExpiryDate, out var e) ? e : null };
