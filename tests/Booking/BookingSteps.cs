@@ -64,6 +64,8 @@ static class BookingSteps
         signIn.MellaNexEntry = username;
         signIn.PasswordEntry = password;
         await Tap(signIn.SignInCommand!);
+        // A device with biometrics is offered biometric sign-in after a typed one.
+        Tap((await ShownAsync<BiometrySoftAskPageViewModel>()).NotNowCommand);
         await open;
         return await ShownAsync<BookingPageViewModel>();
     }
