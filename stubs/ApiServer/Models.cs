@@ -24,12 +24,14 @@ public static class Models
     public static V2.AircraftDateTime AircraftTime(DateTime local, int offsetHours) =>
         new() { DateTimeLocal = new DateTimeOffset(local, TimeSpan.FromHours(offsetHours)), Offset = offsetHours.ToString(), DateTimeUTC = new DateTimeOffset(local.AddHours(-offsetHours), TimeSpan.Zero) };
 
-    public static string Gate(FlightState f) => $"{(f.Origin.Code == "HNL" ? "A" : "")}{(Math.Abs(f.FlightNumber.GetHashCode() % 20) + 1)}";
+    // The flight's gate at an airport (its origin unless named): a stable hash of number and airport, the same every run.
+    public static string Gate(FlightState f, AirportSeed at = null) =>
+        $"{((at ?? f.Origin).Code == "HNL" ? "A" : "")}{(f.FlightNumber + (at ?? f.Origin).Code).Aggregate(0, (h, c) => (h * 31 + c) % 9973) % 20 + 1}";
 
     public static FlightModel Flight(FlightState f, string airlineName) => new()
     {
         Id = f.Id,
-        AircraftType = f.Aircraft.Type,
+        AircraftType = f.Aircraft.Equipment,
         AirlineCode = f.AirlineCode,
         AirlineName = airlineName,
         FlightNumber = f.FlightNumber,
@@ -54,6 +56,7 @@ public static class Models
             Departure = Time(f.DepartureLocal, f.Origin.UtcOffset),
             Arrival = Time(f.ArrivalLocal, f.Destination.UtcOffset),
             OriginGate = Gate(f),
+            DestinationGate = Gate(f, f.Destination),
             OriginTerminal = "1",
             DestinationTerminal = "1"
         }

@@ -29,6 +29,8 @@ public sealed class FlightState
     /// <summary>Seats held by passenger segments of the trips here: seat -> passenger segment id.</summary>
     public Dictionary<string, string> Taken { get; } = new(StringComparer.OrdinalIgnoreCase);
     public HashSet<string> UpgradeRequests { get; } = new();
+    /// <summary>Passengers listed for standby on this flight, in the order they were listed.</summary>
+    public List<string> Standby { get; } = new();
 
     public IEnumerable<string> AllSeats() =>
         Enumerable.Range(1, Aircraft.Rows).SelectMany(row => (row <= Aircraft.FirstRows ? Aircraft.FirstLetters : Aircraft.Letters).Select(letter => $"{row}{letter}"));
@@ -140,6 +142,8 @@ public sealed class Store
         {
             var flights = tripSeed.Segments.Select(s => FindFlight(s.FlightNumber, Today.AddDays(s.DayOffset))).ToList();
             var trip = CreateTrip(tripSeed.ConfirmationCode, tripSeed.Passengers, flights, null);
+            for (var i = 0; i < tripSeed.Segments.Count; i++)
+                if (tripSeed.Segments[i].Standby) flights[i].Standby.AddRange(trip.Passengers.Select(p => p.Id));
             for (var i = 0; i < tripSeed.Segments.Count; i++)
             for (var p = 0; p < tripSeed.Segments[i].Seats.Count && p < trip.Passengers.Count; p++)
             {

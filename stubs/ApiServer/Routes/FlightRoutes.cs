@@ -64,7 +64,7 @@ public static class FlightRoutes
             lock (store.Gate)
             {
                 return store.Flights.TryGetValue(flightId, out var flight)
-                    ? Json.Ok<ICollection<Flight>>(new List<Flight> { Models.Flight(flight, store.Seed.Airline.Name) })
+                    ? Json.Ok<ICollection<Flight>>(new List<Flight> { WithStatus(Models.Flight(flight, store.Seed.Airline.Name), flight) })
                     : Json.NotFound($"Flight {flightId}");
             }
         });
@@ -78,15 +78,21 @@ public static class FlightRoutes
                 if (flight == null || (!string.IsNullOrEmpty(destination) && !Json.Same(flight.Destination.Code, destination))) return Json.NotFound("Flight");
 
                 // Upgrade list: elite members seated outside First and those who asked for an
-                // upgrade, Platinum before Gold.
+                // upgrade (not those on standby), Platinum before Gold.
                 var upgrade = store.PassengerSegmentsOn(flight)
-                    .Where(ps => (ps.Passenger.Tier != null || flight.UpgradeRequests.Contains(ps.Passenger.Id)) && (ps.Seat == null || flight.Cabin(ps.Seat) != "First"))
+                    .Where(ps => (ps.Passenger.Tier != null || flight.UpgradeRequests.Contains(ps.Passenger.Id)) && (ps.Seat == null || flight.Cabin(ps.Seat) != "First") && !flight.Standby.Contains(ps.Passenger.Id))
                     .OrderBy(ps => ps.Passenger.Tier == "Platinum" ? 0 : ps.Passenger.Tier == "Gold" ? 1 : 2)
                     .Select((ps, i) => new Entries { Priority = i + 1, PassengerName = $"{ps.Passenger.LastName.ToUpperInvariant()}/{ps.Passenger.FirstName[0]}", CurrentSeat = ps.Seat })
                     .ToList();
+                // Standby list: the passengers listed for standby on this flight, Platinum before Gold before the
+                // others, each tier in the order they were listed; none holds a seat yet.
+                var standby = store.PassengerSegmentsOn(flight).Where(ps => flight.Standby.Contains(ps.Passenger.Id))
+                    .OrderBy(ps => ps.Passenger.Tier == "Platinum" ? 0 : ps.Passenger.Tier == "Gold" ? 1 : 2).ThenBy(ps => flight.Standby.IndexOf(ps.Passenger.Id))
+                    .Select((ps, i) => new Entries { Priority = i + 1, PassengerName = $"{ps.Passenger.LastName.ToUpperInvariant()}/{ps.Passenger.FirstName[0]}" })
+                    .ToList();
                 return Json.Ok(new PriorityList
                 {
-                    Standby = new StandBy { Id = "SB-" + flight.Id, FlightId = flight.Id, Entries = new List<Entries>() },
+                    Standby = new StandBy { Id = "SB-" + flight.Id, FlightId = flight.Id, Entries = standby },
                     Upgrade = new Upgrade { Id = "UP-" + flight.Id, FlightId = flight.Id, Entries = upgrade }
                 });
             }
@@ -129,7 +135,7 @@ public static class FlightRoutes
             Airlines = new List<ContentModel.Airline> { new() { AirlineIataCode = store.Seed.Airline.Code, AirlineLongName = store.Seed.Airline.Name, AirlineShortName = store.Seed.Airline.Name } },
             Airports = store.Seed.Airports.Select(a => new ContentModel.Airport
             {
-                AirportCode = a.Code, DisplayLongName = $"{a.City} ({a.Code})", DisplayShortName = a.City, Latitude = a.Latitude, Longitude = a.Longitude,
+                AirportCode = a.Code, DisplayLongName = $"{a.City}, {(a.CountryCode == "US" ? store.Seed.States.FirstOrDefault(s => s.Code == a.State)?.Name : store.Seed.Countries.FirstOrDefault(c => c.Code2 == a.CountryCode)?.Name)}", DisplayShortName = a.City, Latitude = a.Latitude, Longitude = a.Longitude,
                 Country2LetterCode = a.CountryCode, Market = a.CountryCode != "US" ? ContentModel.Market.Asia : a.State == "HI" ? ContentModel.Market.Hawaii : ContentModel.Market.Domestic
             }).ToList(),
             Countries = store.Seed.Countries.Select(c => new ContentModel.Country { CountryCode = c.Code2, CountryFullName = c.Name, CountryShortName = c.Name }).ToList(),
@@ -140,12 +146,12 @@ public static class FlightRoutes
         }));
     }
 
-    /// <summary>A searched flight's status by the clock, in the app's groups: scheduled (Default) before departure,
-    /// Active in the air, Arrived after arrival.</summary>
+    /// <summary>A flight's status by the clock, as the app names and groups it: OnTime before departure (scheduled),
+    /// InAir in the air (active), Arrived after arrival.</summary>
     static Flight WithStatus(Flight flight, FlightState f)
     {
         var now = DateTime.UtcNow;
-        flight.Status.FlightStatus = now < f.DepartureUtc ? FlightStatus.Default : now < f.ArrivalUtc ? FlightStatus.Active : FlightStatus.Arrived;
+        flight.Status.FlightStatus = now < f.DepartureUtc ? FlightStatus.OnTime : now < f.ArrivalUtc ? FlightStatus.InAir : FlightStatus.Arrived;
         return flight;
     }
 
