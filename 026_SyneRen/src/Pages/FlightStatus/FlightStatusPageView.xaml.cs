@@ -17,6 +17,8 @@ public partial class FlightStatusPageView : CollapsibleHeaderListViewPageView
     {
         // Must run first so named elements like expander and refreshView exist before use.
         InitializeComponent();
+        // The watched flights' cards, in place of the XAML's empty template.
+        BindableLayout.SetItemTemplate(headerListView, CreateWatchlistItemTemplate());
 
         // The tab's page model, as the other tab pages make theirs.
         var vm = new SyneRen.PageModels.FlightStatus.FlightStatusPageViewModel();

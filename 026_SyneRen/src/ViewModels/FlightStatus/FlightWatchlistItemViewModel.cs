@@ -174,7 +174,7 @@ public class FlightWatchlistItemViewModel : FlightViewModel, IUpdateModel<Flight
                     eventName: "ha.app.checkin.okClick",
                     new AnalyticsData("ha.app.user.msgInfoShown", "Added to watchlist"));
 
-                IsOnWatchlist = !IsOnWatchlist;
+                IsOnWatchlist = true;
             }
         }
         catch (ServiceException)
