@@ -8,6 +8,7 @@ using SyneRen.PageModels.MyTrips;
 using SyneRen.PageModels.Seats;
 using SyneRen.Services.Trips;
 using SyneRen.Tests.Start;
+using SyneRen.ViewModels.FlightStatus;
 using Strings = SyneRen.Infrastructure.Strings;
 using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
 using System.Windows.Input;
@@ -33,12 +34,25 @@ public class TripsJobsTests(AppFixture app)
         return find;
     }
 
-    static async Task Until(Func<bool> condition, int seconds = 10)
+    internal static async Task Until(Func<bool> condition, int seconds = 10)
     {
         var end = DateTime.UtcNow.AddSeconds(seconds);
         while (!condition() && DateTime.UtcNow < end)
             await Task.Delay(50);
         Assert.True(condition());
+    }
+
+    /// <summary>Picks the route's airports in the airport list that each entry opens.</summary>
+    internal static async Task SelectRouteAsync(FlightStatusRouteInputViewModel route, string from, string to)
+    {
+        foreach (var (entry, code) in new[] { ("FromEntry", from), ("ToEntry", to) })
+        {
+            var pick = route.SelectAirportCommand.ExecuteAsync(entry);
+            var airports = await AppFixture.WaitForAsync<AirportWhereWeFlyPageViewModel>();
+            await Until(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code));
+            await airports.AirportSelectedCommand.ExecuteAsync(airports.AirportSearchListViewModel.Airports.First(a => a.Code == code));
+            await pick;
+        }
     }
 
     [Fact]
@@ -126,14 +140,7 @@ public class TripsJobsTests(AppFixture app)
         Navigation.ChangeTab("FlightStatusPageView");
         var route = (await AppFixture.WaitForAsync<FlightStatusPageViewModel>()).FlightStatusRouteInput;
         route.SelectedDepartureDate = route.DepartureDates[2];
-        foreach (var (entry, code) in new[] { ("FromEntry", "HNL"), ("ToEntry", "LAX") })
-        {
-            var pick = route.SelectAirportCommand.ExecuteAsync(entry);
-            var airports = await AppFixture.WaitForAsync<AirportWhereWeFlyPageViewModel>();
-            await Until(() => airports.AirportSearchListViewModel.Airports.Any(a => a.Code == code));
-            await airports.AirportSelectedCommand.ExecuteAsync(airports.AirportSearchListViewModel.Airports.First(a => a.Code == code));
-            await pick;
-        }
+        await SelectRouteAsync(route, "HNL", "LAX");
 
         await route.CheckFlightStatusCommand.ExecuteAsync(null);
         var selection = await AppFixture.WaitForAsync<FlightSelectionPageViewModel>();
