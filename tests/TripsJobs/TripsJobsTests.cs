@@ -21,7 +21,7 @@ public class TripsJobsTests(AppFixture app)
 {
     static INavigationService Navigation => ServiceHelper.GetService<INavigationService>()!;
 
-    static async Task<FindMyTripPageViewModel> FindTripAsync(string code, string lastName)
+    internal static async Task<FindMyTripPageViewModel> FindTripAsync(string code, string lastName)
     {
         Navigation.ChangeTab("TripsPageView");
         var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
@@ -33,7 +33,7 @@ public class TripsJobsTests(AppFixture app)
         return find;
     }
 
-    static async Task Until(Func<bool> condition, int seconds = 10)
+    internal static async Task Until(Func<bool> condition, int seconds = 10)
     {
         var end = DateTime.UtcNow.AddSeconds(seconds);
         while (!condition() && DateTime.UtcNow < end)

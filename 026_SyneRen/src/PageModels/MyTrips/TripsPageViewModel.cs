@@ -36,6 +36,8 @@ public class TripsPageViewModel : CollapsibleHeaderPageViewModel
     private ObservableCollection<TripListItemViewModel> _trips = new();
     private AsyncRelayCommand? _findTripCommand;
     private AsyncRelayCommand? _signInCommand;
+    // Trips removed from the service since they were read: a refresh read before a removal is applied after it.
+    private readonly HashSet<string> _removedTripIds = new();
 
     protected override string AnalyticsSiteSection { get; } = "mytrips";
 
@@ -317,7 +319,7 @@ public class TripsPageViewModel : CollapsibleHeaderPageViewModel
         {
             // CopyOrdered merges the resolved trips into a new ordered collection. This runs on
             // the main thread because the collection is bound to the UI.
-            Trips = Trips.CopyOrdered(trips, CompareViewModel,
+            Trips = Trips.CopyOrdered(trips.Where(trip => !_removedTripIds.Contains(trip.Id)).ToList(), CompareViewModel,
                 CreateViewModel);
 
             IsEmpty = !Trips.Any();
@@ -337,6 +339,7 @@ public class TripsPageViewModel : CollapsibleHeaderPageViewModel
     {
         try
         {
+            _removedTripIds.Remove(id);
             var trips = await TripListService.ResolveAllCachedAsync();
             OnResolveTripsNext(trips);
         }
@@ -350,6 +353,7 @@ public class TripsPageViewModel : CollapsibleHeaderPageViewModel
     {
         // The id match here is case-sensitive ordinal, while CompareViewModel matches ids ignoring
         // case. A case-only difference is therefore not removed here.
+        _removedTripIds.Add(id);
         var trip = Trips.FirstOrDefault(vm => string.Equals(vm.TripId, id));
         if (trip == null)
         {
