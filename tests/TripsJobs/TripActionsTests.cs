@@ -1,11 +1,23 @@
+using System.Windows.Input;
+using System.Xml.Linq;
 using Android.Content;
+using CommunityToolkit.Maui.Views;
+using CommunityToolkit.Mvvm.Input;
 using Java.Interop;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Interfaces.Trips;
+using SyneRen.PageModels.CheckIn;
+using SyneRen.PageModels.FlightStatus;
 using SyneRen.PageModels.MyTrips;
+using SyneRen.PageModels.Seats;
 using SyneRen.Tests.Start;
+using SyneRen.ViewModels.MyTrips;
+using SyneRen.Views.MyTrips;
+using static SyneRen.Tests.CheckInJobs.CheckInSteps;
 using static SyneRen.Tests.TripsJobs.TripsJobsTests;
+using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
 
 namespace SyneRen.Tests.TripsJobs;
 
@@ -83,6 +95,109 @@ public class TripActionsTests(AppFixture app)
         Assert.Equal(Intent.ActionSend, send.Action);
         Assert.Contains("Confirmation Code: HXMAUI", send.GetStringExtra(Intent.ExtraText));
         Assert.Contains("John", send.GetStringExtra(Intent.ExtraSubject));
+        Assert.IsType<TripDetailsPageViewModel>(AppFixture.Shown!.BindingContext);
+    });
+
+    /// <summary>The view of the shown trip's first flight.</summary>
+    static TripFlightListItemView FlightView =>
+        ((IVisualTreeElement)AppFixture.Shown!).GetVisualTreeDescendants().OfType<TripFlightListItemView>().First();
+
+    static T FlightControl<T>(string automationId) where T : VisualElement =>
+        FlightView.GetVisualTreeDescendants().OfType<T>().First(c => c.AutomationId == automationId);
+
+    static async Task TapAsync(Button button)
+    {
+        Assert.True(button.IsVisible && button.Command.CanExecute(button.CommandParameter), button.AutomationId);
+        await RunAsync(() => ((IAsyncRelayCommand)button.Command).ExecuteAsync(button.CommandParameter));
+    }
+
+    // HXHILO flies HA121 tomorrow; Makana and Iolana have checked in. From the trip's flight they choose a seat each,
+    // which the airline keeps, then open the airport's map, the flight's standby and upgrade list and their boarding passes.
+    [Fact]
+    public Task AFlightOfTheTrip_OpensItsSeats_TheAirportMap_ItsStandbyList_AndItsBoardingPasses() => app.RunJobAsync(async () =>
+    {
+        await SearchAsync("HXHILO", "Palakiko");
+        var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+        foreach (var passenger in passengers.PassengerSelections)
+            passenger.IsSelectedForCheckInProcess = true;
+        await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+        var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
+        await RunAsync(() => guidelines.FinishCheckInNowCommand.ExecuteAsync(null));
+        Assert.True((await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>()).HasBoardingPasses);
+        await Navigation.PopToRootAsync();
+
+        await FindTripAsync("HXHILO", "Palakiko");
+        var details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await Until(() => details.TripSegments.Count == 1);
+
+        // the flight's Seats opens its seat list, with Edit seats
+        Assert.False(FlightView.IsSeatsListVisible);
+        FlightControl<Expander>("TripFlightSeatsList").IsExpanded = true;
+        Assert.True(FlightView.IsSeatsListVisible);
+        await TapAsync(FlightControl<Button>("TripFlightEditSeats"));
+        var seatsPage = await AppFixture.WaitForAsync<SeatsPageViewModel>();
+        await RunAsync(() => seatsPage.SelectSeatsCommand.ExecuteAsync(null));
+        var map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
+        await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
+        var seatMap = map.SelectedDynamicSeatMapViewModel!;
+
+        // a tap on a free seat's middle in the drawing the seat map shows, for each passenger in turn
+        var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
+            $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0121&origin=HNL&destination=KOA")));
+        var free = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.EndsWith("main available")).Take(2).ToList();
+        await Until(() => seatMap.SelectedPassenger != null);
+        foreach (var (seat, passenger) in free.Zip(seatMap.SelectedSeats.Select(s => s.Passenger.PassengerId).ToList()))
+        {
+            seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)seat.Attribute("x")! + 16, (double)seat.Attribute("y")! + 16)));
+            await Until(() => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passenger).SelectedSeat?.Id == "seat-" + seat.Attribute("id")!.Value);
+        }
+        await RunAsync(() => map.ContinueCommand.ExecuteAsync(null));
+        Assert.Same(seatsPage, await AppFixture.WaitForAsync<SeatsPageViewModel>());
+        await RunAsync(() => seatsPage.ContinueCommand.ExecuteAsync(null));
+
+        // back on the trip, refreshed from the airline: the flight's seat list shows the seats taken
+        details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await RunAsync(() => ((IAsyncRelayCommand)details.RefreshableControl.RefreshCommand).ExecuteAsync(null));
+        await Until(() => FlightView.BindingContext == details.TripSegments[0].Flights[0]);
+        Assert.Equal(free.Select(s => s.Attribute("id")!.Value).Order(),
+            FlightView.GetVisualTreeDescendants().OfType<Label>().Where(l => l.AutomationId == "TripFlightPassengerSeat").Select(l => l.Text).Order());
+
+        // the flight's airport map: the maps SDK is asked for the origin's venue, and the map opens once it answers
+        var mapButton = FlightControl<Button>("TripFlightAirportMap");
+        var airportMap = ((IAsyncRelayCommand)mapButton.Command).ExecuteAsync(mapButton.CommandParameter);
+        JniCall? venue = null;
+        await Until(() => (venue = JniHost.CallsTo("com/ixrilix/sdk/llpublic/LLVenueDatabase", "isVenueAvailableOnDevice")
+            .LastOrDefault(c => (string?)c.Arguments[0] == "hnl")) != null);
+        JniHost.InvokeCallback((IJavaPeerable)venue!.Arguments[1]!, "successCallback", "(Z)V", true);
+        await RunAsync(() => airportMap);
+
+        await TapAsync(FlightControl<Button>("TripFlightStandbyUpgradeList"));
+        await AppFixture.WaitForAsync<FlightDetailsStandbyUpgradePageViewModel>();
+        await Navigation.CloseAsync();
+
+        await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await TapAsync(FlightControl<Button>("TripFlightBoardingPasses"));
+        var passes = await AppFixture.WaitForAsync<BoardingPassesPageViewModel>();
+        await Until(() => passes.BoardingPasses.Sum(l => l.BoardingPasses.Count) == 2);
+    });
+
+    // HXSATO has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip stays), and the
+    // flight shows no boarding passes.
+    [Fact]
+    public Task BeforeCheckIn_EditSeatsAsksToCheckInFirst_AndNoBoardingPassesShow() => app.RunJobAsync(async () =>
+    {
+        await FindTripAsync("HXSATO", "Sato");
+        await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await Until(() => FlightView.BindingContext is TripFlightListItemViewModel);
+
+        Assert.False(FlightControl<Button>("TripFlightBoardingPasses").IsVisible);
+        FlightControl<Expander>("TripFlightSeatsList").IsExpanded = true;
+        var editSeats = FlightControl<Button>("TripFlightEditSeats");
+        Assert.True(editSeats.IsVisible);
+        editSeats.Command.Execute(null);
+        var alert = await AppFixture.AnswerAlertAsync(false);
+        Assert.Equal(SyneRen.Infrastructure.Strings.TripDetailsPage_MyTripsTripDetailsCheckInEditSeatsTitle, alert.Title);
+        await app.System.SettleAsync(TimeSpan.FromSeconds(3));
         Assert.IsType<TripDetailsPageViewModel>(AppFixture.Shown!.BindingContext);
     });
 }
