@@ -181,12 +181,12 @@ public class TripActionsTests(AppFixture app)
         await Until(() => passes.BoardingPasses.Sum(l => l.BoardingPasses.Count) == 2);
     });
 
-    // HXSATO has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip stays), and the
+    // HXLANI has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip stays), and the
     // flight shows no boarding passes.
     [Fact]
     public Task BeforeCheckIn_EditSeatsAsksToCheckInFirst_AndNoBoardingPassesShow() => app.RunJobAsync(async () =>
     {
-        await FindTripAsync("HXSATO", "Sato");
+        await FindTripAsync("HXLANI", "Kamaka");
         await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
         await Until(() => FlightView.BindingContext is TripFlightListItemViewModel);
 
