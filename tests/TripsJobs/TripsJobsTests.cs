@@ -22,7 +22,7 @@ public class TripsJobsTests(AppFixture app)
 {
     static INavigationService Navigation => ServiceHelper.GetService<INavigationService>()!;
 
-    static async Task<FindMyTripPageViewModel> FindTripAsync(string code, string lastName)
+    internal static async Task<FindMyTripPageViewModel> FindTripAsync(string code, string lastName)
     {
         Navigation.ChangeTab("TripsPageView");
         var trips = await AppFixture.WaitForAsync<TripsPageViewModel>();
