@@ -243,6 +243,9 @@ public class HomeJobsTests(AppFixture app)
             var signIn = await TypeSignInAsync("leilani@example.com", "wrong-password");
 
             Assert.Equal(Strings.SignInPage_MyAccountSignInOutFailedLogin, signIn.SignInViewModel.ErrorMessage);
+            // The page's texts are texts, not their keys.
+            Assert.DoesNotContain(OnScreen.OfType<Button>().Select(b => b.Text).Concat(OnScreen.OfType<Label>().Select(l => l.Text)),
+                text => text != null && System.Text.RegularExpressions.Regex.IsMatch(text, @"^[A-Za-z]+[._][A-Za-z._]+$"));
             Assert.Same(signIn, AppFixture.Shown?.BindingContext);
             Assert.False(ServiceHelper.GetService<SyneRen.Core.Interfaces.Account.IAuthenticationService>()!.IsSignedIn());
         });

@@ -203,7 +203,7 @@ namespace SyneRen.PageModels.Account
         private async Task JoinMellaNex()
         {
             await OpenHAWebsite(
-                titleKey: "SignInPage_MyAccountSignInOutJoinMellaNex",
+                titleKey: "SignInPage_MyAccountSignInOutJoinLanmenoMiles",
                 messageKey: "SignInPage_MyAccountSignInOutOpenTheWebsiteMessage",
                 websiteUrl: "https://www.carrier.example/my-account/join-milesprogram?ReturnUrl=%2fmy-account",
                 adobeEvent: "ha.app.joinmellanex",
