@@ -276,6 +276,14 @@ static class BookingSteps
         return response.IsSuccessStatusCode && flightNumbers.All(n => trip.Contains($"\"flightNumber\":\"{n}\""));
     }
 
+    /// <summary>Waits for the app's alert and taps its button that shows this text.</summary>
+    public static async Task<CustomAlertPageViewModel> AnswerAlertAsync(string button)
+    {
+        var alert = await AppFixture.WaitForAsync<CustomAlertPageViewModel>();
+        Assert.Contains(button, new[] { alert.PositiveButtonText, alert.NegativeButtonText });
+        return await AppFixture.AnswerAlertAsync(positive: alert.PositiveButtonText == button);
+    }
+
     public static async Task UntilAsync(Func<bool> condition, int seconds = 15)
     {
         var end = DateTime.UtcNow.AddSeconds(seconds);

@@ -258,6 +258,54 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
+    public async Task RemovingAnAppliedGiftCardAsksFirstAndGivesTheTotalBack() => await app.RunJobAsync(async () =>
+    {
+        await ChooseFareAsync(await SearchOneWayAsync("HNL", "OGG", 3, 1), "MB");
+        var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia"));
+        var total = payment.AmountDue;
+        var (giftCard, closed) = await ApplyGiftCardAsync(payment, "6006491234560000001", "4321");
+        await UntilAsync(() => giftCard.DoneCommand.CanExecute(null));
+        await Tap(giftCard.DoneCommand);
+        await closed;
+        await UntilAsync(() => payment.AmountDue != total);
+
+        // The card's Remove asks: Cancel keeps the card, the Yes button removes it.
+        var reopened = Tap(payment.ApplyGiftCardControlModel.GiftCardTapCommand);
+        var cards = (await ShownAsync<ApplyGiftCardPageViewModel>()).GiftCardAppliedControlModel;
+        var remove = Tap(cards.RemoveGiftCardCommand, cards.GiftCardResults[0]);
+        await AnswerAlertAsync(Text("CommonTerms_CommonTermsCancel"));
+        await remove;
+        Assert.Single(cards.GiftCardResults);
+        remove = Tap(cards.RemoveGiftCardCommand, cards.GiftCardResults[0]);
+        await AnswerAlertAsync(Text("BookingPaymentPage_GiftCardRemoveAlertYesButtonText"));
+        await remove;
+        Assert.Empty(cards.GiftCardResults);
+        await Tap(((ApplyGiftCardPageViewModel)AppFixture.Shown!.BindingContext).CloseCommand);
+        await reopened;
+        Assert.Equal(total, payment.AmountDue);
+    });
+
+    [Fact]
+    public async Task CancellingOnTheContactInfoStaysOrStartsOverAsTheUserAsks() => await app.RunJobAsync(async () =>
+    {
+        await ChooseFareAsync(await SearchOneWayAsync("LIH", "HNL", 3, 1), "MB");
+        var guest = await GuestAsync(1);
+        Fill(guest, "Malia", "Akana");
+        _ = Tap(guest.NextCommand);
+        var contact = await ShownAsync<ContactInfoPageViewModel>();
+        string Button(string key) => ServiceHelper.GetService<SyneRen.Core.Interfaces.Content.ILocalizationService>()!.FormatString(key, "\n");
+
+        var cancel = Tap(contact.CancelCommand);
+        await AnswerAlertAsync(Button("StartOverModel_Cancel"));
+        await cancel;
+        Assert.Same(contact, AppFixture.Shown?.BindingContext);
+        cancel = Tap(contact.CancelCommand);
+        await AnswerAlertAsync(Button("StartOverModal_ConfirmationButton"));
+        await cancel;
+        await ShownAsync<BookingPageViewModel>();
+    });
+
+    [Fact]
     public async Task EmptyRequiredFieldsGoNoFurther() => await app.RunJobAsync(async () =>
     {
         // Children without an adult: the passenger counts show their message and can't be done.

@@ -500,8 +500,8 @@ public class ContactInfoPageViewModel
     {
         return AlertsService.DisplayDialog(LocalizationService.FormatString("StartOverModal_Title"),
             Strings.StartOverModal_Message,
-            LocalizationService.FormatString("StartOverModal_ConfirmationButton", "\n"),
-            LocalizationService.FormatString("StartOverModel_Cancel", "\n"));
+            LocalizationService.FormatString("StartOverModel_Cancel", "\n"),
+            LocalizationService.FormatString("StartOverModal_ConfirmationButton", "\n"));
     }
 
     public override void ViewAppearing()
