@@ -112,14 +112,38 @@ public class FlightStatusJobsTests(AppFixture app)
         Assert.Equal(watched.FlightRoute.DepartureTime, (await AppFixture.WaitForAsync<FlightDetailsPageViewModel>()).FlightRoute.DepartureTime);
         await Navigation.CloseAsync();
         await AppFixture.WaitForAsync<FlightStatusPageViewModel>();
-        // the tab has refreshed its cards as it showed again
-        await app.System.SettleAsync(TimeSpan.FromSeconds(2));
 
         var remove = Named<Button>(Card(watched), "Remove");
         Assert.Equal(Strings.FlightSelectionPage_FlightStatusResultsRemoveFromWatchlist, remove.Text);
         await Tap(remove);
         await Until(() => status.Flights.Count == 0 && !Shown<FlightWatchlistItemView>().Any());
         Assert.Empty(await ServiceHelper.GetService<IWatchlistService>()!.GetAllFlightIdsAsync());
+    });
+
+    // The Status tab shows again (as when the "Added to Watch List" alert or a details page closes) and refreshes its
+    // watched flights at once; on a busy main thread, Remove lands before that read is applied: the read does not bring
+    // the card back.
+    [Fact]
+    public Task ARefreshReadBeforeARemoval_AndAppliedAfterIt_LeavesTheFlightOut() => app.RunJobAsync(async () =>
+    {
+        var found = Assert.Single((await SearchTomorrowAsync("101")).ScheduledFlights.Flights);
+        var adding = Tap(Named<Button>(Card(found), "Remove"));
+        await AppFixture.AnswerAlertAsync(true);
+        await adding;
+        await Navigation.PopToRootAsync();
+        var status = await AppFixture.WaitForAsync<FlightStatusPageViewModel>();
+        await Until(() => status.Flights.Any(f => f.FlightId == found.FlightId));
+        await app.System.SettleAsync(TimeSpan.FromSeconds(2));
+
+        status.ViewAppearing();
+        Thread.Sleep(300);
+        var removal = Tap(Named<Button>(Card(Assert.Single(status.Flights)), "Remove"));
+        Thread.Sleep(300);
+        await removal;
+        await app.System.SettleAsync(TimeSpan.FromSeconds(3));
+
+        Assert.Empty(status.Flights);
+        Assert.Empty(Shown<FlightWatchlistItemView>());
     });
 
     [Fact]

@@ -37,6 +37,8 @@ namespace SyneRen.PageModels.FlightStatus
         private IWatchlistService _watchlistService;
         private IBackgroundService _backgroundService;
         private ICacheService _cacheService;
+        // Flights removed from the watchlist since they were read: a refresh read before a removal is applied after it.
+        private readonly HashSet<string> _removedFlightIds = new(StringComparer.OrdinalIgnoreCase);
 
         protected override string AnalyticsSiteSection { get; } = "status";
 
@@ -285,11 +287,13 @@ namespace SyneRen.PageModels.FlightStatus
                 // from cache instead.
                 if (string.IsNullOrWhiteSpace(flightKey?.Id))
                 {
+                    _removedFlightIds.Clear();
                     await OnPreloadCachedData();
 
                     return;
                 }
 
+                _removedFlightIds.Remove(flightKey.Id);
                 Flight f = null;
                 try
                 {
@@ -344,6 +348,7 @@ namespace SyneRen.PageModels.FlightStatus
         /// </summary>
         private void FlightRemoved(object sender, FlightKey flightKey)
         {
+            _removedFlightIds.Add(flightKey?.Id);
             var flight = Flights.FirstOrDefault(vm => string.Equals(vm.FlightId, flightKey?.Id, StringComparison.OrdinalIgnoreCase));
             if (flight is null)
             {
@@ -401,7 +406,7 @@ namespace SyneRen.PageModels.FlightStatus
             {
                 // CopyOrdered matches flights to view models with CompareViewModel, so existing
                 // rows are reused through CreateViewModel rather than rebuilt.
-                Flights = Flights.CopyOrdered(flights, CompareViewModel, CreateViewModel);
+                Flights = Flights.CopyOrdered(flights.Where(f => !_removedFlightIds.Contains(f?.Id)).ToList(), CompareViewModel, CreateViewModel);
                 IsEmpty = (Flights?.Count ?? 0) == 0;
 
                 if (IsEmpty)
