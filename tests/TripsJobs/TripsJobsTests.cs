@@ -168,13 +168,14 @@ public class TripsJobsTests(AppFixture app)
         var seatMap = map.SelectedDynamicSeatMapViewModel!;
         string SeatOf(string passengerId) => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passengerId).SelectedSeat?.Id ?? "";
 
-        // the drawing the seat map shows (the API's SVG): a tap on a seat's middle
+        // the drawing the seat map shows (the API's SVG for the trip): a tap on a seat's middle; the occupied seat is another
+        // traveller's, not the one the check-in gave Keoni (which carries his passenger id)
         var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
-            $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0101&origin=HNL&destination=OGG")));
+            $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0101&origin=HNL&destination=OGG&confirmationCode=HXKALE")));
         var main = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.Contains("main")).ToList();
         void Tap(XElement seat) => seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)seat.Attribute("x")! + 16, (double)seat.Attribute("y")! + 16)));
         var free = main.Where(e => e.Attribute("class")!.Value.EndsWith("available")).Take(2).ToList();
-        var occupied = main.First(e => e.Attribute("class")!.Value.EndsWith("occupied"));
+        var occupied = main.First(e => e.Attribute("class")!.Value.EndsWith("occupied") && e.Attribute("data-passenger-id") == null);
         await Until(() => seatMap.SelectedPassenger != null);
 
         Tap(occupied);
