@@ -1,5 +1,6 @@
 // Stand-in for the airline web API (stubs/ApiServer): the shape of seed.json, the data the server starts with.
-// Flight dates are day offsets from today (UTC), so the data stays current on any day.
+// Flight dates are day offsets from today (UTC), so the data stays current on any day; a trip's segment may instead
+// depart some hours from now (departsInHours), for a flight that must stay within a day of its departure at any hour.
 using System.Collections.Generic;
 
 namespace ApiServer;
@@ -35,7 +36,7 @@ public sealed class ScheduleSeed { public string FlightNumber { get; set; } publ
 public sealed class AircraftSeed { public string Type { get; set; } public string Equipment { get; set; } public string Name { get; set; } public int FirstRows { get; set; } public int Rows { get; set; } public string Letters { get; set; } public string FirstLetters { get; set; } }
 public sealed class TripSeed { public string ConfirmationCode { get; set; } public List<PassengerSeed> Passengers { get; set; } = new(); public List<SegmentSeed> Segments { get; set; } = new(); }
 public sealed class PassengerSeed { public string FirstName { get; set; } public string LastName { get; set; } public string DateOfBirth { get; set; } public string Gender { get; set; } public string LoyaltyNumber { get; set; } public string Tier { get; set; } public string TicketNumber { get; set; } }
-public sealed class SegmentSeed { public string FlightNumber { get; set; } public int DayOffset { get; set; } public List<string> Seats { get; set; } = new(); public bool Standby { get; set; } }
+public sealed class SegmentSeed { public string FlightNumber { get; set; } public int DayOffset { get; set; } public int? DepartsInHours { get; set; } public List<string> Seats { get; set; } = new(); public bool Standby { get; set; } }
 public sealed class UserSeed { public string UserId { get; set; } public string Username { get; set; } public string Password { get; set; } public string FirstName { get; set; } public string LastName { get; set; } public string DateOfBirth { get; set; } public string Gender { get; set; } public string LoyaltyNumber { get; set; } public string Tier { get; set; } public int Miles { get; set; } public List<string> Trips { get; set; } = new(); public List<PassengerSeed> SavedTravelers { get; set; } = new(); }
 public sealed class GiftCardSeed { public string CardNumber { get; set; } public string Pin { get; set; } public decimal Balance { get; set; } }
 public sealed class SeatPriceSeed { public decimal First { get; set; } public decimal ExtraComfort { get; set; } public decimal Main { get; set; } }

@@ -130,10 +130,11 @@ public sealed class Store
     public Dictionary<string, decimal> GiftCardBalances { get; } = new();
     public Dictionary<string, int> ScanAttempts { get; } = new();
 
-    public Store(Seed seed, DateTime? today = null)
+    public Store(Seed seed, DateTime? now = null)
     {
         Seed = seed;
-        Today = DateTime.SpecifyKind((today ?? DateTime.UtcNow).Date, DateTimeKind.Unspecified);
+        var clock = now ?? DateTime.UtcNow;
+        Today = DateTime.SpecifyKind(clock.Date, DateTimeKind.Unspecified);
         foreach (var giftCard in seed.GiftCards) GiftCardBalances[giftCard.CardNumber] = giftCard.Balance;
 
         foreach (var offset in seed.FlightDayOffsets)
@@ -143,9 +144,23 @@ public sealed class Store
             Flights[flight.Id] = flight;
         }
 
+        // A segment seeded to depart some hours from now (not on a day offset) moves its flight, the one of the origin's date
+        // then, to that time: it leaves within a day at whatever hour the server starts, and a search by that date finds it.
+        DateTime Departure(SegmentSeed s)
+        {
+            var at = clock.AddHours(s.DepartsInHours.Value + Airport(seed.Schedules.First(f => f.FlightNumber == s.FlightNumber).Origin).UtcOffset);
+            return new DateTime(at.Year, at.Month, at.Day, at.Hour, at.Minute, 0);
+        }
+        foreach (var segment in seed.Trips.SelectMany(t => t.Segments).Where(s => s.DepartsInHours != null))
+        {
+            var departure = Departure(segment);
+            var flight = MakeFlight(seed.Schedules.First(f => f.FlightNumber == segment.FlightNumber), departure.Date, departure.TimeOfDay);
+            Flights[flight.Id] = flight;
+        }
+
         foreach (var tripSeed in seed.Trips)
         {
-            var flights = tripSeed.Segments.Select(s => FindFlight(s.FlightNumber, Today.AddDays(s.DayOffset))).ToList();
+            var flights = tripSeed.Segments.Select(s => FindFlight(s.FlightNumber, s.DepartsInHours == null ? Today.AddDays(s.DayOffset) : Departure(s))).ToList();
             var trip = CreateTrip(tripSeed.ConfirmationCode, tripSeed.Passengers, flights, null);
             for (var i = 0; i < tripSeed.Segments.Count; i++)
                 if (tripSeed.Segments[i].Standby) flights[i].Standby.AddRange(trip.Passengers.Select(p => p.Id));
@@ -190,11 +205,11 @@ public sealed class Store
         public int GetHashCode(string id) => Key(id).GetHashCode();
     }
 
-    private FlightState MakeFlight(ScheduleSeed schedule, DateTime date)
+    private FlightState MakeFlight(ScheduleSeed schedule, DateTime date, TimeSpan? departureTime = null)
     {
         var origin = Airport(schedule.Origin);
         var destination = Airport(schedule.Destination);
-        var departure = date.Add(TimeSpan.Parse(schedule.Departure));
+        var departure = date.Add(departureTime ?? TimeSpan.Parse(schedule.Departure));
         var arrivalUtc = departure.AddHours(-origin.UtcOffset).AddMinutes(schedule.Minutes);
         var flight = new FlightState
         {

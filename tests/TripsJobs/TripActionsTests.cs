@@ -111,8 +111,9 @@ public class TripActionsTests(AppFixture app)
         await RunAsync(() => ((IAsyncRelayCommand)button.Command).ExecuteAsync(button.CommandParameter));
     }
 
-    // HXHILO flies HA121 tomorrow; Makana and Iolana have checked in. From the trip's flight they choose a seat each,
-    // which the airline keeps, then open the airport's map, the flight's standby and upgrade list and their boarding passes.
+    // HXHILO flies HA121 within the day (seeded to leave 12 hours after the start); Makana and Iolana have checked in. From
+    // the trip's flight they choose a seat each, which the airline keeps, then open the airport's map, the flight's standby
+    // and upgrade list and their boarding passes.
     [Fact]
     public Task AFlightOfTheTrip_OpensItsSeats_TheAirportMap_ItsStandbyList_AndItsBoardingPasses() => app.RunJobAsync(async () =>
     {
@@ -143,7 +144,7 @@ public class TripActionsTests(AppFixture app)
 
         // a tap on a free seat's middle in the drawing the seat map shows, for each passenger in turn
         var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
-            $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0121&origin=HNL&destination=KOA")));
+            $"seatmap?airline=HA&departureDate={details.TripSegments[0].Flights[0].Model.ScheduledDeparture.AirportDateTimeString:yyyy-MM-dd}&flightNumber=0121&origin=HNL&destination=KOA")));
         var free = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.EndsWith("main available")).Take(2).ToList();
         await Until(() => seatMap.SelectedPassenger != null);
         foreach (var (seat, passenger) in free.Zip(seatMap.SelectedSeats.Select(s => s.Passenger.PassengerId).ToList()))
@@ -181,8 +182,8 @@ public class TripActionsTests(AppFixture app)
         await Until(() => passes.BoardingPasses.Sum(l => l.BoardingPasses.Count) == 2);
     });
 
-    // HXLANI has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip stays), and the
-    // flight shows no boarding passes.
+    // HXLANI (HA121 within the day) has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip
+    // stays), and the flight shows no boarding passes.
     [Fact]
     public Task BeforeCheckIn_EditSeatsAsksToCheckInFirst_AndNoBoardingPassesShow() => app.RunJobAsync(async () =>
     {
