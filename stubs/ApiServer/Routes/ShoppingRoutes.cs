@@ -33,6 +33,7 @@ public static class ShoppingRoutes
 {
     // The fare brands offered on every flight: main cabin basic, main cabin, first; their share of the flight's fare and booking code.
     // A search that asks for miles prices gets the award brands (main cabin, first), 100 miles a dollar of the fare.
+    const int MilesPerDollar = 100;
     static readonly (string Id, decimal Factor, string BookingCode, bool Miles)[] Brands = { ("MB", 0.85m, "Q", false), ("MN", 1.0m, "Y", false), ("FC", 2.5m, "F", false), ("AM", 1.0m, "Y", true), ("AF", 2.5m, "F", true) };
 
     public static void MapShoppingRoutes(this RouteGroupBuilder api, Store store)
@@ -95,7 +96,7 @@ public static class ShoppingRoutes
                             return new Offers.JourneyPricing
                             {
                                 JourneyId = "J-" + f.Id, BaseFare = Price(baseFare), TotalFare = Price(fare), Taxes = new List<Offers.Taxes> { Tax(fare - baseFare) }, TotalTax = Tax(fare - baseFare),
-                                BaseMiles = miles ? Miles(fare * 100) : null, TotalMiles = miles ? Miles(fare * 100) : null,
+                                BaseMiles = miles ? Miles(fare * MilesPerDollar) : null, TotalMiles = miles ? Miles(fare * MilesPerDollar) : null,
                                 Segments = new List<Offers.SegmentBookingCode> { new() { Id = "SEG-" + f.Id, BookingCode = brand.BookingCode, Availability = "9" } }
                             };
                         }).ToList();
@@ -337,7 +338,7 @@ public static class ShoppingRoutes
                         journeyFare += Math.Round(flight.Fare * (brand.Id != null ? brand.Factor : 1m), 2);
                     }
 
-                    journey.GrandTotal = journeyFare * paying.Count * (inMiles ? 100 : 1);
+                    journey.GrandTotal = journeyFare * paying.Count * (inMiles ? MilesPerDollar : 1);
                     perPassenger += journeyFare;
                     itemTotal += (inMiles ? journeyFare - Math.Round(journeyFare * 0.9m, 2) : journeyFare) * paying.Count;
                 }
@@ -348,7 +349,7 @@ public static class ShoppingRoutes
                 foreach (var segment in trip.Journeys.SelectMany(j => j.Segments ?? new List<ShopCart.Segment>()))
                     segment.PaxPriceDetails = paying.Select((p, i) => new ShopCart.PaxPriceDetails
                     {
-                        PassengerId = p.PassengerId ?? $"PAX{i + 1}", BaseFareAmount = Amount(inMiles ? perPassenger * 100 : baseFare), TaxAmountDetails = Amount(perPassenger - baseFare), TotalAmount = Amount(inMiles ? perPassenger * 100 : perPassenger)
+                        PassengerId = p.PassengerId ?? $"PAX{i + 1}", BaseFareAmount = Amount(inMiles ? perPassenger * MilesPerDollar : baseFare), TaxAmountDetails = Amount(perPassenger - baseFare), TotalAmount = Amount(inMiles ? perPassenger * MilesPerDollar : perPassenger)
                     }).ToList();
 
                 foreach (var seat in trip.Ancillaries?.Seats ?? new List<ShopCart.AmadeusShoppingSeat>()) itemTotal += seat.Price ?? 0;
