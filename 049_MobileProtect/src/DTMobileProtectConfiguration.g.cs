@@ -31,6 +31,29 @@ namespace MobileProtect {
 			IsDirectBinding = GetType ().Assembly == ApiDefinition.Messaging.this_assembly;
 		}
 
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public virtual NSDictionary Policy {
+			[Export ("policy", ArgumentSemantic.Copy)]
+			get {
+				NSDictionary ret;
+				if (IsDirectBinding) {
+					ret = Runtime.GetNSObject<NSDictionary> (ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("policy")))!;
+				} else {
+					ret = Runtime.GetNSObject<NSDictionary> (ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("policy")))!;
+				}
+				return ret;
+			}
+			[Export ("setPolicy:", ArgumentSemantic.Copy)]
+			set {
+				var value__handle__ = value!.GetNonNullHandle (nameof (value));
+				if (IsDirectBinding) {
+					ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setPolicy:"), value__handle__);
+				} else {
+					ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setPolicy:"), value__handle__);
+				}
+			}
+		}
+
 		[Export ("initWithPolicyInfo:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public DTMobileProtectConfiguration (NSDictionary policyInfo) : base (NSObjectFlag.Empty)

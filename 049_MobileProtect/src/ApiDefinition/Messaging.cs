@@ -23,6 +23,8 @@ namespace ApiDefinition {
 
 		public static void void_objc_msgSend_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1) => global::ObjCRuntime.Messaging.objc_msgSend (receiver, selector, arg1);
 
+		public static void void_objc_msgSendSuper_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1) => global::ObjCRuntime.Messaging.objc_msgSendSuper (receiver, selector, arg1);
+
 		internal static System.Reflection.Assembly this_assembly = typeof (Messaging).Assembly;
 	}
 }
