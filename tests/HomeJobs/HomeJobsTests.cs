@@ -215,7 +215,7 @@ public class HomeJobsTests(AppFixture app)
         await AppFixture.RunOnMainAsync(async () =>
         {
             var home = await AppFixture.WaitForAsync<HomePageViewModel>();
-            Assert.True(await Until(() => home.BannerImages?.Count == 2));
+            Assert.True(await Until(() => home.BannerImages?.Count == 3));
             var images = OnScreen.OfType<Image>().Select(i => (i.Source as UriImageSource)?.Uri?.ToString()).ToList();
             Assert.Contains("https://www.airline.example/content/banners/island-hopper.jpg", images);
             Assert.Contains("https://www.airline.example/content/banners/lanmenomiles-card.jpg", images);
@@ -340,4 +340,26 @@ public class HomeJobsTests(AppFixture app)
         });
         await app.ResetAsync();
     }
+
+    [Fact]
+    public Task Home_TappingABanner_OpensItsLink() => app.RunJobAsync(async () =>
+    {
+        var home = await AppFixture.WaitForAsync<HomePageViewModel>();
+        Assert.True(await Until(() => home.BannerImages?.Count == 3));
+        var banners = ((IVisualTreeElement)OnScreen.OfType<SyneRen.Controls.HomePageBannerPhone>().Single()).GetVisualTreeDescendants().OfType<Image>();
+        async Task<string?> TapAsync(string image)
+        {
+            var tap = banners.Single(i => ((UriImageSource)i.Source).Uri.ToString().EndsWith(image)).GestureRecognizers.OfType<TapGestureRecognizer>().Single();
+            var started = JniHost.CallsTo("android/content/Context", "startActivity").Count();
+            Assert.True(tap.Command.CanExecute(tap.CommandParameter));
+            await ((IAsyncRelayCommand)tap.Command).ExecuteAsync(tap.CommandParameter);
+            return JniHost.CallsTo("android/content/Context", "startActivity").Skip(started).Select(c => (Android.Content.Intent)c.Arguments[0]!)
+                .SingleOrDefault(i => i.Action == Android.Content.Intent.ActionView)?.Data?.ToString();
+        }
+
+        Assert.Equal("https://www.airline.example/deals/island-hopper", await TapAsync("island-hopper.jpg"));
+        Assert.Equal("https://www.airline.example/lanmenomiles/credit-card", await TapAsync("lanmenomiles-card.jpg"));
+        Assert.Null(await TapAsync("aloha.jpg"));
+        Assert.Same(home, AppFixture.Shown?.BindingContext);
+    });
 }
