@@ -3,7 +3,8 @@
 // the application and runs onCreate, onStart and onResume through the Android stand-in (Java.Interop.JniHost), then
 // hands the deep link given on the command line to onNewIntent as an ACTION_VIEW Intent, each on the main thread (as
 // Android runs an app's lifecycle on its main Looper thread). After each step it prints what the app's Shell shows:
-// the current route, the page and its page model with the model's state.
+// the current route, the page and its page model with the model's state. The phone can be shaken (ShakeAsync: what its
+// accelerometer then measures).
 using System.Collections;
 using System.Reflection;
 using Android.Runtime;
@@ -85,6 +86,16 @@ public sealed class AndroidSystem
 		var intent = new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (link));
 		await AndroidDispatcher.Main.DispatchAsync (() => Call (Activity, "onNewIntent", "(Landroid/content/Intent;)V", intent));
 		await SettleAsync (settle ?? TimeSpan.FromSeconds (15));
+	}
+
+	/// <summary>The user shakes the phone: held upright (gravity along y), it swings left and right at 2 g, six readings
+	/// 60 ms apart as the accelerometer reports at the UI rate; returns once the main thread has taken them.</summary>
+	public Task ShakeAsync ()
+	{
+		var now = TimeSpan.FromMilliseconds (Environment.TickCount64);
+		for (int i = 0; i < 6; i++)
+			Microsoft.Maui.Essentials.AndroidAccelerometer.OnSensorChanged (now + TimeSpan.FromMilliseconds (60 * i), i % 2 == 0 ? 2f : -2f, 1f, 0f);
+		return AndroidDispatcher.Main.DispatchAsync (() => { });
 	}
 
 	/// <summary>Android calls a lifecycle method on the Java object: the managed override when the app's class has

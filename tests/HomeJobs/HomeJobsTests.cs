@@ -105,7 +105,8 @@ public class HomeJobsTests(AppFixture app)
     [Fact]
     public Task More_ShowsTheSignedInMember_AndCopiesTheMemberNumber() => app.RunJobAsync(async () =>
     {
-        await SignInFromHomeAsync("john.smith@example.com", "Mahalo456!");
+        // John signs in with his LanmenoMiles number.
+        await SignInFromHomeAsync("798765432", "Mahalo456!");
 
         var more = await OpenMoreAsync();
         Assert.Equal("John Smith", more.Username);
@@ -235,21 +236,39 @@ public class HomeJobsTests(AppFixture app)
     });
 
     [Fact]
-    public async Task SignIn_WithAWrongPassword_ShowsTheAppsMessage()
+    public async Task SignIn_WithAWrongPassword_ShowsTheAppsMessage_AndAShakeClearsTheForm()
     {
         await app.ResetAsync();
-        await AppFixture.RunOnMainAsync(async () =>
+        var console = Console.Out;
+        var androidLog = new StringWriter();
+        Console.SetOut(androidLog);
+        try
         {
-            var signIn = await TypeSignInAsync("leilani@example.com", "wrong-password");
+            await AppFixture.RunOnMainAsync(async () =>
+            {
+                var signIn = await TypeSignInAsync("798765432", "wrong-password");
 
-            Assert.Equal(Strings.SignInPage_MyAccountSignInOutFailedLogin, signIn.SignInViewModel.ErrorMessage);
-            // The page's texts are texts, not their keys.
-            Assert.DoesNotContain(OnScreen.OfType<Button>().Select(b => b.Text).Concat(OnScreen.OfType<Label>().Select(l => l.Text)),
-                text => text != null && System.Text.RegularExpressions.Regex.IsMatch(text, @"^[A-Za-z]+[._][A-Za-z._]+$"));
-            Assert.Same(signIn, AppFixture.Shown?.BindingContext);
-            Assert.False(ServiceHelper.GetService<SyneRen.Core.Interfaces.Account.IAuthenticationService>()!.IsSignedIn());
-        });
-        await app.ResetAsync();
+                Assert.Equal(Strings.SignInPage_MyAccountSignInOutFailedLogin, signIn.SignInViewModel.ErrorMessage);
+                // The page's texts are texts, not their keys.
+                Assert.DoesNotContain(OnScreen.OfType<Button>().Select(b => b.Text).Concat(OnScreen.OfType<Label>().Select(l => l.Text)),
+                    text => text != null && System.Text.RegularExpressions.Regex.IsMatch(text, @"^[A-Za-z]+[._][A-Za-z._]+$"));
+                Assert.Same(signIn, AppFixture.Shown?.BindingContext);
+                Assert.False(ServiceHelper.GetService<SyneRen.Core.Interfaces.Account.IAuthenticationService>()!.IsSignedIn());
+
+                await app.System.ShakeAsync();
+                Assert.Empty(OnScreen.OfType<Entry>().Single(e => e.AutomationId == "lanmenoMilesEntry").Text);
+                Assert.Empty(OnScreen.OfType<Entry>().Single(e => e.AutomationId == "passwordEntry").Text);
+                Assert.Empty(signIn.SignInViewModel.ErrorMessage);
+                Assert.False(OnScreen.OfType<Button>().Single(b => b.AutomationId == "SignInButton").Command.CanExecute(null));
+            });
+            await app.ResetAsync();
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        // The page started and stopped the device's accelerometer.
+        Assert.DoesNotContain("Error when accelerometer", androidLog.ToString());
     }
 
     [Fact]

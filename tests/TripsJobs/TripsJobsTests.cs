@@ -79,13 +79,20 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
-    public Task FindMyTrip_WithARecordLocatorTheApiDoesNotKnow_ShowsTheMessageAndStays() => app.RunJobAsync(async () =>
+    public Task FindMyTrip_WithARecordLocatorTheApiDoesNotKnow_ShowsTheMessageAndStays_AndAShakeClearsTheForm() => app.RunJobAsync(async () =>
     {
         var find = await FindTripAsync("NOPE00", "Kahale");
 
         // the trip list service answers null for an API error (404 included): the search's "unable to find your trip" message
         await Until(() => find.LocateReservationViewModel.ErrorMessage == Strings.FindMyTrip_MyTripsRetrieveReservationUnableToMakeRequest);
         Assert.IsType<FindMyTripPageViewModel>(AppFixture.Shown!.BindingContext);
+
+        // the user shakes the phone: the typed code and last name and the message are gone, and the search is off
+        await app.System.ShakeAsync();
+        Assert.Empty(find.LocateReservationViewModel.ConfirmationCodeOrTicketNumber);
+        Assert.Empty(find.LocateReservationViewModel.PassengerLastName);
+        Assert.Empty(find.LocateReservationViewModel.ErrorMessage);
+        Assert.False(find.LocateReservationViewModel.SearchCommand.CanExecute(null));
     });
 
     [Theory]

@@ -93,7 +93,7 @@ public static class TripRoutes
                 var grantType = form["grant_type"].ToString();
                 if (Json.Same(grantType, "password"))
                 {
-                    user = store.Seed.Users.FirstOrDefault(u => Json.Same(u.Username, form["username"]) && u.Password == form["password"]);
+                    user = store.Seed.Users.FirstOrDefault(u => (Json.Same(u.Username, form["username"]) || Json.Same(u.LoyaltyNumber, form["username"])) && u.Password == form["password"]);
                     if (user == null) return Json.BadRequest("The user name or password is incorrect.");
                 }
                 else if (Json.Same(grantType, "refresh_token"))

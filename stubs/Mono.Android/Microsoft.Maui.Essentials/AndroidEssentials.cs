@@ -1,6 +1,6 @@
 // Stand-in for MAUI's Android layer (Microsoft.Maui.Essentials on net10.0-android): the Android implementations of
 // the Essentials APIs the app uses (DeviceInfo, AppInfo, Preferences, SecureStorage, Connectivity, FileSystem,
-// Launcher, Browser, Share, Geolocation, Clipboard). The net10.0 Essentials has none (its calls throw NotImplementedInReferenceAssemblyException); each
+// Launcher, Browser, Share, Geolocation, Clipboard, Accelerometer). The net10.0 Essentials has none (its calls throw NotImplementedInReferenceAssemblyException); each
 // platform build of Essentials installs its own through the APIs' internal SetCurrent/SetDefault, which is what
 // Install does here, once, when the MauiApplication is created.
 using System;
@@ -36,6 +36,7 @@ namespace Microsoft.Maui.Essentials
 			Set (typeof (Microsoft.Maui.ApplicationModel.DataTransfer.Share), "SetDefault", new AndroidShare ());
 			Set (typeof (Geolocation), "SetDefault", new AndroidGeolocation ());
 			Set (typeof (Clipboard), "SetDefault", new AndroidClipboard ());
+			Set (typeof (Accelerometer), "SetDefault", new AndroidAccelerometer ());
 		}
 
 		static void Set (Type api, string setter, object implementation)
