@@ -142,14 +142,17 @@ static class BookingSteps
         return results;
     }
 
-    /// <summary>A one-way search from the Book tab: airports picked from the list, the date, the number of adults.</summary>
-    public static async Task<BookingFlightResultsPageViewModel> SearchOneWayAsync(string from, string to, int daysFromToday, int adults)
+    /// <summary>A one-way search from the Book tab: airports picked from the list, the date, the number of adults, Miles if asked
+    /// (checked in the radio group of the search's currency, Dollars unchecked).</summary>
+    public static async Task<BookingFlightResultsPageViewModel> SearchOneWayAsync(string from, string to, int daysFromToday, int adults, bool miles = false)
     {
         var form = (await OpenBookTabAsync()).OneWaySearch;
         await PickAirportAsync(form, true, from);
         await PickAirportAsync(form, false, to);
         await PickDatesAsync(form, daysFromToday);
         await SetAdultsAsync(form, adults);
+        if (miles)
+            (form.SegmentedOptions[0].IsSelected, form.SegmentedOptions[1].IsSelected) = (false, true);
         return await SearchAsync(form);
     }
 

@@ -35,6 +35,8 @@ public class BookingTests(AppFixture app)
         var flight = Assert.Single(Assert.Single(results.Journeys).FlightViewModels);
         Assert.Equal(("HA 121", "HNL", "KOA"), (flight.FlightNumber, flight.OriginAirport, flight.DestinationAirport));
         Assert.False(results.IsVisibleNoFlightsView);
+        // The date strip's seven days (yesterday to five days ahead) all have the flight: each shows its fare.
+        Assert.All(results.FlightsDateViewModels, d => Assert.StartsWith("$", d.FlightFare));
     });
 
     [Fact]
@@ -153,14 +155,8 @@ public class BookingTests(AppFixture app)
     [Fact]
     public async Task AMemberBooksTwoGuestsWithMilesAfterAFareTheBalanceDoesNotCover() => await app.RunJobAsync(async () =>
     {
-        var form = (await SignInFromBookTabAsync("leilani@example.com", "Aloha123!")).OneWaySearch;
-        await PickAirportAsync(form, true, "HNL");
-        await PickAirportAsync(form, false, "KOA");
-        await PickDatesAsync(form, 3);
-        await SetAdultsAsync(form, 2);
-        // Miles in the radio group of the search's currency: it is checked, Dollars unchecked.
-        (form.SegmentedOptions[0].IsSelected, form.SegmentedOptions[1].IsSelected) = (false, true);
-        var results = await SearchAsync(form);
+        await SignInFromBookTabAsync("leilani@example.com", "Aloha123!");
+        var results = await SearchOneWayAsync("HNL", "KOA", 3, 2, miles: true);
         Assert.Equal(("48,250 mi", "9,900 mi", "+ $10"), (results.MileageBalance, results.Journeys[0].FareControlModel.Fare, results.Journeys[0].FareControlModel.Tax));
 
         // First class for two, 49,500 miles, is more than the balance; back to the flights, main cabin is 19,800.
@@ -175,6 +171,9 @@ public class BookingTests(AppFixture app)
         FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
         var confirmation = await PurchaseAsync(payment);
         Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana", "121"));
+        // The 19,800 miles were taken: back home, the next Miles search shows what is left.
+        await Tap(confirmation.HomeCommand!);
+        Assert.Equal("28,450 mi", (await SearchOneWayAsync("HNL", "KOA", 3, 1, miles: true)).MileageBalance);
     });
 
     [Fact]
@@ -258,7 +257,7 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
-    public async Task RemovingAnAppliedGiftCardAsksFirstAndGivesTheTotalBack() => await app.RunJobAsync(async () =>
+    public async Task RemovingAnAppliedGiftCardAsksFirstGivesTheTotalBackAndLeavesItUncharged() => await app.RunJobAsync(async () =>
     {
         await ChooseFareAsync(await SearchOneWayAsync("HNL", "OGG", 3, 1), "MB");
         var payment = await ContinueToPaymentAsync(await EnterGuestsAndContactAsync("Malia"));
@@ -283,6 +282,14 @@ public class BookingTests(AppFixture app)
         await Tap(((ApplyGiftCardPageViewModel)AppFixture.Shown!.BindingContext).CloseCommand);
         await reopened;
         Assert.Equal(total, payment.AmountDue);
+
+        // Paid by credit card: the order charges the card alone and the removed gift card keeps its balance.
+        var balance = await GiftCardBalanceAsync("6006491234560000001", "4321");
+        FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
+        var confirmation = await PurchaseAsync(payment);
+        Assert.EndsWith("*1111", Assert.Single(confirmation.ConfirmationCardViewModel.TripTotalDetails).CardType);
+        Assert.True(await TripExistsAsync(confirmation.ConfirmationCardViewModel.ConfirmationCode, "Akana", "101"));
+        Assert.Equal(balance, await GiftCardBalanceAsync("6006491234560000001", "4321"));
     });
 
     [Fact]

@@ -53,8 +53,8 @@ public static class ShoppingRoutes
             if (body?.Journeys == null || body.Journeys.Count == 0 || body.Journeys.Any(j => j.DepartureDate == null)) return Json.BadRequest("journeys with origin, destination and departureDate must be given.");
             var paxCount = body.Passengers?.Sum(p => p.Quantity ?? 1) ?? 1;
             var miles = Json.Same(body.SearchPreferences?.ShowMilesPrice, "true");
-            // A calendar search also takes the flights of the two days before and after each date.
-            var days = body.SearchType == Offers.SearchType.CalendarFlex ? 2 : 0;
+            // A calendar search also takes the flights of the three days before and after each date, the days of the results' date strip.
+            var days = body.SearchType == Offers.SearchType.CalendarFlex ? 3 : 0;
             lock (store.Gate)
             {
                 var legs = body.Journeys.Select(j => store.Flights.Values.Where(f => Json.Same(f.Origin.Code, j.Origin) && Json.Same(f.Destination.Code, j.Destination) && Math.Abs((f.DepartureLocal.Date - j.DepartureDate.Value.Date).TotalDays) <= days)
@@ -417,6 +417,8 @@ public static class ShoppingRoutes
                         order.ConfirmationCode = booked.ConfirmationCode;
                         foreach (var giftCard in body.PaymentInformation?.GiftCards ?? new List<GALNONIX.Experience.Mobile.Core.Models.Order.GiftCard>())
                             store.GiftCardBalances[giftCard.CardNumber] -= giftCard.Amount ?? 0;
+                        // An award order takes the miles of its award journeys from the member who placed it.
+                        if (user != null) user.Miles -= (int)trip.Journeys.Where(j => j.Segments.Any(s => Brands.Any(b => b.Miles && b.Id == s.BrandId))).Sum(j => j.GrandTotal ?? 0);
                         cart.State = "COMPLETE";
                     }
                 }

@@ -1395,6 +1395,8 @@ namespace SyneRen.PageModels.Booking
 
         private void ApplyGiftCardControlModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            SetGiftCardsData(shoppingModel?.GiftCards);
+
             if (ApplyGiftCardControlModel.HasGiftCardAdded)
             {
                 // For a miles booking the gift card does not lower the pending amount shown; the
@@ -1433,8 +1435,6 @@ namespace SyneRen.PageModels.Booking
                     CreditCardInfo.IsPurchasersInformationControlVisible = false;
                 }
 
-                SetGiftCardsData(shoppingModel?.GiftCards);
-
                 // Returns before SetAmountDue, so with a gift card added the amount is set here
                 // and not recomputed.
                 return;
@@ -1450,12 +1450,12 @@ namespace SyneRen.PageModels.Booking
 
         private void SetGiftCardsData(IList<Core.Models.Booking.GiftCard> giftCardResults)
         {
+            // The list is rebuilt from the model's cards, so a card removed there is not sent with
+            // the order.
+            GiftCards = new List<GiftCard>();
+
             if (giftCardResults != null && giftCardResults.Count > 0)
             {
-                // The list is rebuilt from the model only when the model holds cards. An empty or
-                // null list keeps the old GiftCards.
-                GiftCards = new List<GiftCard>();
-
                 foreach (var giftCardResult in giftCardResults)
                 {
                     GiftCard giftCard = new GiftCard
