@@ -324,6 +324,9 @@ public sealed class Store
         if (passengerSegment.Seat != null) flight.Taken.Remove(passengerSegment.Seat);
         flight.Taken[seat] = passengerSegment.Id;
         passengerSegment.Seat = seat;
+        // A checked-in passenger, and the lap infant on that seat, get a boarding pass for the new seat.
+        foreach (var ps in passengerSegment.Segment.PassengerSegments.Where(ps => ps.CheckedIn && (ps == passengerSegment || ps.Passenger == passengerSegment.Passenger.Infant)))
+            IssueBoardingPass(ps);
         return null;
     }
 
@@ -348,11 +351,19 @@ public sealed class Store
         }
 
         passengerSegment.CheckedIn = true;
+        IssueBoardingPass(passengerSegment);
+        return null;
+    }
+
+    /// <summary>The boarding zone and barcode of a checked-in passenger segment, for its seat (a lap infant's adult's).</summary>
+    private void IssueBoardingPass(PassengerSegmentState passengerSegment)
+    {
+        var flight = passengerSegment.Segment.Flight;
+        var lap = passengerSegment.Segment.PassengerSegments.FirstOrDefault(a => a.Passenger.Infant == passengerSegment.Passenger);
         var seatOrLap = lap?.Seat ?? passengerSegment.Seat;
         passengerSegment.BoardingZone = flight.Cabin(seatOrLap) == "Main" ? "3" : "1";
         var p = passengerSegment.Passenger;
         passengerSegment.Barcode = $"M1{p.LastName.ToUpperInvariant()}/{p.FirstName.ToUpperInvariant()} E{passengerSegment.Segment.Id.Split('-')[0]} {flight.Origin.Code}{flight.Destination.Code}{flight.AirlineCode} {flight.FlightNumber.PadLeft(4, '0')} {flight.DepartureLocal.DayOfYear:000}Y{seatOrLap.PadLeft(4, '0')}";
-        return null;
     }
 
     public static bool CardExpired(string expiration, DateTime today)

@@ -131,7 +131,6 @@ public sealed class ApiServerTests(ApiServerFixture server)
         Assert.EndsWith("available", SeatClass(before, free));
         Assert.EndsWith("occupied", SeatClass(after, free));
         Assert.Contains($"id=\"{free}\" class=\"seat main occupied\" x=", after.SeatMapXml);
-        Assert.Matches($"id=\"{free}\"[^>]*data-passenger-id=\"HXMAUI-P1\"", after.SeatMapXml!);
         Assert.EndsWith("available", SeatClass(after, "8A"));
     }
 

@@ -113,7 +113,7 @@ public class TripActionsTests(AppFixture app)
 
     // HXHILO flies HA121 within the day (seeded to leave 12 hours after the start); Makana and Iolana have checked in. From
     // the trip's flight they choose a seat each, which the airline keeps, then open the airport's map, the flight's standby
-    // and upgrade list and their boarding passes.
+    // and upgrade list and their boarding passes, for the seats chosen.
     [Fact]
     public Task AFlightOfTheTrip_OpensItsSeats_TheAirportMap_ItsStandbyList_AndItsBoardingPasses() => app.RunJobAsync(async () =>
     {
@@ -180,7 +180,19 @@ public class TripActionsTests(AppFixture app)
         await TapAsync(FlightControl<Button>("TripFlightBoardingPasses"));
         var passes = await AppFixture.WaitForAsync<BoardingPassesPageViewModel>();
         await Until(() => passes.BoardingPasses.Sum(l => l.BoardingPasses.Count) == 2);
+        // each pass is for the seat chosen: the seat it shows and the one its Aztec code reads
+        var shown = passes.BoardingPasses.SelectMany(l => l.BoardingPasses).ToList();
+        Assert.Equal(free.Select(s => s.Attribute("id")!.Value).Order(), shown.Select(p => p.Seat).Order());
+        Assert.All(shown, p => Assert.EndsWith("Y" + p.Seat.PadLeft(4, '0'), Read(p.AztecCodeImage)));
     });
+
+    /// <summary>What an Aztec code image reads.</summary>
+    static string Read(ImageSource? code)
+    {
+        var bitmap = ((SkiaSharp.Views.Maui.Controls.SKBitmapImageSource)code!).Bitmap!.Copy(SkiaSharp.SKColorType.Rgba8888);
+        return new ZXing.Aztec.AztecReader().decode(new ZXing.BinaryBitmap(new ZXing.Common.HybridBinarizer(
+            new ZXing.RGBLuminanceSource(bitmap.Bytes, bitmap.Width, bitmap.Height, ZXing.RGBLuminanceSource.BitmapFormat.RGBA32)))).Text;
+    }
 
     // HXLANI (HA121 within the day) has not checked in: the flight's Edit seats asks to check in first (cancelled, the trip
     // stays), and the flight shows no boarding passes.

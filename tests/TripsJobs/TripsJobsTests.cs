@@ -168,26 +168,41 @@ public class TripsJobsTests(AppFixture app)
         var seatMap = map.SelectedDynamicSeatMapViewModel!;
         string SeatOf(string passengerId) => seatMap.SelectedSeats.First(s => s.Passenger.PassengerId == passengerId).SelectedSeat?.Id ?? "";
 
-        // the drawing the seat map shows (the API's SVG for the trip): a tap on a seat's middle; the occupied seat is another
-        // traveller's, not the one the check-in gave Keoni (which carries his passenger id)
+        // the map shows the seats the check-in gave them both
+        var (leilani, keoni) = (SeatOf("HXKALE-P1"), SeatOf("HXKALE-P2"));
+        Assert.StartsWith("seat-", leilani);
+        Assert.StartsWith("seat-", keoni);
+
+        // the drawing the seat map shows (the API's SVG for the trip): a tap on a seat's middle
         var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
             $"seatmap?airline=HA&departureDate={DateTime.UtcNow.AddDays(1):yyyy-MM-dd}&flightNumber=0101&origin=HNL&destination=OGG&confirmationCode=HXKALE")));
-        var main = svg.Descendants().Where(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.Contains("main")).ToList();
-        void Tap(XElement seat) => seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)seat.Attribute("x")! + 16, (double)seat.Attribute("y")! + 16)));
-        var free = main.Where(e => e.Attribute("class")!.Value.EndsWith("available")).Take(2).ToList();
-        var occupied = main.First(e => e.Attribute("class")!.Value.EndsWith("occupied") && e.Attribute("data-passenger-id") == null);
-        await Until(() => seatMap.SelectedPassenger != null);
+        var seats = svg.Descendants().Where(e => e.Name.LocalName == "rect").ToList();
+        void Tap(string seat)
+        {
+            var rect = seats.First(e => "seat-" + e.Attribute("id")!.Value == seat);
+            seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)rect.Attribute("x")! + 16, (double)rect.Attribute("y")! + 16)));
+        }
+        var free = "seat-" + seats.First(e => e.Attribute("class")!.Value.EndsWith("main available")).Attribute("id")!.Value;
+        await Until(() => seatMap.SelectedPassenger?.PassengerId == "HXKALE-P1");
 
-        Tap(occupied);
+        // Leilani can't take the seat Keoni holds; she moves to a free one, and Keoni keeps his
+        Tap(keoni);
         await Task.Delay(300);
-        Assert.NotEqual("seat-" + occupied.Attribute("id")!.Value, SeatOf("HXKALE-P1"));
-
-        Tap(free[0]);
-        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
-        Tap(free[1]);
-        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
+        Assert.Equal((leilani, keoni), (SeatOf("HXKALE-P1"), SeatOf("HXKALE-P2")));
+        Tap(free);
+        await Until(() => SeatOf("HXKALE-P1") == free);
+        Assert.Equal(keoni, SeatOf("HXKALE-P2"));
         await map.ContinueCommand.ExecuteAsync(null);
         await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
+
+        // the airline keeps both seats, and each boarding pass is for its passenger's seat
+        var segment = (await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXKALE")).Segments.First();
+        foreach (var (passenger, seat) in new[] { ("HXKALE-P1", free[5..]), ("HXKALE-P2", keoni[5..]) })
+        {
+            var onFlight = segment.FlightPassengers.Single(p => p.PassengerId == passenger);
+            Assert.Equal(seat, onFlight.SeatNumber);
+            Assert.EndsWith("Y" + seat.PadLeft(4, '0'), onFlight.BoardingPassData);
+        }
 
         // back on the seats, the seat map shows both seats taken by their passengers
         await Navigation.CloseAsync();
@@ -196,7 +211,7 @@ public class TripsJobsTests(AppFixture app)
         map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
         await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedSeats.Count == 2);
         seatMap = map.SelectedDynamicSeatMapViewModel!;
-        await Until(() => SeatOf("HXKALE-P1") == "seat-" + free[0].Attribute("id")!.Value);
-        await Until(() => SeatOf("HXKALE-P2") == "seat-" + free[1].Attribute("id")!.Value);
+        await Until(() => SeatOf("HXKALE-P1") == free);
+        Assert.Equal(keoni, SeatOf("HXKALE-P2"));
     });
 }

@@ -164,7 +164,7 @@ public static class FlightRoutes
 
     /// <summary>
     /// The seat map as SVG: one rect per seat, id = seat number, class "seat {first|extra-comfort|main}
-    /// {available|occupied}", data-price; the trip's own seats carry data-passenger-id.
+    /// {available|occupied}", data-price.
     /// </summary>
     public static XElement SeatMapSvg(FlightState flight, TripState trip, Store store)
     {
@@ -175,7 +175,6 @@ public static class FlightRoutes
             new XAttribute("data-offer-id", "SEATS-" + flight.Id),
             new XAttribute("data-offer-pax-ids", trip == null ? "PAX1" : string.Join(",", trip.Passengers.Select(p => p.Id))),
             new XAttribute("width", 40 * (letters.Length + 1)), new XAttribute("height", 40 * (flight.Aircraft.Rows + 1)));
-        var own = trip?.Segments.Where(s => s.Flight == flight).SelectMany(s => s.PassengerSegments).Where(ps => ps.Seat != null).ToDictionary(ps => ps.Seat, ps => ps.Passenger.Id) ?? new Dictionary<string, string>();
         foreach (var seat in flight.AllSeats())
         {
             var row = flight.Row(seat);
@@ -187,7 +186,6 @@ public static class FlightRoutes
                 new XAttribute("class", $"seat {(cabin == "ExtraComfort" ? "extra-comfort" : cabin.ToLowerInvariant())} {(flight.IsFree(seat) ? "available" : "occupied")}"),
                 new XAttribute("x", 40 * column + 20), new XAttribute("y", 40 * row), new XAttribute("width", 32), new XAttribute("height", 32),
                 new XAttribute("data-price", price.ToString("0.00", CultureInfo.InvariantCulture)));
-            if (own.TryGetValue(seat, out var passengerId)) element.Add(new XAttribute("data-passenger-id", passengerId));
             root.Add(element);
         }
 

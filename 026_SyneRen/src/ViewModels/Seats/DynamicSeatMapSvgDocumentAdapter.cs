@@ -10,8 +10,8 @@ namespace SyneRen.Helpers;
 /// <summary>
 /// Reads and marks up the dynamic seat map SVG: the root carries data-aircraft-type, data-offer-id and
 /// data-offer-pax-ids; each seat is an element with the seat number as id, a class list
-/// "seat {first|extra-comfort|main|preferred} {available|occupied|unavailable}", its bounds, a data-price and,
-/// for a seat the trip already holds, data-passenger-id. Seat models take the id "seat-" + seat number.
+/// "seat {first|extra-comfort|main|preferred} {available|occupied|unavailable}", its bounds and a data-price.
+/// Seat models take the id "seat-" + seat number.
 /// </summary>
 public static class DynamicSeatMapSvgDocumentAdapter
 {
@@ -32,10 +32,8 @@ public static class DynamicSeatMapSvgDocumentAdapter
             var classes = GetClasses(element);
             var seatName = element.ID;
             var svgSeatClass = classes.FirstOrDefault(c => DynamicSeatModelBuilder.GetSeatClass(c) is not null);
-            // A seat the trip already holds (data-passenger-id) stays selectable for the trip's passengers.
-            var occupied = GetAttribute(element, "data-passenger-id") is null
-                           && (classes.Contains(Constants.SeatSelectSvgAttributeValues.Occupied)
-                               || classes.Contains(Constants.SeatSelectSvgAttributeValues.Unavailable));
+            var occupied = classes.Contains(Constants.SeatSelectSvgAttributeValues.Occupied)
+                           || classes.Contains(Constants.SeatSelectSvgAttributeValues.Unavailable);
             var cost = ParsePrice(GetAttribute(element, "data-price"));
 
             seats.Add(new DynamicSeatModel
@@ -90,30 +88,17 @@ public static class DynamicSeatMapSvgDocumentAdapter
                 continue;
 
             var initials = $"{passenger.FirstName?.FirstOrDefault()}{passenger.LastName?.FirstOrDefault()}".ToUpperInvariant();
-            foreach (var element in SeatElements(svg).Where(e => GetAttribute(e, "data-passenger-id") == passenger.PassengerId
-                                                               || (!string.IsNullOrEmpty(passenger.SeatNumber) && e.ID == passenger.SeatNumber)))
+            foreach (var element in SeatElements(svg).Where(e => !string.IsNullOrEmpty(passenger.SeatNumber) && e.ID == passenger.SeatNumber))
                 SetAttribute(element, PassengerInitialsAttribute, initials);
         }
     }
 
     /// <summary>
-    /// Prices are per seat in this map (the same for every passenger); a seat already held by the given
-    /// passenger costs nothing for that passenger.
+    /// Prices are per seat in this map (data-price, the same for every passenger): no price changes with the
+    /// passenger.
     /// </summary>
     public static void UpdateSeatPricesForGivenPassenger(SvgDocument svg, string passengerId)
     {
-        foreach (var element in SeatElements(svg))
-        {
-            var owner = GetAttribute(element, "data-passenger-id");
-            if (owner is null)
-                continue;
-
-            var classes = GetClasses(element);
-            var own = owner == passengerId;
-            ReplaceClass(classes, own ? Constants.SeatSelectSvgAttributeValues.Occupied : Constants.SeatSelectSvgAttributeValues.Available,
-                own ? Constants.SeatSelectSvgAttributeValues.Available : Constants.SeatSelectSvgAttributeValues.Occupied);
-            SetClasses(element, classes);
-        }
     }
 
     /// <summary>

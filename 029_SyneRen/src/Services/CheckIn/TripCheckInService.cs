@@ -125,12 +125,15 @@ public class TripCheckInService : ITripCheckInService
     }
 
     /// <summary>
-    /// Checks the selected passengers and their infants in and answers the refreshed trip.
+    /// Checks the selected passengers and their infants in and answers the refreshed trip; its segment becomes the
+    /// selected one, with the seats the check-in gave.
     /// </summary>
-    public Task<Trip> CheckInSelectedPassengers(CheckInModel checkInInfo, IEnumerable<string> passengerIds, IEnumerable<string> infantIds)
+    public async Task<Trip> CheckInSelectedPassengers(CheckInModel checkInInfo, IEnumerable<string> passengerIds, IEnumerable<string> infantIds)
     {
         StartCheckIn(checkInInfo, passengerIds.Concat(infantIds ?? Enumerable.Empty<string>()).Distinct().ToList());
-        return GetTripCheckInResponse();
+        var trip = await GetTripCheckInResponse();
+        checkInInfo.SelectedSegment = trip.GetSegmentById(checkInInfo.SelectedSegmentId) ?? checkInInfo.SelectedSegment;
+        return trip;
     }
 
     /// <summary>
