@@ -8,6 +8,9 @@ using SyneRen.PageModels.Home;
 using SyneRen.PageModels.Seats;
 using SyneRen.Tests.Start;
 using static SyneRen.Tests.CheckInJobs.CheckInSteps;
+using static SyneRen.Tests.TripsJobs.TripsJobsTests;
+using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
+using System.Xml.Linq;
 
 namespace SyneRen.Tests.CheckInJobs;
 
@@ -18,7 +21,7 @@ public class CheckInJobsTests(AppFixture app)
         .GetField("Saved")!.GetValue(null)!;
 
     // HXKALE flies HA101 tomorrow: Leilani is checked in with a paid bag and golf bag (kept as such by the airline),
-    // then her pass is shown, its details opened and the pass added to the wallet.
+    // then her pass is shown, its details opened and the pass added to the wallet; another trip's check-in follows.
     [Fact]
     public Task CheckingIn_WithABagAndAGolfBag_KeepsBoth_GivesABoardingPass_ItsDetails_AndTheWallet()
         => app.RunJobAsync(async () =>
@@ -81,6 +84,34 @@ public class CheckInJobsTests(AppFixture app)
             var saved = WalletSaves.Count;
             await RunAsync(() => boardingPasses.ManageWalletCommand.ExecuteAsync(null));
             Assert.Contains("flightObjects", Assert.Single(WalletSaves.Skip(saved)));
+
+            // In the same run Nalu checks in HXPALI (HA121 tomorrow) and moves to a free seat of its seat map: his trip
+            // has its own cart, and the airline keeps his seat, which his pass shows.
+            await ServiceHelper.GetService<INavigationService>()!.PopToRootAsync();
+            await SearchAsync("HXPALI", "Keawe");
+            passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            Assert.Single(passengers.PassengerSelections).IsSelectedForCheckInProcess = true;
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+            await RunAsync(async () => await (await AppFixture.WaitForAsync<GuidelinesPageViewModel>()).ContinueCommand.ExecuteAsync(null));
+            await RunAsync(async () => await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).SelectSeatsCommand.ExecuteAsync(null));
+            var map = await AppFixture.WaitForAsync<SeatmapSelectionPageViewModel>();
+            await Until(() => map.SelectedDynamicSeatMapViewModel?.SelectedPassenger != null);
+            var seatMap = map.SelectedDynamicSeatMapViewModel!;
+            var departure = (await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXPALI")).Segments.Single().Departure.AirportDateTimeString;
+            var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
+                $"seatmap?airline=HA&departureDate={departure:yyyy-MM-dd}&flightNumber=0121&origin=HNL&destination=KOA")));
+            var free = svg.Descendants().First(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.EndsWith("main available"));
+            seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)free.Attribute("x")! + 16, (double)free.Attribute("y")! + 16)));
+            await Until(() => seatMap.SelectedSeats.Single().SelectedSeat?.Id == "seat-" + free.Attribute("id")!.Value);
+            await RunAsync(() => map.ContinueCommand.ExecuteAsync(null));
+            await RunAsync(async () => await (await AppFixture.WaitForAsync<CheckBagsPageViewModel>()).ContinueCommand!.ExecuteAsync(null));
+
+            completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
+            await RunAsync(() => completion.ViewBoardingPassesCommand.ExecuteAsync(null));
+            var nalu = Assert.Single(Assert.Single((await AppFixture.WaitForAsync<BoardingPassesPageViewModel>()).BoardingPasses).BoardingPasses);
+            Assert.Equal(("Nalu Keawe", free.Attribute("id")!.Value), (nalu.PassengerName, nalu.Seat));
+            var held = (await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXPALI")).Segments.Single().FlightPassengers.Single();
+            Assert.Equal((true, nalu.Seat), (held.IsCheckedIn, held.SeatNumber));
         });
 
     // HXTOKY flies HNL-NRT tomorrow: the check-in has her scan her passport (the scan screen reads it, the

@@ -36,7 +36,7 @@ public sealed class AppFixture : IAsyncLifetime
     public static Page? Shown => Shell.Current.Navigation.ModalStack.LastOrDefault() ?? Shell.Current.CurrentPage;
 
     /// <summary>Back to the start's state: closes modals and pushed pages, signs the user out, forgets the device user
-    /// saved for biometric sign-in, the trips in My Trips, the watched flights and the check-in cart, and selects the Home tab.</summary>
+    /// saved for biometric sign-in, the trips in My Trips, the watched flights, and selects the Home tab.</summary>
     public Task ResetAsync() => RunOnMainAsync(async () =>
     {
         var navigation = ServiceHelper.GetService<INavigationService>()!;
@@ -51,8 +51,6 @@ public sealed class AppFixture : IAsyncLifetime
         var watchlist = ServiceHelper.GetService<IWatchlistService>()!;
         foreach (var flight in (await watchlist.ResolveAllCachedAsync()).Where(f => f != null).ToList())
             await watchlist.RemoveAsync(flight);
-        // A paid check-in leaves its cart in memory, and the next check-in would go on with it.
-        ((SyneRen.Services.CheckIn.DayOfTravelAncillariesService)ServiceHelper.GetService<SyneRen.Core.Interfaces.CheckIn.IDayOfTravelAncillariesService>()!).DeleteCartFromMemory();
         await System.SettleAsync(TimeSpan.FromSeconds(3));
         await navigation.PopToRootAsync();
         // Home loads what it shows as it appears: another tab first, so that it shows the state left here.

@@ -220,5 +220,12 @@ public class TripsJobsTests(AppFixture app)
         seatMap = map.SelectedDynamicSeatMapViewModel!;
         await Until(() => SeatOf("HXKALE-P1") == free);
         Assert.Equal(keoni, SeatOf("HXKALE-P2"));
+
+        // she leaves the check-in from the seats page's Cancel, confirmed: its cart goes, and Home shows again
+        await Navigation.CloseAsync();
+        var cancel = (await AppFixture.WaitForAsync<SeatsPageViewModel>()).CancelCommand.ExecuteAsync(null);
+        await AppFixture.AnswerAlertAsync(true);
+        await cancel;
+        await AppFixture.WaitForAsync<HomePageViewModel>();
     });
 }

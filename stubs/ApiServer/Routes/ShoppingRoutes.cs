@@ -224,6 +224,7 @@ public static class ShoppingRoutes
                 {
                     if (store.CheckinCarts.TryGetValue(cartId, out var old))
                     {
+                        if (old.State == "COMPLETE") return Json.BadRequest(Complete(cartId));
                         var cart = (CheckInCart.Cart)System.Text.Json.JsonSerializer.Deserialize(text, typeof(CheckInCart.Cart), Json.Camel);
                         if (cart == null) return Json.BadRequest("The body must be a cart.");
                         cart.Id = cartId;
@@ -241,6 +242,7 @@ public static class ShoppingRoutes
 
                     if (store.ShoppingCarts.TryGetValue(cartId, out var oldShopping))
                     {
+                        if (oldShopping.State == "COMPLETE") return Json.BadRequest(Complete(cartId));
                         var cart = (ShopCart.Cart)System.Text.Json.JsonSerializer.Deserialize(text, typeof(ShopCart.Cart), Json.Camel);
                         if (cart == null) return Json.BadRequest("The body must be a cart.");
                         var error = PriceShoppingCart(cart);
@@ -270,6 +272,9 @@ public static class ShoppingRoutes
                 return store.CheckinCarts.Remove(cartId) || store.ShoppingCarts.Remove(cartId) ? Results.NoContent() : Json.NotFound($"Cart {cartId}");
             }
         });
+
+        // A cart whose order is placed is done: it takes no change and no second order.
+        string Complete(string cartId) => $"Cart {cartId} is complete: its order is placed.";
 
         // Seats in a check-in cart are taken for their passengers at once; bags are added when the
         // order is fulfilled. The total is the seats' and bags' prices.
@@ -378,6 +383,8 @@ public static class ShoppingRoutes
             lock (store.Gate)
             {
                 var order = new OrderState { OrderId = "ORD-" + Guid.NewGuid().ToString("N")[..12], CartId = body.Cart };
+                if ((store.CheckinCarts.TryGetValue(body.Cart, out var done) ? done.State : store.ShoppingCarts.GetValueOrDefault(body.Cart)?.State) == "COMPLETE")
+                    return Json.BadRequest(Complete(body.Cart));
                 if (store.CheckinCarts.TryGetValue(body.Cart, out var checkinCart))
                 {
                     order.DeclineReason = Decline(body.PaymentInformation, checkinCart.GrandTotal ?? 0);

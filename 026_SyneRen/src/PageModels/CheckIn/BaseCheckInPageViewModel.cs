@@ -91,9 +91,10 @@ public abstract partial class BaseCheckInPageViewModel : CollapsibleHeaderPageVi
     protected ITripCheckInService TripCheckInService => tripCheckInService ?? (tripCheckInService = Application.Current!.Handler!.MauiContext!.Services.GetService<ITripCheckInService>()!);
 
     /// <summary>
-    /// Edit mode is every mode other than CheckIn and MissingBoardingPasses.
+    /// Edit mode is the check-in's edit mode (every mode other than Normal and PassTravelFlow), but for
+    /// MissingBoardingPasses.
     /// </summary>
-    public bool IsEditMode => CheckInInfo.Mode != CheckInMode.CheckIn && CheckInInfo.Mode != CheckInMode.MissingBoardingPasses;
+    public bool IsEditMode => CheckInInfo.IsEditMode && CheckInInfo.Mode != CheckInMode.MissingBoardingPasses;
 
     public IAsyncRelayCommand CancelCommand => cancelCommand ??= new AsyncRelayCommand(() => Cancel());
 

@@ -238,7 +238,8 @@ public class DayOfTravelAncillariesService : IDayOfTravelAncillariesService
 
 
     /// <summary>
-    /// Deletes the cart from memory, to be used whenever the cart is deleted externally from the server-side.
+    /// Deletes the cart from memory, to be used whenever the cart is deleted externally from the server-side
+    /// or its order is placed.
     /// </summary>
     public void DeleteCartFromMemory()
     {
@@ -539,6 +540,9 @@ public class DayOfTravelAncillariesService : IDayOfTravelAncillariesService
         await CheckInAfterSuccessfulSeatFulfillment();
 
         await GetTripInfo();
+
+        // The order is placed: its cart is done on the server, so the next check-in or seat edit creates its own.
+        DeleteCartFromMemory();
     }
 
     private ApiException GetDefaultOrderStatusApiException()
