@@ -221,7 +221,7 @@ public class TripsJobsTests(AppFixture app)
         await Until(() => SeatOf("HXKALE-P1") == free);
         Assert.Equal(keoni, SeatOf("HXKALE-P2"));
 
-        // she leaves the check-in from the seats page's Cancel, confirmed: its cart goes, and Home shows again
+        // she leaves the check-in from the seats page's Cancel, confirmed (the app deletes its cart), and Home shows again
         await Navigation.CloseAsync();
         var cancel = (await AppFixture.WaitForAsync<SeatsPageViewModel>()).CancelCommand.ExecuteAsync(null);
         await AppFixture.AnswerAlertAsync(true);
