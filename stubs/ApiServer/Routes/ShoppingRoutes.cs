@@ -383,10 +383,9 @@ public static class ShoppingRoutes
             lock (store.Gate)
             {
                 var order = new OrderState { OrderId = "ORD-" + Guid.NewGuid().ToString("N")[..12], CartId = body.Cart };
-                if ((store.CheckinCarts.TryGetValue(body.Cart, out var done) ? done.State : store.ShoppingCarts.GetValueOrDefault(body.Cart)?.State) == "COMPLETE")
-                    return Json.BadRequest(Complete(body.Cart));
                 if (store.CheckinCarts.TryGetValue(body.Cart, out var checkinCart))
                 {
+                    if (checkinCart.State == "COMPLETE") return Json.BadRequest(Complete(body.Cart));
                     order.DeclineReason = Decline(body.PaymentInformation, checkinCart.GrandTotal ?? 0);
                     order.ConfirmationCode = checkinCart.ConfirmationCode;
                     if (order.DeclineReason == null)
@@ -404,6 +403,7 @@ public static class ShoppingRoutes
                 }
                 else if (store.ShoppingCarts.TryGetValue(body.Cart, out var cart))
                 {
+                    if (cart.State == "COMPLETE") return Json.BadRequest(Complete(body.Cart));
                     order.DeclineReason = Decline(body.PaymentInformation, cart.GrandTotal ?? 0);
                     if (order.DeclineReason == null)
                     {
