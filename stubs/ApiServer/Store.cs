@@ -121,6 +121,8 @@ public sealed class Store
     public Dictionary<string, TripState> Trips { get; } = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, TokenState> Tokens { get; } = new();
     public Dictionary<string, GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn.Cart> CheckinCarts { get; } = new();
+    /// <summary>The seat each passenger segment held before a check-in cart first gave it one: (cart, passenger segment) -> seat.</summary>
+    public Dictionary<(string CartId, string PassengerSegmentId), string> SeatsBeforeCart { get; } = new();
     public Dictionary<string, GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping.Cart> ShoppingCarts { get; } = new();
     public Dictionary<string, GALNONIX.Experience.Mobile.Core.Models.Carts.Cart> Carts { get; } = new();
     public Dictionary<string, OrderState> Orders { get; } = new();

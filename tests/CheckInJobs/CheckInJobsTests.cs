@@ -85,8 +85,8 @@ public class CheckInJobsTests(AppFixture app)
             await RunAsync(() => boardingPasses.ManageWalletCommand.ExecuteAsync(null));
             Assert.Contains("flightObjects", Assert.Single(WalletSaves.Skip(saved)));
 
-            // In the same run Nalu checks in HXPALI (HA121 tomorrow) and moves to a free seat of its seat map: his trip
-            // has its own cart, and the airline keeps his seat, which his pass shows.
+            // In the same run Nalu checks in HXPALI (HA121 tomorrow) and moves to a free Extra Comfort seat of its seat map:
+            // his trip has its own cart, he pays the seat's price, and the airline keeps his seat, which his pass shows.
             await ServiceHelper.GetService<INavigationService>()!.PopToRootAsync();
             await SearchAsync("HXPALI", "Keawe");
             passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
@@ -100,11 +100,12 @@ public class CheckInJobsTests(AppFixture app)
             var departure = (await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXPALI")).Segments.Single().Departure.AirportDateTimeString;
             var svg = XDocument.Parse(await new HttpClient().GetStringAsync(new Uri(new Uri(Environment.GetEnvironmentVariable("SYNEREN_Api__BaseAddress")!),
                 $"seatmap?airline=HA&departureDate={departure:yyyy-MM-dd}&flightNumber=0121&origin=HNL&destination=KOA")));
-            var free = svg.Descendants().First(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.EndsWith("main available"));
+            var free = svg.Descendants().First(e => e.Name.LocalName == "rect" && e.Attribute("class")!.Value.EndsWith("extra-comfort available"));
             seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)free.Attribute("x")! + 16, (double)free.Attribute("y")! + 16)));
             await Until(() => seatMap.SelectedSeats.Single().SelectedSeat?.Id == "seat-" + free.Attribute("id")!.Value);
             await RunAsync(() => map.ContinueCommand.ExecuteAsync(null));
             await RunAsync(async () => await (await AppFixture.WaitForAsync<CheckBagsPageViewModel>()).ContinueCommand!.ExecuteAsync(null));
+            Assert.Equal(decimal.Parse(free.Attribute("data-price")!.Value, System.Globalization.CultureInfo.InvariantCulture), await PayByCardAsync("Nalu", "Keawe"));
 
             completion = await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
             await RunAsync(() => completion.ViewBoardingPassesCommand.ExecuteAsync(null));

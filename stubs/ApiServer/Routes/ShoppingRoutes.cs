@@ -269,6 +269,14 @@ public static class ShoppingRoutes
         {
             lock (store.Gate)
             {
+                // A check-in cart deleted before its order is placed gives each passenger it moved to a priced seat the seat held before.
+                if (store.CheckinCarts.TryGetValue(cartId, out var cart) && cart.State != "COMPLETE")
+                    foreach (var seat in cart.Items?.Seats?.Where(s => s.PriceDifference > 0) ?? Enumerable.Empty<CheckInCart.SeatItem>())
+                    {
+                        var ps = PassengerSegmentOf(store.FindTrip(cart.ConfirmationCode), seat.AssociatedPassenger, cart.JourneyId);
+                        if (ps != null && store.SeatsBeforeCart.TryGetValue((cartId, ps.Id), out var before)) store.TakeSeat(ps, before);
+                    }
+
                 return store.CheckinCarts.Remove(cartId) || store.ShoppingCarts.Remove(cartId) ? Results.NoContent() : Json.NotFound($"Cart {cartId}");
             }
         });
@@ -277,7 +285,8 @@ public static class ShoppingRoutes
         string Complete(string cartId) => $"Cart {cartId} is complete: its order is placed.";
 
         // Seats in a check-in cart are taken for their passengers at once; bags are added when the
-        // order is fulfilled. The total is the seats' and bags' prices.
+        // order is fulfilled. A seat is charged what it costs over the seat its passenger held before
+        // the cart (its price difference, nothing when it costs no more); the total is those and the bags' prices.
         IResult PriceCheckinCart(CheckInCart.Cart cart)
         {
             var trip = store.FindTrip(cart.ConfirmationCode);
@@ -286,10 +295,12 @@ public static class ShoppingRoutes
             {
                 var ps = PassengerSegmentOf(trip, seat.AssociatedPassenger, cart.JourneyId);
                 if (ps == null) return Json.BadRequest($"The seat {seat.Seat} names no passenger segment of trip {trip.ConfirmationCode}.");
+                if (!store.SeatsBeforeCart.TryGetValue((cart.Id, ps.Id), out var before)) store.SeatsBeforeCart[(cart.Id, ps.Id)] = before = ps.Seat;
                 var why = store.TakeSeat(ps, seat.Seat);
                 if (why != null) return Json.BadRequest(why);
                 seat.Price = SeatPrice(ps.Segment.Flight, ps.Seat);
-                total += seat.Price.Value;
+                seat.PriceDifference = Math.Max(0, seat.Price.Value - (before == null ? 0 : SeatPrice(ps.Segment.Flight, before)));
+                total += seat.PriceDifference.Value;
             }
 
             foreach (var bag in cart.Items?.Bags ?? new List<CheckInCart.BagItem>())
