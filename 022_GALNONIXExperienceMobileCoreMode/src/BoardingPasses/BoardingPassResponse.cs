@@ -30,9 +30,11 @@ public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
 		// here as empty.
 		return ConfirmationCode == other.ConfirmationCode
 		    && JourneyId == other.JourneyId
-		    && Results.Count == other.Results.Count
+		    && (Results?.Count ?? 0) == (other.Results?.Count ?? 0)
 		    && (Results ?? new List<BoardingPassResult>())
-		    .All(predicate: new Func<BoardingPassResult, bool>(other.Results.Contains));
+		    .All(predicate: new Func<BoardingPassResult, bool>((other.Results ?? new List<BoardingPassResult>()).Contains))
+		    && (other.Results ?? new List<BoardingPassResult>())
+		    .All(predicate: new Func<BoardingPassResult, bool>((Results ?? new List<BoardingPassResult>()).Contains));
 	}
 	
 	public override bool Equals(object obj)
@@ -46,6 +48,6 @@ public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
 	
 	public override int GetHashCode()
 	{
-		return (ConfirmationCode: ConfirmationCode, JourneyId: JourneyId, Results: Results).GetHashCode();
+		return (ConfirmationCode: ConfirmationCode, JourneyId: JourneyId, Results: Results?.Count ?? 0).GetHashCode();
 	}
 }
