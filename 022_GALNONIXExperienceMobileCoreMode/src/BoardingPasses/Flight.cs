@@ -33,13 +33,14 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 			{
 				return true;
 			}
-			// Stops counts must match, then each stop here must be in the other list.
+			// Stops counts must match, then each stop on either side must be in the other list.
 			return Origin == other.Origin
 			    && Destination == other.Destination
 			    && ArrivalDateTime == other.ArrivalDateTime
 			    && DepartureDateTime == other.DepartureDateTime
-			    && Stops.Count == other.Stops.Count
-			    && (Stops ?? new List<Stops>()).All(predicate: new Func<Stops, bool>(other.Stops.Contains));
+			    && (Stops?.Count ?? 0) == (other.Stops?.Count ?? 0)
+			    && (Stops ?? new List<Stops>()).All(predicate: new Func<Stops, bool>((other.Stops ?? new List<Stops>()).Contains))
+			    && (other.Stops ?? new List<Stops>()).All(predicate: new Func<Stops, bool>((Stops ?? new List<Stops>()).Contains));
 		}
 		
 		public override bool Equals(object obj)
@@ -53,8 +54,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public override int GetHashCode()
 		{
-			// Hash includes the Stops collection object itself.
-			return (Origin: Origin, Destination: Destination, ArrivalDateTime: ArrivalDateTime, DepartureDateTime: DepartureDateTime, Stops: Stops).GetHashCode();
+			// Stops contributes only its count, since equality ignores stop order.
+			return (Origin: Origin, Destination: Destination, ArrivalDateTime: ArrivalDateTime, DepartureDateTime: DepartureDateTime, Stops: Stops?.Count ?? 0).GetHashCode();
 		}
 	}
 }
