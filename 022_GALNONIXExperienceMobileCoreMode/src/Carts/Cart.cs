@@ -101,9 +101,13 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
                 this.RelatedCarts?.Count == other.RelatedCarts?.Count &&
                 this.SegmentId == other.SegmentId &&
                 otherItems.All(items.Contains) &&
+                items.All(otherItems.Contains) &&
                 otherPassengers.All(passengers.Contains) &&
+                passengers.All(otherPassengers.Contains) &&
                 otherTotalPrices.All(totalPrices.Contains) &&
-                otherRelatedCarts.All(relatedCarts.Contains);
+                totalPrices.All(otherTotalPrices.Contains) &&
+                otherRelatedCarts.All(relatedCarts.Contains) &&
+                relatedCarts.All(otherRelatedCarts.Contains);
         }
 
         public override bool Equals(object obj)
@@ -112,8 +116,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
         }
 
         /// <summary>
-        /// The collections hash by reference, so carts that compare equal may hash differently;
-        /// avoid using a cart as a dictionary key or set member.
+        /// The collections contribute only their counts, so carts that compare equal hash
+        /// alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -127,10 +131,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
                     this.State,
                     this.Version,
                     (
-                        this.Items,
-                        this.Passengers,
-                        this.TotalPrices,
-                        this.RelatedCarts,
+                        this.Items?.Count,
+                        this.Passengers?.Count,
+                        this.TotalPrices?.Count,
+                        this.RelatedCarts?.Count,
                         this.SegmentId
                     )
                 )
