@@ -79,7 +79,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
                 this.Price == other.Price &&
                 this.ProductId == other.ProductId &&
                 this.Quantity == other.Quantity &&
-                adjustments.All(otherAdjustments.Contains);
+                adjustments.All(a => adjustments.Count(b => EqualityComparer<Adjustment>.Default.Equals(a, b)) == otherAdjustments.Count(b => EqualityComparer<Adjustment>.Default.Equals(a, b)));
         }
 
         public override bool Equals(object obj)
@@ -88,15 +88,15 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
         }
 
         /// <summary>
-        /// The Adjustments list hashes by reference, which breaks the hash contract for equal items
-        /// holding separate lists.
+        /// The Adjustments list contributes only its count, so equal items holding separate lists
+        /// hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             return
                 (
                     this._expiration,
-                    this.Adjustments,
+                    this.Adjustments?.Count,
                     this.Assignment,
                     this.AssociatedPassenger,
                     this.BookingClass,
