@@ -53,7 +53,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
                 this.PointOfSale == other.PointOfSale &&
                 this.Status == other.Status &&
                 this.Payments?.Count == other.Payments?.Count &&
-                otherPayments.All(payments.Contains);
+                otherPayments.All(payments.Contains) &&
+                payments.All(otherPayments.Contains);
         }
 
         public override bool Equals(object obj)
@@ -63,8 +64,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
 
         public override int GetHashCode()
         {
-            // The Payments list hashes by reference, so equal transactions may hash differently.
-            return (this.CheckoutTransactionId, this.ConfirmationCode, this.PointOfSale, this.Status, this.Payments).GetHashCode();
+            // Payments contribute only their count, since equality compares them regardless of order.
+            return (this.CheckoutTransactionId, this.ConfirmationCode, this.PointOfSale, this.Status, this.Payments?.Count).GetHashCode();
         }
     }
 }
