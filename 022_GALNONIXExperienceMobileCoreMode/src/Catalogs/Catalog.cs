@@ -62,9 +62,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 var products = Products ?? new List<Product>();
                 var otherProducts = other.Products ?? new List<Product>();
 
-                // Product order is ignored; each product only needs an equal one somewhere in the
-                // other list, found through Product's Equals.
-                return products.All(otherProducts.Contains);
+                // Product order is ignored; each product on either side needs an equal one somewhere
+                // in the other list, found through Product's Equals.
+                return products.All(otherProducts.Contains) && otherProducts.All(products.Contains);
             }
 
             return false;
@@ -73,7 +73,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
         public override bool Equals(object obj) =>
             ReferenceEquals(this, obj) || obj is Catalog other && Equals(other);
 
-        public override int GetHashCode() => (FlightId, PassengerId, SegmentId, Products).GetHashCode();
+        public override int GetHashCode() => (FlightId, PassengerId, SegmentId, Products?.Count).GetHashCode();
 
         #endregion
     }
