@@ -66,7 +66,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 this.FreeItemCount == other.FreeItemCount &&
                 this.PriceQuotes?.Count == other.PriceQuotes?.Count &&
                 this.Availability == other.Availability &&
-                thisPriceQuotes.All(otherPriceQuotes.Contains);
+                thisPriceQuotes.All(otherPriceQuotes.Contains) &&
+                otherPriceQuotes.All(thisPriceQuotes.Contains);
         }
 
         public override bool Equals(object obj)
@@ -76,9 +77,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
 
         public override int GetHashCode()
         {
-            // PriceQuotes hashes by list reference, so equal products with separate lists usually
-            // get different hash codes.
-            return (this.ProductId, this.ReasonForIssuanceCode, this.ReasonForIssuanceSubCode, this.CommercialName, this.Group, this.Type, this.TravelDateEffective, (this.LatestTravelDatePermitted, this.FreeItemCount, this.PriceQuotes, this.Availability)).GetHashCode();
+            // PriceQuotes contributes only its count, so the hash does not depend on list identity or order.
+            return (this.ProductId, this.ReasonForIssuanceCode, this.ReasonForIssuanceSubCode, this.CommercialName, this.Group, this.Type, this.TravelDateEffective, (this.LatestTravelDatePermitted, this.FreeItemCount, this.PriceQuotes?.Count, this.Availability)).GetHashCode();
         }
     }
 }
