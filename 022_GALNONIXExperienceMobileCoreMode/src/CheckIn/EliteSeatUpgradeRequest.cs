@@ -77,9 +77,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.CheckIn
                 var passengers = Passengers ?? new List<EliteSeatUpgradeRequestPassenger>();
                 var otherPassengers = other.Passengers ?? new List<EliteSeatUpgradeRequestPassenger>();
 
-                // Passenger order does not matter; each passenger only needs an equal passenger
-                // somewhere in the other list.
-                return passengers.All(otherPassengers.Contains);
+                // Passenger order does not matter; each passenger on either side needs an equal
+                // passenger somewhere in the other list.
+                return passengers.All(otherPassengers.Contains) && otherPassengers.All(passengers.Contains);
             }
 
             return false;
@@ -88,7 +88,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.CheckIn
         public override bool Equals(object obj) =>
             ReferenceEquals(this, obj) || obj is EliteSeatUpgradeRequest other && Equals(other);
 
-        public override int GetHashCode() => (Origin, Airline, FlightNumber, DepartureDate, BookingClass, Passengers).GetHashCode();
+        public override int GetHashCode() => (Origin, Airline, FlightNumber, DepartureDate, BookingClass, Passengers?.Count).GetHashCode();
 
         #endregion
     }
