@@ -36,9 +36,10 @@ public sealed class Attribute : IEquatable<Attribute>
         }
 
         // A null list and an empty list differ on count; lists of the same count match when every
-        // item here appears in the other.
+        // item on either side appears in the other.
         if (other is not null && this.Name == other.Name && Unit == other.Unit && Value == other.Value && SubAttributes?.Count == other.SubAttributes?.Count
-            && (SubAttributes ?? []).All((other.SubAttributes ?? []).Contains))
+            && (SubAttributes ?? []).All((other.SubAttributes ?? []).Contains)
+            && (other.SubAttributes ?? []).All((SubAttributes ?? []).Contains))
         {
             return true;
         }
@@ -47,9 +48,9 @@ public sealed class Attribute : IEquatable<Attribute>
     }
 
     /// <summary>
-    /// Hashes the SubAttributes collection by reference, not by its items.
+    /// Hashes the SubAttributes collection by its count, not by reference.
     /// </summary>
-    public override int GetHashCode() => HashCode.Combine(Name, Unit, Value, SubAttributes);
+    public override int GetHashCode() => HashCode.Combine(Name, Unit, Value, SubAttributes?.Count);
     public static bool operator ==(Attribute left, Attribute right) => Equals(left, right);
     public static bool operator !=(Attribute left, Attribute right) => !(left == right);
 }
