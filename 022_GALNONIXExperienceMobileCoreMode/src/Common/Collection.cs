@@ -57,16 +57,16 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Common
             var otherVersion = other.Version;
             var otherCount = other.Entries?.Count;
 
-            // The counts must match before the content check, which only looks for each local
-            // entry in the other list.
+            // The counts must match before the content check, which looks for each entry of
+            // either list in the other.
             if (id == otherId && version == otherVersion && count == otherCount)
             {
                 var entries = Entries ?? new List<T>();
                 var otherEntries = other.Entries ?? new List<T>();
 
-                // Order is ignored: each entry only needs some equal element in the other list,
-                // found through that type's Equals.
-                return entries.All(otherEntries.Contains);
+                // Order is ignored: each entry on either side needs some equal element in the other
+                // list, found through that type's Equals.
+                return entries.All(otherEntries.Contains) && otherEntries.All(entries.Contains);
             }
 
             return false;
@@ -85,7 +85,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Common
             return Equals((Collection<T>)obj);
         }
 
-        public override int GetHashCode() => (Id, Version, Entries).GetHashCode();
+        public override int GetHashCode() => (Id, Version, Entries?.Count).GetHashCode();
 
         #endregion
     }
