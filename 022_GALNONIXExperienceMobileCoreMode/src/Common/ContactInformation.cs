@@ -26,8 +26,8 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 	}
 	
 	/// <summary>
-	/// Email must match exactly (ordinal, null equals null); then every phone here must appear in
-	/// the other's list.
+	/// Email must match exactly (ordinal, null equals null); then every phone in each list must
+	/// appear in the other's list.
 	/// </summary>
 	public bool Equals(ContactInformation other)
 	{
@@ -42,7 +42,8 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 		if (Email == other.Email)
 		{
 			// Contains uses Phone.Equals, so phones match by type, number and country code.
-			return Phone.All(predicate: new Func<Phone, bool>(other.Phone.Contains));
+			return Phone.All(predicate: new Func<Phone, bool>(other.Phone.Contains))
+				&& other.Phone.All(predicate: new Func<Phone, bool>(Phone.Contains));
 		}
 		return false;
 	}
@@ -58,6 +59,6 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 	
 	public override int GetHashCode()
 	{
-		return (Email: Email, Phone: Phone).GetHashCode();
+		return (Email: Email, Phone: Phone?.Select(p => p?.GetHashCode() ?? 0).Distinct().Aggregate(0, (acc, h) => acc ^ h)).GetHashCode();
 	}
 }
