@@ -43,6 +43,6 @@ public sealed class Success : IEquatable<Success>
 	public override int GetHashCode()
 	{
 		// Hashes the message string directly.
-		return Message.GetHashCode();
+		return Message?.GetHashCode() ?? 0;
 	}
 }
