@@ -77,7 +77,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Credits
                         this.HasActiveSegments == other.HasActiveSegments &&
                         this.VirtualCouponRecords == other.VirtualCouponRecords &&
                         thisPassengerCount == otherPassengerCount &&
-                        (this.Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains);
+                        (this.Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains) &&
+                        (other.Passengers ?? new List<Passenger>()).All((this.Passengers ?? new List<Passenger>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -87,8 +88,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Credits
 
         public override int GetHashCode()
         {
-            // Includes every field that Equals checks.
-            return (this.ConfirmationCode, this.ConfirmationCodeSource, this.HasActiveSegments, this.Passengers, this.VirtualCouponRecords).GetHashCode();
+            // Includes every field that Equals checks; passengers contribute their count, since they match regardless of order.
+            return (this.ConfirmationCode, this.ConfirmationCodeSource, this.HasActiveSegments, this.Passengers?.Count, this.VirtualCouponRecords).GetHashCode();
         }
     }
 }
