@@ -71,7 +71,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Credits
                         this.TotalUnusedEMDCredit == other.TotalUnusedEMDCredit &&
                         this.Count == other.Count &&
                         thisEntryCount == otherEntryCount &&
-                        (this.Entries ?? new List<VirtualCouponRecordEntries>()).All((other.Entries ?? new List<VirtualCouponRecordEntries>()).Contains);
+                        (this.Entries ?? new List<VirtualCouponRecordEntries>()).All((other.Entries ?? new List<VirtualCouponRecordEntries>()).Contains) &&
+                        (other.Entries ?? new List<VirtualCouponRecordEntries>()).All((this.Entries ?? new List<VirtualCouponRecordEntries>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -81,8 +82,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Credits
 
         public override int GetHashCode()
         {
-            // Includes the same fields as Equals.
-            return (this.ConsolidatedTicketStatus, this.TotalUnusedTicketCredit, this.TotalUnusedEMDCredit, this.Count, this.Entries).GetHashCode();
+            // Includes the same fields as Equals; Entries contributes only its length, since Equals ignores order.
+            return (this.ConsolidatedTicketStatus, this.TotalUnusedTicketCredit, this.TotalUnusedEMDCredit, this.Count, this.Entries?.Count).GetHashCode();
         }
     }
 }
