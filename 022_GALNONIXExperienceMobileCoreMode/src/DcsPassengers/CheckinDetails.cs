@@ -33,12 +33,13 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             if (ReferenceEquals(this, other))
                 return true;
 
-            // Segment ids are compared as an unordered set: same count, and every id on this side
+            // Segment ids are compared as an unordered set: same count, and every id on either side
             // found on the other. For example, ["s1","s2"] equals ["s2","s1"]. Two null lists
             // compare equal because both counts are null.
             return PassengerId == other.PassengerId
                    && PassengerSegmentIds?.Count == other.PassengerSegmentIds?.Count
-                   && (PassengerSegmentIds ?? new List<string>()).All((other.PassengerSegmentIds ?? new List<string>()).Contains);
+                   && (PassengerSegmentIds ?? new List<string>()).All((other.PassengerSegmentIds ?? new List<string>()).Contains)
+                   && (other.PassengerSegmentIds ?? new List<string>()).All((PassengerSegmentIds ?? new List<string>()).Contains);
         }
         
         public override bool Equals(object obj)
@@ -52,6 +53,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             return Equals(other);
         }
 
-        public override int GetHashCode() => (PassengerId, PassengerSegmentIds).GetHashCode();
+        public override int GetHashCode() => (PassengerId, PassengerSegmentIds?.Count).GetHashCode();
     }
 }
