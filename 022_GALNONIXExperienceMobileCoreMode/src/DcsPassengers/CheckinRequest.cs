@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 {
@@ -43,7 +44,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
             return Origin == other.Origin
                 && Destination == other.Destination
-                && CheckinDetails == other.CheckinDetails;
+                && (ReferenceEquals(CheckinDetails, other.CheckinDetails)
+                    || (CheckinDetails != null && other.CheckinDetails != null
+                        && CheckinDetails.SequenceEqual(other.CheckinDetails)));
         }
         
         public override bool Equals(object obj)
@@ -57,6 +60,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             return Equals(other);
         }
 
-        public override int GetHashCode() => (Origin, Destination, CheckinDetails).GetHashCode();
+        public override int GetHashCode() => (Origin, Destination, CheckinDetails?.Count).GetHashCode();
     }
 }
