@@ -29,7 +29,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                 return true;
 
             // Missing Results on either side are treated as an empty list.
-            return (Results ?? new List<CheckinResponseResult>()).All((other.Results ?? new List<CheckinResponseResult>()).Contains);
+            var mine = Results ?? new List<CheckinResponseResult>();
+            var theirs = other.Results ?? new List<CheckinResponseResult>();
+            return mine.Count == theirs.Count && mine.All(theirs.Contains) && theirs.All(mine.Contains);
         }
 
         public override bool Equals(object obj)
@@ -43,6 +45,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             return Equals(other);
         }
 
-        public override int GetHashCode() => Results.GetHashCode();
+        public override int GetHashCode() => Results?.Count ?? 0;
     }
 }
