@@ -35,13 +35,13 @@ public sealed class DetailsChoice : IEquatable<DetailsChoice>
             return true;
         }
 
-        // A null RequiredDetailsFields counts as empty. The list check is one-way: every field
-        // here must appear in other's list, and order and duplicates are ignored.
+        // A null RequiredDetailsFields counts as empty. Both lists must hold the same fields,
+        // and order and duplicates are ignored.
         return DetailsType == other.DetailsType
                && RegulatoryType == other.RegulatoryType
                && CanBeDeclined == other.CanBeDeclined
-               && (RequiredDetailsFields ?? new List<string>()).All(
-                   (other.RequiredDetailsFields ?? new List<string>()).Contains);
+               && new HashSet<string>(RequiredDetailsFields ?? new List<string>()).SetEquals(
+                   other.RequiredDetailsFields ?? new List<string>());
     }
 
     public override bool Equals(object? obj)
@@ -51,6 +51,9 @@ public sealed class DetailsChoice : IEquatable<DetailsChoice>
 
     public override int GetHashCode()
     {
-        return (DetailsType, RegulatoryType, CanBeDeclined, RequiredDetailsFields).GetHashCode();
+        var fieldsHash = (RequiredDetailsFields ?? new List<string>())
+            .Distinct()
+            .Aggregate(0, (hash, field) => hash ^ (field?.GetHashCode() ?? 0));
+        return (DetailsType, RegulatoryType, CanBeDeclined, fieldsHash).GetHashCode();
     }
 }
