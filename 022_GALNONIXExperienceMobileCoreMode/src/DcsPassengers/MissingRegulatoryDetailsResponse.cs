@@ -30,10 +30,12 @@ public sealed class MissingRegulatoryDetailsResponse : IEquatable<MissingRegulat
             return true;
         }
 
-        // Each list treats null as empty and is checked one-way with Contains. An empty or null
-        // list here matches any list in other.
+        // Each list treats null as empty and is checked both ways with Contains, so neither side
+        // may hold an item that the other lacks.
         return (Messages ?? new List<Message>()).All((other.Messages ?? new List<Message>()).Contains)
-               && (Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains);
+               && (other.Messages ?? new List<Message>()).All((Messages ?? new List<Message>()).Contains)
+               && (Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains)
+               && (other.Passengers ?? new List<Passenger>()).All((Passengers ?? new List<Passenger>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -43,6 +45,8 @@ public sealed class MissingRegulatoryDetailsResponse : IEquatable<MissingRegulat
 
     public override int GetHashCode()
     {
-        return (Messages, Passengers).GetHashCode();
+        var messagesHash = (Messages ?? new List<Message>()).Distinct().Aggregate(0, (hash, m) => hash ^ (m?.GetHashCode() ?? 0));
+        var passengersHash = (Passengers ?? new List<Passenger>()).Distinct().Aggregate(0, (hash, p) => hash ^ (p?.GetHashCode() ?? 0));
+        return (messagesHash, passengersHash).GetHashCode();
     }
 }
