@@ -48,15 +48,17 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
                 var cont = this.Contacts ?? new List<Contact>();
                 var otherCont = other.Contacts ?? new List<Contact>();
-                // The scalar fields must match exactly; each collection then only needs every item
-                // on this side to be found in the other side's collection, wherever it appears
+                // The scalar fields must match exactly; each collection then needs every item
+                // on either side to be found in the other side's collection, wherever it appears
                 // there.
                 return (PassengerSegmentId, ClassOfService, 
                     NumberOfCheckedInBags, IsLinkedToAdult, LapInfantPassengerId, LapAdultPassengerId) ==
                     (other.PassengerSegmentId, other.ClassOfService, 
                     other.NumberOfCheckedInBags, other.IsLinkedToAdult, other.LapInfantPassengerId, other.LapAdultPassengerId) &&
                     specServRequest.All(otherSpecServRequest.Contains) &&
-                    keyWords.All(otherKeyWords.Contains) && cont.All(otherCont.Contains);
+                    otherSpecServRequest.All(specServRequest.Contains) &&
+                    keyWords.All(otherKeyWords.Contains) && otherKeyWords.All(keyWords.Contains) &&
+                    cont.All(otherCont.Contains) && otherCont.All(cont.Contains);
             }
         }
 
@@ -72,8 +74,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
         public override int GetHashCode()
         {
             return (PassengerSegmentId, ClassOfService, NumberOfCheckedInBags, IsLinkedToAdult,
-                LapInfantPassengerId, LapAdultPassengerId, SpecialServiceRequests,
-                (SpecialKeywords, Contacts)).GetHashCode();
+                LapInfantPassengerId, LapAdultPassengerId).GetHashCode();
         }
     }
 }
