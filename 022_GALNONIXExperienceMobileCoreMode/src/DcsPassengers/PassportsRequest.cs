@@ -42,11 +42,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                 var otherPassSegmentIds = other.PassengerSegmentIds ?? new List<string>();
 
                 // Comparing the counts first means lists of different length never match, and a
-                // null list only matches another null list; with equal counts, every id on this
+                // null list only matches another null list; with equal counts, every id on either
                 // side must be found in the other list.
                 return (PassengerId, Passport, PassengerSegmentIds?.Count, InputRequest) ==
                     (other.PassengerId, other.Passport, other.PassengerSegmentIds?.Count, other.InputRequest) &&
-                    passSegmentIds.All(otherPassSegmentIds.Contains);
+                    passSegmentIds.All(otherPassSegmentIds.Contains) &&
+                    otherPassSegmentIds.All(passSegmentIds.Contains);
             }
         }
 
@@ -61,7 +62,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
         public override int GetHashCode()
         {
-            return (PassengerId, Passport, PassengerSegmentIds, InputRequest).GetHashCode();
+            return (PassengerId, Passport, PassengerSegmentIds?.Count, InputRequest).GetHashCode();
         }
     }
 }
