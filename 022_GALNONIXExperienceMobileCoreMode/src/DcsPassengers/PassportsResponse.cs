@@ -33,13 +33,13 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             }
             else
             {
-                // A null Results is treated as empty, so it matches any other response here.
+                // A null Results is treated as empty, so it matches only another empty response here.
                 var res = Results ?? new List<Result>();
                 var otherRes = other.Results ?? new List<Result>();
 
-                // Each result on this side must be found in the other's results; order does not
+                // Each result on either side must be found in the other's results; order does not
                 // matter.
-                return res.All(otherRes.Contains);
+                return res.Count == otherRes.Count && res.All(otherRes.Contains) && otherRes.All(res.Contains);
             }
         }
 
@@ -54,7 +54,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
         public override int GetHashCode()
         {
-            return Results.GetHashCode();
+            return Results?.Count ?? 0;
         }
     }
 }
