@@ -41,10 +41,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                 var errors = Errors ?? new List<LoyaltyError>();
                 var otherErrors = other.Errors ?? new List<LoyaltyError>();
 
-                // Both collections are checked the same way: every item on this side must be found
+                // Both collections are checked the same way: every item on either side must be found
                 // in the matching collection of the other response.
-                return res.All(otherRes.Contains) &&
-                    errors.All(otherErrors.Contains);
+                return res.All(otherRes.Contains) && otherRes.All(res.Contains) &&
+                    errors.All(otherErrors.Contains) && otherErrors.All(errors.Contains);
             }
         }
 
@@ -59,7 +59,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
         public override int GetHashCode()
         {
-            return Results.GetHashCode();
+            return (Results ?? new List<PassengerResponseResult>()).Distinct().Aggregate(0, (hash, r) => hash ^ (r?.GetHashCode() ?? 0));
         }
     }
 }
