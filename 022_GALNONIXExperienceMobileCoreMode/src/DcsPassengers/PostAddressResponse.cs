@@ -38,8 +38,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                 // A null Results is still handled, since the setter allows it after construction.
                 var res = this.Results ?? new List<PostAddressResult>();
                 var otherRes = other.Results ?? new List<PostAddressResult>();
-                // Each result here must be found in the other's results, whatever the order.
-                return res.All(otherRes.Contains);
+                // Each result on either side must be found in the other's results, whatever the order.
+                return res.Count == otherRes.Count && res.All(otherRes.Contains) && otherRes.All(res.Contains);
             }
         }
 
@@ -54,7 +54,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 
         public override int GetHashCode()
         {
-            return Results.GetHashCode();
+            var res = Results ?? new List<PostAddressResult>();
+            return res.Distinct().Aggregate(res.Count, (hash, r) => hash ^ (r?.GetHashCode() ?? 0));
         }
     }
 }
