@@ -31,13 +31,13 @@ public sealed class PostEmergencyContactResponse : IEquatable<PostEmergencyConta
         var results = Results ?? [];
         var otherResults = other.Results ?? [];
 
-        // Every result here must appear in the other; counts are not compared, so this is
-        // one-directional.
-        return results.All(otherResults.Contains);
+        // Every result here must appear in the other and every result there must appear here;
+        // counts are not compared.
+        return results.All(otherResults.Contains) && otherResults.All(results.Contains);
     }
 
     public override bool Equals(object obj)
         => ReferenceEquals(this, obj) || obj is PostEmergencyContactResponse @object && Equals(@object);
 
-    public override int GetHashCode() => Results.GetHashCode();
+    public override int GetHashCode() => (Results ?? []).Distinct().Aggregate(0, (hash, r) => hash ^ (r?.GetHashCode() ?? 0));
 }
