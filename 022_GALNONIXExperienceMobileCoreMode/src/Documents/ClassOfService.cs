@@ -29,8 +29,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
             !ReferenceEquals(this, obj) ? (obj as ClassOfService is ClassOfService data) && Equals(data) : true;
 
         /// <summary>
-        /// Value must be non-null for hashing, even though two null values compare equal.
+        /// A null value hashes to zero, consistent with two null values comparing equal.
         /// </summary>
-        public override int GetHashCode() => Value.GetHashCode();
+        public override int GetHashCode() => Value?.GetHashCode() ?? 0;
     }
 }
