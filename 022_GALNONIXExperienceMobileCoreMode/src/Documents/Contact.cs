@@ -42,7 +42,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                 var address = Address ?? new List<string>();
                 var otherAddress = other.Address ?? new List<string>();
 
-                return address.All(otherAddress.Contains);
+                return address.All(otherAddress.Contains) && otherAddress.All(address.Contains);
             }
 
             return false;
@@ -51,6 +51,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? (obj as Contact is Contact data) && Equals(data) : true;
 
-        public override int GetHashCode() => (Address, Phone).GetHashCode();
+        public override int GetHashCode() => (Address?.Count, Phone).GetHashCode();
     }
 }
