@@ -69,10 +69,16 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                    == (other.Number, other.Type, other.ConfirmationCode, other.ConfirmationCodeSource,
                        other.HasActiveSegments, other.Amounts, other.Remark, other.Taxes, other.Customer?.Count,
                        other.Payment?.Count, other.Miscellaneous?.Count, other.ServiceCoupon?.Count)
-                   && (Customer ?? new List<Customer>()).All((other.Customer ?? new List<Customer>()).Contains)
-                   && (Payment ?? new List<Payment>()).All((other.Payment ?? new List<Payment>()).Contains)
-                   && (Miscellaneous ?? new List<Miscellaneous>()).All((other.Miscellaneous ?? new List<Miscellaneous>()).Contains)
-                   && (ServiceCoupon ?? new List<ServiceCoupon>()).All((other.ServiceCoupon ?? new List<ServiceCoupon>()).Contains);
+                   && SameItems(Customer, other.Customer)
+                   && SameItems(Payment, other.Payment)
+                   && SameItems(Miscellaneous, other.Miscellaneous)
+                   && SameItems(ServiceCoupon, other.ServiceCoupon);
+        }
+
+        private static bool SameItems<T>(ICollection<T> left, ICollection<T> right)
+        {
+            var remaining = (right ?? new List<T>()).ToList();
+            return (left ?? new List<T>()).All(remaining.Remove);
         }
 
         public override bool Equals(object obj)
@@ -83,8 +89,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (Number, Type, ConfirmationCode, ConfirmationCodeSource, HasActiveSegments, Amounts, Customer,
-                    Payment, Remark, ServiceCoupon, Taxes, Miscellaneous).GetHashCode();
+            return (Number, Type, ConfirmationCode, ConfirmationCodeSource, HasActiveSegments, Amounts, Customer?.Count,
+                    Payment?.Count, Remark, ServiceCoupon?.Count, Taxes, Miscellaneous?.Count).GetHashCode();
         }
     }
 }
