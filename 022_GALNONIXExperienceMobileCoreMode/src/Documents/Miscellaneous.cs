@@ -45,11 +45,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                 return true;
             }
 
-            // Counts must match first. Each coupon here is then looked up in the other list by its
-            // Equals, regardless of position.
+            // Counts must match first. Each coupon in either list is then looked up in the other list by
+            // its Equals, regardless of position.
             return (Fee, AssociatedTicketNumber, ServiceCoupon?.Count)
                    == (other.Fee, other.AssociatedTicketNumber, other.ServiceCoupon?.Count)
-                   && (ServiceCoupon ?? new List<ServiceCoupon>()).All((other.ServiceCoupon ?? new List<ServiceCoupon>()).Contains);
+                   && (ServiceCoupon ?? new List<ServiceCoupon>()).All((other.ServiceCoupon ?? new List<ServiceCoupon>()).Contains)
+                   && (other.ServiceCoupon ?? new List<ServiceCoupon>()).All((ServiceCoupon ?? new List<ServiceCoupon>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -59,7 +60,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (Fee, ServiceCoupon, AssociatedTicketNumber).GetHashCode();
+            return (Fee, ServiceCoupon?.Count, AssociatedTicketNumber).GetHashCode();
         }
     }
 }
