@@ -49,7 +49,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
             // lookups that follow ignore order: taxes [a, b] equal [b, a].
             return (Base, Equivalent, Total, TotalTax, Tax?.Count) 
                    == (other.Base, other.Equivalent, other.Total, other.TotalTax, other.Tax?.Count)
-                   && (Tax ?? new List<Tax>()).All((other.Tax ?? new List<Tax>()).Contains);
+                   && (Tax ?? new List<Tax>()).All((other.Tax ?? new List<Tax>()).Contains)
+                   && (other.Tax ?? new List<Tax>()).All((Tax ?? new List<Tax>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -59,7 +60,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (Base, Equivalent, Tax, Total, TotalTax).GetHashCode();
+            return (Base, Equivalent, Tax?.Count, Total, TotalTax).GetHashCode();
         }
     }
 }
