@@ -42,7 +42,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
             // A null list has a null Count, so it equals only another null list, never an empty
             // one. Null lists are treated as empty for the Contains step.
-            return (Tax?.Count == other.Tax?.Count) && (Tax ?? new List<Tax>()).All((other.Tax ?? new List<Tax>()).Contains);
+            return (Tax?.Count == other.Tax?.Count) && (Tax ?? new List<Tax>()).All((other.Tax ?? new List<Tax>()).Contains)
+                   && (other.Tax ?? new List<Tax>()).All((Tax ?? new List<Tax>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -52,7 +53,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return Tax?.GetHashCode() ?? 0;
+            // Equals ignores order and may match lists whose contents differ in duplicates, so only
+            // the count is a safe basis for the hash.
+            return Tax?.Count ?? 0;
         }
     }
 }
