@@ -45,10 +45,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                 return true;
             }
 
-            // Counts are compared first. Each contact here must then be found in the other list by
-            // its Equals, so two contacts listed in a different order still match.
+            // Counts are compared first. Each contact in either list must then be found in the other list
+            // by its Equals, so two contacts listed in a different order still match.
             return (FirstName, LastName, Name, Contact?.Count) == (other.FirstName, other.LastName, other.Name, other.Contact?.Count)
-                   && (Contact ?? new List<Contact>()).All((other.Contact ?? new List<Contact>()).Contains);
+                   && (Contact ?? new List<Contact>()).All((other.Contact ?? new List<Contact>()).Contains)
+                   && (other.Contact ?? new List<Contact>()).All((Contact ?? new List<Contact>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -58,7 +59,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (Contact, FirstName, LastName, Name).GetHashCode();
+            return (Contact?.Count, FirstName, LastName, Name).GetHashCode();
         }
     }
 }
