@@ -63,8 +63,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                 thisExchangeCount == otherExchangeCount &&
                 thisRefund == otherRefund &&
                 (this.Conjunctive ?? new List<string>()).All((other.Conjunctive ?? new List<string>()).Contains) &&
+                (other.Conjunctive ?? new List<string>()).All((this.Conjunctive ?? new List<string>()).Contains) &&
                 (this.Exchange ?? new List<string>()).All((other.Exchange ?? new List<string>()).Contains) &&
-                (this.Refund ?? new List<string>()).All((other.Refund ?? new List<string>()).Contains);
+                (other.Exchange ?? new List<string>()).All((this.Exchange ?? new List<string>()).Contains) &&
+                (this.Refund ?? new List<string>()).All((other.Refund ?? new List<string>()).Contains) &&
+                (other.Refund ?? new List<string>()).All((this.Refund ?? new List<string>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -75,7 +78,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (this.Conjunctive, this.Exchange, this.Refund).GetHashCode();
+            return (this.Conjunctive?.Count, this.Exchange?.Count, this.Refund?.Count).GetHashCode();
         }
     }
 }
