@@ -55,7 +55,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
             // given equal counts and containment.
             return this.Payment == other.Payment &&
                 thisEndorsementsCount == otherEndorsementsCount &&
-                (this.Endorsements ?? new List<Endorsement>()).All((other.Endorsements ?? new List<Endorsement>()).Contains);
+                (this.Endorsements ?? new List<Endorsement>()).All((other.Endorsements ?? new List<Endorsement>()).Contains) &&
+                (other.Endorsements ?? new List<Endorsement>()).All((this.Endorsements ?? new List<Endorsement>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -65,7 +66,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
 
         public override int GetHashCode()
         {
-            return (this.Endorsements, this.Payment).GetHashCode();
+            return (this.Endorsements?.Count, this.Payment).GetHashCode();
         }
     }
 }
