@@ -108,7 +108,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
             var thisAssociatedDocNumberCount = this.AssociatedDocNumber?.Count;
             var otherAssociatedDocNumberCount = other.AssociatedDocNumber?.Count;
             // Scalar and nested fields use their types' == operators. The document list must have
-            // an equal count, and every entry must appear in the other list.
+            // an equal count, and every entry of each list must appear in the other list.
             return this.AssociatedTicketNumber == other.AssociatedTicketNumber &&
                         this.BookingStatus == other.BookingStatus &&
                         this.ClassOfService == other.ClassOfService &&
@@ -122,7 +122,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                         this.StartLocation == other.StartLocation &&
                         this.StartDateTime == other.StartDateTime &&
                         thisAssociatedDocNumberCount == otherAssociatedDocNumberCount &&
-                        (this.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).All((other.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).Contains);
+                        (this.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).All((other.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).Contains) &&
+                        (other.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).All((this.AssociatedDocNumber ?? new List<AssociatedDocNumber>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -134,7 +135,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         {
             // Carries the same thirteen fields that Equals checks. Keep the two lists of fields in
             // step when adding a property.
-            return (this.AssociatedDocNumber,
+            return (this.AssociatedDocNumber?.Count,
                         this.AssociatedTicketNumber,
                         this.BookingStatus,
                         this.ClassOfService,
