@@ -100,7 +100,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
                 thisContactsCount == otherContactsCount &&
                 thisFormOfIdentificationCount == otherFormOfIdentificationCount &&
                 (this.Contact ?? new List<Contact>()).All((other.Contact ?? new List<Contact>()).Contains) &&
-                (this.FormOfIdentification ?? new List<string>()).All((other.FormOfIdentification ?? new List<string>()).Contains);
+                (other.Contact ?? new List<Contact>()).All((this.Contact ?? new List<Contact>()).Contains) &&
+                (this.FormOfIdentification ?? new List<string>()).All((other.FormOfIdentification ?? new List<string>()).Contains) &&
+                (other.FormOfIdentification ?? new List<string>()).All((this.FormOfIdentification ?? new List<string>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -111,7 +113,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         public override int GetHashCode()
         {
             // The field set matches Equals, so adding a property means updating both.
-            return (this.Contact, this.FirstName, this.FormOfIdentification, this.LastName, this.Name, this.NameId, this.NameNumber, (this.PassengerType)).GetHashCode();
+            return (this.Contact?.Count, this.FirstName, this.FormOfIdentification?.Count, this.LastName, this.Name, this.NameId, this.NameNumber, (this.PassengerType)).GetHashCode();
         }
     }
 }
