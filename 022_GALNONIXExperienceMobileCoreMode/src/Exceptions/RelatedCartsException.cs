@@ -8,6 +8,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Exceptions
     public class RelatedCartsException : Exception
     {
         public RelatedCartsException(string message)
+            : base(message)
         {
             RelatedCartId = ParseRelatedCartId(message);
         }
