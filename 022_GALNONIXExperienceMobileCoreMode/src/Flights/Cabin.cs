@@ -51,8 +51,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
             {
                 // Rows are matched by containment, so two cabins listing the same rows in a
                 // different order compare equal. Columns are checked only after every row matches.
-                if (RowList.All(other.RowList.Contains))
-                    return ColumnList.All(other.ColumnList.Contains);
+                if (RowList.All(other.RowList.Contains) && other.RowList.All(RowList.Contains))
+                    return ColumnList.All(other.ColumnList.Contains) && other.ColumnList.All(ColumnList.Contains);
             }
 
             return false;
@@ -61,7 +61,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? !(!(obj as Cabin is Cabin data) || !Equals(data)) : true;
 
-        public override int GetHashCode() => (Rbd, RowList, ColumnList).GetHashCode();
+        public override int GetHashCode() => (Rbd, RowList?.Count, ColumnList?.Count).GetHashCode();
     }
 
     /// <summary>
@@ -97,7 +97,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
 
             if (name == other.Name &&
                 count == other.Characteristics.Count)
-                return Characteristics.All(other.Characteristics.Contains);
+                return Characteristics.All(other.Characteristics.Contains) && other.Characteristics.All(Characteristics.Contains);
 
             return false;
         }
@@ -105,6 +105,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? !(!(obj as Column is Column data) || !Equals(data)) : true;
 
-        public override int GetHashCode() => (Name, Characteristics).GetHashCode();
+        public override int GetHashCode() => (Name, Characteristics?.Count).GetHashCode();
     }
 }
