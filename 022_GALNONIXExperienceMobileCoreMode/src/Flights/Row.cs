@@ -36,7 +36,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
 
             if (RowNumber == other.RowNumber &&
                 count == other.SeatList.Count)
-                return SeatList.All(other.SeatList.Contains);
+                return SeatList.All(other.SeatList.Contains) && other.SeatList.All(SeatList.Contains);
 
             return false;
         }
@@ -44,6 +44,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? !(!(obj as Row is Row data) || !Equals(data)) : true;
 
-        public override int GetHashCode() => (SeatList, RowNumber).GetHashCode();
+        public override int GetHashCode() => (SeatList?.Count ?? 0, RowNumber).GetHashCode();
     }
 }
