@@ -80,7 +80,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
                 var sections = Sections ?? new List<Section>();
                 var otherSections = other.Sections ?? new List<Section>();
 
-                return sections.All(otherSections.Contains);
+                return sections.All(otherSections.Contains) && otherSections.All(sections.Contains);
             }
 
             return false;
@@ -89,6 +89,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? !(!(obj as SeatAvailabilityCollection is SeatAvailabilityCollection data) || !Equals(data)) : true;
 
-        public override int GetHashCode() => (FlightId, Id, Version, Sections, SeatMapDetails).GetHashCode();
+        public override int GetHashCode() => (FlightId, Id, Version, Sections?.Count, SeatMapDetails).GetHashCode();
     }
 }
