@@ -30,7 +30,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
 
             // CabinList must be non-null on both sides.
             if (CabinList.Count == other.CabinList.Count)
-                return CabinList.All(other.CabinList.Contains);
+                return CabinList.All(other.CabinList.Contains) && other.CabinList.All(CabinList.Contains);
 
             return false;
         }
@@ -38,6 +38,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         public override bool Equals(object obj) =>
             !ReferenceEquals(this, obj) ? !(!(obj as SeatMapDetail is SeatMapDetail data) || !Equals(data)) : true;
 
-        public override int GetHashCode() => CabinList.GetHashCode();
+        public override int GetHashCode() => CabinList.Count;
     }
 }
