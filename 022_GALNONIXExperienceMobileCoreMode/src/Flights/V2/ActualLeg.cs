@@ -34,22 +34,22 @@ public sealed class ActualLeg : IEquatable<ActualLeg>
         if (other is null) return false;
         if (ReferenceEquals(this, other)) return true;
 
-        // Each test calls Equals on this instance's value and falls to false when that value is
-        // null. A null on this side ends the comparison as unequal.
-        if (ActualIn?.Equals(other?.ActualIn) ?? false)
-            if (ActualOff?.Equals(other?.ActualOff) ?? false)
-                if (ActualOn?.Equals(other?.ActualOn) ?? false)
-                    if (ActualOut?.Equals(other?.ActualOut) ?? false)
-                        if (ArrivalGate?.Equals(other?.ArrivalGate) ?? false)
-                            if (CurrentAircraftRegistrationNumber?.Equals(other.CurrentAircraftRegistrationNumber) ?? false)
-                                if ((CurrentAircraftRegistrationNumberRef?.Equals(other.CurrentAircraftRegistrationNumberRef) ?? false) && (DepartureGate?.Equals(other.DepartureGate) ?? false))
-                                    if (ScheduledOperationalArrival?.Equals(other.ScheduledOperationalArrival) ?? false)
-                                        if (ScheduledOperationalDeparture?.Equals(other.ScheduledOperationalDeparture) ?? false)
-                                            if (EstimatedOperationalArrival?.Equals(other.EstimatedOperationalArrival) ?? false)
-                                                if (EstimatedOperationalDeparture?.Equals(other.EstimatedOperationalDeparture) ?? false) 
+        // Each test compares the two values with the static object.Equals, so two null values
+        // count as equal and a null on only one side counts as unequal.
+        if (Equals(ActualIn, other.ActualIn))
+            if (Equals(ActualOff, other.ActualOff))
+                if (Equals(ActualOn, other.ActualOn))
+                    if (Equals(ActualOut, other.ActualOut))
+                        if (Equals(ArrivalGate, other.ArrivalGate))
+                            if (Equals(CurrentAircraftRegistrationNumber, other.CurrentAircraftRegistrationNumber))
+                                if (Equals(CurrentAircraftRegistrationNumberRef, other.CurrentAircraftRegistrationNumberRef) && Equals(DepartureGate, other.DepartureGate))
+                                    if (Equals(ScheduledOperationalArrival, other.ScheduledOperationalArrival))
+                                        if (Equals(ScheduledOperationalDeparture, other.ScheduledOperationalDeparture))
+                                            if (Equals(EstimatedOperationalArrival, other.EstimatedOperationalArrival))
+                                                if (Equals(EstimatedOperationalDeparture, other.EstimatedOperationalDeparture)) 
                                                     if (LatestLeg.Equals(other.LatestLeg))
-                                                        if (LegActualArrivalAirport?.Equals(other.LegActualArrivalAirport) ?? false)
-                                                            if (LegActualDepartureAirport?.Equals(other.LegActualDepartureAirport) ?? false)
+                                                        if (Equals(LegActualArrivalAirport, other.LegActualArrivalAirport))
+                                                            if (Equals(LegActualDepartureAirport, other.LegActualDepartureAirport))
                                                                 return true;
         return false;
     }
