@@ -34,8 +34,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights.V2
             if (ReferenceEquals(this, other))
                 return true;
 
-            return Start.Equals(other.Start)
-                && End.Equals(other.End);
+            return Equals(Start, other.Start)
+                && Equals(End, other.End);
         }
 
         /// <summary>
