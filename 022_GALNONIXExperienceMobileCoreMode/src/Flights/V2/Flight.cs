@@ -37,13 +37,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights.V2
                 return true;
 
             // Strings and nested models are compared through their own Equals. The
-            // null-conditional form turns a null left side into a non-match instead of an
-            // exception.
-            return FlightId?.Equals(other?.FlightId) == true
+            // static object.Equals treats two nulls as a match and one null as a non-match.
+            return Equals(FlightId, other.FlightId)
                    && FlightStatus.Equals(other?.FlightStatus)
                    && FlightSubStatus.Equals(other?.FlightSubStatus)
-                   && BoardingWindow?.Equals(other?.BoardingWindow) == true
-                   && FlightData?.Equals(other?.FlightData) == true;
+                   && Equals(BoardingWindow, other.BoardingWindow)
+                   && Equals(FlightData, other.FlightData);
         }
         
         /// <summary>
