@@ -28,6 +28,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights.V2
                    && MarketingAirlineNumber == other.MarketingAirlineNumber;
         }
 
+        public override bool Equals(object obj) => Equals(obj as MarketingAirline);
+
         public override int GetHashCode() => (MarketingAirlineId, MarketingAirlineNumber).GetHashCode();
     }
 }
