@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace GALNONIX.Experience.Mobile.Core.Models.GiftCard;
 
 /// <summary>
@@ -14,9 +16,11 @@ public sealed class PreAuthComplete : IEquatable<PreAuthComplete>
         if (other is null) return false;
         if (ReferenceEquals(this, other)) return true;
         // Ticket uses its own == operator.
-        return Ticket == other.Ticket && GiftCards == other.GiftCards;
+        return Ticket == other.Ticket
+            && (ReferenceEquals(GiftCards, other.GiftCards)
+                || (GiftCards is not null && other.GiftCards is not null && GiftCards.SequenceEqual(other.GiftCards)));
     }
-    public override int GetHashCode() => HashCode.Combine(Ticket, GiftCards);
+    public override int GetHashCode() => HashCode.Combine(Ticket, GiftCards?.Count);
     public static bool operator ==(PreAuthComplete left, PreAuthComplete right) => Equals(left, right);
     public static bool operator !=(PreAuthComplete left, PreAuthComplete right) => !Equals(left, right);
 }
