@@ -23,10 +23,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.IdVerification
 
             return Timestamp == other.Timestamp &&
                    ScanReference == other.ScanReference &&
-                   Document == other.Document &&
-                   Transaction == other.Transaction &&
-                   Verification == other.Verification &&
-                   Facemap == other.Facemap;
+                   object.Equals(Document, other.Document) &&
+                   object.Equals(Transaction, other.Transaction) &&
+                   object.Equals(Verification, other.Verification) &&
+                   object.Equals(Facemap, other.Facemap);
         }
 
         public override bool Equals(object obj)
