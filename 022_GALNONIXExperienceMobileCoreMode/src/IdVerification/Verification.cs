@@ -22,13 +22,13 @@ namespace GALNONIX.Experience.Mobile.Core.Models.IdVerification
             if (ReferenceEquals(this, other))
                 return true;
 
-            // Nested objects are compared with ==, which applies to RejectReason,
-            // IdentityVerification and AdditionalChecks whatever their own types define.
+            // Nested objects are compared with Equals, so RejectReason, IdentityVerification
+            // and AdditionalChecks follow whatever equality their own types define.
             return ScanReference == other.ScanReference &&
                 MrzCheck == other.MrzCheck &&
-                RejectReason == other.RejectReason &&
-                IdentityVerification == other.IdentityVerification &&
-                AdditionalChecks == other.AdditionalChecks;
+                Equals(RejectReason, other.RejectReason) &&
+                Equals(IdentityVerification, other.IdentityVerification) &&
+                Equals(AdditionalChecks, other.AdditionalChecks);
         }
 
         /// <summary>
