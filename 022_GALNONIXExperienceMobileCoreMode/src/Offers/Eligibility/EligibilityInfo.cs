@@ -22,13 +22,14 @@ public sealed class EligibilityInfo : IEquatable<EligibilityInfo>
         if (other is null) return false;
         if (ReferenceEquals(this, other)) return true;
 
-        // True when errors match and every reference here appears in other's list. Order is
+        // True when errors match and every reference in each list appears in the other. Order is
         // ignored and null lists count as empty.
         return Error == other.Error &&
-                (PassengerRefs ?? []).All((other.PassengerRefs ?? []).Contains);
+                (PassengerRefs ?? []).All((other.PassengerRefs ?? []).Contains) &&
+                (other.PassengerRefs ?? []).All((PassengerRefs ?? []).Contains);
     }
 
-    public override int GetHashCode() => HashCode.Combine(Error, PassengerRefs);
+    public override int GetHashCode() => HashCode.Combine(Error, (PassengerRefs ?? []).Distinct().Count());
 
     public static bool operator ==(EligibilityInfo? left, EligibilityInfo? right) => Equals(left, right);
 
