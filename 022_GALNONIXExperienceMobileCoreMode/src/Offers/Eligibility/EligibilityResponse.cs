@@ -26,14 +26,16 @@ public sealed class EligibilityResponse : IEquatable<EligibilityResponse>
         if (ReferenceEquals(this, other)) return true;
 
         // Count is the stored property, not the size of Results. Results match when every result
-        // here is found in the other's collection, with null treated as empty.
+        // in each collection is found in the other's collection, with null treated as empty.
         return Count == other.Count &&
                Type == other.Type &&
                Status == other.Status &&
-               (Results ?? []).All((other.Results ?? []).Contains);
+               (Results ?? []).All((other.Results ?? []).Contains) &&
+               (other.Results ?? []).All((Results ?? []).Contains);
     }
 
-    public override int GetHashCode() => HashCode.Combine(Count, Type, Status, Results);
+    public override int GetHashCode() => HashCode.Combine(Count, Type, Status,
+        (Results ?? []).Distinct().Aggregate(0, (hash, result) => hash ^ (result?.GetHashCode() ?? 0)));
 
     public static bool operator ==(EligibilityResponse? left, EligibilityResponse? right) => Equals(left, right);
 
