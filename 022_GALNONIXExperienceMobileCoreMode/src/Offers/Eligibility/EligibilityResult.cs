@@ -38,24 +38,27 @@ public sealed class EligibilityResult : IEquatable<EligibilityResult>
             && Status == other.Status
             && Type == other.Type
             && Count == other.Count
-            && (Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains)
-            && (PassengerEligibility ?? new List<PassengerEligibility>()).All((other.PassengerEligibility ?? new List<PassengerEligibility>()).Contains)
-            && (Journeys ?? new List<Journey>()).All((other.Journeys ?? new List<Journey>()).Contains)
-            && (Segments ?? new List<Segment>()).All((other.Segments ?? new List<Segment>()).Contains)
-            && (ApplicationErrors ?? new List<ApplicationError>()).All((other.ApplicationErrors ?? new List<ApplicationError>()).Contains)
-            && (EligibilityInfos ?? new List<EligibilityInfo>()).All((other.EligibilityInfos ?? new List<EligibilityInfo>()).Contains)
-            && (Errors ?? new List<ErrorInfo>()).All((other.Errors ?? new List<ErrorInfo>()).Contains);
+            && SameItems(Passengers, other.Passengers)
+            && SameItems(PassengerEligibility, other.PassengerEligibility)
+            && SameItems(Journeys, other.Journeys)
+            && SameItems(Segments, other.Segments)
+            && SameItems(ApplicationErrors, other.ApplicationErrors)
+            && SameItems(EligibilityInfos, other.EligibilityInfos)
+            && SameItems(Errors, other.Errors);
+    }
+
+    private static bool SameItems<T>(ICollection<T>? left, ICollection<T>? right)
+    {
+        var a = left ?? new List<T>();
+        var b = right ?? new List<T>();
+        return a.Count == b.Count && a.All(b.Contains) && b.All(a.Contains);
     }
 
     public override int GetHashCode()
     {
-        // The tuple's hash takes in each collection's own GetHashCode, so element contents do not
-        // feed it directly.
-        return (Id, Expiration, Status, Type, Count, Passengers,
-            PassengerEligibility,
-            Journeys, Segments, ApplicationErrors, EligibilityInfos,
-            Errors
-        ).GetHashCode();
+        // Collections are compared by content without regard to order, so only the scalar fields
+        // feed the hash.
+        return (Id, Expiration, Status, Type, Count).GetHashCode();
     }
 
     /// <summary>
