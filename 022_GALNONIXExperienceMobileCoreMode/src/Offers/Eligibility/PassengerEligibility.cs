@@ -30,12 +30,14 @@ public sealed class PassengerEligibility : IEquatable<PassengerEligibility>
         return PassengerId == other.PassengerId
             && SegmentId == other.SegmentId
             && IsEligible == other.IsEligible
-            && (Segments ?? new List<Segment>()).All((other.Segments ?? new List<Segment>()).Contains);
+            && (Segments?.Count ?? 0) == (other.Segments?.Count ?? 0)
+            && (Segments ?? new List<Segment>()).All((other.Segments ?? new List<Segment>()).Contains)
+            && (other.Segments ?? new List<Segment>()).All((Segments ?? new List<Segment>()).Contains);
     }
 
     public override int GetHashCode()
     {
-        return HashCode.Combine(PassengerId, SegmentId, IsEligible, Segments);
+        return HashCode.Combine(PassengerId, SegmentId, IsEligible);
     }
 
     public static bool operator ==(PassengerEligibility? left, PassengerEligibility? right) => Equals(left, right);
