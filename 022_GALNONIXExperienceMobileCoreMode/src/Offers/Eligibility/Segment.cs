@@ -41,12 +41,14 @@ public sealed class Segment : IEquatable<Segment>
             && CabinType == other.CabinType
             && OriginDestination == other.OriginDestination
             && (Eligibilities ?? new List<Eligibility>()).All((other.Eligibilities ?? new List<Eligibility>()).Contains)
-            && (Legs ?? new List<Leg>()).All((other.Legs ?? new List<Leg>()).Contains);
+            && (other.Eligibilities ?? new List<Eligibility>()).All((Eligibilities ?? new List<Eligibility>()).Contains)
+            && (Legs ?? new List<Leg>()).All((other.Legs ?? new List<Leg>()).Contains)
+            && (other.Legs ?? new List<Leg>()).All((Legs ?? new List<Leg>()).Contains);
     }
 
     public override int GetHashCode()
     {
-        // The tuple hash includes the collection references as well as the scalar fields.
+        // The tuple hash includes order-insensitive hashes of the collection contents as well as the scalar fields.
         return (
             SegmentId, 
             Id, 
@@ -56,9 +58,15 @@ public sealed class Segment : IEquatable<Segment>
             BookingClass,
             CabinType,
             OriginDestination,
-            Eligibilities,
-            Legs
+            CollectionHash(Eligibilities),
+            CollectionHash(Legs)
         ).GetHashCode();
+    }
+
+    private static int CollectionHash<T>(ICollection<T>? items)
+    {
+        return (items ?? new List<T>()).Distinct()
+            .Aggregate(0, (h, e) => h ^ (e is null ? 0 : EqualityComparer<T>.Default.GetHashCode(e)));
     }
 
     public static bool operator ==(Segment? left, Segment? right) => Equals(left, right);
