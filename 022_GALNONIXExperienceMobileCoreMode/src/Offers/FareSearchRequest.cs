@@ -73,7 +73,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 && AnchorId == other.AnchorId
                 && OfferId == other.OfferId
                 && (Passengers is null ? [] : Passengers).All((other.Passengers is null ? [] : other.Passengers).Contains)
-                && (Journeys is null ? [] : Journeys).All((other.Journeys is null ? [] : other.Journeys).Contains);
+                && (other.Passengers is null ? [] : other.Passengers).All((Passengers is null ? [] : Passengers).Contains)
+                && (Journeys is null ? [] : Journeys).All((other.Journeys is null ? [] : other.Journeys).Contains)
+                && (other.Journeys is null ? [] : other.Journeys).All((Journeys is null ? [] : Journeys).Contains);
         }
 
         /// <inheritdoc />
@@ -81,7 +83,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
         {
             // The three last fields are packed into a nested tuple because a value tuple takes at
             // most seven direct items before it nests the rest.
-            return (LoyaltyId, SearchPreferences, Refundable, CorporateId, Passengers, Journeys, SearchType, (Flexibility, AnchorId, OfferId)).GetHashCode();
+            return (LoyaltyId, SearchPreferences, Refundable, CorporateId, Passengers?.Count, Journeys?.Count, SearchType, (Flexibility, AnchorId, OfferId)).GetHashCode();
         }
 
         /// <summary>
