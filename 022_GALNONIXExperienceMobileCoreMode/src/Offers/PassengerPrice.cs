@@ -29,14 +29,17 @@ public sealed class PassengerPrice : IEquatable<PassengerPrice>
         if (other is null) return false;
         if (ReferenceEquals(this, other)) return true;
 
-        // Pricing must match, and every id here must appear in the other list. No count check is
-        // made, so the ids ["a"] compare equal to ["a","b"].
+        // Pricing must match, and every id in either list must appear in the other list. No count check is
+        // made, so the ids ["a","a"] compare equal to ["a"].
         return Pricing == other.Pricing &&
-               (PassengerIds ?? new List<string>()).All((other.PassengerIds ?? new List<string>()).Contains);
+               (PassengerIds ?? new List<string>()).All((other.PassengerIds ?? new List<string>()).Contains) &&
+               (other.PassengerIds ?? new List<string>()).All((PassengerIds ?? new List<string>()).Contains);
     }
 
     /// <inheritdoc />
-    public override int GetHashCode() => HashCode.Combine(PassengerIds, Pricing);
+    public override int GetHashCode() => HashCode.Combine(
+        (PassengerIds ?? new List<string>()).Distinct().Aggregate(0, (h, id) => h ^ (id?.GetHashCode() ?? 0)),
+        Pricing);
 
     /// <summary>Implements the == operator.</summary>
     /// <param name="left">The left.</param>
