@@ -90,8 +90,11 @@ public sealed class PassengerProduct : IEquatable<PassengerProduct>
                && JourneyPricing?.Count == other.JourneyPricing?.Count
                && PassengerPrices?.Count == other.PassengerPrices?.Count
                && (PassengerPrices ?? new List<PassengerPrice>()).All((other.PassengerPrices?? new List<PassengerPrice>()).Contains)
+               && (other.PassengerPrices?? new List<PassengerPrice>()).All((PassengerPrices ?? new List<PassengerPrice>()).Contains)
                && (JourneyPricing ?? new List<JourneyPricing>()).All((other.JourneyPricing?? new List<JourneyPricing>()).Contains)
-               && (JourneyIds ?? new List<string>()).All((other.JourneyIds?? new List<string>()).Contains);
+               && (other.JourneyPricing?? new List<JourneyPricing>()).All((JourneyPricing ?? new List<JourneyPricing>()).Contains)
+               && (JourneyIds ?? new List<string>()).All((other.JourneyIds?? new List<string>()).Contains)
+               && (other.JourneyIds?? new List<string>()).All((JourneyIds ?? new List<string>()).Contains);
     }
 
     /// <inheritdoc />
@@ -99,9 +102,9 @@ public sealed class PassengerProduct : IEquatable<PassengerProduct>
     {
         // Hashes the same fields Equals compares, minus JourneyPricing.
         HashCode hash = new HashCode();
-        // The collections are added as whole objects, so their hash is per instance, not per
-        // content.
-        hash.Add(JourneyIds);
+        // The collections enter by their counts, which Equals also compares, so the hash
+        // does not depend on the instance or the order of items.
+        hash.Add(JourneyIds?.Count);
         hash.Add(Brand);
         hash.Add(Source);
         hash.Add(BaseFare);
@@ -109,8 +112,8 @@ public sealed class PassengerProduct : IEquatable<PassengerProduct>
         hash.Add(BaseMiles);
         hash.Add(TotalMiles);
         hash.Add(TotalTax);
-        // PassengerPrices also enters as a whole collection object rather than by its elements.
-        hash.Add(PassengerPrices);
+        // PassengerPrices also enters by its count.
+        hash.Add(PassengerPrices?.Count);
 
         // Folds the added fields into one hash value.
         return hash.ToHashCode();
