@@ -44,8 +44,11 @@ public sealed class Pricing : IEquatable<Pricing>
                 Endorsements?.Count == other.Endorsements?.Count &&
                 JourneyPricing?.Count == other.JourneyPricing?.Count &&
                 (Taxes ?? []).All((other.Taxes ?? []).Contains) &&
+                (other.Taxes ?? []).All((Taxes ?? []).Contains) &&
                 (Endorsements ?? []).All((other.Endorsements ?? []).Contains) &&
-                (JourneyPricing ?? []).All((other.JourneyPricing ?? []).Contains);
+                (other.Endorsements ?? []).All((Endorsements ?? []).Contains) &&
+                (JourneyPricing ?? []).All((other.JourneyPricing ?? []).Contains) &&
+                (other.JourneyPricing ?? []).All((JourneyPricing ?? []).Contains);
     }
 
     public override int GetHashCode()
@@ -57,10 +60,10 @@ public sealed class Pricing : IEquatable<Pricing>
         hashCode.Add(TotalFare);
         hashCode.Add(BaseMiles);
         hashCode.Add(TotalMiles);
-        hashCode.Add(Taxes);
+        hashCode.Add(Taxes?.Count);
         hashCode.Add(TotalTax);
-        hashCode.Add(Endorsements);
-        hashCode.Add(JourneyPricing);
+        hashCode.Add(Endorsements?.Count);
+        hashCode.Add(JourneyPricing?.Count);
 
         return hashCode.ToHashCode();
     }
