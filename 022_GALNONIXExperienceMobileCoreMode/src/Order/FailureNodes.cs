@@ -40,7 +40,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
         public override int GetHashCode()
         {
             // This hashes only Auth, the single field that Equals compares.
-            return Auth.GetHashCode();
+            return Auth?.GetHashCode() ?? 0;
         }
 
         /// <summary>
