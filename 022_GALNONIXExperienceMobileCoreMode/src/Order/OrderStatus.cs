@@ -40,7 +40,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
 
         public override int GetHashCode()
         {
-            return OrderAttributes.GetHashCode();
+            return OrderAttributes?.GetHashCode() ?? 0;
         }
 
         public static bool operator ==(OrderStatus left, OrderStatus right)
