@@ -66,8 +66,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Combines the collection objects themselves rather than their items.
-            return HashCode.Combine(Name, Address, CreditCards, GiftCards, Vouchers, Miles);
+            // Combines the list counts rather than the lists, so equal instances hash alike.
+            return HashCode.Combine(Name, Address, CreditCards?.Count, GiftCards?.Count, Vouchers?.Count, Miles?.Count);
         }
 
         /// <summary>
