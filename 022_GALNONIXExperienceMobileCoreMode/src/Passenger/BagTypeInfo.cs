@@ -54,11 +54,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         }
 
         /// <summary>
-        /// Reasons hashes by list reference, so equal instances may differ in hash.
+        /// Reasons are left out of the hash, since they compare as an unordered collection.
         /// </summary>
         public override int GetHashCode()
         {
-            return (Code, Description, Reasons).GetHashCode();
+            return (Code, Description).GetHashCode();
         }
     }
 }
