@@ -47,9 +47,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             }
 
             // Lines compare as an unordered collection: reordered lines are equal, and duplicates
-            // are not tallied.
+            // are tallied.
             return LineID == other.LineID && EditCode == other.EditCode && TextLines?.Count == other.TextLines?.Count
-                   && (TextLines ?? new List<string>()).All((other.TextLines ?? new List<string>()).Contains);
+                   && (TextLines ?? new List<string>()).OrderBy(line => line, StringComparer.Ordinal)
+                       .SequenceEqual((other.TextLines ?? new List<string>()).OrderBy(line => line, StringComparer.Ordinal));
         }
 
         public override bool Equals(object obj)
@@ -58,11 +59,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         }
 
         /// <summary>
-        /// TextLines hashes by reference, so equal remarks may differ in hash.
+        /// TextLines hashes by its contents, independent of line order.
         /// </summary>
         public override int GetHashCode()
         {
-            return (TextLines, LineID, EditCode).GetHashCode();
+            var linesHash = TextLines?.Aggregate(0, (hash, line) => unchecked(hash + (line?.GetHashCode() ?? 0))) ?? 0;
+            return (linesHash, LineID, EditCode).GetHashCode();
         }
     }
 }
