@@ -115,7 +115,14 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                        .Contains)
                    && (FreeText ?? new List<FreeText>()).All((other.FreeText ?? new List<FreeText>()).Contains)
                    && (PassengerEdits ?? new List<PassengerEdit>()).All((other.PassengerEdits ??
-                                                                         new List<PassengerEdit>()).Contains);
+                                                                         new List<PassengerEdit>()).Contains)
+                   && (other.TimaticInfo ?? new List<TimaticInfo>()).All((TimaticInfo ?? new List<TimaticInfo>()).Contains)
+                   && (other.RequiredInfoSummary ?? new List<RequiredInfoSummary>()).All((RequiredInfoSummary ?? new List<RequiredInfoSummary>()).Contains)
+                   && (other.AlertCodes ?? new List<AlertCode>()).All((AlertCodes ?? new List<AlertCode>()).Contains)
+                   && (other.PassengerItinerary ?? new List<PassengerItinerary>()).All((PassengerItinerary ?? new List<PassengerItinerary>()).Contains)
+                   && (other.BaggageRoutes ?? new List<BaggageRoute>()).All((BaggageRoutes ?? new List<BaggageRoute>()).Contains)
+                   && (other.FreeText ?? new List<FreeText>()).All((FreeText ?? new List<FreeText>()).Contains)
+                   && (other.PassengerEdits ?? new List<PassengerEdit>()).All((PassengerEdits ?? new List<PassengerEdit>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -125,15 +132,15 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
 
         /// <summary>
         /// Fields are nested into tuples of at most seven items each because tuple hashing accepts
-        /// that many at one level. The lists hash by reference, so two equal passengers with
-        /// separate lists can hash differently.
+        /// that many at one level. The lists contribute only their counts, so two equal passengers
+        /// with separate lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             return (Locator, BagPoolId, LastName, McpLocator, GroupCode, Id, HasInfant,
-                (FirstName, Vcr, AtpcoPassengerType, Infant, LineNumber, BoardingPassFlag, TimaticInfo,
-                    (RequiredInfoSummary, AlertCodes, PassengerItinerary, BaggageRoutes, FreeText,
-                     PassengerEdits))).GetHashCode();
+                (FirstName, Vcr, AtpcoPassengerType, Infant, LineNumber, BoardingPassFlag, TimaticInfo?.Count,
+                    (RequiredInfoSummary?.Count, AlertCodes?.Count, PassengerItinerary?.Count, BaggageRoutes?.Count, FreeText?.Count,
+                     PassengerEdits?.Count))).GetHashCode();
         }
     }
 }
