@@ -50,7 +50,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ICollection<Attribute> ts = Attribute ?? new List<Attribute>();
                 ICollection<Attribute> os = other.Attribute ?? new List<Attribute>();
                 // Order is ignored: [a, b] equals [b, a].
-                bool check1 = ts.All(os.Contains);
+                bool check1 = ts.All(os.Contains) && os.All(ts.Contains);
                 return check1;
             }
 
@@ -69,6 +69,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             return other != null && Equals(other);
         }
 
-        public override int GetHashCode() => (Name, Infant, Attribute).GetHashCode();
+        public override int GetHashCode() => (Name, Infant, Attribute?.Count).GetHashCode();
     }
 }
