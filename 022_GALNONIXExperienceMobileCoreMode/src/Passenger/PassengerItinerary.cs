@@ -135,34 +135,34 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ICollection<string> es = EditCodes ?? new List<string>();
                 // A null list falls back to an empty one so that Contains is never called on null.
                 ICollection<string> os = other.EditCodes ?? new List<string>();
-                // Contains uses each item type's own Equals, so FreeText, BagTagInfo, AeDetail,
+                // Matching uses each item type's own Equals, so FreeText, BagTagInfo, AeDetail,
                 // VcrInfo and RequiredInfo items compare by value only as far as those types
                 // define it.
-                bool check1 = es.All(os.Contains);
+                bool check1 = SameItems(es, os);
 
                 ICollection<string> ss = SsrInfo ?? new List<string>();
                 ICollection<string> os1 = other.SsrInfo ?? new List<string>();
-                bool check2 = ss.All(os1.Contains);
+                bool check2 = SameItems(ss, os1);
 
                 ICollection<FreeText> fs = FreeText ?? new List<FreeText>();
                 ICollection<FreeText> os2 = other.FreeText ?? new List<FreeText>();
-                bool check3 = fs.All(os2.Contains);
+                bool check3 = SameItems(fs, os2);
 
                 ICollection<BagTagInfo> bs = BagTagInfo ?? new List<BagTagInfo>();
                 ICollection<BagTagInfo> os3 = other.BagTagInfo ?? new List<BagTagInfo>();
-                bool check4 = bs.All(os3.Contains);
+                bool check4 = SameItems(bs, os3);
 
                 ICollection<AeDetail> ads = AeDetails ?? new List<AeDetail>();
                 ICollection<AeDetail> oas = other.AeDetails ?? new List<AeDetail>();
-                bool check5 = ads.All(oas.Contains);
+                bool check5 = SameItems(ads, oas);
 
                 ICollection<Models.Passenger.VcrInfo> vs = VcrInfo ?? new List<Models.Passenger.VcrInfo>();
                 ICollection<Models.Passenger.VcrInfo> os4 = other.VcrInfo ?? new List<Models.Passenger.VcrInfo>();
-                bool check6 = vs.All(os4.Contains);
+                bool check6 = SameItems(vs, os4);
 
                 ICollection<RequiredInfo> rs = RequiredInfo ?? new List<RequiredInfo>();
                 ICollection<Models.Passenger.RequiredInfo> os5 = other.RequiredInfo ?? new List<Models.Passenger.RequiredInfo>();
-                bool check7 = rs.All(os5.Contains);
+                bool check7 = SameItems(rs, os5);
 
                 // All seven checks are computed before the combined result is returned. The first
                 // false does not end the work early.
@@ -222,14 +222,28 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ThruIndicator,
                 BookedInventoryIndicator,
                 TierLevel,
-                EditCodes,
-                SsrInfo,
-                FreeText,
-                BagTagInfo,
-                AeDetails,
-                VcrInfo,
-                RequiredInfo
+                EditCodes?.Count,
+                SsrInfo?.Count,
+                FreeText?.Count,
+                BagTagInfo?.Count,
+                AeDetails?.Count,
+                VcrInfo?.Count,
+                RequiredInfo?.Count
             ).GetHashCode();
+        }
+
+        private static bool SameItems<T>(IEnumerable<T> left, IEnumerable<T> right)
+        {
+            var remaining = new List<T>(right);
+            foreach (var item in left)
+            {
+                if (!remaining.Remove(item))
+                {
+                    return false;
+                }
+            }
+
+            return remaining.Count == 0;
         }
     }
 }
