@@ -69,6 +69,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             return other != null && Equals(other);
         }
 
-        public override int GetHashCode() => (Code, FreeText, DetailStatus).GetHashCode();
+        public override int GetHashCode() => (Code, FreeText, DetailStatus?.Count ?? 0).GetHashCode();
     }
 }
