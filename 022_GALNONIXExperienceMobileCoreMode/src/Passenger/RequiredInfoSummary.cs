@@ -67,6 +67,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             return other != null && Equals(other);
         }
 
-        public override int GetHashCode() => (Code, FreeText, DetailStatus).GetHashCode();
+        public override int GetHashCode() => (Code, FreeText, DetailStatus?.Count).GetHashCode();
     }
 }
