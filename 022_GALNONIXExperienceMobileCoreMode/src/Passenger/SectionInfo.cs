@@ -72,6 +72,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             return other != null && Equals(other);
         }
 
-        public override int GetHashCode() => (SectionName, SectionType, SectionText, SubSectionInfo).GetHashCode();
+        public override int GetHashCode() => (SectionName, SectionType, SectionText, SubSectionInfo?.Count).GetHashCode();
     }
 }
