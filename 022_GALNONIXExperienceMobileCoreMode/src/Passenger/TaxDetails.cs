@@ -53,7 +53,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         {
             unchecked
             {
-                return (TotalTaxAmount, Amounts).GetHashCode();
+                // Equals ignores the order of the amounts, so only their count is hashed.
+                return (TotalTaxAmount, Amounts?.Count).GetHashCode();
             }
         }
     }
