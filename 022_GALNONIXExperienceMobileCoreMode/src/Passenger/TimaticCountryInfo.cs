@@ -51,7 +51,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         {
             unchecked
             {
-                return (TimaticStatus, Country, SectionInfo).GetHashCode();
+                return (TimaticStatus, Country, SectionInfo?.Count).GetHashCode();
             }
         }
     }
