@@ -58,7 +58,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         {
             unchecked
             {
-                return (TimaticStatus, Infant, TimaticCountryInfo).GetHashCode();
+                return (TimaticStatus, Infant, TimaticCountryInfo?.Count ?? 0).GetHashCode();
             }
         }
     }
