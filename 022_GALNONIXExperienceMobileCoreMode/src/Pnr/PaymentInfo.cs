@@ -38,10 +38,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Pnr
         public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is PaymentInfo other && this.Equals(other);
 
         /// <summary>
-        /// Hashes the list reference, not its contents, so two equal instances holding different
-        /// lists can hash differently.
+        /// Hashes the payment count, which equal instances always share, and treats a null list as zero.
         /// </summary>
-        public override int GetHashCode() => FormsOfPayment.GetHashCode();
+        public override int GetHashCode() => FormsOfPayment?.Count ?? 0;
 
         #endregion
     }
