@@ -39,21 +39,21 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Pnr
             if (ReferenceEquals(this, other))
                 return true;
 
-            // TicketNumbers is compared only by count, so two responses with different ticket
-            // numbers but the same number of them are equal.
+            // TicketNumbers is compared by count and content, like the other lists.
             return this.CancelIn == other.CancelIn && this.PassTravel == other.PassTravel && this.Pnr == other.Pnr && this.TicketNumbers?.Count == other.TicketNumbers?.Count && this.CorporateBooking == other.CorporateBooking
                 && this.FlightSegments?.Count == other.FlightSegments?.Count && this.PassengerDetails?.Count == other.PassengerDetails?.Count && this.FlightAccommodations?.Count == other.FlightAccommodations?.Count
                 && (this.FlightSegments ?? new List<FlightSegment>()).All((other.FlightSegments ?? new List<FlightSegment>()).Contains) && (this.PassengerDetails ?? new List<PassengerDetail>()).All((other.PassengerDetails ?? new List<PassengerDetail>()).Contains)
-                && (this.FlightAccommodations ?? new List<FlightAccommodation>()).All((other.FlightAccommodations ?? new List<FlightAccommodation>()).Contains);
+                && (this.FlightAccommodations ?? new List<FlightAccommodation>()).All((other.FlightAccommodations ?? new List<FlightAccommodation>()).Contains)
+                && (this.TicketNumbers ?? new List<string>()).All((other.TicketNumbers ?? new List<string>()).Contains);
 
         }
 
         public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is PnrResponse other && Equals(other);
 
         /// <summary>
-        /// TicketNumbers and the other lists enter the hash as references, not by content.
+        /// TicketNumbers and the other lists enter the hash by their counts only.
         /// </summary>
-        public override int GetHashCode() => (CancelIn, PassTravel, Pnr, TicketNumbers, CorporateBooking, FlightSegments, PassengerDetails, (FlightAccommodations)).GetHashCode();
+        public override int GetHashCode() => (CancelIn, PassTravel, Pnr, TicketNumbers?.Count, CorporateBooking, FlightSegments?.Count, PassengerDetails?.Count, (FlightAccommodations?.Count)).GetHashCode();
 
         #endregion
     }
