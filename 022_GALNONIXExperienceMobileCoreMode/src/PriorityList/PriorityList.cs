@@ -133,10 +133,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.PriorityList
         }
 
         /// <summary>
-        /// Entries contributes its collection reference to the hash, not its contents.
+        /// Entries contributes only its count to the hash, not its contents.
         /// </summary>
         public override int GetHashCode()
-            => HashCode.Combine(Id, Entries, FlightId);
+            => HashCode.Combine(Id, Entries?.Count, FlightId);
 
         public static bool operator ==(StandBy left, StandBy right)
             => Equals(left, right);
@@ -188,7 +188,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.PriorityList
         }
 
         public override int GetHashCode()
-            => HashCode.Combine(Id, Entries, FlightId);
+            => HashCode.Combine(Id, Entries?.Count, FlightId);
 
         public static bool operator ==(Upgrade left, Upgrade right)
             => Equals(left, right);
