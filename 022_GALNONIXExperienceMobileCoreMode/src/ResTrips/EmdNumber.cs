@@ -37,7 +37,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ResTrips
 
         public override bool Equals(object? obj) => obj is EmdNumber other && Equals(other);
 
-        public override int GetHashCode() => (Number, Currency).GetHashCode();
+        public override int GetHashCode() => HashCode.Combine(Number?.Count, Currency);
 
     }
 }
