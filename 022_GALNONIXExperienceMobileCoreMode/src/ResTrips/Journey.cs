@@ -36,6 +36,6 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ResTrips
 
         public override bool Equals(object? obj) => ReferenceEquals(this, obj) || (obj is Journey other && Equals(other));
 
-        public override int GetHashCode() => (Origin, Destination, CanCheckin, Segments).GetHashCode();
+        public override int GetHashCode() => (Origin, Destination, CanCheckin, Segments?.Count).GetHashCode();
     }
 }
