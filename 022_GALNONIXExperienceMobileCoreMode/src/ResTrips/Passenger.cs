@@ -115,7 +115,7 @@ public sealed class Passenger : IEquatable<Passenger>
                     Emdnumber,
                     HoldEmdNumbers,
                     Loyalty,
-                    TicketNumber)
+                    TicketNumber?.Count)
             ).GetHashCode();
     }
 }
