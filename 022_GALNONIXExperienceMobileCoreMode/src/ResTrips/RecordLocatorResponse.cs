@@ -21,9 +21,10 @@ public sealed class RecordLocatorResponse : IEquatable<RecordLocatorResponse>
         if (ReferenceEquals(this, other))
             return true;
 
-        // No count is compared: every locator here must appear in the other list, so an empty list
-        // equals any response and a subset equals its superset.
-        return (RecordLocators ?? new List<RecordLocatorItem>()).All((other.RecordLocators ?? new List<RecordLocatorItem>()).Contains);
+        // Counts must match and every locator in each list must appear in the other list.
+        var mine = RecordLocators ?? new List<RecordLocatorItem>();
+        var theirs = other.RecordLocators ?? new List<RecordLocatorItem>();
+        return mine.Count == theirs.Count && mine.All(theirs.Contains) && theirs.All(mine.Contains);
     }
     public override bool Equals(object? obj)
     {
@@ -33,8 +34,12 @@ public sealed class RecordLocatorResponse : IEquatable<RecordLocatorResponse>
     [SuppressMessage("Minor Code Smell", "S127:\"for\" loop stop conditions should be invariant", Justification = "<Pending>")]
     public override int GetHashCode()
     {
-        // Hashes the list reference, not its contents.
-        return RecordLocators.GetHashCode();
+        // Hashes the count and the distinct locators, independent of order.
+        var items = RecordLocators ?? new List<RecordLocatorItem>();
+        var hash = items.Count;
+        foreach (var item in items.Distinct())
+            hash ^= item?.GetHashCode() ?? 0;
+        return hash;
     }
 
 }
