@@ -69,7 +69,8 @@ public sealed class ResTrip : IEquatable<ResTrip>
          Journey?.Count,
          FareBasisInfo?.Count,
          PassengerSegments?.Count,
-         Ancillaries?.Count
+         Ancillaries?.Count,
+         RecordLocators?.Count
          ).Equals(
             (other.ConfirmationCode,
              other.IsGroupBooking,
@@ -85,7 +86,8 @@ public sealed class ResTrip : IEquatable<ResTrip>
              other.Journey?.Count,
              other.FareBasisInfo?.Count,
              other.PassengerSegments?.Count,
-             other.Ancillaries?.Count
+             other.Ancillaries?.Count,
+             other.RecordLocators?.Count
              )
         ) &&
         (Passengers ?? new List<Passenger>()).All((other.Passengers ?? new List<Passenger>()).Contains) &&
@@ -104,8 +106,8 @@ public sealed class ResTrip : IEquatable<ResTrip>
     [SuppressMessage("Minor Code Smell", "S127:\"for\" loop stop conditions should be invariant", Justification = "<Pending>")]
     public override int GetHashCode()
     {
-        // Collections are hashed by reference, so trips equal under Equals can still produce
-        // different hash codes.
+        // Collections contribute only their counts, so trips equal under Equals produce
+        // equal hash codes.
         return (
             ConfirmationCode,
             IsGroupBooking,
@@ -117,12 +119,12 @@ public sealed class ResTrip : IEquatable<ResTrip>
             TotalHoldFee,
             HoldEndDate,
             HoldTimeZone,
-            Passengers,
-            Journey,
-            FareBasisInfo,
-            PassengerSegments,
-            Ancillaries,
-            RecordLocators
+            Passengers?.Count,
+            Journey?.Count,
+            FareBasisInfo?.Count,
+            PassengerSegments?.Count,
+            Ancillaries?.Count,
+            RecordLocators?.Count
             ).GetHashCode();
     }
 
