@@ -63,7 +63,7 @@ public sealed class Segment : IEquatable<Segment>
     }
     public override int GetHashCode()
     {
-        // Legs hashes by list reference rather than by its elements.
+        // Legs contributes only its count, since legs compare as an order-free collection.
         return (
             SegmentId,
             SegmentTattoo,
@@ -71,7 +71,7 @@ public sealed class Segment : IEquatable<Segment>
             Destination,
             NumberOfStops,
             MarketType,
-            Legs
+            Legs?.Count
             ).GetHashCode();
     }
 }
