@@ -74,9 +74,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.SecurityInfo
 
         public override int GetHashCode()
         {
-            return (this.TravelDocuments,
-                    this.OtherDocuments,
-                    this.AddressInfo,
+            return (this.TravelDocuments?.Count,
+                    this.OtherDocuments?.Count,
+                    this.AddressInfo?.Count,
                     this.ContactInfo).GetHashCode();
         }
     }
