@@ -45,7 +45,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn
                 && (PassengerSegmentIds?? []).All((other.PassengerSegmentIds?? []).Contains);
         }
 
-        public override int GetHashCode() => HashCode.Combine(PassengerId, JourneyId, SegmentId, LegId, SegmentIds, PassengerSegmentIds);
+        public override int GetHashCode() => HashCode.Combine(PassengerId, JourneyId, SegmentId, LegId, SegmentIds?.Count, PassengerSegmentIds?.Count);
 
         /// <summary>
         /// Routes through object.Equals, so two nulls are equal and one null is unequal.
