@@ -51,7 +51,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn
         /// Price and Description take part in Equals but not in the hash. Leaving them out keeps
         /// equal items hashing alike.
         /// </summary>
-        public override int GetHashCode() => HashCode.Combine(ProductId, CatalogId, Type, Quantity, OfferId, Attributes, AssociatedPassenger);
+        public override int GetHashCode() => HashCode.Combine(ProductId, CatalogId, Type, Quantity, OfferId, Attributes?.Count, AssociatedPassenger);
 
         public static bool operator ==(BagItem left, BagItem right) => Equals(left, right);
         public static bool operator !=(BagItem left, BagItem right) => !(left == right);
