@@ -58,7 +58,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn
             hash.Add(Type);
             hash.Add(Version);
             hash.Add(ConfirmationCode);
-            hash.Add(Passengers);
+            hash.Add(Passengers?.Count);
             hash.Add(JourneyId);
             hash.Add(Items);
 
