@@ -32,7 +32,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn
                 && (Seats?? []).All((other.Seats?? []).Contains);
         }
 
-        public override int GetHashCode() => HashCode.Combine(Bags, Seats);
+        public override int GetHashCode() => HashCode.Combine(Bags?.Count, Seats?.Count);
 
         public static bool operator ==(Items left, Items right) => Equals(left, right);
         public static bool operator !=(Items left, Items right) => !(left == right);
