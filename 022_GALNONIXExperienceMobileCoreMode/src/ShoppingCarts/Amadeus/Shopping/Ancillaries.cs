@@ -45,8 +45,8 @@ public sealed class Ancillaries : IEquatable<Ancillaries>
 
     public override int GetHashCode()
     {
-        // Hashes the list reference, so equal carts holding separate lists can hash differently.
-        return HashCode.Combine(Seats, TripInsurance);
+        // Hashes the seat count, not the list reference, so equal carts holding separate lists hash alike.
+        return HashCode.Combine(Seats?.Count, TripInsurance);
     }
 
     public static bool operator ==(Ancillaries? left, Ancillaries? right)
