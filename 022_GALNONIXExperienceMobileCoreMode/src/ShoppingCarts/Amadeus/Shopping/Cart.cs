@@ -60,8 +60,8 @@ public sealed class Cart : IEquatable<Cart>
 
     public override int GetHashCode()
     {
-        // Hashes the Items reference, not the items inside it.
-        return HashCode.Combine(Channel, Expiration, Id, GrandTotal, State, Type, Version, Items);
+        // Hashes the item count, not the items inside it.
+        return HashCode.Combine(Channel, Expiration, Id, GrandTotal, State, Type, Version, Items?.Count);
     }
 
     public static bool operator ==(Cart? left, Cart? right)
