@@ -50,10 +50,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping
         }
 
         /// <summary>
-        /// The lists hash by reference, so equal trips built from separate lists can hash
-        /// differently.
+        /// The lists contribute only their counts, so order and list instances do not affect
+        /// the hash.
         /// </summary>
-        public override int GetHashCode() => HashCode.Combine(Discount, CorporateAccount, Passengers, ContactInformation, CoordinatorInformation, Journeys, Ancillaries);
+        public override int GetHashCode() => HashCode.Combine(Discount, CorporateAccount, Passengers?.Count, ContactInformation, CoordinatorInformation, Journeys?.Count, Ancillaries);
 
         public static bool operator ==(Trip left, Trip right) => EqualityComparer<Trip>.Default.Equals(left, right);
 
