@@ -53,10 +53,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
                 return true;
             }
 
-            // Every local item must appear in the other collection; order is ignored and extras in
-            // the other are allowed. A null collection counts as empty.
-            return (IndividualTravelerPrice ?? new List<IndividualTravelerPrice>())
-                .All((other.IndividualTravelerPrice ?? new List<IndividualTravelerPrice>()).Contains);
+            // Every local item must appear in the other collection and every other item locally;
+            // order and repeats are ignored. A null collection counts as empty.
+            var mine = IndividualTravelerPrice ?? new List<IndividualTravelerPrice>();
+            var theirs = other.IndividualTravelerPrice ?? new List<IndividualTravelerPrice>();
+            return mine.All(theirs.Contains) && theirs.All(mine.Contains);
         }
 
         /// <summary>
@@ -72,9 +73,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the collection reference and throws NullReferenceException when the
-            // collection is null.
-            return IndividualTravelerPrice.GetHashCode();
+            // Combines the distinct item hashes regardless of order; a null collection hashes as
+            // empty.
+            return (IndividualTravelerPrice ?? new List<IndividualTravelerPrice>())
+                .Distinct()
+                .Aggregate(0, (hash, price) => hash ^ (price?.GetHashCode() ?? 0));
         }
     }
 }
