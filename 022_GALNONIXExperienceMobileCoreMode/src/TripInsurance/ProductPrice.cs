@@ -54,10 +54,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
                 return true;
             }
 
-            // Containment is checked in one direction only, so a longer other list still counts as
-            // equal; a null list counts as empty.
-            return (ProductPriceItems ?? new List<ProductPriceItem>())
-                .All((other.ProductPriceItems ?? new List<ProductPriceItem>()).Contains);
+            // Containment is checked in both directions; a null list counts as empty.
+            var items = ProductPriceItems ?? new List<ProductPriceItem>();
+            var otherItems = other.ProductPriceItems ?? new List<ProductPriceItem>();
+            return items.All(otherItems.Contains) && otherItems.All(items.Contains);
         }
 
         /// <summary>
@@ -73,8 +73,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the collection reference and throws when the collection is null.
-            return ProductPriceItems.GetHashCode();
+            // Combines the hashes of the distinct items regardless of order; a null list counts as empty.
+            return (ProductPriceItems ?? new List<ProductPriceItem>())
+                .Distinct()
+                .Aggregate(0, (hash, item) => hash ^ (item?.GetHashCode() ?? 0));
         }
     }
 }
