@@ -26,7 +26,7 @@ public sealed class TravelDetails: IEquatable<TravelDetails>
     [JsonConverter(typeof(DateTimeNullableConverter))] public DateTime? ReturnDate { get; set; }
 
     /// <summary>
-    /// Segments compare as a subset, not as an ordered list.
+    /// Segments compare as a set, not as an ordered list.
     /// </summary>
     public ICollection<TravelSegment>? TravelSegments { get; set; }
 
@@ -35,8 +35,8 @@ public sealed class TravelDetails: IEquatable<TravelDetails>
     public static bool operator !=(TravelDetails? left, TravelDetails? right) => !Equals(left, right);
 
     /// <summary>
-    /// The segment check only asks that each segment here is found in the other's list, so a
-    /// shorter or empty list here still matches; a null list counts as empty.
+    /// The segment check asks that each segment on either side is found in the other's list,
+    /// ignoring order; a null list counts as empty.
     /// </summary>
     public bool Equals(TravelDetails? other) =>
         other is not null &&
@@ -47,17 +47,19 @@ public sealed class TravelDetails: IEquatable<TravelDetails>
           Nullable.Equals(IsDomestic, other.IsDomestic) &&
           Equals(Origin, other.Origin) &&
           Nullable.Equals(ReturnDate, other.ReturnDate) &&
-          (TravelSegments ?? new List<TravelSegment>()).All((other.TravelSegments ?? new List<TravelSegment>()).Contains)));
+          (TravelSegments ?? new List<TravelSegment>()).All((other.TravelSegments ?? new List<TravelSegment>()).Contains) &&
+          (other.TravelSegments ?? new List<TravelSegment>()).All((TravelSegments ?? new List<TravelSegment>()).Contains)));
 
     public override bool Equals(object? obj) => ReferenceEquals(this, obj) ||
                                                 obj is TravelDetails other &&
                                                 Equals(other);
 
     /// <summary>
-    /// This hashes the collection reference, so two detail objects that compare equal can still
-    /// hash differently when their segment lists are separate instances.
+    /// Segments enter the hash as the combined hashes of their distinct members, regardless of
+    /// order, so detail objects that compare equal hash alike.
     /// </summary>
     public override int GetHashCode() => (DepartureDate, Destination, IncludesConnection, IsDomestic, Origin,
-            ReturnDate, TravelSegments)
+            ReturnDate, (TravelSegments ?? new List<TravelSegment>()).Distinct()
+                .Aggregate(0, (hash, segment) => hash ^ (segment?.GetHashCode() ?? 0)))
         .GetHashCode();
 }
