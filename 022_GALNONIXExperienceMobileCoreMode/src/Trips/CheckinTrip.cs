@@ -71,8 +71,8 @@ public sealed class CheckinTrip : IEquatable<CheckinTrip>
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Collections hash by reference, so two equal check-in requests with separate lists
-        // usually get different hash codes.
-        return (SegmentId, PassengerIds, PassengerSegmentIds).GetHashCode();
+        // Collections hash by their counts only, so equal check-in requests with separate lists
+        // get the same hash code whatever the order of their items.
+        return (SegmentId, PassengerIds?.Count, PassengerSegmentIds?.Count).GetHashCode();
     }
 }
