@@ -60,8 +60,7 @@ public sealed class EmdNumbers : IEquatable<EmdNumbers>
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Number hashes by list reference, so equal documents built from separate lists usually
-        // hash differently.
-        return (Number, Currency).GetHashCode();
+        // Number contributes only its count, so equal documents built from separate lists hash alike.
+        return HashCode.Combine(Number?.Count, Currency);
     }
 }
