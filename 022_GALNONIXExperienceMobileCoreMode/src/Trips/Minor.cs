@@ -23,9 +23,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 
         public bool Equals(Minor other)
         {
-            // Each flight in this list must appear in the other list, found through MinorFlight
+            // Each flight in either list must appear in the other list, found through MinorFlight
             // equality. A null list counts as empty here.
-            return (this.Flights ?? new List<MinorFlight>()).All((other.Flights ?? new List<MinorFlight>()).Contains);
+            return (this.Flights ?? new List<MinorFlight>()).All((other.Flights ?? new List<MinorFlight>()).Contains)
+                && (other.Flights ?? new List<MinorFlight>()).All((this.Flights ?? new List<MinorFlight>()).Contains);
         }
 
         public override bool Equals(object obj)
@@ -40,7 +41,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 
         public override int GetHashCode()
         {
-            return this.Flights?.GetHashCode() ?? 0;
+            return this.Flights?.Distinct().Aggregate(0, (hash, flight) => hash ^ (flight?.GetHashCode() ?? 0)) ?? 0;
         }
     }
 }
