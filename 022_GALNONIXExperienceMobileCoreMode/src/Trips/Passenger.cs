@@ -131,6 +131,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
                    && HoldEmdNumbers == other.HoldEmdNumbers
                    && Contacts?.Count == other.Contacts?.Count
                    && (Contacts ?? new List<Contact>()).All((other.Contacts ?? new List<Contact>()).Contains)
+                   && (EmergencyContacts?.Count ?? 0) == (other.EmergencyContacts?.Count ?? 0)
                    && (EmergencyContacts ?? new List<EmergencyContact>()).All((other.EmergencyContacts ?? new List<EmergencyContact>()).Contains);
         }
 
