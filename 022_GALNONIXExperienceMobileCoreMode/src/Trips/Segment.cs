@@ -85,6 +85,6 @@ public sealed class Segment : IEquatable<Segment>
 
     public override int GetHashCode()
     {
-        return (this.AreAllPassengersCheckedIn, this.ContactTracingRequired, this.Arrival, this.Bags, this.CanAllPassengersCheckIn, this.Departure, this.Destination, (this.Id, this.Origin, this.FlightPassengers, this.MarketType)).GetHashCode();
+        return (this.AreAllPassengersCheckedIn, this.ContactTracingRequired, this.Arrival, this.Bags?.Count, this.CanAllPassengersCheckIn, this.Departure, this.Destination, (this.Id, this.Origin, this.FlightPassengers?.Count, this.MarketType)).GetHashCode();
     }
 }
