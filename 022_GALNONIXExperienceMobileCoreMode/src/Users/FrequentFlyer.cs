@@ -78,7 +78,9 @@ public sealed class FrequentFlyer : IEquatable<FrequentFlyer>
                PreferredLanguage == other.PreferredLanguage &&
                PremierMembership == other.PremierMembership &&
                (Interests ?? new List<string>()).All((other.Interests ?? new List<string>()).Contains) &&
-               (Subscriptions ?? new List<Subscription>()).All((other.Subscriptions ?? new List<Subscription>()).Contains);
+               (other.Interests ?? new List<string>()).All((Interests ?? new List<string>()).Contains) &&
+               (Subscriptions ?? new List<Subscription>()).All((other.Subscriptions ?? new List<Subscription>()).Contains) &&
+               (other.Subscriptions ?? new List<Subscription>()).All((Subscriptions ?? new List<Subscription>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -89,8 +91,8 @@ public sealed class FrequentFlyer : IEquatable<FrequentFlyer>
 
     public override int GetHashCode()
     {
-        // Interests and Subscriptions go in as collection references, so two profiles with equal
-        // lists held in distinct instances can hash differently.
+        // Interests and Subscriptions go in as order-independent hashes of their distinct members,
+        // matching the membership check in Equals.
         return (
             FirstName,
             MiddleName,
@@ -113,10 +115,16 @@ public sealed class FrequentFlyer : IEquatable<FrequentFlyer>
             Phone,
             EmailAddress,
             Occupation,
-            Interests,
-            Subscriptions,
+            MembershipHash(Interests),
+            MembershipHash(Subscriptions),
             PreferredLanguage,
             PremierMembership)
             .GetHashCode();
+    }
+
+    private static int MembershipHash<T>(IEnumerable<T>? items)
+    {
+        if (items == null) return 0;
+        return items.Distinct().Aggregate(0, (hash, item) => hash ^ (item == null ? 0 : item.GetHashCode()));
     }
 }
