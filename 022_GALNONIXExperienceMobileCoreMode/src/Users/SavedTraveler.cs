@@ -123,8 +123,8 @@ public sealed class SavedTraveler : IEquatable<SavedTraveler>
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Seven-element tuple limit forces the nested tuple; Companions hashes by reference, so
-        // equal travelers with separate lists can hash differently.
-        return (FirstName, MiddleName, LastName, Dob, Gender, AccountNumber, Avatar, (SeatPreference, KnownTraveler, Redress, Companions)).GetHashCode();
+        // Seven-element tuple limit forces the nested tuple; Companions contributes only its count,
+        // since equality compares the items regardless of order or list instance.
+        return (FirstName, MiddleName, LastName, Dob, Gender, AccountNumber, Avatar, (SeatPreference, KnownTraveler, Redress, Companions?.Count)).GetHashCode();
     }
 }
