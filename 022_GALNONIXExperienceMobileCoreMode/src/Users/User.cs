@@ -87,7 +87,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
 
         /// <summary>
         /// Members are combined through ValueTuple hashing, which tolerates null members. Each
-        /// member contributes its own GetHashCode.
+        /// member contributes its own GetHashCode, except Tokens, which contributes only its count.
         /// </summary>
         public override int GetHashCode()
         {
@@ -98,7 +98,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
                  this.Loyalty,
                  this.Name,
                  this.Preferences,
-                 this.Tokens,
+                 this.Tokens?.Count,
                  this.Username).GetHashCode();
         }
     }
@@ -400,7 +400,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
         {
             return (
                     this.Href,
-                    this.Methods,
+                    this.Methods?.Count,
                     this.Templated,
                     this.Title,
                     this.Type).GetHashCode();
