@@ -104,6 +104,16 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Common
                                 var oldArrayObj = oldArray[i] as JObject;
                                 var newArrayObj = newArray[i] as JObject;
 
+                                // Elements that are not objects cannot be compared by property,
+                                // so the whole array is replaced.
+                                if (oldArrayObj == null || newArrayObj == null)
+                                {
+                                    var formattedPropertyName = $"{char.ToLowerInvariant(newProperty.Name[0])}{newProperty.Name.Substring(1)}";
+
+                                    patch.Replace(path + formattedPropertyName, newProperty.Value);
+                                    break;
+                                }
+
                                 // If an element has an "Id" property, its value becomes the path
                                 // segment; otherwise no segment is added. For "Legs" with Id 42:
                                 // "/Legs/42/status". Container names keep their casing; only leaf
