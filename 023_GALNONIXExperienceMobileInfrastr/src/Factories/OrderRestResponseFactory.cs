@@ -62,7 +62,7 @@ internal sealed class OrderRestResponseFactory
         return response.StatusCode switch
         {
             HttpStatusCode.InternalServerError =>
-                throw await ThrowOrderStatusException(response),
+                throw (Exception?)(await ThrowOrderStatusException(response)) ?? await _orderStatusResponseFactory.ThrowApiException(response),
             HttpStatusCode.MultiStatus or HttpStatusCode.OK =>
                 await _orderStatusResponseFactory.ReadResults(response),
             _ => await GetError(response)
