@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net.Http;
 using GALNONIX.Experience.Mobile.Core;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
@@ -65,7 +66,7 @@ internal sealed class PriorityListsRestRequestFactory : BaseRestRequestFactory
 
         var queryStrings = new List<string>
         {
-            FormatQueryParameter(nameof(startDate), $"{startDate:yyyy-MM-dd}"),
+            FormatQueryParameter(nameof(startDate), startDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)),
             FormatQueryParameter(nameof(flightNumber), flightNumber),
             FormatQueryParameter(nameof(origin), origin),
             FormatQueryParameter(nameof(airline), airline)
