@@ -57,7 +57,7 @@ namespace GALNONIX.Payment.Mobile.Core.Models.Payments
         }
         public override int GetHashCode()
         {
-            return (AuthorizationId, Fields, ProfileId, Signature, SignatureCreatedDateTime, SignedFields).GetHashCode();
+            return (AuthorizationId, ProfileId, Signature, SignatureCreatedDateTime, SignedFields).GetHashCode();
         }
     }
 }
