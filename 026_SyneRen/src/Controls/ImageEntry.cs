@@ -72,6 +72,8 @@ public class ImageEntry : Entry
 
     private UIView? _original;
 
+    private bool _leftViewReplaced;
+
     public UIView? Original
     {
         get => _original;
@@ -110,15 +112,27 @@ public class ImageEntry : Entry
 
                     // Only the first replaced left view is kept, so switching between icons never
                     // stores one of our own containers as the view to restore.
-                    entry.Original ??= platformView.LeftView;
+                    if (!entry._leftViewReplaced)
+                    {
+                        entry.Original = platformView.LeftView;
+                        entry._leftViewReplaced = true;
+                    }
 
                     UpdateLeftView(platformView, container);
                 }
             }
-            else if (entry.Original is not null)
+            else if (entry._leftViewReplaced)
             {
-                UpdateLeftView(platformView, entry.Original);
+                if (entry.Original is not null)
+                {
+                    UpdateLeftView(platformView, entry.Original);
+                }
+                else
+                {
+                    platformView.LeftView = null;
+                }
                 entry.Original = null;
+                entry._leftViewReplaced = false;
             }
         }
         catch (Exception e)
