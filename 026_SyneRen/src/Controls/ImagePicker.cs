@@ -71,6 +71,8 @@ public class ImagePicker : Picker
 
     private UIView? _original;
 
+    private bool _originalSaved;
+
     public UIView? Original
     {
         get => _original;
@@ -108,15 +110,27 @@ public class ImagePicker : Picker
 
                     // Saves the pre-icon left view only once, so a later icon swap cannot
                     // overwrite it with a previous container.
-                    entry.Original ??= platformView.LeftView;
+                    if (!entry._originalSaved)
+                    {
+                        entry.Original = platformView.LeftView;
+                        entry._originalSaved = true;
+                    }
                     
                     UpdateLeftView(platformView, container);
                 }
             }
-            else if (entry.Original is not null)
+            else if (entry._originalSaved)
             {
-                UpdateLeftView(platformView, entry.Original);
+                if (entry.Original is not null)
+                {
+                    UpdateLeftView(platformView, entry.Original);
+                }
+                else
+                {
+                    platformView.LeftView = null;
+                }
                 entry.Original = null;
+                entry._originalSaved = false;
             }
         }
         catch (Exception e)
