@@ -59,6 +59,11 @@ namespace SyneRen.DeeplinkStates
                 return;
             }
 
+            if (model.TripInfo == null)
+            {
+                return;
+            }
+
             // The trip is added to the watch list before any navigation or eligibility check. This
             // happens even if check-in later turns out to be ineligible.
             await AddToTripWatchlistAsync(model.TripInfo);
@@ -81,9 +86,11 @@ namespace SyneRen.DeeplinkStates
             }
             else
             {
-                // Otherwise the first segment of the trip is used, whether or not it is open for
-                // check-in.
-                var segment = model.TripInfo.Segments?.FirstOrDefault();
+                // Otherwise the single open segment is used, or the first segment of the trip when
+                // none is open for check-in.
+                var segment = openSegments.Count() == 1
+                    ? openSegments.FirstOrDefault()
+                    : model.TripInfo.Segments?.FirstOrDefault();
 
                 // Only an Eligible result navigates. Any other result leaves the user where they
                 // are with no message.
