@@ -17,6 +17,14 @@ public class TripsDeeplinkStates : GenericDeeplinkStates<TripDataTransferModel>
         // GetTripAsync logs and tracks its own failures and returns null instead of throwing.
         Trip trip = await GetTripAsync(request.QueryParams["pnr"], request.QueryParams["lastName"], "TripsDeeplink");
 
+        if (trip == null)
+        {
+            return new DeeplinkNavigation<TripDataTransferModel>
+            {
+                Execute = _ => Task.CompletedTask
+            };
+        }
+
         return new DeeplinkNavigation<TripDataTransferModel>
         {
             Data = new TripDataTransferModel(trip, trip.Segments?.FirstOrDefault()?.Id, false),
