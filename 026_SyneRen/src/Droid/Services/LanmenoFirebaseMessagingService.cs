@@ -19,7 +19,7 @@ public class LanmenoFirebaseMessagingService : FirebaseMessagingService
 	{
 		try
 		{
-			AirshipFirebaseIntegration.ProcessNewToken(Microsoft.Maui.ApplicationModel.Platform.CurrentActivity, token);
+			AirshipFirebaseIntegration.ProcessNewToken(Microsoft.Maui.ApplicationModel.Platform.AppContext, token);
 		}
 		catch (Exception ex)
 		{
