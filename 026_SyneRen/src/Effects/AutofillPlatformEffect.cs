@@ -79,9 +79,10 @@ namespace SyneRen.Effects
                         case AutofillType.NewPassword:
                             textField.TextContentType = UIKit.UITextContentType.NewPassword;
                             break;
-                        // Only the phone variant of the one-time code maps to OneTimeCode.
-                        // OneTimeCodeSms and OneTimeCodeEmail have no case and end up in default.
+                        // Every variant of the one-time code maps to OneTimeCode.
                         case AutofillType.OneTimeCodePhone:
+                        case AutofillType.OneTimeCodeSms:
+                        case AutofillType.OneTimeCodeEmail:
                             textField.TextContentType = UIKit.UITextContentType.OneTimeCode;
                             break;
                         case AutofillType.PhoneNumber:
@@ -90,8 +91,7 @@ namespace SyneRen.Effects
                         case AutofillType.CreditCardNumber:
                             textField.TextContentType = UIKit.UITextContentType.CreditCardNumber;
                             break;
-                        // Unlisted values, including OneTimeCodeSms and OneTimeCodeEmail, clear
-                        // the content type the same way None does.
+                        // Unlisted values clear the content type the same way None does.
                         default:
                             textField.TextContentType = Foundation.NSString.Empty;
                             break;
