@@ -48,7 +48,7 @@ namespace SyneRen.Effects
 
         private static void RemoveEffect(Stepper entry)
         {
-            var removeThese = entry.Effects.OfType<StepperColorEffect>();
+            var removeThese = entry.Effects.OfType<StepperColorEffect>().ToList();
 
             foreach (var effect in removeThese)
             {
