@@ -142,6 +142,19 @@ public class TripsJobsTests(AppFixture app)
     });
 
     [Fact]
+    public Task TripDetails_ShowsTheDepartureGateOfAFlightThatHasOne() => app.RunJobAsync(async () =>
+    {
+        await FindTripAsync("HXKALE", "Kahale");
+
+        // the API gives every flight a gate: the trip's flights show it
+        var details = await AppFixture.WaitForAsync<TripDetailsPageViewModel>();
+        await Until(() => details.TripSegments.Count == 2);
+        var flight = Assert.Single(details.TripSegments[0].Flights);
+        Assert.True(flight.HasDepartureGate);
+        Assert.False(string.IsNullOrWhiteSpace(flight.DepartureGate));
+    });
+
+    [Fact]
     public Task FlightStatus_ByRoute_ListsTheRoutesFlights() => app.RunJobAsync(async () =>
     {
         Navigation.ChangeTab("FlightStatusPageView");

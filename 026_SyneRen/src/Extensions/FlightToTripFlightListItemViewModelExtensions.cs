@@ -66,7 +66,7 @@ public static class FlightToTripFlightListItemViewModelExtensions
         onModelCreated?.Invoke(tripFlightListItemViewModel.FlightSchedule);
         // When there is no boarding window, the time falls back to default(DateTime).
         tripFlightListItemViewModel.ScheduledBoardingTime = flight?.BoardingWindow?.Start?.DateTimeLocal ?? default;
-        tripFlightListItemViewModel.HasDepartureGate = string.IsNullOrWhiteSpace(flight.Status?.OriginGate);
+        tripFlightListItemViewModel.HasDepartureGate = !string.IsNullOrWhiteSpace(flight.Status?.OriginGate);
         tripFlightListItemViewModel.DepartureGate = flight.Status?.OriginGate ?? localizationService.GetString("Common_UndefinedGate");
         tripFlightListItemViewModel.BaggageClaim = flight.Status?.BaggageClaim;
 
