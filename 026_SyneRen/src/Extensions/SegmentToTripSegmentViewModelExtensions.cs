@@ -19,9 +19,9 @@ public static class SegmentToTripSegmentViewModelExtensions
     /// </summary>
     public static async Task<TripSegmentViewModel> ToTripSegmentViewModel(this Segment segment, Airport airport, Trip trip, List<string> flightsSubjectToApproval, TripSegmentViewModel tripSegmentViewModel = null, Action<BaseViewModel> onModelCreated = null, ObservableCollection<TripSegmentViewModel> TripSegments = null, bool isTalrivanFeatureFlagEnabled = false)
     {
-        // The passed-in view model is always replaced here, so CopyOrdered below starts from the
-        // new model's Flights and never from the caller's items.
-        tripSegmentViewModel = new TripSegmentViewModel();
+        // A new view model is created only when none is passed in, so CopyOrdered below can
+        // reuse the caller's existing Flights items.
+        tripSegmentViewModel ??= new TripSegmentViewModel();
 
         var flightFormattingService = Application.Current.Handler.MauiContext.Services.GetService<IFormattingService>();
         var localizationService = Application.Current.Handler.MauiContext.Services.GetService<ILocalizationService>();
