@@ -135,8 +135,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
             CheckInModel checkInModel = flowService.Model;
             // Overwrites the whole regulatory model with the service result, so any "shown once"
             // flags survive only if the service carries them over.
-            checkInModel.InternationalRegulatoryDetailsModel = await InternationalCheckInRegulatoryDetailsService.GetMissingRegulatoryDetails(flowService.Model);
-            InternationalRegulatoryDetailsModel internationalModel = flowService.Model.InternationalRegulatoryDetailsModel;
+            InternationalRegulatoryDetailsModel internationalModel = await InternationalCheckInRegulatoryDetailsService.GetMissingRegulatoryDetails(flowService.Model);
             // On a null result the method stops without navigating, leaving the traveller on the
             // current page.
             if (internationalModel == null)
@@ -144,6 +143,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
                 flowService.Model.InternationalRegulatoryDetailsModel.GetMissingRegulatoryDetailsFailedAttempts += 1;
                 return;
             }
+            checkInModel.InternationalRegulatoryDetailsModel = internationalModel;
             IFlowState<CheckInModel> currentState = flowService.CurrentState;
             // Only selected passengers count; a missing visa on an unselected passenger does not
             // block.
