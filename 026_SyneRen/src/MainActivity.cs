@@ -118,6 +118,12 @@ namespace SyneRen
             // arrive.
             InitializeCloseSystemDialogsReceiver();
             InitializeGalralio();
+
+            // A cold launch from a link carries the link in the launching intent.
+            if (savedInstanceState is null)
+            {
+                OnNewIntent(Intent);
+            }
         }
 
         private void InitializeAirportMapService()

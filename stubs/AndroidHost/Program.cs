@@ -2,7 +2,8 @@
 // creates the Application object and its managed peer) and calls its onCreate, creates MainActivity, attaches it to
 // the application and runs onCreate, onStart and onResume through the Android stand-in (Java.Interop.JniHost), then
 // hands the deep link given on the command line to onNewIntent as an ACTION_VIEW Intent, each on the main thread (as
-// Android runs an app's lifecycle on its main Looper thread). After each step it prints what the app's Shell shows:
+// Android runs an app's lifecycle on its main Looper thread); a link given after --launch starts the app instead (the
+// activity's launching Intent, which onCreate gets). After each step it prints what the app's Shell shows:
 // the current route, the page and its page model with the model's state. The phone can be shaken (ShakeAsync: what its
 // accelerometer then measures).
 using System.Collections;
@@ -19,8 +20,9 @@ public static class Program
 {
 	public static async Task<int> Main (string [] args)
 	{
-		var deepLink = args.FirstOrDefault ();
-		var host = AndroidSystem.Start ();
+		var launchingLink = args.Length == 2 && args [0] == "--launch" ? args [1] : null;
+		var deepLink = launchingLink == null ? args.FirstOrDefault () : null;
+		var host = AndroidSystem.Start (launchingLink: launchingLink);
 		await AndroidDispatcher.Main.DispatchAsync (() => Print ("after start-up (onCreate, onStart, onResume)"));
 		if (!string.IsNullOrEmpty (deepLink)) {
 			await host.OpenDeepLinkAsync (deepLink);
@@ -51,15 +53,17 @@ public sealed class AndroidSystem
 	public MainActivity Activity { get; }
 
 	/// <summary>Creates the application and the launcher activity and runs the activity up to onResume on the main
-	/// thread; returns once the Shell has settled.</summary>
-	public static AndroidSystem Start (TimeSpan? settle = null)
+	/// thread; returns once the Shell has settled. A launching link starts the app as a link does that is opened while
+	/// the app is not running: the activity's Intent is an ACTION_VIEW Intent with the link's Uri, not the launcher's
+	/// ACTION_MAIN.</summary>
+	public static AndroidSystem Start (TimeSpan? settle = null, string? launchingLink = null)
 	{
-		var system = AndroidDispatcher.Main.DispatchAsync (Create).GetAwaiter ().GetResult ();
+		var system = AndroidDispatcher.Main.DispatchAsync (() => Create (launchingLink)).GetAwaiter ().GetResult ();
 		system.SettleAsync (settle ?? TimeSpan.FromSeconds (15)).GetAwaiter ().GetResult ();
 		return system;
 	}
 
-	static AndroidSystem Create ()
+	static AndroidSystem Create (string? launchingLink)
 	{
 		// The Java code of the APK's libraries that the host has not got, given to the Android stand-in as Android loads it.
 		GalralioAndroid.GalralioActivityService.Register ();
@@ -69,9 +73,13 @@ public sealed class AndroidSystem
 		var application = Java.Lang.Object.GetObject<MainApplication> (applicationHandle, JniHandleOwnership.DoNotTransfer)!;
 		Call (application, "onCreate", "()V");
 
-		// The launcher activity (MainLauncher), attached to its application (Activity.attach sets mApplication).
+		// The launcher activity (MainLauncher), attached to its application and its launching Intent (Activity.attach sets
+		// mApplication and mIntent).
 		var activity = new MainActivity ();
 		JniHost.Find (activity.Handle)!.Fields ["mApplication"] = application;
+		JniHost.Find (activity.Handle)!.Fields ["mIntent"] = launchingLink == null
+			? new Android.Content.Intent (Android.Content.Intent.ActionMain)
+			: new Android.Content.Intent (Android.Content.Intent.ActionView, Android.Net.Uri.Parse (launchingLink));
 		Call (activity, "onCreate", "(Landroid/os/Bundle;)V", (object?) null);
 		Call (activity, "onStart", "()V");
 		Call (activity, "onResume", "()V");

@@ -11,6 +11,7 @@ using SyneRen.Tests.Start;
 using SyneRen.ViewModels.FlightStatus;
 using Strings = SyneRen.Infrastructure.Strings;
 using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
+using System.Diagnostics;
 using System.Windows.Input;
 using System.Xml.Linq;
 
@@ -111,6 +112,24 @@ public class TripsJobsTests(AppFixture app)
         if (AppFixture.Shown.BindingContext is TripDetailsPageViewModel details)
             Assert.Equal("HXMAUI", details.ConfirmationCode);
     });
+
+    [Fact]
+    public async Task DeepLink_ThatStartsTheApp_OpensItsTrip()
+    {
+        // the app is one per process: a link that starts it starts the host in a process of its own (the tests'
+        // assemblies, its data under a temporary folder of its own, the ApiServer of the run); onCreate gets the link in
+        // the launching intent
+        var tests = Path.ChangeExtension(typeof(TripsJobsTests).Assembly.Location, null);
+        var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, Environment = { ["TMPDIR"] = Directory.CreateTempSubdirectory().FullName } };
+        foreach (var arg in new[] { "exec", "--runtimeconfig", tests + ".runtimeconfig.json", "--depsfile", tests + ".deps.json",
+                     typeof(AndroidHost.AndroidSystem).Assembly.Location, "--launch", "carrierapp://trips?pnr=HXKALE&lastName=Kahale" })
+            start.ArgumentList.Add(arg);
+        using var host = Process.Start(start)!;
+        var shown = await host.StandardOutput.ReadToEndAsync(new CancellationTokenSource(TimeSpan.FromMinutes(1)).Token);
+
+        Assert.Contains("page model: SyneRen.PageModels.MyTrips.TripDetailsPageViewModel", shown);
+        Assert.Contains("ConfirmationCode = \"HXKALE\"", shown);
+    }
 
     [Fact]
     public Task FlightStatus_ByFlightNumber_ShowsDetails_UpgradeList_AndWatchesTheFlight() => app.RunJobAsync(async () =>

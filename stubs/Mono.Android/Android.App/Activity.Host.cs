@@ -1,7 +1,8 @@
 // Stand-in for the Android host (Mono.Android): android.app.Activity members that an app's activity calls or overrides
-// (requested orientation, getApplication, onNewIntent, onActivityResult, onRequestPermissionsResult).
+// (requested orientation, getApplication, getIntent, onNewIntent, onActivityResult, onRequestPermissionsResult).
 // Java reaches a managed override through the connector; a call to base reaches the stand-in's table. getApplication
-// answers the activity's mApplication field, which the system sets when it attaches the activity.
+// answers the activity's mApplication field, which the system sets when it attaches the activity;
+// getIntent its mIntent field.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -36,6 +37,13 @@ namespace Android.App
 					_ => null,
 				};
 			}
+		}
+
+		/// <summary>getIntent(): the Intent that started this activity (field mIntent, which the system sets when it
+		/// launches the activity).</summary>
+		public Android.Content.Intent? Intent {
+			[Register ("getIntent", "()Landroid/content/Intent;", "")]
+			get => JniHost.Find (Handle)?.Fields.TryGetValue ("mIntent", out var v) == true ? v as Android.Content.Intent : null;
 		}
 
 		/// <summary>An activity's application context is its application.</summary>
