@@ -176,9 +176,9 @@ namespace SyneRen.PageModels.Account
                 await AllowPermissions();
                 await HandleSuccessfulSignInNavigation();
             }
-            catch
+            catch (Exception ex)
             {
-                await Task.FromResult(true);
+                LogService.Error(ex, "Error registering 'Allow' response.");
             }
         }
 
