@@ -97,7 +97,7 @@ namespace SyneRen.PageModels
         public Task<R> WaitForResultAsync() => (Result ??= new TaskCompletionSource<R>()).Task;
 
         /// <inheritdoc />
-        public virtual void ViewDisappearing()
+        public override void ViewDisappearing()
         {
             // The base teardown runs first, then any unfinished result is cancelled.
             base.ViewDisappearing();
