@@ -1070,8 +1070,8 @@ namespace SyneRen.PageModels.Booking
                     MiddleName = selectedSavedTraveler?.MiddleName;
                     LastName = selectedSavedTraveler?.LastName;
                     // Gender is matched by its display text, not the enum. A traveler whose gender
-                    // string differs from the list labels gets null here.
-                    SelectedGender = GenderList?.FirstOrDefault(a => a.Item2 == selectedSavedTraveler?.Gender);
+                    // string differs from the list labels gets no gender chosen here.
+                    SelectedGender = GenderList?.FirstOrDefault(a => a.Item2 == selectedSavedTraveler?.Gender) ?? new Tuple<Gender, string>(Gender.None, string.Empty);
 
                     if (selectedSavedTraveler?.Dob is not null)
                     {
@@ -1468,15 +1468,14 @@ namespace SyneRen.PageModels.Booking
                             pax.PaxTypeCode = PassengerType.Child;
                         }
 
-                        // The two unconditional blocks above this one have already set MilesOnly
-                        // on every passenger when miles are used. That includes children, so the
-                        // guarded block below cannot keep Child.
-                        if (_shoppingModel.IsUsingMiles)
+                        // The two blocks below set MilesOnly when miles are used, except on
+                        // passengers typed Child.
+                        if (_shoppingModel.IsUsingMiles && pax.PaxTypeCode != PassengerType.Child)
                         {
                             pax.PaxTypeCode = PassengerType.MilesOnly;
                         }
 
-                        if (_shoppingModel.IsUsingMiles)
+                        if (_shoppingModel.IsUsingMiles && pax.PaxTypeCode != PassengerType.Child)
                         {
                             pax.PaxTypeCode = PassengerType.MilesOnly;
                         }
