@@ -313,7 +313,7 @@ public class ApplyGiftCardPageViewModel : CollapsiblePageViewModel<IFlowService<
             LogService.Error(ex, Strings.BookingPaymentPage_GiftCardApplyAlert);
             // Only the first two characters of the error message select the alert. Codes 08 and 04
             // share the card-not-found alert, and any other code falls to the generic alert.
-            switch (ex?.Error?.Message?[..2])
+            switch (ex?.Error?.Message is { Length: >= 2 } errorMessage ? errorMessage[..2] : null)
             {
                 case "01":
                     await AlertsService.ShowAlertAsync(Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceDescription, titleKey: Strings.BookingPaymentPage_GiftCardApiErrorNoBalanceTitle, negativeKey: Strings.CommonTerms_CommonTermsOK);
