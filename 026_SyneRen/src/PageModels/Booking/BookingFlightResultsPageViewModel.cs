@@ -569,19 +569,25 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
         {
             if (_shoppingModel.IsUsingMiles)
             {
-                // In miles mode the minimum is taken over every passenger product in the
-                // single-day result, not over flightsForDate, so every date with flights shows the
-                // same miles and tax figure. Missing amounts count as 0.
-                var totalMiles = Convert.ToInt32(Math.Ceiling(_fareSearchResult?.PassengerProducts
+                // In miles mode the minimum is taken over the passenger products that contain one
+                // of the journeys in flightsForDate, from the result those journeys came from.
+                // Missing amounts count as 0.
+                var journeyIdsForDate = flightsForDate.Select(j => j.Id).ToList();
+                var resultForDate = _calendarSearchResult?.Journeys?.Contains(flightsForDate.First()) == true
+                    ? _calendarSearchResult
+                    : _fareSearchResult;
+                var productsForDate = resultForDate?.PassengerProducts
+                    ?.Where(x => journeyIdsForDate.Any(id => x.JourneyIds.Contains(id)));
+                var totalMiles = Convert.ToInt32(Math.Ceiling(productsForDate
                     ?.Select(x => Convert.ToDecimal(!string.IsNullOrWhiteSpace(x.PassengerPrices?.FirstOrDefault()?.Pricing?.TotalMiles?.Amount)
                         ? x.PassengerPrices.FirstOrDefault().Pricing.TotalMiles.Amount
                         : "0"))
-                    .Min() ?? decimal.Zero));
-                var totalTax = Convert.ToInt32(Math.Ceiling(_fareSearchResult?.PassengerProducts
+                    .DefaultIfEmpty().Min() ?? decimal.Zero));
+                var totalTax = Convert.ToInt32(Math.Ceiling(productsForDate
                     ?.Select(x => Convert.ToDecimal(!string.IsNullOrWhiteSpace(x.PassengerPrices?.FirstOrDefault()?.Pricing?.TotalTax?.Amount)
                         ? x.PassengerPrices.FirstOrDefault().Pricing.TotalTax.Amount
                         : "0"))
-                    .Min() ?? decimal.Zero));
+                    .DefaultIfEmpty().Min() ?? decimal.Zero));
 
                 // A zero minimum, for example when any product has no miles amount, is shown as
                 // "no flights" rather than "0 mi".
@@ -854,7 +860,7 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
                 // contain its id, or zero if there are none.
                 var lowestFare = fareSearchResult.PassengerProducts
                         ?.Where(x => x.JourneyIds.Contains(journey.Id))
-                        .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount)).Min() ?? decimal.Zero;
+                        .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount)).DefaultIfEmpty().Min() ?? decimal.Zero;
 
                 var segmentViewModel = new SegmentSummaryViewModel()
                 {
@@ -942,11 +948,11 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
             // products that contain this journey.
             var milesUsed = Convert.ToInt32(Math.Ceiling(fareSearchResult.PassengerProducts?.Where(x => x.JourneyIds.Contains(journey.Id))
             .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalMiles.Amount))
-            .Min() ?? decimal.Zero));
+            .DefaultIfEmpty().Min() ?? decimal.Zero));
 
             var totalTax = Convert.ToInt32(Math.Ceiling(fareSearchResult.PassengerProducts?.Where(x => x.JourneyIds.Contains(journey.Id))
             .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalTax.Amount))
-            .Min() ?? decimal.Zero));
+            .DefaultIfEmpty().Min() ?? decimal.Zero));
 
             journeySummary.FareControlModel.Fare = $"{milesUsed.ToString("N0", LocalizationService.DefaultCulture)} mi";
             journeySummary.FareControlModel.Tax = $"+ ${totalTax}";
