@@ -341,7 +341,7 @@ public class BookingPageViewModel : CollapsibleHeaderPageViewModel
             OneWaySearch.ApplyRecentSearch(latestRecentSearch);
         }
 
-        SelectedIndex = 0;
+        SelectedIndex = selectedIndex;
     }
 
     public override void ViewAppearing()
