@@ -351,6 +351,9 @@ public class ContactInfoPageViewModel
 
                         SetUpPhoneNumberList(phoneNumberViewModel);
 
+                        // Information in the control now may be considered valid to continue booking
+                        IsPhoneNumberSet = true;
+
                         return;
                     }
                 }
@@ -511,6 +514,12 @@ public class ContactInfoPageViewModel
             // The step state is restored when returning to this page, because later steps replace
             // it. Before Prepare the service is null and this is skipped.
             _shoppingFlowService.CurrentState = new ContactInfoFlowState();
+        }
+
+        for (int i = 0; i < PhoneNumberList?.Count; i++)
+        {
+            PhoneNumberList[i].PhoneNumberChanged -= OnPhoneNumberChanged;
+            PhoneNumberList[i].PhoneNumberChanged += OnPhoneNumberChanged;
         }
         base.ViewAppearing();
     }
