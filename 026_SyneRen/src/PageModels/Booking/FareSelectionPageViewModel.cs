@@ -357,8 +357,7 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
         try
         {
             // The header method is async void and is not awaited. The cards below can be built
-            // before the airport lookups finish, and an exception thrown after its first await is
-            // not caught by this try block.
+            // before the airport lookups finish; the header catches and logs its own failures.
             SetupFareSelectionHeader();
 
             // Each card is built even when its product is null. The setup methods turn null into
@@ -419,6 +418,8 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
 
     private async void SetupFareSelectionHeader()
     {
+        try
+        {
         var journey = _isDeparting ? shoppingModel.SelectedDepartingJourney : shoppingModel.SelectedReturningJourney;
         // Count is the number of segments, not stops. One segment means nonstop and two mean one
         // stop. The general case shows segments minus one, so four segments read as three stops.
@@ -482,6 +483,11 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
             // Flight numbers are matched after leading zeros are stripped from the record side
             // only. For example, "0123" matches a segment flight number of "123".
             SegmentFlightsViewModels.Add(new SegmentFlightsViewModel(segment, depAirport, arrAirport, shoppingModel.FlightsSubjectToGovApproval.ToList(), shoppingModel?.OnTimePerformanceRecords.FirstOrDefault(o => o?.MarketingFlightNumber.TrimStart('0') == segment?.MarketingAirline?.FlightNumber)?.OnTimePerformance, layoverDuration, _shoppingFlowService.Model.TalrivanCodeshareShoppingUIEnabled));
+        }
+        }
+        catch (Exception e)
+        {
+            LogService.Error(e, "Unable to set up fare selection header.");
         }
     }
 
@@ -810,6 +816,7 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
                         // returned brand.
                         await NavigationService.CloseAsync();
                         passengerProduct = _passengerProductService.GetPassengerProduct(interceptResult);
+                        shoppingModel.SelectedDepartingBrand = interceptResult;
                     }
                     else
                     {
