@@ -313,6 +313,25 @@ public class BookingTests(AppFixture app)
     });
 
     [Fact]
+    public async Task LeavingThePassengerCountsByBackKeepsTheCountsAndTheirButton() => await app.RunJobAsync(async () =>
+    {
+        // Back (or a swipe) leaves the passenger counts without Done or Close: the search keeps its counts, shows no
+        // error, and the counts open again.
+        var form = (await OpenBookTabAsync()).OneWaySearch;
+        var adults = form.PassengersQuantity.Adults;
+        var counts = Tap(form.SelectPassengersQuantityCommand);
+        var page = await ShownAsync<PassengersQuantityPageViewModel>();
+        page.PassengersQuantity.Adults = adults + 2;
+        await ServiceHelper.GetService<INavigationService>()!.CloseAsync();
+        await UntilAsync(() => counts.IsCompleted, 5);
+        await ShownAsync<BookingPageViewModel>();
+        Assert.Equal(adults, form.PassengersQuantity.Adults);
+        Assert.True(form.SelectPassengersQuantityCommand.CanExecute(null));
+        await SetAdultsAsync(form, adults + 1);
+        Assert.Equal(adults + 1, form.PassengersQuantity.Adults);
+    });
+
+    [Fact]
     public async Task EmptyRequiredFieldsGoNoFurther() => await app.RunJobAsync(async () =>
     {
         // Children without an adult: the passenger counts show their message and can't be done.

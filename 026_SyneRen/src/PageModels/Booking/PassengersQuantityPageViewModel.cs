@@ -42,16 +42,18 @@ public class PassengersQuantityPageViewModel : CollapsiblePageViewModel<Passenge
 
     private bool isPassengerQuantitySet;
 
+    private bool isOpeningInfantInformation;
+
     /// <summary>
-    /// Base disappearing logic and cancellation only run once Done has set a result; before that,
-    /// disappearing leaves Result untouched.
+    /// Base disappearing logic and cancellation are skipped while the infant information page is
+    /// being opened on top; otherwise an unset Result is cancelled, unless an alert covers the page.
     /// </summary>
     public override void ViewDisappearing()
     {
-        if (isPassengerQuantitySet)
+        if (isPassengerQuantitySet || !isOpeningInfantInformation)
         {
             base.ViewDisappearing();
-            if (Result != null && !Result.Task.IsCompleted)
+            if (Result != null && !Result.Task.IsCompleted && !SyneRen.Services.Navigation.ShellNavigationService.IsPushingModal)
             {
                 Result.SetCanceled();
             }
@@ -122,10 +124,13 @@ public class PassengersQuantityPageViewModel : CollapsiblePageViewModel<Passenge
     {
         try
         {
+            isOpeningInfantInformation = true;
             await NavigationService.NavigateAsync<InfantInformationPageViewModel>();
+            isOpeningInfantInformation = false;
         }
         catch (Exception ex)
         {
+            isOpeningInfantInformation = false;
             LogService.Error(ex, Strings.CommonAlerts_CommonAlertsUnableToOpenScreen);
             await AlertsService.ShowAlertAsync(nameof(Strings.CommonAlerts_CommonAlertsUnableToOpenScreen));
         }

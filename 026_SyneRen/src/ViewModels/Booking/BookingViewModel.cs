@@ -502,6 +502,10 @@ public class BookingViewModel : BaseViewModel
             PassengersQuantity = result;
             PassengersQuantityEntry = FormatPassengersQuantity(result);
         }
+        catch (TaskCanceledException)
+        {
+            // The page was left without Done or Close (back or swipe): the counts stay as they were.
+        }
         catch (Exception e)
         {
             LogService.Error(e, "Failed to iselect passengers quantity.");
