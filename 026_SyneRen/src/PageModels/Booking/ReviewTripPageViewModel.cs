@@ -51,8 +51,8 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
     /// </summary>
     private List<string> _taxCodes = new();
     /// <summary>
-    /// Trip insurance price in currency format; GetGrandTotalAmount drops its first character
-    /// before parsing, so it must start with a one-character currency symbol.
+    /// Trip insurance price in currency format; GetGrandTotalAmount reads the numeric price from
+    /// the model instead of this text.
     /// </summary>
     private string _tripInsuranceTotalPrice;
     private ICollection<TaxCodeDescription> _taxCodeDescriptions = new List<TaxCodeDescription>();
@@ -490,9 +490,8 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
     {
         if (TripInsuranceControlModel.IsYesOptionSelected)
         {
-            // Strips the leading currency symbol of the "C"-formatted price; parsing follows the
-            // current culture.
-            decimal tripInsuranceTotalPrice = Convert.ToDecimal(TripInsuranceTotalPrice.Remove(0, 1));
+            // Uses the numeric price stored on the model when the offer was set.
+            decimal tripInsuranceTotalPrice = shoppingModel.TripInsurancePrice;
             if (shoppingModel.IsUsingMiles)
             {
                 return _shoppingFlowService.Model.UnformattedAmountDue + tripInsuranceTotalPrice;
@@ -1471,7 +1470,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
 
             List<SeatModel> passengerSeats = shoppingModel?.SelectedSeats?.Where(
                 p => p.PassengerFirstName == passenger.FirstName
-                    && p.PassengerLastName == passenger.LastName).ToList();
+                    && p.PassengerLastName == passenger.LastName).ToList() ?? new List<SeatModel>();
 
             var flightList = new List<SegmentFlightsViewModel>();
             if (passengerSeats != null && passengerSeats.Count > 0)
