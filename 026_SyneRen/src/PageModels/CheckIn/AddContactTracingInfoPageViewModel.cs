@@ -605,7 +605,7 @@ public class AddContactTracingInfoPageViewModel : CollapsiblePageViewModel<Tuple
             }
         }
 
-        return string.IsNullOrWhiteSpace(EmergencyContactTracingDetailsModel.EmergencyContact!.Name) == string.IsNullOrWhiteSpace(EmergencyContactTracingDetailsModel.EmergencyContact.PhoneNumber.Number);
+        return string.IsNullOrWhiteSpace(EmergencyContactTracingDetailsModel.EmergencyContact?.Name) == string.IsNullOrWhiteSpace(EmergencyContactTracingDetailsModel.EmergencyContact?.PhoneNumber?.Number);
     }
 
     /// <summary>
@@ -745,8 +745,8 @@ public class AddContactTracingInfoPageViewModel : CollapsiblePageViewModel<Tuple
 
     /// <summary>
     /// Posts the requests one at a time. After each success the request is stored on the passenger
-    /// and the failure counter is reset. This method returns false only if setup outside the loop
-    /// throws.
+    /// and the failure counter is reset. This method returns false if setup outside the loop
+    /// throws or a post fails.
     /// </summary>
     private async Task<bool> PostContactTracingAsync(List<PostContactTracingRequest> postContactTracingRequestList)
     {
@@ -787,9 +787,9 @@ public class AddContactTracingInfoPageViewModel : CollapsiblePageViewModel<Tuple
                         new PostContactTracingAnalyticsModel(postContactTracingRequest, checkInModel, ++_checkInFlowService!.Model.InternationalRegulatoryDetailsModel.PostContactTracingFailedAttempts, exception).GetProperties());
                     await AlertsService!.DisplayAlert(Strings.CommonAlerts_CommonAlertsSomethingWentWrong, Strings.ContactTracingPage_ContactTracingSaveErrorMessage, Strings.CommonTerms_CommonTermsOK);
                     // After one failed post the remaining passengers are not sent. Passengers
-                    // already posted keep their stored requests, and the method still returns
-                    // true.
-                    break;
+                    // already posted keep their stored requests, and the method returns
+                    // false.
+                    return false;
                 }
             }
 
