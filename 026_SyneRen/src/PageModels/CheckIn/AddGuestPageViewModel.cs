@@ -141,7 +141,7 @@ namespace SyneRen.PageModels.CheckIn
             {
                 // Verify that matching passenger is not an infant
                 if (checkInModel.TripInfo.Passengers.Where(p => p.IsWithInfant == true).Select(p => p.Infant.Id).Contains(MatchingPassengers.FirstOrDefault().Id) ||
-                   MatchingPassengers.FirstOrDefault().Age <= 2)
+                   MatchingPassengers.FirstOrDefault().Age < 2)
                 {
                     await AlertsService.ShowAlertAsync(
                          SyneRen.Infrastructure.Strings.AddLapInfantPage_UnableToAddInfant,
