@@ -82,6 +82,7 @@ public class BoardingPassesPageViewModel : CollapsibleHeaderPageViewModel<Boardi
 
             _selectedIndex = value;
             OnPropertyChanged();
+            ManageWalletCommand?.NotifyCanExecuteChanged();
         }
     }
 
@@ -253,6 +254,7 @@ public class BoardingPassesPageViewModel : CollapsibleHeaderPageViewModel<Boardi
         {
             BoardingPasses.Add(new(Trip, segment, flight!, flightPassengers, passengerResponseList));
         }
+        ManageWalletCommand?.NotifyCanExecuteChanged();
     }
 
     #region Abstract Functions
