@@ -85,6 +85,26 @@ public class CheckInJobsTests(AppFixture app)
             await RunAsync(() => boardingPasses.ManageWalletCommand.ExecuteAsync(null));
             Assert.Contains("flightObjects", Assert.Single(WalletSaves.Skip(saved)));
 
+            // She comes back to check in a second bag: the bags page shows the one she has, and she is charged for the new one alone (40).
+            await ServiceHelper.GetService<INavigationService>()!.PopToRootAsync();
+            await SearchAsync("HXKALE", "Kahale");
+            passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            (passengers.PassengerSelections[0].IsSelectedForCheckInProcess, passengers.PassengerSelections[1].IsSelectedForCheckInProcess) = (true, false);
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+            await RunAsync(async () => await (await AppFixture.WaitForAsync<GuidelinesPageViewModel>()).ContinueCommand.ExecuteAsync(null));
+            await RunAsync(async () => await (await AppFixture.WaitForAsync<SeatsPageViewModel>()).ContinueCommand.ExecuteAsync(null));
+            bags = await AppFixture.WaitForAsync<CheckBagsPageViewModel>();
+            leilani = Assert.Single(bags.PassengerBags!);
+            Assert.Equal(1, leilani.SelectedRegularBagProduct.Quantity);
+            await RunAsync(async () =>
+            {
+                leilani.SelectedRegularBagProduct = leilani.RegularBagProducts.First(p => p.Quantity == 2);
+                while (bags.TotalBagFees == 0) await Task.Delay(50);
+            }, 20);
+            await RunAsync(() => bags.ContinueCommand!.ExecuteAsync(null));
+            Assert.Equal(40m, await PayByCardAsync("Leilani", "Kahale"));
+            await AppFixture.WaitForAsync<CheckInCompletionPageViewModel>();
+
             // In the same run Nalu checks in HXPALI (HA121 tomorrow) and moves to a free Extra Comfort seat of its seat map:
             // his trip has its own cart, he pays the seat's price, and the airline keeps his seat, which his pass shows.
             await ServiceHelper.GetService<INavigationService>()!.PopToRootAsync();

@@ -235,6 +235,11 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
             CheckInInfo.SelectedPassengers = segment.GetCheckedInPassengers(CheckInInfo.TripInfo);
         }
 
+        if (!await GetBagsForPassengers())
+        {
+            return false;
+        }
+
         var bagOffers = await GetBagOffers();
 
         LoadPassengerBags(bagOffers);
