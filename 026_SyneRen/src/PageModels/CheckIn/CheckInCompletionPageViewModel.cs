@@ -476,13 +476,13 @@ namespace SyneRen.PageModels.CheckIn
 
         /// <summary>
         /// Reading this property also writes checkInModel.SelectedSegment, resolved from
-        /// SelectedFlightId. A binding read therefore changes the model.
+        /// SelectedFlightId when one was chosen. A binding read therefore changes the model.
         /// </summary>
         public string OtherAirlineBoardingPassErrorMessage
         {
             get
             {
-                checkInModel.SelectedSegment = checkInModel.TripInfo.GetSegmentByFlightId(checkInModel.SelectedFlightId);
+                checkInModel.SelectedSegment = string.IsNullOrWhiteSpace(checkInModel.SelectedFlightId) ? checkInModel.SelectedSegment : checkInModel.TripInfo.GetSegmentByFlightId(checkInModel.SelectedFlightId);
                 var flights = checkInModel.SelectedSegment.GetFlightsFromTrip(checkInModel.TripInfo);
                 string otherAirlineErrorMessage = string.Empty;
                 foreach (var flight in flights)
