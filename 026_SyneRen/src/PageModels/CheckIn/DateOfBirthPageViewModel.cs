@@ -112,7 +112,7 @@ public class DateOfBirthPageViewModel : CollapsibleHeaderPageViewModel<CheckInMo
         MatchingPassengers = validationService.GetMatchingPassengersByPersonalInfo(checkInModel.TripInfo.Passengers.ToList(),
             checkInModel.PassengerToBeValidated?.FirstName,
             checkInModel.PassengerToBeValidated?.LastName,
-            _selectedBirthDate.ToString("yyyy-MM-dd"));
+            _selectedBirthDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
 
         // No match or several matches both show the no-match alert, so ambiguous entries are never
         // added.
