@@ -167,6 +167,11 @@ public class CheckInJobsTests(AppFixture app)
             // Without the contact's first name the emergency contact cannot be saved.
             var emergency = await AppFixture.WaitForAsync<EmergencyContactPageViewModel>();
             var contact = Assert.Single(emergency.ContactInformationControlModel);
+            // Nor with a Japanese number.
+            contact.SelectedPassengerContactCountryCode = contact.CountryCode.Single(c => c == "+81 JPN");
+            (contact.PassengerContactLastName, contact.PassengerContactPhoneNumber) = ("Tanaka", "90-1234-5678");
+            Assert.False(emergency.SaveCommand.CanExecute(null));
+            contact.SelectedPassengerContactCountryCode = contact.CountryCode[0];
             (contact.PassengerContactLastName, contact.PassengerContactPhoneNumber) = ("Tanaka", "(808) 555-0100");
             Assert.False(emergency.SaveCommand.CanExecute(null));
             contact.PassengerContactFirstName = "Kenji";

@@ -437,16 +437,16 @@ public class EmergencyContactPageViewModel : BaseCheckInPageViewModel
             {
                 // && binds tighter than ||, so each entry passes when it uses the default code
                 // with a number as long as the mask "(XXX) XXX-XXXX" (14 characters), or when it
-                // uses any other code with a non-empty number. The name checks only apply to the
-                // default-code branch.
+                // uses any other code with a non-empty number. The name checks apply to both
+                // branches.
                 var isValid = ContactInformationControlModel
                                     .All(x => !string.IsNullOrWhiteSpace(x.PassengerContactFirstName)
                                                 && !string.IsNullOrWhiteSpace(x.PassengerContactLastName)
                                                 && !string.IsNullOrWhiteSpace(x.PassengerContactPhoneNumber)
                                                 && !string.IsNullOrWhiteSpace(x.SelectedPassengerContactCountryCode)
-                                                && x.SelectedPassengerContactCountryCode == DefaultCountryCode
+                                                && (x.SelectedPassengerContactCountryCode == DefaultCountryCode
                                                 && x.PassengerContactPhoneNumber.Count() == "(XXX) XXX-XXXX".Count() || x.SelectedPassengerContactCountryCode != DefaultCountryCode
-                                                && x.PassengerContactPhoneNumber.Count() > 0);
+                                                && x.PassengerContactPhoneNumber.Count() > 0));
 
                 if (isValid == true)
                 {
