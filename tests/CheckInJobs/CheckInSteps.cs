@@ -47,14 +47,11 @@ static class CheckInSteps
         return charges;
     }
 
-    /// <summary>A passenger's scan button on the passport page, the camera allowed on the soft ask: the scan screen reads
-    /// the passport and the page shows what the vendor read.</summary>
+    /// <summary>A passenger's scan button on the passport page, the camera already allowed (the host grants it), so no soft
+    /// ask comes first: the scan screen reads the passport and the page shows what the vendor read.</summary>
     public static async Task ScanPassportAsync(PassportInfoPageViewModel passport, PassportScanControlViewModel passenger)
     {
-        var scan = passport.OpenPassportFlowCommand.ExecuteAsync(passenger);
-        var softAsk = await AppFixture.WaitForAsync<CameraPermissionSoftAskPageViewModel>();
-        await RunAsync(() => softAsk.AllowCameraPermissionCommand.ExecuteAsync(null));
-        await RunAsync(() => scan);
+        await RunAsync(() => passport.OpenPassportFlowCommand.ExecuteAsync(passenger));
     }
 
     /// <summary>Runs a bound command to its end; an alert shown meanwhile is answered and fails the step with its text.</summary>

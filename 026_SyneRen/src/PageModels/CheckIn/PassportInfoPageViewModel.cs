@@ -205,7 +205,7 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
                 var popupResult = false;
 
                 // Not asked yet, go to the soft ask flow
-                if (status == PermissionStatus.Unknown || !checkShouldShowRationale) 
+                if (status != PermissionStatus.Granted && (status == PermissionStatus.Unknown || !checkShouldShowRationale))
                 {
                     // Any open popups are closed first, so the soft-ask page is not shown behind
                     // them.
