@@ -132,18 +132,17 @@ public partial class PaymentPageViewModel : BaseCheckInPageViewModel
             var selectedSeatsCharges = DayOfTravelAncillariesService.AmadeusCart.Items.Seats.Select(seat => new PaymentChargeViewModel(FormattingService)
             {
                 Cost = seat?.PriceDifference ?? decimal.MinusOne,
-                Name = !seat?.PriceDifference.Equals(0.0m) ?? true ? LocalizationService.GetString($"PaymentPage.CatalogId.{seat.CatalogId}") : LocalizationService.GetString("PaymentPage.CatalogId.MobileCheckInSeats")
+                Name = !seat?.PriceDifference.Equals(0.0m) ?? false ? LocalizationService.GetString($"PaymentPage.CatalogId.{seat.CatalogId}") : LocalizationService.GetString("PaymentPage.CatalogId.MobileCheckInSeats")
             }).ToList();
             PaymentCharges.AddRange(selectedSeatsCharges);
         }
 
         if (DayOfTravelAncillariesService.HasAmadeusBags)
         {
-            // A missing bag costs -1, but the name lookup dereferences bag first, so a null bag
-            // throws before the cost is read.
+            // A missing bag costs -1, and the name lookup tolerates a null bag.
             var purchasedBagsCharges = DayOfTravelAncillariesService.AmadeusCart.Items.Bags.Select(bag => new PaymentChargeViewModel(FormattingService)
             {
-                Name = LocalizationService.GetString($"PaymentPage.CatalogId.{bag.CatalogId}"),
+                Name = LocalizationService.GetString($"PaymentPage.CatalogId.{bag?.CatalogId}"),
                 Cost = bag?.Price ?? decimal.MinusOne
             }).ToList();
             PaymentCharges.AddRange(purchasedBagsCharges);
