@@ -192,9 +192,9 @@ namespace SyneRen.PageModels.CheckIn
                 {
                     if (PurposeOfVisitControlModel != null && PurposeOfVisitControlModel.Count > 1)
                     {
-                        // Copies from row 0 of the collection. That is the first selected
-                        // passenger, whether or not it is the flagged first incomplete traveller.
-                        var firstPurposeOfVisit = PurposeOfVisitControlModel?.FirstOrDefault();
+                        // Copies from the row flagged as the first passenger, which is the first
+                        // traveller who still owes an answer.
+                        var firstPurposeOfVisit = PurposeOfVisitControlModel?.FirstOrDefault(x => x.IsFirstPassenger);
 
                         if (firstPurposeOfVisit != null && !string.IsNullOrWhiteSpace(firstPurposeOfVisit.PassengerPurposeOfVisit))
                         {
