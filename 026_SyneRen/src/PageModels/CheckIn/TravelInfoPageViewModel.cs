@@ -360,9 +360,9 @@ namespace SyneRen.PageModels.CheckIn
                     // does nothing.
                     if (TravelInfoControlModel is not null && TravelInfoControlModel.Count > 1)
                     {
-                        // The copy source is whichever item is first in the collection. This may
-                        // not be the traveler marked IsFirstPassenger in PrePopulateTravelInfo.
-                        var firstTravelInformation = TravelInfoControlModel?.FirstOrDefault();
+                        // The copy source is the traveler marked IsFirstPassenger in
+                        // PrePopulateTravelInfo, the first traveler who still needs information.
+                        var firstTravelInformation = TravelInfoControlModel?.FirstOrDefault(x => x.IsFirstPassenger);
                         if (IsNotBlank(firstTravelInformation))
                         {
                             incompleteTravelInformations.ForEach(i =>
@@ -428,9 +428,9 @@ namespace SyneRen.PageModels.CheckIn
 
                 if (TravelInfoControlModel != null && TravelInfoControlModel.Count > 0)
                 {
-                    // Every traveler, including complete ones, must have all four text fields
-                    // non-blank and a country selected. One blank field anywhere disables Save.
-                    if (TravelInfoControlModel.All(x => !string.IsNullOrWhiteSpace(x.TravelInfoAddressEntry)
+                    // Every traveler still needing information must have all four text fields
+                    // non-blank and a country selected. One blank field on such a traveler disables Save.
+                    if (TravelInfoControlModel.All(x => x.IsInformationCompleted is true || !string.IsNullOrWhiteSpace(x.TravelInfoAddressEntry)
                     && !string.IsNullOrWhiteSpace(x.TravelInfoCityEntry)
                     && !string.IsNullOrWhiteSpace(x.TravelInfoStateProvinceEntry)
                     && !string.IsNullOrWhiteSpace(x.TravelInfoZipCodeEntry)
