@@ -236,7 +236,7 @@ public class FlightDetailsPageViewModel : CollapsibleHeaderPageViewModel<DataTra
 		{
 			var cachedFlight = CacheService.GetObject<Flight>(Flight?.Id);
 
-			return Task.FromResult(OnGetFlightNext(cachedFlight));
+			return Task.FromResult(cachedFlight is null ? DateTime.MinValue : OnGetFlightNext(cachedFlight));
 		}
 
 		return OnRefreshLatest(token);
