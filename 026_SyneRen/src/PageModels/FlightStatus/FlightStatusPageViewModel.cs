@@ -228,10 +228,17 @@ namespace SyneRen.PageModels.FlightStatus
         {
             base.ViewAppearing();
 
-            // Cached data is shown first so the list fills at once, then live status replaces it.
-            await OnPreloadCachedData();
-            // async void: an exception escaping either await is not observed by any caller.
-            await OnRefreshLatest(default);
+            try
+            {
+                // Cached data is shown first so the list fills at once, then live status replaces it.
+                await OnPreloadCachedData();
+                // async void: no caller observes an exception, so it is reported here.
+                await OnRefreshLatest(default);
+            }
+            catch (Exception exception)
+            {
+                OnResolveFlightsError(exception);
+            }
         }
 
         protected override async Task OnPreloadCachedData()
@@ -417,7 +424,7 @@ namespace SyneRen.PageModels.FlightStatus
                 {
                     // Each row then takes the latest model with the same id; a row with no match
                     // is given null.
-                    Flights.ForEach(w => w.Update(flights.FirstOrDefault(f => f.Id == w.FlightId)));
+                    Flights.ForEach(w => w.Update(flights.FirstOrDefault(f => string.Equals(f.Id, w.FlightId, StringComparison.OrdinalIgnoreCase))));
                 }
 
                 // The returned creation time becomes the refresh timestamp; DateTime.MinValue
