@@ -858,25 +858,32 @@ public partial class HomePageViewModel : BasePageViewModel
     /// </summary>
     private async void UpdateLayoutForLastArrivedFlight(Trip trip, Segment segment)
     {
-        var lastFlightArrival = trip.Flights.GetLatestFlightArrival(trip);
-
-        if (lastFlightArrival is not null)
+        try
         {
-            var flightsBySegment = trip.GetFlightsBySegment(segment);
-            // The segment is expected to have at least one flight, since Last throws on an empty
-            // sequence.
-            var lastSegmentFlight = flightsBySegment.Last();
+            var lastFlightArrival = trip.Flights.GetLatestFlightArrival(trip);
 
-            // The landed state applies only when the trip's latest arrival is the last flight of
-            // this segment, meaning the final leg has come in.
-            if (lastFlightArrival.IsSameFlight(lastSegmentFlight))
+            if (lastFlightArrival is not null)
             {
-                Header.Destination = (await AirportService.GetAirportByCodeAsync(segment.Destination))?.DisplayShortName;
-                if (lastSegmentFlight.HasLanded() || lastSegmentFlight.HasArrived())
+                var flightsBySegment = trip.GetFlightsBySegment(segment);
+                // The segment is expected to have at least one flight, since Last throws on an empty
+                // sequence.
+                var lastSegmentFlight = flightsBySegment.Last();
+
+                // The landed state applies only when the trip's latest arrival is the last flight of
+                // this segment, meaning the final leg has come in.
+                if (lastFlightArrival.IsSameFlight(lastSegmentFlight))
                 {
-                    Header.HasLandedSavedTrips = true;
+                    Header.Destination = (await AirportService.GetAirportByCodeAsync(segment.Destination))?.DisplayShortName;
+                    if (lastSegmentFlight.HasLanded() || lastSegmentFlight.HasArrived())
+                    {
+                        Header.HasLandedSavedTrips = true;
+                    }
                 }
             }
+        }
+        catch (Exception ex)
+        {
+            LogService.Error(ex, "Unable to update layout for last arrived flight.");
         }
     }
 
