@@ -305,6 +305,8 @@ public class RideSharePageViewModel : CollapsibleHeaderPageViewModel<RideShareMo
 
     private async void InitializePosition(bool isComingFromAirport, AirportInfoModel? airportInfoModel)
     {
+        try
+        {
         var locatioPermissionResult = await this.PermissionsService.CheckAndRequestPermissionAsync<Permissions.LocationWhenInUse>(new Permissions.LocationWhenInUse());
         if (locatioPermissionResult == PermissionStatus.Granted)
         {
@@ -347,6 +349,11 @@ public class RideSharePageViewModel : CollapsibleHeaderPageViewModel<RideShareMo
                 }
 
             }
+        }
+        }
+        catch (Exception exception)
+        {
+            this.LogService.Error(exception, "Failed to get position");
         }
     }
 
@@ -419,7 +426,7 @@ public class RideSharePageViewModel : CollapsibleHeaderPageViewModel<RideShareMo
             {
                 myLocation = await Geolocation.GetLocationAsync();
             }
-            catch (PermissionException)
+            catch (Exception ex) when (ex is PermissionException or FeatureNotEnabledException or TimeoutException)
             {
                 myLocation = null;
             }
