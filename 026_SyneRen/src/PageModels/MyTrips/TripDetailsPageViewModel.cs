@@ -480,9 +480,9 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
         {
             HeldTrip.IsDisplayFareHoldTrip = trip?.IsHeldPNR ?? false;
             // Convert.ToDecimal(null) gives 0, so a missing total shows as zero formatted as
-            // currency in the current culture, followed by " USD". For example, 1234.5 gives
-            // "$1,234.50 USD" in en-US.
-            HeldTrip.FareHoldAmount = LocalizationService.FormatString("TripDetailsPage_FareHoldPrice", Convert.ToDecimal(trip?.GrandTotal).ToString("C") + " USD");
+            // currency in the en-US culture, followed by " USD". For example, 1234.5 gives
+            // "$1,234.50 USD".
+            HeldTrip.FareHoldAmount = LocalizationService.FormatString("TripDetailsPage_FareHoldPrice", Convert.ToDecimal(trip?.GrandTotal).ToString("C", CultureInfo.GetCultureInfo("en-US")) + " USD");
 
             // Convert.ToDateTime(null) gives DateTime.MinValue, so a missing hold end date still
             // formats and does not throw.
@@ -507,11 +507,12 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
         {
             try
             {
-                // Airports and trip processing run at the same time, so the first segment view
-                // models can be built before Airports is filled and then get no destination
-                // airport. An invalid cached trip is passed as null, which makes OnGetTripNext
-                // fetch the latest copy.
-                await Task.WhenAll(GetListOfAirports(), OnGetTripNext(Trip.IsValid() ? Trip : null));
+                // Airports are loaded before trip processing, so the first segment view models
+                // get their destination airport. An invalid cached trip is passed as null, which
+                // makes OnGetTripNext fetch the latest copy.
+                var airportsTask = GetListOfAirports();
+                await Task.WhenAny(airportsTask);
+                await Task.WhenAll(airportsTask, OnGetTripNext(Trip.IsValid() ? Trip : null));
             }
             catch (Exception exception)
             {
@@ -569,9 +570,13 @@ public class TripDetailsPageViewModel : CollapsibleHeaderPageViewModel<TripDataT
                 // checked in through Talrivan, and only inside the check-in window.
                 if ((segment?.GetFlightsFromTrip(Trip!).FirstOrDefault()?.IsOperatedByAS()).GetValueOrDefault() && segment is not null && segment.IsWithinCheckInWindow())
                 {
-                    // Only ever set to true here. Nothing in this class clears it once the Talrivan
-                    // button is shown.
+                    // Set to true here, and cleared below when the selected segment no longer
+                    // qualifies.
                     ShowASCheckInButton = true;
+                }
+                else
+                {
+                    ShowASCheckInButton = false;
                 }
 
                 // An empty string, not null, is used when no "AS" locator exists, so the redirect
