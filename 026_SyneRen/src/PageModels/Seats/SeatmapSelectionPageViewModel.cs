@@ -1048,6 +1048,9 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
         // moves, because SelectedSeats is rebuilt for the new flight in SetPageText.
         ReplaceFlightSeatSelection();
 
+        if (skipSeats)
+            SelectedSeatsTotal.RemoveAll(x => x.FlightIndex == SelectedFlightIndex);
+
         // True means navigation left this page (continue at the last flight or back before the
         // first), so the flight index must not be changed.
         if (await HandleNavigation(goToPreviousFlight))
@@ -1206,7 +1209,7 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
             Location = passengerSelection.SelectedSeat?.SeatLocation,
             LocationText = passengerSelection.SelectedSeat == null ? "--" : passengerSelection.SelectedSeat?.SeatName + ", " + seatClass,
             Cost = passengerSelection.SelectedSeat?.Cost,
-            CostText = (passengerSelection.SelectedSeat?.Cost).GetValueOrDefault().ToString("C"),
+            CostText = (passengerSelection.SelectedSeat?.Cost).GetValueOrDefault().ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
             FlightId = Flow == SeatmapSelectionFlow.Shopping ? selectedFlight.Segment.SegmentId : selectedFlight.FlightId,
             FlightNumber = selectedFlight?.Segment.OperatingFlightNumber,
             LegRefId = -1,
