@@ -629,10 +629,9 @@ public partial class SeatsPageViewModel : BaseCheckInPageViewModel
     /// <returns>The async task for this command</returns>
     public async Task ViewAndChangeSeats()
     {
-        // The flight is chosen by its position in TripInfo.Flights, so the index assumes the trip
-        // flights and the Flights list shown on screen are in the same order. An index past the
-        // end throws.
-        _checkInFlowService.Model.SelectedFlightId = _checkInFlowService?.Model?.TripInfo?.Flights?[SelectedFlightIndex]?.Id;
+        // The flight is chosen by its position in the Flights list shown on screen. An index past
+        // the end throws.
+        _checkInFlowService.Model.SelectedFlightId = Flights?[SelectedFlightIndex]?.FlightId;
         await _checkInFlowService.NavigationService.NavigateAsync<SeatmapSelectionPageViewModel, object>(_checkInFlowService, NavigationType.Push);
     }
 
