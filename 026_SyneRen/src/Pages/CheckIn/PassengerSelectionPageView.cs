@@ -36,7 +36,7 @@ public partial class PassengerSelectionPageView : CollapsibleHeaderListViewPageV
 		{
 			// Only passengers with no number on either the selection or its picker get the default
 			// programme, so entered numbers are never overwritten.
-			foreach (var item in viewModel.PassengerSelections.Where(p => string.IsNullOrWhiteSpace(p.FrequentFlyerProgramNumber) && string.IsNullOrWhiteSpace(p.FrequentFlyerPickerControlViewModel?.FrequentFlyerProgramNumber)))
+			foreach (var item in viewModel.PassengerSelections.Where(p => p.FrequentFlyerPickerControlViewModel != null && string.IsNullOrWhiteSpace(p.FrequentFlyerProgramNumber) && string.IsNullOrWhiteSpace(p.FrequentFlyerPickerControlViewModel.FrequentFlyerProgramNumber)))
 			{
 				item.FrequentFlyerPickerControlViewModel.SelectedFrequentFlyerProgram = Strings.PassengerSelectionPage_LanmenoMilesNumberText;
 			}
