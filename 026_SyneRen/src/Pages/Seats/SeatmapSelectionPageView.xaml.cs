@@ -16,14 +16,24 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
     {
         InitializeComponent();
 
-        // Only Android tablets get the orientation handling; the handler is attached here and
-        // never detached in this class.
+        // Only Android tablets get the orientation handling; the handler is attached while the
+        // page is loaded and detached when it is unloaded.
         if (DeviceInfo.Platform == DevicePlatform.Android && DeviceInfo.Idiom == DeviceIdiom.Tablet)
         {
             UpdateDrawerBasedOnOrientation(DeviceDisplay.MainDisplayInfo.Orientation);
-            DeviceDisplay.MainDisplayInfoChanged += OnOrientationChanged;
+            Loaded += OnPageLoaded;
+            Unloaded += OnPageUnloaded;
         }
     }
+
+    private void OnPageLoaded(object sender, EventArgs e)
+    {
+        DeviceDisplay.MainDisplayInfoChanged -= OnOrientationChanged;
+        DeviceDisplay.MainDisplayInfoChanged += OnOrientationChanged;
+    }
+
+    private void OnPageUnloaded(object sender, EventArgs e) =>
+        DeviceDisplay.MainDisplayInfoChanged -= OnOrientationChanged;
 
     void OnOrientationChanged(object sender, DisplayInfoChangedEventArgs e) =>
         UpdateDrawerBasedOnOrientation(e.DisplayInfo.Orientation);
