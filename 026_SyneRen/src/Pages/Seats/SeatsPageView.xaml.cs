@@ -21,8 +21,8 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
             {
                 // Applied once up front because the event fires only on later changes.
                 UpdateTabletUI();
-                // The handler is static and never removed, so the page stays referenced by
-                // DeviceDisplay and keeps resizing after it leaves the screen.
+                // The handler is static, so it is removed when the page disappears and
+                // added again when the page appears.
                 DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
             }
         }
@@ -32,6 +32,23 @@ public partial class SeatsPageView : CollapsibleHeaderListViewPageView
         }
 
     }
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+            DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
+            UpdateTabletUI();
+        }
+    }
+
+    protected override void OnDisappearing()
+    {
+        DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+        base.OnDisappearing();
+    }
+
     private void UpdateTabletUI()
     {    
         // Content and footer get the same width so they stay aligned.
