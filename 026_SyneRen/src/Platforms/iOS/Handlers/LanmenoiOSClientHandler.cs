@@ -44,10 +44,10 @@ public sealed class LanmenoiOSClientHandler : TrustKitiOSClientHandler
             if (exception.InnerException is WebException webException)
                 throw webException;
 
-            // The stack trace, not the message, is searched, so keywords from inner frames such as
+            // The message and the inner exception's message are searched, so keywords such as
             // SSL or timed out decide the status.
-            var exceptionMessage = exception.StackTrace;
-            // Trust failure keywords are checked first; a trace matching both lists becomes
+            var exceptionMessage = $"{exception.Message} {exception.InnerException?.Message}";
+            // Trust failure keywords are checked first; a message matching both lists becomes
             // TrustFailure.
             if (exceptionMessage != null && _trustFailureReasons.Any(exceptionMessage.Contains))
                 throw new WebException($"System.Net.Http.HttpRequestException on HTTP request: {exception?.Message}{Environment.NewLine}{exception?.StackTrace}", WebExceptionStatus.TrustFailure);
