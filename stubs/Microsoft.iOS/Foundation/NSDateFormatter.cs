@@ -1,5 +1,5 @@
 // Stand-in for the iOS host: Foundation.NSDateFormatter, formatting a date in the current locale's date and time
-// styles (the current culture's patterns stand for the device's region settings).
+// styles, with the locale's AM and PM markers (the current culture's patterns stand for the device's region settings).
 using System.Globalization;
 using ObjCRuntime;
 
@@ -18,6 +18,11 @@ namespace Foundation {
 		public NSDateFormatterStyle DateStyle { get; set; }
 
 		public NSDateFormatterStyle TimeStyle { get; set; }
+
+		/// <summary>The locale's AM and PM markers.</summary>
+		public string AMSymbol => CultureInfo.CurrentCulture.DateTimeFormat.AMDesignator;
+
+		public string PMSymbol => CultureInfo.CurrentCulture.DateTimeFormat.PMDesignator;
 
 		public string ToString (NSDate date)
 		{

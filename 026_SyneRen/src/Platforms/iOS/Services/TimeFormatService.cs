@@ -15,9 +15,9 @@ public class TimeFormatService : ITimeFormatService
 
         var result = dateFormatter.ToString(NSDate.Now);
 
-        // Looks for the AM and PM markers in a short time string; any other formatted time counts
+        // Looks for the locale's AM and PM markers in a short time string; any other formatted time counts
         // as 24 hour.
-        bool IsContains24HourFormat = result.Contains("AM") == false && result.Contains("PM") == false;
+        bool IsContains24HourFormat = result.Contains(dateFormatter.AMSymbol) == false && result.Contains(dateFormatter.PMSymbol) == false;
 
         return IsContains24HourFormat;
     }
