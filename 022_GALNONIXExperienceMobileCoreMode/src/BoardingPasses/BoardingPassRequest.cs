@@ -25,8 +25,11 @@ public sealed class BoardingPassRequest : IEquatable<BoardingPassRequest>
 			return false;
 		}
 		if (ReferenceEquals(objA: this, objB: other)) return true;
-		// The collections compared with == are checked by reference, not element by element.
-		return JourneyId == other.JourneyId && PassengerSegmentIds == other.PassengerSegmentIds;
+		// The segment ids are compared element by element, in order.
+		return JourneyId == other.JourneyId
+		    && (ReferenceEquals(PassengerSegmentIds, other.PassengerSegmentIds)
+		        || (PassengerSegmentIds != null && other.PassengerSegmentIds != null
+		            && PassengerSegmentIds.SequenceEqual(other.PassengerSegmentIds)));
 	}
 	
 	public override bool Equals(object obj)
@@ -40,7 +43,6 @@ public sealed class BoardingPassRequest : IEquatable<BoardingPassRequest>
 	
 	public override int GetHashCode()
 	{
-		// The hash of the collection part follows its reference, in line with Equals.
-		return (JourneyId: JourneyId, PassengerSegmentIds: PassengerSegmentIds).GetHashCode();
+		return (JourneyId: JourneyId, PassengerSegmentIds: PassengerSegmentIds?.Count).GetHashCode();
 	}
 }

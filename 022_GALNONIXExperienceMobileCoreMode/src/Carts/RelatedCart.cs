@@ -40,14 +40,15 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Carts
             if (ReferenceEquals(this, other))
                 return true;
             
-            // The counts must match first; after that every passenger here must appear in the
-            // other list, by the passenger type's own Equals.
+            // The counts must match first; after that every passenger on either side must appear in
+            // the other list, by the passenger type's own Equals.
             return Channel == other.Channel
                 && Id == other.Id
                 && SegmentId == other.SegmentId
                 && State == other.State
                 && AssociatedPassengers?.Count == other.AssociatedPassengers?.Count
-                && (AssociatedPassengers ?? new List<AssociatedPassenger>()).All((other.AssociatedPassengers ?? new List<AssociatedPassenger>()).Contains);
+                && (AssociatedPassengers ?? new List<AssociatedPassenger>()).All((other.AssociatedPassengers ?? new List<AssociatedPassenger>()).Contains)
+                && (other.AssociatedPassengers ?? new List<AssociatedPassenger>()).All((AssociatedPassengers ?? new List<AssociatedPassenger>()).Contains);
         }
 
         public override bool Equals(object obj)

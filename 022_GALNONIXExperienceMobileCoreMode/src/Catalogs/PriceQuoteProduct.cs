@@ -78,9 +78,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 var attributes = Attributes ?? new List<PriceQuoteProductAttribute>();
                 var otherAttributes = other.Attributes ?? new List<PriceQuoteProductAttribute>();
 
-                // Attribute order does not matter; each attribute only needs an equal one in the
-                // other list.
-                return attributes.All(otherAttributes.Contains);
+                // Attribute order does not matter; each attribute on either side needs an equal one
+                // in the other list.
+                return attributes.All(otherAttributes.Contains) && otherAttributes.All(attributes.Contains);
             }
 
             return false;

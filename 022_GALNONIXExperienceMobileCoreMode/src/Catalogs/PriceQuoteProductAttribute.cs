@@ -62,7 +62,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 var otherSubAttributes = other.SubAttributes ?? new List<PriceQuoteProductSubAttribute>();
 
                 // Sub-attribute order is ignored when the lists are compared.
-                return subAttributes.All(otherSubAttributes.Contains);
+                return subAttributes.All(otherSubAttributes.Contains) && otherSubAttributes.All(subAttributes.Contains);
             }
 
             return false;

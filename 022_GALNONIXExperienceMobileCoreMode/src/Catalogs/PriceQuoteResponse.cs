@@ -69,10 +69,15 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 this.SegmentId == other.SegmentId &&
                 this.TotalPrices?.Count == other.TotalPrices?.Count &&
                 flightPassengers.All(otherFlightPassengers.Contains) &&
+                otherFlightPassengers.All(flightPassengers.Contains) &&
                 flights.All(otherFlights.Contains) &&
+                otherFlights.All(flights.Contains) &&
                 passengers.All(otherPassengers.Contains) &&
+                otherPassengers.All(passengers.Contains) &&
                 products.All(otherProducts.Contains) &&
-                totalPrices.All(othertotalPrices.Contains);
+                otherProducts.All(products.Contains) &&
+                totalPrices.All(othertotalPrices.Contains) &&
+                othertotalPrices.All(totalPrices.Contains);
         }
 
         public override bool Equals(object obj)
@@ -81,14 +86,14 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
         }
 
         /// <summary>
-        /// Collections hash by reference, so two equal quotes holding separate list copies usually
-        /// hash differently and are not found in hash-based lookups.
+        /// Collections contribute only their counts, so two equal quotes holding separate list
+        /// copies hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             // The inner tuple nests the last fields because a ValueTuple holds at most seven items
             // before it needs a nested Rest tuple.
-            return (this.FlightPassengers, this.Flights, this.GrandTotal, this.IsCorporateBooking, this.IsPurchasedWithHACreditCard, this.Passengers, this.Products?.Count, (this.SegmentId, this.TotalPrices)).GetHashCode();
+            return (this.FlightPassengers?.Count, this.Flights?.Count, this.GrandTotal, this.IsCorporateBooking, this.IsPurchasedWithHACreditCard, this.Passengers?.Count, this.Products?.Count, (this.SegmentId, this.TotalPrices?.Count)).GetHashCode();
         }
     }
 }

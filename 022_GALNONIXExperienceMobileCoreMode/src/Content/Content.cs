@@ -45,8 +45,8 @@ public sealed partial class Content : IEquatable<Content>
     ) => ReferenceEquals(this, obj) || obj is Content @object && Equals(@object);
 
     /// <summary>
-    /// The collections are hashed by reference, so equal content held in different instances will
-    /// usually give different hashes.
+    /// The collections contribute only their counts, so equal content held in different instances
+    /// hashes alike.
     /// </summary>
-    public override int GetHashCode() => (EntityTag, Airports, AvatarImages, Countries, MobileContent, States, ReferOutUrls, (HomePageBannerImages, TripDetailsBannerImages, FlightsSubjectToApproval)).GetHashCode();
+    public override int GetHashCode() => (EntityTag, Airports?.Count, AvatarImages?.Count, Countries?.Count, MobileContent?.Count, States?.Count, ReferOutUrls?.Count, (HomePageBannerImages?.Count, TripDetailsBannerImages?.Count, FlightsSubjectToApproval?.Count)).GetHashCode();
 }

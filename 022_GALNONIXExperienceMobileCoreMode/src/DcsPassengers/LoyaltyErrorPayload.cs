@@ -29,10 +29,12 @@ public sealed class LoyaltyErrorPayload
             return true;
         }
 
-        // A null Results counts as empty. The check is one-way: each result here must be contained
-        // in other's results.
+        // A null Results counts as empty. The check runs both ways: each result on either side
+        // must be contained in the other's results.
         return (Results ?? new List<PassengerResponseResult>()).All(
-            (other.Results ?? new List<PassengerResponseResult>()).Contains);
+            (other.Results ?? new List<PassengerResponseResult>()).Contains)
+            && (other.Results ?? new List<PassengerResponseResult>()).All(
+            (Results ?? new List<PassengerResponseResult>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -42,7 +44,6 @@ public sealed class LoyaltyErrorPayload
 
     public override int GetHashCode()
     {
-        // Results is declared non-null, so it must be set before hashing.
-        return Results.GetHashCode();
+        return (Results ?? new List<PassengerResponseResult>()).Distinct().Aggregate(0, (hash, r) => hash ^ (r?.GetHashCode() ?? 0));
     }
 }

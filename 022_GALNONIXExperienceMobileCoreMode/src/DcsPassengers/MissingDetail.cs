@@ -34,11 +34,13 @@ public sealed class MissingDetail : IEquatable<MissingDetail>
         }
 
         // A null DetailsChoices counts as empty. Choices are matched through DetailsChoice
-        // equality, and only in one direction: every choice here must exist in other.
+        // equality, in both directions: every choice on either side must exist in the other.
         return DetailsCategory == other.DetailsCategory
                && IsOptional == other.IsOptional
                && (DetailsChoices ?? new List<DetailsChoice>()).All(
-                   (other.DetailsChoices ?? new List<DetailsChoice>()).Contains);
+                   (other.DetailsChoices ?? new List<DetailsChoice>()).Contains)
+               && (other.DetailsChoices ?? new List<DetailsChoice>()).All(
+                   (DetailsChoices ?? new List<DetailsChoice>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -48,6 +50,6 @@ public sealed class MissingDetail : IEquatable<MissingDetail>
 
     public override int GetHashCode()
     {
-        return (DetailsCategory, IsOptional, DetailsChoices).GetHashCode();
+        return (DetailsCategory, IsOptional).GetHashCode();
     }
 }

@@ -38,15 +38,19 @@ public sealed class Passenger : IEquatable<Passenger>
             return true;
         }
 
-        // The scalar fields must match exactly. Both lists treat null as empty and only require
-        // every item here to be found in other.
+        // The scalar fields must match exactly. Both lists treat null as empty and require every
+        // item on either side to be found in the other.
         return PassengerId == other.PassengerId
                && Message == other.Message
                && StatusCleared == other.StatusCleared
                && (MissingDetails ?? new List<MissingDetail>()).All(
                    (other.MissingDetails ?? new List<MissingDetail>()).Contains)
+               && (other.MissingDetails ?? new List<MissingDetail>()).All(
+                   (MissingDetails ?? new List<MissingDetail>()).Contains)
                && (DeclinedDetails ?? new List<string>()).All(
-                   (other.DeclinedDetails ?? new List<string>()).Contains);
+                   (other.DeclinedDetails ?? new List<string>()).Contains)
+               && (other.DeclinedDetails ?? new List<string>()).All(
+                   (DeclinedDetails ?? new List<string>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -56,6 +60,6 @@ public sealed class Passenger : IEquatable<Passenger>
 
     public override int GetHashCode()
     {
-        return (PassengerId, Message, StatusCleared, MissingDetails, DeclinedDetails).GetHashCode();
+        return (PassengerId, Message, StatusCleared).GetHashCode();
     }
 }

@@ -68,7 +68,7 @@ public sealed class PassengerResponse : IEquatable<PassengerResponse>
         }
 
         // Scalar fields are compared first. Each collection then treats null as empty and checks
-        // one-way that every item here is contained in other.
+        // both ways that every item on one side is contained in the other.
         return PassengerId == other.PassengerId
                && KnownTravelerNumber == other.KnownTravelerNumber
                && BookingClass == other.BookingClass
@@ -81,9 +81,14 @@ public sealed class PassengerResponse : IEquatable<PassengerResponse>
                && KnownTravelerIssuingCountry == other.KnownTravelerIssuingCountry
                && (PassengerSegmentInfo ?? new List<PassengerSegmentInfo>()).All(
                    (other.PassengerSegmentInfo ?? new List<PassengerSegmentInfo>()).Contains)
+               && (other.PassengerSegmentInfo ?? new List<PassengerSegmentInfo>()).All(
+                   (PassengerSegmentInfo ?? new List<PassengerSegmentInfo>()).Contains)
                && (SpecialKeywords ?? new List<string>()).All(
                    (other.SpecialKeywords ?? new List<string>()).Contains)
-               && (Loyalty ?? new List<PassengerLoyalty>()).All((other.Loyalty ?? new List<PassengerLoyalty>()).Contains);
+               && (other.SpecialKeywords ?? new List<string>()).All(
+                   (SpecialKeywords ?? new List<string>()).Contains)
+               && (Loyalty ?? new List<PassengerLoyalty>()).All((other.Loyalty ?? new List<PassengerLoyalty>()).Contains)
+               && (other.Loyalty ?? new List<PassengerLoyalty>()).All((Loyalty ?? new List<PassengerLoyalty>()).Contains);
     }
 
     public override bool Equals(object? obj)
@@ -95,8 +100,8 @@ public sealed class PassengerResponse : IEquatable<PassengerResponse>
     {
         // More than seven values do not fit in one flat tuple here, so the remaining fields go
         // into a nested tuple that is hashed as a single element.
-        return (PassengerId, KnownTravelerNumber, BookingClass, RedressNumber, Name, DateOfBirth, Loyalty,
-            (RedressIssuingCountry, Type, Gender, KnownTravelerIssuingCountry, PassengerSegmentInfo, SpecialKeywords))
+        return (PassengerId, KnownTravelerNumber, BookingClass, RedressNumber, Name, DateOfBirth,
+            (RedressIssuingCountry, Type, Gender, KnownTravelerIssuingCountry))
             .GetHashCode();
     }
 }

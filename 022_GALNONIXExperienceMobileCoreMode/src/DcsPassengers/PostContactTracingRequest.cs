@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
 {
@@ -41,13 +42,15 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
             }
             else
             {
-                // Each reference field is compared with its own type's ==; PassengerSegments is a
-                // collection and gets no item-by-item check here, unlike the collections in the
-                // other request models.
+                // Each reference field is compared with its own type's ==; PassengerSegments is
+                // compared item by item, in order.
                 return (this.InTransit, this.PrimaryPhoneNumber, this.DestinationAddress, this.Email,
-                    this.EmergencyContact, this.Passenger, this.PassengerSegments) ==
+                    this.EmergencyContact, this.Passenger) ==
                     (other.InTransit, other.PrimaryPhoneNumber, other.DestinationAddress, other.Email,
-                    other.EmergencyContact, other.Passenger, other.PassengerSegments);
+                    other.EmergencyContact, other.Passenger) &&
+                    (ReferenceEquals(this.PassengerSegments, other.PassengerSegments) ||
+                    (this.PassengerSegments != null && other.PassengerSegments != null &&
+                    this.PassengerSegments.SequenceEqual(other.PassengerSegments)));
             }
         }
 
@@ -63,7 +66,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
         public override int GetHashCode()
         {
             return (this.InTransit, this.PrimaryPhoneNumber, this.DestinationAddress, this.Email,
-                    this.EmergencyContact, this.Passenger, this.PassengerSegments).GetHashCode();
+                    this.EmergencyContact, this.Passenger, this.PassengerSegments?.Count).GetHashCode();
         }
     }
 }

@@ -31,11 +31,12 @@ public sealed class Result : IEquatable<Result>
                && PassengerSegmentIds?.Count == other.PassengerSegmentIds?.Count
                && Message == other.Message
                && Error == other.Error
-               && leftSegmentIds.All(rightSegmentIds.Contains);
+               && leftSegmentIds.All(rightSegmentIds.Contains)
+               && rightSegmentIds.All(leftSegmentIds.Contains);
     }
 
     public override bool Equals(object obj)
         => ReferenceEquals(this, obj) || obj is Result @object && Equals(@object);
 
-    public override int GetHashCode() => (PassengerId, PassengerSegmentIds, Message, Error).GetHashCode();
+    public override int GetHashCode() => (PassengerId, PassengerSegmentIds?.Count, Message, Error).GetHashCode();
 }

@@ -25,5 +25,5 @@ public sealed class SpecialServiceRequest : IEquatable<SpecialServiceRequest>
     /// Calling GetHashCode throws NullReferenceException when Code is null, even though Equals
     /// accepts a null Code.
     /// </summary>
-    public override int GetHashCode() => Code.GetHashCode();
+    public override int GetHashCode() => Code?.GetHashCode() ?? 0;
 }
