@@ -30,8 +30,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
             !ReferenceEquals(this, obj) ? (obj as Amounts is Amounts data) && Equals(data) : true;
 
         /// <summary>
-        /// New must be non-null when hashing, because GetHashCode is called on it directly.
+        /// A null New hashes to zero, consistent with two null values comparing equal.
         /// </summary>
-        public override int GetHashCode() => New.GetHashCode();
+        public override int GetHashCode() => New?.GetHashCode() ?? 0;
     }
 }

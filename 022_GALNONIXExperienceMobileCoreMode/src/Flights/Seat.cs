@@ -70,10 +70,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
             {
                 // The lists are checked in order: limitations, then facilities, then locations.
                 // The first mismatch stops the comparison.
-                if (Limitations.All(other.Limitations.Contains))
+                if (Limitations.All(other.Limitations.Contains) && other.Limitations.All(Limitations.Contains))
                 {
-                    if (Facilities.All(other.Facilities.Contains))
-                        return Locations.All(other.Locations.Contains);
+                    if (Facilities.All(other.Facilities.Contains) && other.Facilities.All(Facilities.Contains))
+                        return Locations.All(other.Locations.Contains) && other.Locations.All(Locations.Contains);
                 }
             }
 

@@ -70,7 +70,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.IdVerification
                    PersonalNumber == other.PersonalNumber &&
                    OptionalData1 == other.OptionalData1 &&
                    OptionalData2 == other.OptionalData2 &&
-                   Address == other.Address &&
+                   object.Equals(Address, other.Address) &&
                    IssuingAuthority == other.IssuingAuthority &&
                    IssuingPlace == other.IssuingPlace &&
                    Curp == other.Curp &&

@@ -37,7 +37,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 && PassengerProducts?.Count() == other.PassengerProducts?.Count()
                 && ServiceDefinitions?.Count() == other.ServiceDefinitions?.Count()
                 && (PassengerProducts is null ? [] : PassengerProducts).All((other.PassengerProducts is null ? [] : other.PassengerProducts).Contains)
-                && (ServiceDefinitions is null ? [] : ServiceDefinitions).All((other.ServiceDefinitions is null ? [] : other.ServiceDefinitions).Contains);
+                && (other.PassengerProducts is null ? [] : other.PassengerProducts).All((PassengerProducts is null ? [] : PassengerProducts).Contains)
+                && (ServiceDefinitions is null ? [] : ServiceDefinitions).All((other.ServiceDefinitions is null ? [] : other.ServiceDefinitions).Contains)
+                && (other.ServiceDefinitions is null ? [] : other.ServiceDefinitions).All((ServiceDefinitions is null ? [] : ServiceDefinitions).Contains);
         }
 
         /// <inheritdoc />

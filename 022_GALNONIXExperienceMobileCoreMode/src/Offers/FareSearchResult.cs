@@ -60,16 +60,20 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 && Journeys?.Count == other.Journeys?.Count
                 && Segments?.Count == other.Segments?.Count
                 && (PassengerProducts is null ? [] : PassengerProducts).All((other.PassengerProducts is null ? [] : other.PassengerProducts).Contains)
+                && (other.PassengerProducts is null ? [] : other.PassengerProducts).All((PassengerProducts is null ? [] : PassengerProducts).Contains)
                 && (Passengers is null ? [] : Passengers).All((other.Passengers is null ? [] : other.Passengers).Contains)
+                && (other.Passengers is null ? [] : other.Passengers).All((Passengers is null ? [] : Passengers).Contains)
                 && (Journeys is null ? [] : Journeys).All((other.Journeys is null ? [] : other.Journeys).Contains)
-                && (Segments is null ? [] : Segments).All((other.Segments is null ? [] : other.Segments).Contains);
+                && (other.Journeys is null ? [] : other.Journeys).All((Journeys is null ? [] : Journeys).Contains)
+                && (Segments is null ? [] : Segments).All((other.Segments is null ? [] : other.Segments).Contains)
+                && (other.Segments is null ? [] : other.Segments).All((Segments is null ? [] : Segments).Contains);
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Combines the list objects themselves, not their items.
-            return HashCode.Combine(Id, OfferExpiration, PassengerProducts, Passengers, Journeys, Segments);
+            // Combines the list counts, which Equals also compares, not the list objects.
+            return HashCode.Combine(Id, OfferExpiration, PassengerProducts?.Count, Passengers?.Count, Journeys?.Count, Segments?.Count);
         }
 
         /// <summary>

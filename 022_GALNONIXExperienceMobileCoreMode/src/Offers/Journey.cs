@@ -57,21 +57,23 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
             }
 
             // The layover counts must match, while layovers and segments are each checked by
-            // containment with order ignored. For segments, only items here are looked up in the
-            // other journey, with no count check.
+            // containment both ways with order ignored. Segments have no count check.
             return Id == other.Id
                 && OriginDestination == other.OriginDestination
                 && LayoverDurationsInMins?.Count == other.LayoverDurationsInMins?.Count
                 && DurationInMins == other.DurationInMins
                 && (LayoverDurationsInMins is null ? [] : LayoverDurationsInMins).All((other.LayoverDurationsInMins is null ? [] : other.LayoverDurationsInMins).Contains)
-                && (Segments is null ? [] : Segments).All((other.Segments is null ? [] : other.Segments).Contains);
+                && (other.LayoverDurationsInMins is null ? [] : other.LayoverDurationsInMins).All((LayoverDurationsInMins is null ? [] : LayoverDurationsInMins).Contains)
+                && (Segments is null ? [] : Segments).All((other.Segments is null ? [] : other.Segments).Contains)
+                && (other.Segments is null ? [] : other.Segments).All((Segments is null ? [] : Segments).Contains);
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Combines the collection objects themselves rather than their items.
-            return HashCode.Combine(Id, OriginDestination, DurationInMins, LayoverDurationsInMins, Segments);
+            // Takes the layover count, which Equals also compares; segments are left out because
+            // Equals compares them without a count.
+            return HashCode.Combine(Id, OriginDestination, DurationInMins, LayoverDurationsInMins?.Count);
         }
 
         /// <summary>

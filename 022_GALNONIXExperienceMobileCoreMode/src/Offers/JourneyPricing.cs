@@ -72,12 +72,14 @@ public sealed class JourneyPricing : IEquatable<JourneyPricing>
             && TotalTax == other.TotalTax
             && Segments?.Count == other.Segments?.Count
             && (Segments ?? new List<SegmentBookingCode>()).All((other.Segments?? new List<SegmentBookingCode>()).Contains)
-            && (Taxes ?? new List<Taxes>()).All((other.Taxes?? new List<Taxes>()).Contains);
+            && (other.Segments?? new List<SegmentBookingCode>()).All((Segments ?? new List<SegmentBookingCode>()).Contains)
+            && (Taxes ?? new List<Taxes>()).All((other.Taxes?? new List<Taxes>()).Contains)
+            && (other.Taxes?? new List<Taxes>()).All((Taxes ?? new List<Taxes>()).Contains);
     }
 
     /// <inheritdoc />
     public override int GetHashCode() =>
-        HashCode.Combine(JourneyId, BaseFare, TotalFare, BaseMiles, TotalMiles, Taxes, TotalTax, Segments);
+        HashCode.Combine(JourneyId, BaseFare, TotalFare, BaseMiles, TotalMiles, Taxes?.Count, TotalTax, Segments?.Count);
 
     /// <summary>Implements the == operator.</summary>
     /// <param name="left">The left.</param>

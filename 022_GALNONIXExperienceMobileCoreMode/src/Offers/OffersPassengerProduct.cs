@@ -39,7 +39,8 @@ public sealed class OffersPassengerProduct : IEquatable<OffersPassengerProduct>
                && ArrivalCode == other.ArrivalCode
                && DepartureCode == other.DepartureCode
                && Products?.Count() == other.Products?.Count()
-               && (Products ?? new List<OffersProduct>()).All((other.Products ?? new List<OffersProduct>()).Contains);
+               && (Products ?? new List<OffersProduct>()).All((other.Products ?? new List<OffersProduct>()).Contains)
+               && (other.Products ?? new List<OffersProduct>()).All((Products ?? new List<OffersProduct>()).Contains);
     }
 
     /// <summary>

@@ -42,7 +42,9 @@ public sealed class OffersResult : IEquatable<OffersResult>
                && Bundles?.Count() == other.Bundles?.Count()
                && Catalogs?.Count() == other.Catalogs?.Count()
                && (Bundles ?? new List<object>()).All((other.Bundles ?? new List<object>()).Contains)
-               && (Catalogs ?? new List<Catalog>()).All((other.Catalogs ?? new List<Catalog>()).Contains);
+               && (other.Bundles ?? new List<object>()).All((Bundles ?? new List<object>()).Contains)
+               && (Catalogs ?? new List<Catalog>()).All((other.Catalogs ?? new List<Catalog>()).Contains)
+               && (other.Catalogs ?? new List<Catalog>()).All((Catalogs ?? new List<Catalog>()).Contains);
     }
 
     /// <inheritdoc />

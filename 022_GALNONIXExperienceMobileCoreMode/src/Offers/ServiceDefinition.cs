@@ -43,7 +43,8 @@ public sealed class ServiceDefinition : IEquatable<ServiceDefinition>
                         Type == other.Type &&
                         MaxQuantity == other.MaxQuantity &&
                         Attributes?.Count == other.Attributes?.Count &&
-                        (Attributes ?? []).All((other.Attributes ?? []).Contains);
+                        (Attributes ?? []).All((other.Attributes ?? []).Contains) &&
+                        (other.Attributes ?? []).All((Attributes ?? []).Contains);
     }
 
     public override int GetHashCode() => HashCode.Combine(Id, ProductId, ReasonForIssuanceCode, ReasonForIssuanceSubCode, CommercialName, Type, MaxQuantity, Attributes?.Count);

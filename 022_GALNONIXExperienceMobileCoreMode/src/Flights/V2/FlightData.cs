@@ -70,27 +70,27 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights.V2
             if (ReferenceEquals(this, other))
                 return true;
 
-            // Each member uses the ?.Equals(...) == true form. A null on this side therefore
-            // yields false rather than throwing.
-            return OperatingAirlineId?.Equals(other?.OperatingAirlineId) == true
-                   && OperatingFlightNumber?.Equals(other?.OperatingFlightNumber) == true
-                   && LegAircraftScheduledArrival?.Equals(other?.LegAircraftScheduledArrival) == true
-                   && LegAircraftScheduledDeparture?.Equals(other?.LegAircraftScheduledDeparture) == true
-                   && LegScheduledArrival?.Equals(other?.LegScheduledArrival) == true
-                   && LegScheduledArrivalAirport?.Equals(other?.LegScheduledArrivalAirport) == true
-                   && LegScheduledArrivalAirportRef?.Equals(other?.LegScheduledArrivalAirportRef) == true
-                   && LegScheduledDeparture?.Equals(other?.LegScheduledDeparture) == true
-                   && LegScheduledDepartureAirport?.Equals(other?.LegScheduledDepartureAirport) == true
-                   && LegScheduledDepartureAirportRef?.Equals(other?.LegScheduledDepartureAirportRef) == true
-                   && FlightDuration?.Equals(other?.FlightDuration) == true
-                   && AircraftName?.Equals(other?.AircraftName) == true
-                   && LegSequenceNumber?.Equals(other?.LegSequenceNumber) == true
-                   && ArrivalTerminal?.Equals(other?.ArrivalTerminal) == true
-                   && DepartureTerminal?.Equals(other?.DepartureTerminal) == true
-                   && ScheduledAircraftConfiguration?.Equals(other?.ScheduledAircraftConfiguration) == true
-                   && ScheduledAircraftOwner?.Equals(other?.ScheduledAircraftOwner) == true
-                   && ScheduledEquipmentType?.Equals(other?.ScheduledEquipmentType) == true
-                   && ScheduledEquipmentManufacturer?.Equals(other?.ScheduledEquipmentManufacturer) == true;
+            // Each member is compared with the static object.Equals, so two nulls match and a null
+            // on one side only does not.
+            return Equals(OperatingAirlineId, other.OperatingAirlineId)
+                   && Equals(OperatingFlightNumber, other.OperatingFlightNumber)
+                   && Equals(LegAircraftScheduledArrival, other.LegAircraftScheduledArrival)
+                   && Equals(LegAircraftScheduledDeparture, other.LegAircraftScheduledDeparture)
+                   && Equals(LegScheduledArrival, other.LegScheduledArrival)
+                   && Equals(LegScheduledArrivalAirport, other.LegScheduledArrivalAirport)
+                   && Equals(LegScheduledArrivalAirportRef, other.LegScheduledArrivalAirportRef)
+                   && Equals(LegScheduledDeparture, other.LegScheduledDeparture)
+                   && Equals(LegScheduledDepartureAirport, other.LegScheduledDepartureAirport)
+                   && Equals(LegScheduledDepartureAirportRef, other.LegScheduledDepartureAirportRef)
+                   && Equals(FlightDuration, other.FlightDuration)
+                   && Equals(AircraftName, other.AircraftName)
+                   && Equals(LegSequenceNumber, other.LegSequenceNumber)
+                   && Equals(ArrivalTerminal, other.ArrivalTerminal)
+                   && Equals(DepartureTerminal, other.DepartureTerminal)
+                   && Equals(ScheduledAircraftConfiguration, other.ScheduledAircraftConfiguration)
+                   && Equals(ScheduledAircraftOwner, other.ScheduledAircraftOwner)
+                   && Equals(ScheduledEquipmentType, other.ScheduledEquipmentType)
+                   && Equals(ScheduledEquipmentManufacturer, other.ScheduledEquipmentManufacturer);
         }
         
         public static bool operator ==(FlightData left, FlightData right) => Equals(left, right);
@@ -99,16 +99,17 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights.V2
 
         /// <summary>
         /// ValueTuple takes at most seven elements directly, so the fields are grouped into nested
-        /// tuples. For example, the outer tuple holds seven fields plus one inner tuple, and that
-        /// inner tuple holds seven more fields plus a third. Each nested tuple's hash folds into
+        /// tuples. For example, the outer tuple holds six fields plus one inner tuple, and that
+        /// inner tuple holds seven more fields plus a third. Marketing and ActualLegs take no part
+        /// in Equals, so they are left out of the hash. Each nested tuple's hash folds into
         /// its parent's hash.
         /// </summary>
-        public override int GetHashCode() => (Marketing, OperatingAirlineId, OperatingFlightNumber, LegAircraftScheduledArrival, LegAircraftScheduledDeparture,
+        public override int GetHashCode() => (OperatingAirlineId, OperatingFlightNumber, LegAircraftScheduledArrival, LegAircraftScheduledDeparture,
                                               LegScheduledArrival, LegScheduledArrivalAirport,
                                               (LegScheduledArrivalAirportRef, LegScheduledDeparture, LegScheduledDepartureAirport, LegScheduledDepartureAirportRef,
                                                FlightDuration, AircraftName, LegSequenceNumber,
                                                (ArrivalTerminal, DepartureTerminal, ScheduledAircraftConfiguration, ScheduledAircraftOwner, 
-                                                ScheduledEquipmentType, ScheduledEquipmentManufacturer, ActualLegs)))
+                                                ScheduledEquipmentType, ScheduledEquipmentManufacturer)))
             .GetHashCode();
     }
 }
