@@ -62,7 +62,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
 
         public override int GetHashCode()
         {
-            return HashCode.Combine(Errors, ErrorDetailsList, FailureNodes);
+            return HashCode.Combine(Errors, ErrorDetailsList?.Count, FailureNodes);
         }
 
         public static bool operator ==(AdditionalErrorDetails left, AdditionalErrorDetails right)

@@ -58,7 +58,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
 
         public override int GetHashCode()
         {
-            return HashCode.Combine(Status, ErrorCodes, AdditionalErrorDetails);
+            return HashCode.Combine(Status, ErrorCodes?.Count, AdditionalErrorDetails);
         }
 
         public static bool operator ==(ErrorDetails left, ErrorDetails right)

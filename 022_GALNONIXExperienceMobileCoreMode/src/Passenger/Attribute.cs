@@ -39,10 +39,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Attribute other && Equals(other);
 
         /// <summary>
-        /// Values enters the hash by reference, so equal attributes with separate lists may hash
-        /// differently.
+        /// Values enters the hash by its count, so equal attributes with separate lists hash alike.
         /// </summary>
-        public override int GetHashCode() => (Values, Name).GetHashCode();
+        public override int GetHashCode() => (Values?.Count, Name).GetHashCode();
         #endregion
     }
 }

@@ -54,12 +54,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         }
 
         /// <summary>
-        /// Hashes the list reference, so two equal instances with different lists can hash
-        /// differently.
+        /// Hashes the list count, so two equal instances with different lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return (TotalWeight, BagInfo).GetHashCode();
+            return (TotalWeight, BagInfo?.Count).GetHashCode();
         }
     }
 }

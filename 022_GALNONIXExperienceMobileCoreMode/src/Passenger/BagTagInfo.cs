@@ -76,13 +76,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
         }
 
         /// <summary>
-        /// The tuple hashes both collections by reference, so equal instances holding distinct
-        /// lists can give different hashes; keep this in mind before using the type as a dictionary
-        /// key.
+        /// The tuple hashes both collections by their counts, so equal instances holding distinct
+        /// lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return (BagTagNumber, WeightAndSize, AirlineCode, BagOrigin, BagFinalDestination, AeItems, BagTypeInfo)
+            return (BagTagNumber, WeightAndSize, AirlineCode, BagOrigin, BagFinalDestination, AeItems?.Count, BagTypeInfo?.Count)
                 .GetHashCode();
         }
     }

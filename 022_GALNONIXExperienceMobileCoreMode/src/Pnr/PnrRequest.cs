@@ -53,10 +53,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Pnr
         public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is PnrRequest other && Equals(other);
 
         /// <summary>
-        /// The tuple hash uses the list references, so hashes of equal requests may differ when
-        /// their lists are separate instances.
+        /// The tuple hash uses the list counts, so equal requests hash alike when their lists are
+        /// separate instances.
         /// </summary>
-        public override int GetHashCode() => (BillingInformation, PassTravel, CancelIn, PseudoCity, CorporateBooking, PaymentInfo, FlightSegments, PassengerDetails, FlightAccommodations).GetHashCode();
+        public override int GetHashCode() => (BillingInformation, PassTravel, CancelIn, PseudoCity, CorporateBooking, PaymentInfo, FlightSegments?.Count, PassengerDetails?.Count, FlightAccommodations?.Count).GetHashCode();
 
         #endregion
     }

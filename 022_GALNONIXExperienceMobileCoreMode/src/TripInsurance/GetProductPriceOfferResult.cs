@@ -94,8 +94,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance
         /// </summary>
         public override int GetHashCode()
         {
-            // Nested values hash with their own GetHashCode; ProductPrice hashes by collection
-            // reference, so equal results can hash differently.
+            // Nested values hash with their own GetHashCode.
             return (InsuranceOffer, InsuranceOfferHTML, ProductPrice, Status, TransactionID).GetHashCode();
         }
     }

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace GALNONIX.Experience.Mobile.Core.Models.TripInsurance;
 
 /// <summary>
-/// Wraps the traveler list; equality is a one-way containment check.
+/// Wraps the traveler list; equality is a two-way containment check.
 /// </summary>
 public sealed class TravelerDetails: IEquatable<TravelerDetails>
 {
@@ -14,13 +14,14 @@ public sealed class TravelerDetails: IEquatable<TravelerDetails>
     public static bool operator !=(TravelerDetails? left, TravelerDetails? right) => !Equals(left, right); 
 
     /// <summary>
-    /// True when every traveler here appears in the other list; a null or empty list here matches
-    /// any other.
+    /// True when every traveler on either side appears in the other list; a null list counts as
+    /// empty.
     /// </summary>
     public bool Equals(TravelerDetails? other) =>
         other is not null &&
         (ReferenceEquals(this, other) ||
-         (TravelerList ?? new List<Traveler>()).All((other.TravelerList ?? new List<Traveler>()).Contains));
+         (TravelerList ?? new List<Traveler>()).All((other.TravelerList ?? new List<Traveler>()).Contains) &&
+         (other.TravelerList ?? new List<Traveler>()).All((TravelerList ?? new List<Traveler>()).Contains));
 
     public override bool Equals(object? obj)
     {
@@ -30,7 +31,8 @@ public sealed class TravelerDetails: IEquatable<TravelerDetails>
     }
 
     /// <summary>
-    /// Hashes the list reference, not its contents.
+    /// Combines the distinct traveler hashes regardless of order; a null list hashes as empty.
     /// </summary>
-    public override int GetHashCode() => TravelerList?.GetHashCode() ?? 0;
+    public override int GetHashCode() => (TravelerList ?? new List<Traveler>()).Distinct()
+        .Aggregate(0, (hash, traveler) => hash ^ (traveler?.GetHashCode() ?? 0));
 }

@@ -176,9 +176,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
                 return true;
             }
 
-            // Lists are checked by containment one way only: this trip's items must all appear in
-            // the other's. Order and duplicates are ignored, so [A] equals [A, B] but [A, B] does
-            // not equal [A]. A null list counts as empty.
+            // Lists are checked by containment both ways: each trip's items must all appear in the
+            // other's. Order and duplicates are ignored, so [A] does not equal [A, B]. A null list
+            // counts as empty.
             return ConfirmationCode == other.ConfirmationCode
                    && Id == other.Id
                    && IsGroupBooking == other.IsGroupBooking
@@ -187,6 +187,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
                    && (Passengers ?? []).All((other.Passengers ?? []).Contains)
                    && (Segments ?? []).All((other.Segments ?? []).Contains)
                    && (RecordLocators ?? []).All((other.RecordLocators ?? []).Contains)
+                   && (other.Flights ?? []).All((Flights ?? []).Contains)
+                   && (other.Passengers ?? []).All((Passengers ?? []).Contains)
+                   && (other.Segments ?? []).All((Segments ?? []).Contains)
+                   && (other.RecordLocators ?? []).All((RecordLocators ?? []).Contains)
                    && IsCorporateBooking == other.IsCorporateBooking
                    && IsPurchasedWithHACC == other.IsPurchasedWithHACC
                    && IsHeldTrip == other.IsHeldTrip
@@ -212,10 +216,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
         public override int GetHashCode()
         {
             // Tuples hold at most seven items before nesting, so the fields are grouped into
-            // nested tuples. The lists hash by reference, so equal trips with different list
-            // instances usually hash differently.
+            // nested tuples. The lists are left out, since they compare by membership and ignore
+            // duplicates.
             return (ConfirmationCode, Id, IsGroupBooking, IsPassTravel,
-                        Flights, Passengers, Segments, (RecordLocators, IsCorporateBooking, IsPurchasedWithHACC,
+                        (IsCorporateBooking, IsPurchasedWithHACC,
                             IsHeldTrip, TotalHoldFee, HoldEndDate, HoldTimeZone, (IsHeldPNR, GrandTotal)))
                     .GetHashCode();
         }

@@ -32,8 +32,8 @@ public class Payload : IEquatable<Payload>
 
     public override int GetHashCode()
     {
-        // Reference-based hash of the collection; a null Flights throws.
-        return Flights.GetHashCode();
+        // Reference-based hash of the collection; a null Flights hashes as zero.
+        return Flights?.GetHashCode() ?? 0;
     }
 
     public static bool operator ==(Payload left, Payload right)

@@ -33,8 +33,8 @@ public class WalletBoardingPassesResponse : IEquatable<WalletBoardingPassesRespo
 
     public override int GetHashCode()
     {
-        // Reference-based hash of the collection; a null Links throws.
-        return Links.GetHashCode();
+        // Reference-based hash of the collection; a null Links hashes as zero.
+        return Links?.GetHashCode() ?? 0;
     }
 
     public static bool operator ==(WalletBoardingPassesResponse left, WalletBoardingPassesResponse right)

@@ -68,10 +68,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping
         }
 
         /// <summary>
-        /// Segments hash by collection reference, so equal journeys with separate lists can hash
-        /// differently; keep this in mind before using journeys as keys.
+        /// Segments hash by their count, so equal journeys with separate lists hash alike.
         /// </summary>
-        public override int GetHashCode() => HashCode.Combine(OfferId, JourneyId, Origin, Destination, DepartureDateTime, Segments, GrandTotal);
+        public override int GetHashCode() => HashCode.Combine(OfferId, JourneyId, Origin, Destination, DepartureDateTime, Segments?.Count, GrandTotal);
 
         public static bool operator ==(Journey left, Journey right) => EqualityComparer<Journey>.Default.Equals(left, right);
 

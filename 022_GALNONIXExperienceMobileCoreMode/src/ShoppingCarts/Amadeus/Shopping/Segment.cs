@@ -94,7 +94,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping
         }
 
         /// <summary>
-        /// Collections are hashed by reference, so value-equal segments may hash differently.
+        /// Collections are hashed by their counts, so value-equal segments hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -109,12 +109,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping
             hashCode.Add(OperatingAirlineCode);
             hashCode.Add(OperatingFlightNumber);
             hashCode.Add(MarketingAirlineCode);
-            hashCode.Add(Legs);
+            hashCode.Add(Legs?.Count);
             hashCode.Add(FareClass);
             hashCode.Add(PricedCabin);
             hashCode.Add(FullFareBasisCode);
             hashCode.Add(SegmentPriceDetails);
-            hashCode.Add(PaxPriceDetails);
+            hashCode.Add(PaxPriceDetails?.Count);
             return hashCode.ToHashCode();
         }
 
