@@ -76,7 +76,7 @@ public abstract class CollapsibleHeaderPageViewModel<T, R> : CollapsibleHeaderPa
     public Task<R> WaitForResultAsync() => (Result ??= new TaskCompletionSource<R>()).Task;
 
     /// <inheritdoc />
-    public virtual void ViewDisappearing()
+    public override void ViewDisappearing()
     {
         // Refresh teardown runs first, then any result still pending is cancelled.
         base.ViewDisappearing();

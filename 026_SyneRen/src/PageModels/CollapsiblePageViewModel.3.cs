@@ -54,7 +54,7 @@ public abstract class CollapsiblePageViewModel<T, R> : CollapsiblePageViewModel<
     public Task<R> WaitForResultAsync() => (Result ??= new TaskCompletionSource<R>()).Task;
 
     /// <inheritdoc />
-    public virtual void ViewDisappearing()
+    public override void ViewDisappearing()
     {
         // A result that was never set is cancelled, so a caller waiting on the alert still
         // finishes.

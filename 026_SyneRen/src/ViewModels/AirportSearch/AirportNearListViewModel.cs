@@ -105,15 +105,22 @@ public class AirportNearListViewModel : BaseViewModel<BoolWrapper, AirportViewMo
         NearByAirportsList = new List<AirportViewModel>();
         GroupedNearByAirportResults = new ObservableCollection<Grouping<string, AirportViewModel>>();
         // This runs fire-and-forget from the constructor with prompts turned off, so opening the
-        // page never raises a permission dialog. Exceptions from the async void path are not
-        // observed by the caller.
+        // page never raises a permission dialog. Exceptions from the async void path are caught
+        // and logged there.
         CheckForLocationAccess();
     }
 
     private async void CheckForLocationAccess()
     {
-        // If access location is granted in device settings then dont show the access location alert on page load
-        await CheckLocationStatus(false);
+        try
+        {
+            // If access location is granted in device settings then dont show the access location alert on page load
+            await CheckLocationStatus(false);
+        }
+        catch (Exception ex)
+        {
+            Serilog.Log.Error(ex, "Failed to check location access.");
+        }
     }
 
     public async Task NearByAirportsCommandExecuteAsync()

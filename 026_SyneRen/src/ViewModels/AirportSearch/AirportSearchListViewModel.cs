@@ -367,7 +367,14 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
     /// </summary>
     public async void CheckForLocationAccess()
     {
-        await CheckLocationStatus(false);
+        try
+        {
+            await CheckLocationStatus(false);
+        }
+        catch (Exception ex)
+        {
+            Serilog.Log.Error(ex, "Failed to check location access.");
+        }
     }
 
     public async Task NearByAirportsCommandExecuteAsync()
