@@ -299,7 +299,7 @@ namespace SyneRen.PageModels.CheckIn
             var infant = new Infant
             {
                 InfantName = name,
-                DateOfBirth = SelectedBirthDate.ToString("yyyy-MM-dd"),
+                DateOfBirth = SelectedBirthDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture),
                 Gender = SelectedGender.GenderCode,
                 PassengerAssociatedId = adult.Id
             };

@@ -883,7 +883,7 @@ namespace SyneRen.PageModels.Seats
         async Task<GALNONIX.Experience.Mobile.Core.Models.SeatMap.SeatMap> LoadSeatMap(Segment sessionFlight, string confirmationCode = null, int flightIndex = 0, int totalFlights = 1)
         {
             // Consumes the HA /seatmap api
-            var departureDate = sessionFlight.DepartureDateTime?.ToString("yyyy-MM-dd") ?? "";
+            var departureDate = sessionFlight.DepartureDateTime?.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) ?? "";
             // Pads the flight number to four digits for the request. Example: "12" becomes "0012".
             var flightNumber = sessionFlight.MarketingFlightNumber.PadLeft(4, '0');
             var cabinType = CabinType.PurchasedPremiumCabinOnly;

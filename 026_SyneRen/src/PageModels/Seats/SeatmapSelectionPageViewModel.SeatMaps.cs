@@ -20,7 +20,7 @@ public partial class SeatmapSelectionPageViewModel
         string destination, string brandId, string fareBasisCode, string confirmationCode = null, int flightIndex = 0,
         int totalFlights = 1, bool isReturnJourney = false)
     {
-        var departureDate = departureDateTime?.ToString("yyyy-MM-dd") ?? string.Empty;
+        var departureDate = departureDateTime?.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
         // The seat map service takes four-digit flight numbers: "12" is sent as "0012".
         var paddedFlightNumber = flightNumber?.PadLeft(4, '0');
         var layers = SeatMapLayers.Price;
