@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Http;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
@@ -43,7 +44,7 @@ internal sealed class BagsRestRequestFactory : BaseRestRequestFactory
             queryStrings.Add(FormatQueryParameter(nameof(flightNumber), flightNumber));
         }
 
-        queryStrings.Add(FormatQueryParameter(nameof(departureDate), $"{departureDate:yyyy-MM-dd}"));
+        queryStrings.Add(FormatQueryParameter(nameof(departureDate), departureDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
 
         if (!string.IsNullOrEmpty(lastNames))
         {

@@ -1,6 +1,7 @@
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 
@@ -48,7 +49,7 @@ internal sealed class FlightsRestRequestFactory : BaseRestRequestFactory
 
         ICollection<string> _queryString = new List<string>
         {
-            FormatQueryParameter("startDate", $"{startDate:yyyy-MM-dd}")
+            FormatQueryParameter("startDate", startDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
         };
 
         if (!string.IsNullOrEmpty(flightNumber))
@@ -93,7 +94,7 @@ internal sealed class FlightsRestRequestFactory : BaseRestRequestFactory
         {
             FormatQueryParameter("airlineCode", airlineCode),
             FormatQueryParameter("flightNumbers", string.Join(",", flightNumbers)),
-            FormatQueryParameter("startDate", $"{startDate:yyyy-MM-dd}")
+            FormatQueryParameter("startDate", startDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture))
         };
 
         AppendQueryStringsToRequestUri(request, _queryString);

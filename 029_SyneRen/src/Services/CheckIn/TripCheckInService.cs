@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using GALNONIX.Experience.Mobile.Core.Interfaces.Services;
@@ -156,7 +157,7 @@ public class TripCheckInService : ITripCheckInService
             AirlineCode = flight.AirlineCode,
             FlightNumber = flight.FlightNumber,
             Origin = flight.Origin,
-            DepartureDate = flight.ScheduledDeparture?.AirportDateTimeString?.ToString("yyyy-MM-dd"),
+            DepartureDate = flight.ScheduledDeparture?.AirportDateTimeString?.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
             BookingClass = segment.FlightPassengers?.FirstOrDefault(p => p.PassengerId == adult.Id)?.BookingClass
         };
 
