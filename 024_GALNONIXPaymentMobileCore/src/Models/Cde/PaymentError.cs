@@ -33,7 +33,7 @@ namespace GALNONIX.Payment.Mobile.Core.Models.Cde
         }
         public override int GetHashCode()
         {
-            return (Message, ModelState).GetHashCode();
+            return (Message, ModelState?.Count).GetHashCode();
         }
     }
 }
