@@ -16,8 +16,8 @@ public partial class CheckBagsPageView : CollapsibleHeaderListViewPageView
             if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
             {
                 UpdateTabletUI();
-                // Subscribed only on tablets, since only tablets resize the footer; the handler
-                // stays attached to the static display event for the app's lifetime.
+                // Subscribed only on tablets, since only tablets resize the footer; the handler is
+                // static, so it is removed when the page disappears and added again when it appears.
                 DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
             }
         }
@@ -26,6 +26,23 @@ public partial class CheckBagsPageView : CollapsibleHeaderListViewPageView
             // Layout failures are logged rather than thrown, so the page still opens.
             Application.Current.Handler.MauiContext.Services.GetService<ILogService>().Error(exception, "Failed to attempt orientation");
         }
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+            DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
+            UpdateTabletUI();
+        }
+    }
+
+    protected override void OnDisappearing()
+    {
+        DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+        base.OnDisappearing();
     }
 
     void UpdateTabletUI()

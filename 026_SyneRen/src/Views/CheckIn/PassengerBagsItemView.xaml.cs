@@ -16,8 +16,9 @@ public partial class PassengerBagsItemView {
 			if (DeviceInfo.Idiom == DeviceIdiom.Tablet) {
 				UpdateTabletUI();
 				// The handler is attached only on tablets, so phones never react to display
-				// changes.
-				DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
+				// changes; it is attached while the row is loaded and detached when it is unloaded.
+				Loaded += OnViewLoaded;
+				Unloaded += OnViewUnloaded;
 			}
 		}
 		catch (Exception ex) {
@@ -26,6 +27,15 @@ public partial class PassengerBagsItemView {
 		}
 	}
 	
+	private void OnViewLoaded(object? sender, EventArgs e) {
+		DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+		DeviceDisplay.MainDisplayInfoChanged += Current_MainDisplayInfoChanged;
+		UpdateTabletUI();
+	}
+
+	private void OnViewUnloaded(object? sender, EventArgs e) =>
+		DeviceDisplay.MainDisplayInfoChanged -= Current_MainDisplayInfoChanged;
+
 	/// <summary>
 	/// Changes Width of UI
 	/// </summary>
