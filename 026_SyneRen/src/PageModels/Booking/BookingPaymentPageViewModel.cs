@@ -1040,14 +1040,14 @@ namespace SyneRen.PageModels.Booking
                                 {
                                     new TripTotalDetailsModel()
                                     {
-                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + tripAmountDue.ToString("C")) + " USD",
+                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + tripAmountDue.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"))) + " USD",
                                         CardType = string.IsNullOrEmpty(shoppingModel.CardNumberLastFourDigits) ? null : shoppingModel.CardType + " *" + shoppingModel.CardNumberLastFourDigits,
                                         FullCardType = shoppingModel.CardType,
                                         IsVisibleTripTotalDetailsView = true
                                     },
                                     new TripTotalDetailsModel()
                                     {
-                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, ApplyGiftCardControlModel.AppliedGiftCardAmount.ToString("C")) + " USD" ,
+                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, ApplyGiftCardControlModel.AppliedGiftCardAmount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"))) + " USD" ,
                                         CardType = Strings.ShoppingConfirmationCardControl_SyneRenGiftCard,
                                         FullCardType = Strings.BookingPaymentPage_GiftCardTitle,
                                         IsVisibleTripTotalDetailsView = true
@@ -1063,7 +1063,7 @@ namespace SyneRen.PageModels.Booking
                                         // The gift card covers the whole amount, so it is the only
                                         // line. Its amount is the applied gift card amount, with
                                         // the miles prefix when miles are used.
-                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + ApplyGiftCardControlModel.AppliedGiftCardAmount.ToString("C")) + " USD",
+                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + ApplyGiftCardControlModel.AppliedGiftCardAmount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"))) + " USD",
                                         CardType = Strings.ShoppingConfirmationCardControl_SyneRenGiftCard,
                                         FullCardType = Strings.BookingPaymentPage_GiftCardTitle,
                                         IsVisibleTripTotalDetailsView = true
@@ -1088,7 +1088,7 @@ namespace SyneRen.PageModels.Booking
                                     {
                                         // Here " USD" sits inside the format argument, while the
                                         // gift card branches add it after the format.
-                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + tripAmountDue.ToString("C") + " USD"),
+                                        TotalAmount = string.Format(Strings.ShoppingConfirmationCardControl_TotalAmount, amountDueStringFormat + tripAmountDue.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + " USD"),
                                         CardType = string.IsNullOrEmpty(shoppingModel.CardNumberLastFourDigits) ? null : shoppingModel.CardType + " *" + shoppingModel.CardNumberLastFourDigits,
                                         FullCardType = shoppingModel.CardType,
                                         IsVisibleTripTotalDetailsView = true

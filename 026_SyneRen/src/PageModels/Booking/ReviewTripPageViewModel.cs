@@ -1758,7 +1758,7 @@ public class ReviewTripPageViewModel : CollapsibleHeaderPageViewModel<IFlowServi
             NumberOfPassengers = trip?.Passengers?.Count.ToString() ?? "-",
             Origin = trip?.Journeys?.FirstOrDefault()?.Segments?.FirstOrDefault()?.Origin,
             Destination = trip?.Journeys?.FirstOrDefault()?.Segments?.LastOrDefault()?.Destination,
-            TripInsuranceAmount = shoppingModel.TripInsurancePrice.ToString("C") + " USD",
+            TripInsuranceAmount = shoppingModel.TripInsurancePrice.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + " USD",
             ShowMilesPrice = shoppingModel.ShowMilesPrice,
             MilesAmount = shoppingModel.IsUsingMiles ? Convert.ToInt32(shoppingModel?.AmountDueValue).ToString() : null,
         };

@@ -331,11 +331,11 @@ public class ApplyGiftCardControlViewModel : BaseViewModel<IFlowService<Shopping
                 amountdue = _shoppingFlowService.Model.UnformattedAmountDue;
             }
 
-            // "C" formats with the current culture's currency symbol. " USD" is then appended as
+            // "C" formats with the en-US currency symbol. " USD" is then appended as
             // fixed text.
-            TripTotalAmount = amountdue.ToString("C") + " USD";
+            TripTotalAmount = amountdue.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + " USD";
             var giftcardamount = GetGiftCardAmount(giftCardResults);
-            GiftCardAmount = "-" + giftcardamount.ToString("C") + " USD";
+            GiftCardAmount = "-" + giftcardamount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + " USD";
             SetPendingAmount(amountdue, giftcardamount);
         }
     }

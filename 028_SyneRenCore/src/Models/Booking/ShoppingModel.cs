@@ -38,7 +38,7 @@ public class ShoppingModel
         {
             // Anything other than Miles shows as currency plus " USD"; Miles shows as a whole
             // number plus " mi", e.g. 12500 gives "12,500 mi". Throws if SearchModel is null.
-            return SearchModel.CurrencyType != CurrencyType.Miles ? AmountDueValue.ToString("C") + " USD" : AmountDueValue.ToString("N0") + " mi";
+            return SearchModel.CurrencyType != CurrencyType.Miles ? AmountDueValue.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + " USD" : AmountDueValue.ToString("N0") + " mi";
         }
     }
 
