@@ -75,6 +75,7 @@ namespace SyneRen.Services.Navigation
 
         public async Task OpenScreenAsync(Uri uri)
         {
+            AppIsBusyAnimationOverlayView overlay = null;
             try
             {
                 var parts = uri?.PathAndQuery?.Split('/')?.Where(u => !string.IsNullOrWhiteSpace(u));
@@ -82,7 +83,8 @@ namespace SyneRen.Services.Navigation
                 // shown, not even the overlay.
                 if (!string.IsNullOrWhiteSpace(uri?.Host) && parts?.Count() >= 3)
                 {
-                    await MopupService.Instance.PushAsync(new AppIsBusyAnimationOverlayView());
+                    overlay = new AppIsBusyAnimationOverlayView();
+                    await MopupService.Instance.PushAsync(overlay);
 
                     switch (parts.ElementAt(0))
                     {
@@ -104,6 +106,15 @@ namespace SyneRen.Services.Navigation
             catch (Exception ex)
             {
                 Log.Error(ex, "Error when opening deep-link.");
+            }
+            finally
+            {
+                // A flow that stops early or throws leaves the overlay up; only the overlay pushed
+                // here is removed, so popups that were open before stay.
+                if (overlay != null && MopupService.Instance.PopupStack.Contains(overlay))
+                {
+                    await MopupService.Instance.RemovePageAsync(overlay);
+                }
             }
         }
 
