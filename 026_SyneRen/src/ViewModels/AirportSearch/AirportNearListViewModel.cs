@@ -174,9 +174,8 @@ public class AirportNearListViewModel : BaseViewModel<BoolWrapper, AirportViewMo
     }
 
     /// <summary>
-    /// This runs each time the command executes, but it never clears NearByAirportsList or
-    /// GroupedNearByAirportResults. Each call adds the matching airports again and appends another
-    /// group.
+    /// This runs each time the command executes. It clears NearByAirportsList and
+    /// GroupedNearByAirportResults first, then adds the matching airports and one group.
     /// </summary>
     private async Task CalculateMilesFromAirportsAsync(bool showPermissionAlerts)
     {
@@ -184,6 +183,8 @@ public class AirportNearListViewModel : BaseViewModel<BoolWrapper, AirportViewMo
         // distance loop entirely and goes straight to the empty handling.
         var userCurrentLocation = await Geolocation.Default.GetLastKnownLocationAsync();
         var getAirportList = CollectionService.GetAirports();
+        NearByAirportsList.Clear();
+        GroupedNearByAirportResults.Clear();
         if (userCurrentLocation != null)
         {
             foreach (var airport in getAirportList)
