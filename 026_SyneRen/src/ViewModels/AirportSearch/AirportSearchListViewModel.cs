@@ -431,6 +431,7 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
         var currentLocation = await Geolocation.GetLastKnownLocationAsync();
 
         var airports = CollectionService.GetAirports();
+        NearByAirportsList.Clear();
 
         if (currentLocation is not null)
         {
@@ -446,8 +447,8 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
                         // 75.0 miles is left out.
                         if (distance < 75)
                         {
-                            // Results are appended to the shared list, which is never cleared
-                            // here, so each run adds to what an earlier run found.
+                            // Results are appended to the shared list, which is cleared at the
+                            // start of each run.
                             NearByAirportsList.Add(new AirportViewModel(airport, false));
                         }
                     }
@@ -462,7 +463,7 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
             // The new collection is replaced as a whole rather than edited, so the bound list sees
             // one property change.
             ObservableCollection<Grouping> items = new ObservableCollection<Grouping>();
-            items.ForEach(GroupedAirportResults!.Add);
+            GroupedAirportResults!.ForEach(items.Add);
             items.Add(grouping);
             GroupedAirportResults = items;
         }
