@@ -72,8 +72,8 @@ namespace SyneRen.ViewModels.Booking
         }
 
         /// <summary>
-        /// Unlike the constructor, this does not fall back to the frequent flyer number, so a
-        /// traveller with only that number shows "--" after an update.
+        /// Like the constructor, this falls back to the frequent flyer number when there is no
+        /// miles number.
         /// </summary>
         public void Update(Passenger passenger)
         {
@@ -81,7 +81,14 @@ namespace SyneRen.ViewModels.Booking
             
             if (string.IsNullOrWhiteSpace(passenger.LanmenoMiles))
             {
-                FrequentFlyerCode = "--";
+                if (passenger.FrequentFlyer is not null && !string.IsNullOrWhiteSpace(passenger.FrequentFlyer.Number))
+                {
+                    FrequentFlyerCode = passenger.FrequentFlyer.Number;
+                }
+                else
+                {
+                    FrequentFlyerCode = "--";
+                }
             }
             else
             {
