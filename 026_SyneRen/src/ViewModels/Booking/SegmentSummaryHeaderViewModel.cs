@@ -131,8 +131,8 @@ namespace SyneRen.ViewModels.Booking
                 if (journey.LayoverDurationsInMins.Count > 0)
                 {
                     // Layovers are summed as long and then narrowed, so a total above int range
-                    // throws OverflowException. Convert.ToInt64 turns a null entry into 0.
-                    var layoverTimes = journey.LayoverDurationsInMins.ToList().Sum(x => Convert.ToInt64(x));
+                    // throws OverflowException. A null or empty entry counts as 0.
+                    var layoverTimes = journey.LayoverDurationsInMins.ToList().Sum(x => string.IsNullOrEmpty(x) ? 0L : Convert.ToInt64(x));
                     // Layover minutes are added on top, e.g. 300 flight plus 90 layover gives 390.
                     FlightDurationInMins += Convert.ToInt32(layoverTimes);
                 }
