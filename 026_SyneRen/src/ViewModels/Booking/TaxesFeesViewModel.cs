@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using GALNONIX.Experience.Mobile.Core.Models.Reference;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.Shopping;
@@ -10,8 +11,8 @@ using SyneRen.Core.Models.Booking;
 namespace SyneRen.ViewModels.Booking;
 
 /// <summary>
-/// Tax lines for one passenger. Update appends to Taxes and adds to the running total, so calling
-/// it twice duplicates rows and counts taxes twice.
+/// Tax lines for one passenger. Update clears Taxes and rebuilds the rows and the running total on
+/// each call.
 /// </summary>
 public class TaxesFeesViewModel : BaseViewModel, IUpdateModel<(ShoppingModel shoppingModel, Passenger passenger, ICollection<TaxCodeDescription> taxCodeDescriptions, PaxPriceDetails paxPriceDetails, decimal paxTotalPriceValAfterMiles)>
 {
@@ -90,6 +91,7 @@ public class TaxesFeesViewModel : BaseViewModel, IUpdateModel<(ShoppingModel sho
     {
         // Resets the base total on each call before taxes are added back.
         PassengerTotalPriceValueAfterMiles = model.paxTotalPriceValAfterMiles;
+        Taxes.Clear();
 
         var taxCodeDescriptions = model.taxCodeDescriptions;
         var paxPriceDetails = model.paxPriceDetails;
@@ -105,7 +107,7 @@ public class TaxesFeesViewModel : BaseViewModel, IUpdateModel<(ShoppingModel sho
                 {
                     // An amount that fails to parse counts as 0 but still shows as a zero-currency
                     // row.
-                    decimal.TryParse(tax.Amount, out var amount);
+                    decimal.TryParse(tax.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out var amount);
                     // For miles bookings the taxes are paid in cash, so they go onto the total;
                     // for cash bookings the total is left unchanged.
                     if (shoppingModel.IsUsingMiles)
@@ -121,7 +123,7 @@ public class TaxesFeesViewModel : BaseViewModel, IUpdateModel<(ShoppingModel sho
         {
             // With no descriptions, a single "Total tax" row shows the overall amount, or 0 if
             // that amount is missing.
-            decimal.TryParse(paxPriceDetails?.TaxAmountDetails?.Amount, out var amount);
+            decimal.TryParse(paxPriceDetails?.TaxAmountDetails?.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out var amount);
             if (shoppingModel.IsUsingMiles)
             {
                 PassengerTotalPriceValueAfterMiles += amount;
