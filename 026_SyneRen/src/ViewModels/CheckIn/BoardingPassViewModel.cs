@@ -581,7 +581,7 @@ public class BoardingPassViewModel : BasePageViewModel,
         BoardingTime = flight?.BoardingWindow?.Start?.DateTimeLocal ?? default;
         // A blank boarding zone shows the localized empty-zone text instead of a formatted zone.
         BoardingZone = !string.IsNullOrWhiteSpace(flightPassenger.BoardingZone) ? formatService!.FormatBoardingZone(flightPassenger.BoardingZone) : locService!.GetString(Strings.BoardingPassesPage_CheckInMBPEmptyZone);
-        Seat = GetSeatAssignment(flightPassenger.SeatNumber!, trip!, PassengerId);
+        Seat = GetSeatAssignment(flightPassenger.SeatNumber!, trip!, flightPassenger);
         IsSeeAgent = GetIsSeeAgent(trip!, flightPassenger);
         // A missing seat category is treated as SeatCategory.BE.
         SeatCategory = flightPassenger.SeatCategory ?? SeatCategory.BE;
@@ -631,13 +631,9 @@ public class BoardingPassViewModel : BasePageViewModel,
         SeatCategoryText = formatService!.GetSeatCategoryText(flightPassenger);
     }
 
-    string GetSeatAssignment(string seatNumber, Trip trip, string passengerId)
+    string GetSeatAssignment(string seatNumber, Trip trip, FlightPassenger flightPassenger)
     {
         var locService = App.Current!.Handler.MauiContext!.Services.GetService<ILocalizationService>();
-
-        // This looks the passenger up on the first segment of the trip only, not on the segment
-        // passed to Update, so IsPositiveSpace here comes from that first segment.
-        var flightPassenger = trip?.Segments?.FirstOrDefault()?.FlightPassengers?.FirstOrDefault(x => x.PassengerId == passengerId);
 
         if (string.IsNullOrWhiteSpace(seatNumber))
         {
