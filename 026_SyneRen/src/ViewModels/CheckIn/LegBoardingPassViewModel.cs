@@ -156,11 +156,11 @@ public class LegBoardingPassViewModel : BaseViewModel, IUpdateModel<(Trip, Segme
             case NotifyCollectionChangedAction.Reset:
 				OnPropertyChanged(nameof(HasMultiplePassengers));
 				OnPropertyChanged(nameof(IsEmpty));
-				OnPropertyChanged(nameof(BoardingPasses_CollectionChanged));
+				OnPropertyChanged(nameof(FirstBoardingPass));
 				break;
 			case NotifyCollectionChangedAction.Replace:
             case NotifyCollectionChangedAction.Move:
-				OnPropertyChanged(nameof(BoardingPasses_CollectionChanged));
+				OnPropertyChanged(nameof(FirstBoardingPass));
 				break;
 		}
 	}
