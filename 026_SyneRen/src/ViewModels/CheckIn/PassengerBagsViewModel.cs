@@ -617,7 +617,7 @@ namespace SyneRen.ViewModels.CheckIn
         private void LoadRegularBags(OffersResult? bagOffers, OffersPassengerProduct? selectedOffersPassengerProduct)
         {
             // When no catalog or no matching definition exists this is null, and
-            // GetRegularBagProducts then throws on serviceDefinition.ProductId.
+            // GetRegularBagProducts then leaves the product fields that come from it empty.
             var serviceDefinition = GetServiceDefinitionRegularBag(bagOffers);
             SetRegularBagsLabelText(selectedOffersPassengerProduct);
             SetRegularBagProducts(bagOffers, serviceDefinition);
@@ -695,11 +695,11 @@ namespace SyneRen.ViewModels.CheckIn
                 {
                     Quantity = i,
                     QuantityPriceFormatted = $"{i} {(i == 1 ? "Bag" : "Bags")}",
-                    ProductId = serviceDefinition.ProductId,
+                    ProductId = serviceDefinition?.ProductId,
                     CatalogId = catalogId,
-                    Type = serviceDefinition.Type,
+                    Type = serviceDefinition?.Type,
                     OfferId = offerId,
-                    Attributes = serviceDefinition.Attributes,
+                    Attributes = serviceDefinition?.Attributes,
                 });
             }
 
@@ -739,7 +739,9 @@ namespace SyneRen.ViewModels.CheckIn
             // matched by definition Id to ServiceDefinitionId. If a passenger has several matching
             // products for one definition, that definition appears more than once. Sorting by Type
             // groups the items for display.
-            serviceDefinitions = serviceDefinitions.Join(selectedOffersPassengerProduct.Products, serviceDefinition => serviceDefinition.Id,
+            serviceDefinitions = selectedOffersPassengerProduct?.Products is null
+                ? new List<ServiceDefinition>()
+                : serviceDefinitions.Join(selectedOffersPassengerProduct.Products, serviceDefinition => serviceDefinition.Id,
                     product => product.ServiceDefinitionId, (serviceDefinition, prod) => serviceDefinition)
                     ?.OrderBy(x => x.Type)
                     .ToList();
