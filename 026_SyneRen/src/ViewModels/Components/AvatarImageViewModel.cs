@@ -107,8 +107,9 @@ public class AvatarImageViewModel : BaseViewModel
 
         if (!string.IsNullOrEmpty(url))
         {
+            var requestedName = AvatarName;
             var image = await downloadService.DownloadUrl(url);
-            if (image != null)
+            if (image != null && string.Equals(requestedName, AvatarName, StringComparison.Ordinal))
             {
                 OnDownloadContentNext(image);
             }
