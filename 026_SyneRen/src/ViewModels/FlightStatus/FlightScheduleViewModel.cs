@@ -344,11 +344,11 @@ namespace SyneRen.ViewModels.FlightStatus
                 }
                 // When no UTC time is known, this falls back to the minimum DateTime, so consumers
                 // must treat that value as unknown.
-                DepartureUtc = new DateTimeOffset(flight.Status?.Departure?.UtcDateTime ?? flight.ScheduledDeparture.UtcDateTime ?? DateTime.MinValue.ToUniversalTime());
+                DepartureUtc = new DateTimeOffset(flight.Status?.Departure?.UtcDateTime ?? flight.ScheduledDeparture?.UtcDateTime ?? DateTime.MinValue.ToUniversalTime());
 
                 // Status arrival is preferred, then scheduled. A default time is skipped so the
                 // last known arrival stays.
-                if ((flight.Status?.Arrival?.AirportDateTimeString ?? flight.ScheduledArrival.AirportDateTimeString) is DateTime arrival)
+                if ((flight.Status?.Arrival?.AirportDateTimeString ?? flight.ScheduledArrival?.AirportDateTimeString) is DateTime arrival)
                 {
                     if (arrival != default)
                     {
