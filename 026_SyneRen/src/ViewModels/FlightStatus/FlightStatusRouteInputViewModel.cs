@@ -161,9 +161,9 @@ namespace SyneRen.ViewModels.FlightStatus
             var localizationKey = string.Empty;
             var analyticsMessageContent = string.Empty;
 
-            // The chosen date is compared with the UTC date, not the local date. A past date is
+            // The chosen date is compared with the local date. A past date is
             // rejected before any request is sent.
-            switch (DateHelper.GetQueryDate(SelectedDepartureDate).Date.CompareTo(System.DateTime.UtcNow.Date))
+            switch (DateHelper.GetQueryDate(SelectedDepartureDate).Date.CompareTo(System.DateTime.Now.Date))
             {
                 case < 0:
                     await AlertsService.ShowAlertAsync(LocalizationKeys.FlightStatusPage_FlightStatusDateInPastError);
