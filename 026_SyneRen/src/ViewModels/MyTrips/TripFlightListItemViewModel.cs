@@ -452,7 +452,7 @@ public class TripFlightListItemViewModel : FlightViewModel, IUpdateModel<Flight>
 
     /// <summary>
     /// This is async void, so EditSeats does not await it, and exceptions thrown after the dialog
-    /// are not caught by EditSeats' handler. Declining the dialog leaves the page unchanged.
+    /// are caught here, not by EditSeats' handler. Declining the dialog leaves the page unchanged.
     /// </summary>
     private async void ConfirmEditSeats()
     {
@@ -468,7 +468,15 @@ public class TripFlightListItemViewModel : FlightViewModel, IUpdateModel<Flight>
             localizedDecline);
         if (!result) return;
 
-        await PageModel.WrapTaskInBusyActivityIndicator(GoToEditSeats());
+        try
+        {
+            await PageModel.WrapTaskInBusyActivityIndicator(GoToEditSeats());
+        }
+        catch (Exception exception)
+        {
+            Log.Error(exception, Strings.CommonAlerts_CommonAlertsUnableToOpenScreen);
+            await AlertsService.ShowUnableToOpenScreenAlert();
+        }
     }
 
     /// <summary>
