@@ -221,8 +221,15 @@ public class TripsJobsTests(AppFixture app)
             var rect = seats.First(e => "seat-" + e.Attribute("id")!.Value == seat);
             seatMap.OnSvgTapped(null!, new SvgTappedEventArgs(new((double)rect.Attribute("x")! + 16, (double)rect.Attribute("y")! + 16)));
         }
-        var free = "seat-" + seats.First(e => e.Attribute("class")!.Value.EndsWith("main available")).Attribute("id")!.Value;
         await Until(() => seatMap.SelectedPassenger?.PassengerId == "HXKALE-P1");
+
+        // Keoni moves to the free seat ten rows behind Leilani's (5A gives 15A)
+        map.SelectPassenger(map.Passengers.First(p => p.PassengerId == "HXKALE-P2"));
+        keoni = "seat-1" + leilani[5..];
+        Tap(keoni);
+        await Until(() => SeatOf("HXKALE-P2") == keoni);
+        map.SelectPassenger(map.Passengers.First(p => p.PassengerId == "HXKALE-P1"));
+        var free = "seat-" + seats.First(e => e.Attribute("class")!.Value.EndsWith("main available") && "seat-" + e.Attribute("id")!.Value != keoni).Attribute("id")!.Value;
 
         // Leilani can't take the seat Keoni holds; she moves to a free one, and Keoni keeps his
         Tap(keoni);

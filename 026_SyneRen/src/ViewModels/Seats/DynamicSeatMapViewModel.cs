@@ -131,14 +131,14 @@ public class DynamicSeatMapViewModel : BasePageViewModel
             // id per passenger. With a single id, or with a count that differs from the number of
             // passengers, every passenger gets the first id. For example, 3 passengers with
             // "a,b,c" get a, b and c. Three passengers with "a,b" all get "a", and an empty list
-            // makes the first-id lookup throw.
+            // leaves every passenger without an offer passenger id.
             bool allowSearchPaxIdByLastOneComponent = offerPaxIds.Count() == 1 || offerPaxIds.Count() != SelectedSeats.Count;
             for (int i = 0; i < SelectedSeats.Count; i++)
             {
                 DynamicSeatPassengerSelectionModel selectedSeat = SelectedSeats[i];
                 selectedSeat.OfferId = offerId;
                 if (allowSearchPaxIdByLastOneComponent)
-                    selectedSeat.OfferPaxId = offerPaxIds[0];
+                    selectedSeat.OfferPaxId = offerPaxIds.FirstOrDefault();
                 else
                     selectedSeat.OfferPaxId = offerPaxIds[i];
             }
@@ -255,13 +255,13 @@ public class DynamicSeatMapViewModel : BasePageViewModel
         {
             if (IsDayOfTravelSeatMap())
             {
-                // On check-in day, a move is blocked when the tapped seat id contains a seat
+                // On check-in day, a move is blocked when the tapped seat id matches a seat
                 // number already confirmed, and not just in the cart, for another check-in
                 // passenger. The passenger keeps their current seat and the event still fires.
                 var lastFulfilledSeat = _checkInPassengers.Where(p =>
                             p.PassengerId != _selectedPassenger.PassengerId &&
                             !string.IsNullOrEmpty(p.SeatNumber) &&
-                            newSeat.Id.Contains(p.SeatNumber) &&
+                            newSeat.Id.Equals(string.Format("seat-{0}", p.SeatNumber)) &&
                             !p.IsACartSeat
                         ).Count();
                 if (lastFulfilledSeat == 0)
@@ -421,7 +421,7 @@ public class DynamicSeatMapViewModel : BasePageViewModel
 
             if (lastFulfilledCheckInPassenger is not null)
             {
-                var lastFulfilledSeat = _seats.FirstOrDefault(s => s.Id.Contains(lastFulfilledCheckInPassenger.SeatNumber));
+                var lastFulfilledSeat = _seats.FirstOrDefault(s => s.Id.Equals(string.Format("seat-{0}", lastFulfilledCheckInPassenger.SeatNumber)));
                 DynamicSeatMapSvgDocumentAdapter.MovePassenger(_svg, selectedSeat, _selectedPassenger.Index, lastFulfilledSeat);
                 return lastFulfilledSeat;
             }
