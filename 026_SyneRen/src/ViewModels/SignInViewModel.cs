@@ -699,14 +699,14 @@ namespace SyneRen.ViewModels
         {
             try
             {
-                var lin = LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", confirmationCode, lastName);
+                var lin = LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", lastName, confirmationCode);
                 return new Uri(await AnalyticsService.GenerateVisitorUrl(lin).TimeoutAfter(TimeSpan.FromSeconds(2), "Timed out."));
             }
             catch (Exception ex)
             {
                 LogService.Error(ex, "Error getting visitor url.");
                 // Fallback url
-                return new Uri(LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", confirmationCode, lastName));
+                return new Uri(LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", lastName, confirmationCode));
             }
         }
 
