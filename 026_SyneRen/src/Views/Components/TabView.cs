@@ -94,9 +94,7 @@ public class TabView : Grid
             }
 
             SetValue(ActiveTabIndexProperty, value);
-            // Content and styling are refreshed here directly and may run again from the
-            // property-changed callback; the swap and the SelectedTabChanged event can fire twice.
-            OnActiveTabIndexChanged();
+            // Content and styling are refreshed by the property-changed callback.
             OnPropertyChanged(nameof(ActiveTabIndex));
         }
     }
@@ -149,6 +147,11 @@ public class TabView : Grid
         if (!IsFirstLoad)
         {
             Items.Clear();
+        }
+
+        if (ItemsSource is null || ItemTemplate is null)
+        {
+            return;
         }
 
         foreach (var item in ItemsSource)
@@ -218,9 +221,9 @@ public class TabView : Grid
 
     private void UpdateTabsStyling()
     {
-        // Before the first build Children is empty and this indexer throws; SizeChanged can arrive
+        // Before the first build Children is empty and styling is skipped; SizeChanged can arrive
         // before Loaded.
-        if (Children[0] is FlexLayout flexLayout)
+        if (Children.Count > 0 && Children[0] is FlexLayout flexLayout)
         {
             if (DeviceInfo.Idiom == DeviceIdiom.Tablet && DeviceInfo.Platform == DevicePlatform.iOS)
             {
