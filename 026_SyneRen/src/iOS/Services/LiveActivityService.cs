@@ -132,9 +132,9 @@ namespace SyneRen.iOS.Services
 
                                 // The ending window runs from 15 minutes before departure to 20
                                 // minutes after it. It is checked after the start window and wins
-                                // over it, so flightId ends up as this leg's id. Because the start
-                                // window stops exactly at -15 minutes, a single leg can't be in
-                                // both windows.
+                                // over it when an activity is running, so flightId ends up as this
+                                // leg's id. Because the start window stops exactly at -15 minutes, a
+                                // single leg can't be in both windows.
                                 var currentLegEligibleForEndingLiveActivity = flights.FirstOrDefault(f =>
                                 {
                                     DateTime utcNow = DateTime.UtcNow;
@@ -153,11 +153,14 @@ namespace SyneRen.iOS.Services
 
                                 if (currentLegEligibleForEndingLiveActivity is not null)
                                 {
-                                    flightId = currentLegEligibleForEndingLiveActivity.Id;
                                     // Only an activity that is already running gets ended. If
                                     // nothing is running and no leg is in the start window,
                                     // neither branch below runs.
                                     isLiveActivityRunning = _countdownToBoardingLiveActivityService.IsRunning;
+                                    if (isLiveActivityRunning)
+                                    {
+                                        flightId = currentLegEligibleForEndingLiveActivity.Id;
+                                    }
                                 }
                             }
                         }
@@ -179,16 +182,16 @@ namespace SyneRen.iOS.Services
                     // that call is awaiting.
                     if (_widgetTaskCompletionSource is null)
                     {
+                        // Created before the widget call so that
+                        // OnStartOrUpdateLiveActivityInvoked has a source to complete. If it
+                        // were created after, a callback that arrives quickly would find null
+                        // and the await would never finish.
+                        _widgetTaskCompletionSource = new TaskCompletionSource();
+
                         var liveActivityData = await GetLiveActivityDataForFlightId(flightId, confirmationCode);
 
                         if (liveActivityData is not null)
                         {
-                            // Created before the widget call so that
-                            // OnStartOrUpdateLiveActivityInvoked has a source to complete. If it
-                            // were created after, a callback that arrives quickly would find null
-                            // and the await would never finish.
-                            _widgetTaskCompletionSource = new TaskCompletionSource();
-
                             if (isLiveActivityRunning)
                             {
                                 Log.Information("End Live Activity Called");
@@ -228,10 +231,11 @@ namespace SyneRen.iOS.Services
                             }
 
                             Log.Information($"Live Activity is running: {_countdownToBoardingLiveActivityService.IsRunning}");
-                            // Cleared on every completed path, and also in the catch below.
-                            // Otherwise the guard above would block every later call.
-                            _widgetTaskCompletionSource = null;
                         }
+
+                        // Cleared on every completed path, and also in the catch below.
+                        // Otherwise the guard above would block every later call.
+                        _widgetTaskCompletionSource = null;
                     }
                 }
                 catch (Exception ex)
@@ -283,7 +287,7 @@ namespace SyneRen.iOS.Services
 
         /// <summary>
         /// Returns null when the lookup fails or returns nothing. The caller then skips the widget
-        /// call and the completion source stays null.
+        /// call and the completion source is cleared.
         /// </summary>
         private async Task<CountdownToBoardingLiveActivityData> GetLiveActivityDataForFlightId(string flightId, string confirmationCode)
         {
