@@ -1,5 +1,5 @@
 // Stand-in for the iOS host: Foundation.NSNotificationCenter, the default centre: observers are kept by notification
-// name and a post runs them in the order they were added.
+// name and a post runs them in the order they were added; disposing the token of an observer removes it, as on iOS.
 using ObjCRuntime;
 
 namespace Foundation {
@@ -20,7 +20,7 @@ namespace Foundation {
 
 		public NSObject AddObserver (NSString aName, Action<NSNotification> notify)
 		{
-			var token = new NSObject ();
+			var token = new ObserverToken (this);
 			lock (observers)
 				observers.Add ((token, aName.ToString (), notify));
 			return token;
@@ -30,6 +30,21 @@ namespace Foundation {
 		{
 			lock (observers)
 				observers.RemoveAll (o => o.Token == observer);
+		}
+
+		sealed class ObserverToken : NSObject {
+			NSNotificationCenter? center;
+
+			public ObserverToken (NSNotificationCenter center) => this.center = center;
+
+			protected override void Dispose (bool disposing)
+			{
+				if (disposing) {
+					center?.RemoveObserver (this);
+					center = null;
+				}
+				base.Dispose (disposing);
+			}
 		}
 
 		public void PostNotificationName (string aName, NSObject? anObject)

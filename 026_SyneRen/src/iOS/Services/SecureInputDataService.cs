@@ -1,4 +1,5 @@
 using SyneRen.Core.Interfaces.Common;
+using Foundation;
 using Microsoft.Maui;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
@@ -13,15 +14,26 @@ public class SecureInputDataService : ISecureInputDataService
     /// </summary>
     UIWindow window => MauiUIApplicationDelegate.Current.Window;
     static UIVisualEffectView _blurBackground;
+    static NSObject _resignActiveObserver;
+    static NSObject _becomeActiveObserver;
+
+    static void RemoveObservers()
+    {
+        _resignActiveObserver?.Dispose();
+        _resignActiveObserver = null;
+        _becomeActiveObserver?.Dispose();
+        _becomeActiveObserver = null;
+    }
 
     public void DisableSecureInputDataScreen()
     {
+        RemoveObservers();
         // The empty observer means resigning active adds no blur while secure mode is off.
-        UIApplication.Notifications.ObserveWillResignActive((sender, args) =>
+        _resignActiveObserver = UIApplication.Notifications.ObserveWillResignActive((sender, args) =>
         {
         });
 
-        UIApplication.Notifications.ObserveDidBecomeActive((sender, args) =>
+        _becomeActiveObserver = UIApplication.Notifications.ObserveDidBecomeActive((sender, args) =>
         {
             MainThread.BeginInvokeOnMainThread(() =>
             {
@@ -32,7 +44,8 @@ public class SecureInputDataService : ISecureInputDataService
 
     public void EnableSecureInputDataScreen()
     {
-        UIApplication.Notifications.ObserveWillResignActive((sender, args) =>
+        RemoveObservers();
+        _resignActiveObserver = UIApplication.Notifications.ObserveWillResignActive((sender, args) =>
         {
             MainThread.BeginInvokeOnMainThread(() =>
             {
@@ -51,7 +64,7 @@ public class SecureInputDataService : ISecureInputDataService
             });
         });
 
-        UIApplication.Notifications.ObserveDidBecomeActive((sender, args) =>
+        _becomeActiveObserver = UIApplication.Notifications.ObserveDidBecomeActive((sender, args) =>
         {
             MainThread.BeginInvokeOnMainThread(() =>
             {
