@@ -59,9 +59,13 @@ public class InitializeContinuationWrapper : Java.Lang.Object, IContinuation
 
     public void ResumeWith(Java.Lang.Object result)
     {
-        // Any non-null result counts as success, so the payload itself is never inspected or
-        // returned.
-        if (result != null)
+        // A Kotlin failure wrapper faults the task; any other non-null result counts as success,
+        // so the payload itself is never returned.
+        if (result != null && result.Class.Name == "kotlin.Result$Failure")
+        {
+            _initializeTcs.TrySetException(new InvalidOperationException(result.ToString()));
+        }
+        else if (result != null)
         {
             // TrySet is used so a second resume is ignored rather than throwing.
             _initializeTcs.TrySetResult(true);
