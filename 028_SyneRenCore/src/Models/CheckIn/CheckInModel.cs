@@ -47,9 +47,9 @@ public class CheckInModel
     {
         TripInfo = trip;
         IsCheckIn = isCheckIn;
-        // FirstOrDefault() has no null-conditional after it, so a trip with an empty segment list
-        // throws here.
-        MarketType = trip?.Segments?.FirstOrDefault().MarketType.ToString();
+        // FirstOrDefault() has a null-conditional after it, so a trip with an empty segment list
+        // leaves MarketType null.
+        MarketType = trip?.Segments?.FirstOrDefault()?.MarketType.ToString();
         // Pass travel flow is chosen only when the trip is flagged pass travel and the first
         // passenger of the first segment is positive space; anything else is Normal.
         Mode = trip.IsPassTravel == true && trip?.Segments?.FirstOrDefault()?.FlightPassengers?.FirstOrDefault()?.IsPositiveSpace == true
@@ -62,7 +62,7 @@ public class CheckInModel
         TripInfo = trip;
         Mode = mode;
         IsCheckIn = isCheckIn;
-        MarketType = trip?.Segments?.FirstOrDefault().MarketType.ToString();
+        MarketType = trip?.Segments?.FirstOrDefault()?.MarketType.ToString();
     }
 
     #endregion
