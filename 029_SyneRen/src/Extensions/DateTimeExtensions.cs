@@ -33,8 +33,8 @@ namespace SyneRen.Extensions
         {
             var list = new List<DateTime>();
             int remainingDaysInMonth = DateTime.DaysInMonth(dateTime.Year, dateTime.Month) - dateTime.Day;
-            // On the last day of the month the list is empty rather than holding that single day.
-            if (remainingDaysInMonth > 0)
+            // On the last day of the month the list holds that single day.
+            if (remainingDaysInMonth >= 0)
             {
                 for (int i = 0; i <= remainingDaysInMonth; ++i)
                 {
