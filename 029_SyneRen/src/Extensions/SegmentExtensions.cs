@@ -190,10 +190,10 @@ namespace SyneRen.Extensions
         }
 
         /// <summary>
-        /// Throws when any IsCheckedIn is null, whereas the some and none checks treat null as not
-        /// checked in or not false.
+        /// A null IsCheckedIn counts as not checked in for the all and some checks, and as not
+        /// false for the none check.
         /// </summary>
-        public static bool AreAllPassengersCheckedIn(this Segment segment) => segment.FlightPassengers.All(f => f.IsCheckedIn.Value);
+        public static bool AreAllPassengersCheckedIn(this Segment segment) => segment.FlightPassengers.All(f => f.IsCheckedIn == true);
         public static bool AreSomePassengersCheckedIn(this Segment segment) => segment.FlightPassengers.Any(f => f.IsCheckedIn.GetValueOrDefault());
         public static bool HasNoPassengerCheckedIn(this Segment segment) => segment.FlightPassengers.All(f => f.IsCheckedIn == false);
 
@@ -217,9 +217,9 @@ namespace SyneRen.Extensions
 
         public static IList<Passenger> GetCheckedInPassengers(this Segment segment, Trip trip)
         {
-            // IsCheckedIn.Value throws on a null value, the same as in AreAllPassengersCheckedIn.
+            // A null IsCheckedIn counts as not checked in, the same as in AreAllPassengersCheckedIn.
             var checkedInPassegners = segment.FlightPassengers
-                    .Where(f => f.IsCheckedIn.Value && !f.IsInfant(trip))
+                    .Where(f => f.IsCheckedIn == true && !f.IsInfant(trip))
                     .Select(d => d.PassengerId).ToList();
 
             return new List<Passenger>(trip.Passengers.Where(p => checkedInPassegners.Contains(p.Id)));
