@@ -86,7 +86,7 @@ namespace SyneRen.Extensions
 
         public static IEnumerable<Segment> GetCheckedInSegments(this Trip trip)
         {
-            return trip.Segments.Where(s => s.FlightPassengers!.All(f => f.IsCheckedIn!.Value));
+            return trip.Segments.Where(s => s.FlightPassengers!.All(f => f.IsCheckedIn == true));
         }
 
         public static DateTimeOffset GetFirstDeparture(this Trip trip)
@@ -295,10 +295,10 @@ namespace SyneRen.Extensions
             if (trip != null && trip.Segments != null)
             {
                 // Guards Max against an empty or arrival-less segment list. Segments with a null
-                // Arrival would still throw inside Max.
+                // Arrival are skipped by Max.
                 if (trip.Segments.Any(s => s.Arrival != null))
                 {
-                    var lastArrival = trip.Segments.Max(s => s.Arrival.UtcDateTime);
+                    var lastArrival = trip.Segments.Where(s => s.Arrival != null).Max(s => s.Arrival.UtcDateTime);
                     var timeSinceLastArrival = SystemDateTime.UtcNow - lastArrival;
                     var hasTimeElapsed = timeSinceLastArrival > TimeBeforeCompleted;
                     return hasTimeElapsed;
