@@ -29,9 +29,10 @@ namespace SyneRen.Helpers
         {
             lock (this.locker)
             {
-                // The first fold sees default(T) as the running value, so the default selector can
-                // return default(T). For example, with int and inputs -3 and -5 the result is 0.
-                this.result = this.selector.Invoke(this.result, value);
+                // The first signal sets the running value; later signals are folded into it by the
+                // selector.
+                this.result = this.hasResult ? this.selector.Invoke(this.result, value) : value;
+                this.hasResult = true;
 
                 // Any signal after completion calls SetResult again, which throws. A count of 0 or
                 // less completes on the first signal.
@@ -43,6 +44,8 @@ namespace SyneRen.Helpers
         }
 
         private T result;
+
+        private bool hasResult;
 
         T DefaultSelector(T a, T b) => a.CompareTo(b) > 0 ? a : b;
     }
