@@ -1,5 +1,6 @@
 using SyneRen.Core.Models.Seats.Dynamic;
 using Microsoft.Maui.Graphics;
+using System.Globalization;
 using Constants = SyneRen.Core.Constants;
 
 namespace SyneRen.Infrastructure.Builders
@@ -123,9 +124,9 @@ namespace SyneRen.Infrastructure.Builders
 
             foreach (var costPax in splitValues)
             {
-                // TryParse follows the current culture, so decimal separators depend on device
+                // TryParse uses the invariant culture, so decimal separators do not depend on device
                 // settings.
-                if (decimal.TryParse(costPax, out decimal costPaxAmount))
+                if (decimal.TryParse(costPax, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal costPaxAmount))
                 {
                     costPaxNumbers.Add(costPaxAmount);
                 }
