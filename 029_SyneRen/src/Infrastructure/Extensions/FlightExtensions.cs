@@ -658,7 +658,7 @@ public static class FlightExtensions
     /// <returns>The scheduled departure time in UTC.</returns>
     public static DateTime GetScheduledDepartureUtc(this Flight flight, Trip trip)
     {
-        return GetDateTimeFromAirportDateTime(flight?.ScheduledDeparture, flight.Id, trip);
+        return GetDateTimeFromAirportDateTime(flight?.ScheduledDeparture, flight?.Id, trip);
     }
 
     /// <summary>
@@ -669,7 +669,7 @@ public static class FlightExtensions
     /// <returns>The scheduled arrival time in UTC.</returns>
     public static DateTime GetScheduledArrivalUtc(this Flight flight, Trip trip)
     {
-        return GetDateTimeFromAirportDateTime(flight?.ScheduledArrival, flight.Id, trip);
+        return GetDateTimeFromAirportDateTime(flight?.ScheduledArrival, flight.Id, null);
     }
 
     /// <summary>
@@ -723,7 +723,7 @@ public static class FlightExtensions
             return flight.Status.Arrival.UtcDateTime.Value;
         }
 
-        var arrival = GetDateTimeFromAirportDateTime(flight?.Status?.Arrival, flight?.Id, trip);
+        var arrival = GetDateTimeFromAirportDateTime(flight?.Status?.Arrival, flight?.Id, null);
         // The same sentinel mapping as for departure applies here, so a missing status arrival
         // becomes null.
         return arrival == DateTime.MinValue.ToUniversalTime() ? null : arrival;
