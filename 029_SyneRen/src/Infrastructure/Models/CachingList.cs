@@ -37,9 +37,13 @@ public class CachingList<T> : IList<T>
     public T this[int index]
     {
         get => GetFromCache()[index];
-        // The setter changes only a freshly loaded copy and never writes it back, so the
-        // assignment is not persisted.
-        set => GetFromCache()[index] = value;
+        // The setter changes a freshly loaded copy and writes it back to the cache.
+        set
+        {
+            List<T> list = GetFromCache();
+            list[index] = value;
+            AddToCache(list);
+        }
     }
 
     public void Add(T item)
