@@ -154,6 +154,8 @@ public class InternationalCheckInRegulatoryDetailsService : IInternationalCheckI
         try
         {
             var response = await ExecuteGetMissingRegulatoryDetails(model);
+            if (response == null)
+                return null;
             // The existing model is passed in so its properties that this method does not set keep
             // their values.
             return GetRegulatoryDetailsStatusModel(response, selectedPassengers, model.InternationalRegulatoryDetailsModel);
