@@ -95,8 +95,13 @@ namespace SyneRen.Infrastructure.Services.CheckIn
                         passenger.Loyalty = new PassengerLoyalty();
                     }
 
-                    // Only the first loyalty entry is used; with no response or no entries all
-                    // four fields are overwritten with null, clearing any earlier values.
+                    // Only the first loyalty entry is used; with no response the existing values
+                    // are kept, and with no entries all four fields are overwritten with null.
+                    if (passengerResponse == null)
+                    {
+                        continue;
+                    }
+
                     passenger.LanmenoMilesNumber = passengerResponse?.Loyalty?.FirstOrDefault()?.Number;
                     passenger.Loyalty.ProgramName = passengerResponse?.Loyalty?.FirstOrDefault()?.Company;
                     passenger.Loyalty.MembershipId = passengerResponse?.Loyalty?.FirstOrDefault()?.Number;
