@@ -35,6 +35,7 @@ public class AuthenticationService : IAuthenticationService, IInitializingServic
     private FrequentFlyer currentFrequentFlyer;
     private bool HasSignInPromptBeenShown = false;
     private ILocalizationService _localizationService;
+    private readonly SemaphoreSlim refreshLock = new SemaphoreSlim(1, 1);
 
 
     public AuthenticationService(IUsersService usersService,
@@ -95,7 +96,25 @@ public class AuthenticationService : IAuthenticationService, IInitializingServic
 
         if (isTokenRefreshNecessary)
         {
-            result = await ExecuteRefreshSignInAsync(result);
+            await refreshLock.WaitAsync();
+            try
+            {
+                // Another caller may have replaced the token, or removed it on a failed refresh,
+                // while this one waited.
+                var cached = CacheService.GetObject<AuthToken>(AuthTokenKey);
+                if (cached?.AccessToken != result.AccessToken && !IsExpired(cached))
+                {
+                    result = cached;
+                }
+                else
+                {
+                    result = await ExecuteRefreshSignInAsync(result);
+                }
+            }
+            finally
+            {
+                refreshLock.Release();
+            }
         }
         return result;
     }
