@@ -48,6 +48,10 @@ namespace SyneRen.Services.CheckIn
         /// </summary>
         private ICollection<ScanAttemptResult> _scanAttemptResults { get; set; } = new List<ScanAttemptResult>();
         /// <summary>
+        /// The journey and passengers the cached scan attempts belong to.
+        /// </summary>
+        private string _scanAttemptResultsKey;
+        /// <summary>
         /// The international route model.
         /// </summary>
         private InternationalRouteModel InternationalRouteModel { get; set; } = new InternationalRouteModel();
@@ -305,6 +309,7 @@ namespace SyneRen.Services.CheckIn
             // The results are stored on the instance, so GetOrRefreshScanAttempts can later reuse
             // them without calling the service again.
             _scanAttemptResults = await InternationalCheckInRegulatoryDetailsService.GetScanAttempts(paxIds, null, trip, journeyId, page);
+            _scanAttemptResultsKey = journeyId + "|" + string.Join(",", paxIds);
 
             // Returns false when no results came back or when every passenger has already used 3
             // or more scan attempts. A single passenger with 2 attempts left is enough to return
@@ -326,9 +331,10 @@ namespace SyneRen.Services.CheckIn
         public async Task<ICollection<ScanAttemptResult>> GetOrRefreshScanAttempts(CheckInModel model, string page = "Unknown")
         {
             var passengerIds = model.SelectedSegment.FlightPassengers.Select(p=>p.PassengerId).ToList();
-            // Cached results are returned whenever any exist, even when they belong to another
-            // trip or segment. The service is only called again when the cache is null or empty.
-            if((_scanAttemptResults?.Count??0)>0)
+            // Cached results are returned only when they exist for the same journey and
+            // passengers. Otherwise the service is called again.
+            var scanAttemptResultsKey = model.JourneyId + "|" + string.Join(",", passengerIds);
+            if((_scanAttemptResults?.Count??0)>0 && _scanAttemptResultsKey == scanAttemptResultsKey)
                 return _scanAttemptResults;
             // The boolean result is ignored here. The call is made only to refill
             // _scanAttemptResults.
