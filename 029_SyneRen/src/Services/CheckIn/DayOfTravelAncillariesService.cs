@@ -109,6 +109,10 @@ public class DayOfTravelAncillariesService : IDayOfTravelAncillariesService
         if (!CartExists)
             await CreateCart(cart.ConfirmationCode, cart.JourneyId, cart.Passengers, CheckInInfo);
 
+        // The cart is removed again when it was created in a failed state.
+        if (!CartExists)
+            throw new InvalidOperationException("The cart could not be created");
+
         await InitializePutCartItems(cart, isEditingSeats, isEditingRegularBags, isEditingSpecialBags);
 
         // If the cart failed to put, clean up proactively
