@@ -20,6 +20,8 @@ namespace SyneRen.Services.Content
 
         private Dictionary<string,string> siteCoreMappings = new Dictionary<string, string>();
 
+        private Task siteCoreMappingLoad;
+
         #endregion
 
         public LocalizationService(ICollectionService collectionService)
@@ -27,7 +29,7 @@ namespace SyneRen.Services.Content
             this.DefaultCulture = new CultureInfo("en-US");
             this.CollectionService = collectionService;
             this.SetCulture(DefaultLanguage, DefaultRegion);
-            this.LoadSiteCoreMapping();
+            this.siteCoreMappingLoad = this.LoadSiteCoreMapping();
         }
 
         protected ICollectionService CollectionService { get; }
@@ -92,7 +94,7 @@ namespace SyneRen.Services.Content
                     return;
                 }
 
-                using var stream = await FileSystem.OpenAppPackageFileAsync(LocalizationService.SiteCoreMappingFile);
+                using var stream = await FileSystem.OpenAppPackageFileAsync(LocalizationService.SiteCoreMappingFile).ConfigureAwait(false);
                 siteCoreMappings = JsonSerializer.Deserialize<Dictionary<string, string>>(stream);
             }
             catch (Exception ex)
@@ -105,6 +107,9 @@ namespace SyneRen.Services.Content
         {
             try
             {
+                // Waits for the constructor's load if it is still running.
+                this.siteCoreMappingLoad.GetAwaiter().GetResult();
+
                 string[] contentKeyParts = key.Split('.');
                 // The first segment must exactly match a value in the mapping file, and only the
                 // first two segments are used. Anything after a second dot is ignored.
