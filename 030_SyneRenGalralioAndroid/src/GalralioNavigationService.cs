@@ -35,7 +35,7 @@ public class GalralioNavigationService : IGalralioNavigationService
 
     public async Task<GalralioResult> GetGalralioResultAsync()
     {
-        // Returns null until a scan has completed successfully through OpenAsync.
+        // Returns null unless the last OpenAsync call completed a scan successfully.
         if (_result == null)
         {
             return null;
@@ -85,14 +85,14 @@ public class GalralioNavigationService : IGalralioNavigationService
     public async Task OpenAsync(string passengerId)
     {
         {
+            _result = null;
             try
             {
                 PermissionStatus status = await MainThread.InvokeOnMainThreadAsync(() => AndroidPermissions.RequestAsync(new Permissions.Camera()));
 
                 if (status != PermissionStatus.Granted)
                 {
-                    // Without camera permission nothing is started, and the previous result is
-                    // left untouched.
+                    // Without camera permission nothing is started, and no result is stored.
                     return;
                 }
 
@@ -176,7 +176,6 @@ public class GalralioNavigationService : IGalralioNavigationService
                     PersonalNumber = response.PersonalNumber,
                     PlaceOfBirth = response.PlaceOfBirth,
                     PostalCode = response.PostalCode,
-                    Subdivision = response.PostalCode,
                     WorkflowExecutionId = response.WorkflowExecutionId,
                 };
 
