@@ -11,7 +11,7 @@ namespace  Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 	/// the Java side exactly, or callbacks cannot be dispatched.
 	/// </summary>
 	[Register ("aero/lorvolin/inflight/services/ifedataservice/aidl/IComponentCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IComponentCallbackInvoker")]
-	public interface IComponentCallback : global::Android.OS.IInterface
+	public partial interface IComponentCallback : global::Android.OS.IInterface
 	{
 
 		/// <summary>
