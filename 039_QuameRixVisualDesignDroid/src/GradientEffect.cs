@@ -64,8 +64,8 @@ namespace QuameRix.VisualDesign.Droid
                 {
                     if (gradientEffect != null)
                     {
-                        // The drawable and view are created once; later updates only move the
-                        // gradient view.
+                        // The drawable and view are created once; later updates refresh the
+                        // shader and move the gradient view.
                         if (paintDrawable == null)
                         {
                             // Make a drawable for the gradient
@@ -81,9 +81,14 @@ namespace QuameRix.VisualDesign.Droid
 							// Index 0 keeps the gradient behind all existing children.
 							viewGroup.AddView(gradientView, 0);
 						}
+						else
+						{
+							// Reassigning the shape makes the drawable ask the factory for a new shader.
+							paintDrawable.Shape = new RectShape();
+						}
 
 						// Check if bounds is set
-						Android.Graphics.Rect bounds = new Android.Graphics.Rect(viewGroup.Left, viewGroup.Top, viewGroup.Right, viewGroup.Bottom);
+						Android.Graphics.Rect bounds = new Android.Graphics.Rect(0, 0, viewGroup.Width, viewGroup.Height);
 
 						// Before first layout the container has no size, so positioning waits for
 						// a later Width or Height change.
