@@ -119,12 +119,6 @@ namespace QuameRix.VisualDesign.Droid
 
             // Check for historical movement.
             int historyCount = e.Event.HistorySize;
-            // Without history samples there is no earlier point to measure from, so the move is
-            // skipped.
-            if (historyCount == 0)
-            {
-                return;
-            }
 
             float previousX = historyCount > 0 ? e.Event.GetHistoricalX(historyCount - 1) : (float)lastLocation.X;
             float previousY = historyCount > 0 ? e.Event.GetHistoricalY(historyCount - 1) : (float)lastLocation.Y;
@@ -155,7 +149,7 @@ namespace QuameRix.VisualDesign.Droid
 
             touchEffect.HandleTouchMove(Element, new Movement(delta, total, velocity));
 
-            lastLocation = new Point(previousX, previousY);
+            lastLocation = new Point(x, y);
             lastTime = touchTime;
             lastVelocity = velocity;
         }
