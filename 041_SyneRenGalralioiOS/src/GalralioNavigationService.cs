@@ -35,6 +35,7 @@ public class GalralioNavigationService : IGalralioNavigationService
     /// </summary>
     public async Task OpenAsync(string passengerId)
     {
+        _result = null;
         try
         {
             var status = await Permissions.RequestAsync<Permissions.Camera>();
