@@ -137,8 +137,8 @@ namespace QuameRix.VisualDesign
 
 			// Total adds the last drag total to the glide offset from the release point; Current
 			// starts at the release location, not at zero.
-			double totalX = decelarationState.Movement.Total.X + currentX;
-			double totalY = decelarationState.Movement.Total.Y + currentY;
+			double totalX = decelarationState.Movement.Total.X + (currentX - decelarationState.End.X);
+			double totalY = decelarationState.Movement.Total.Y + (currentY - decelarationState.End.Y);
 
 			var currentDelta = new Point(movementX, movementY);
 			var currentWorld = new Point(totalX, totalY);
