@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl {
 	[global::Android.Runtime.RegisterAttribute ("aero/lorvolin/inflight/services/ifedataservice/aidl/IAirportInfoCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IAirportInfoCallbackInvoker")]
-	public interface IAirportInfoCallback : global::Android.OS.IInterface {
+	public partial interface IAirportInfoCallback : global::Android.OS.IInterface {
 		/// <summary>
 		/// The error signature is String, int, String, the same shape as the advertising error.
 		/// Either string may arrive as null.

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl {
 	[global::Android.Runtime.RegisterAttribute ("aero/lorvolin/inflight/services/ifedataservice/aidl/IAnalyticsCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IAnalyticsCallbackInvoker")]
-	public interface IAnalyticsCallback : global::Android.OS.IInterface {
+	public partial interface IAnalyticsCallback : global::Android.OS.IInterface {
 		/// <summary>
 		/// This error has no leading String: the signature is an int, then a nullable message.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace  Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl
 	/// string breaks marshalling.
 	/// </summary>
 	[Register ("aero/lorvolin/inflight/services/ifedataservice/aidl/IConnectingGateCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IConnectingGateCallbackInvoker")]
-	public interface IConnectingGateCallback : global::Android.OS.IInterface
+	public partial interface IConnectingGateCallback : global::Android.OS.IInterface
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl']/interface[@name='IExConnectCallback']"
 [global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IExConnectCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IExConnectCallbackInvoker")]
-public interface IExConnectCallback : global::Android.OS.IInterface
+public partial interface IExConnectCallback : global::Android.OS.IInterface
 {
 
 	

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl']/interface[@name='IExtvMetadataCallback']"
 [global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/IExtvMetadataCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IExtvMetadataCallbackInvoker")]
-public interface IExtvMetadataCallback : global::Android.OS.IInterface
+public partial interface IExtvMetadataCallback : global::Android.OS.IInterface
 {
 
 	

@@ -6,7 +6,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Adlogger;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='aero.lorvolin.inflight.services.ifedataservice.aidl.adlogger']/interface[@name='IAdLoggerCallback']"
 [global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/adlogger/IAdLoggerCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Adlogger.IAdLoggerCallbackInvoker")]
-public interface IAdLoggerCallback : global::Android.OS.IInterface
+public partial interface IAdLoggerCallback : global::Android.OS.IInterface
 {
 
 	

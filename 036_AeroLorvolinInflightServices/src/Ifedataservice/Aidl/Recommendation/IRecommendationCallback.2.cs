@@ -7,7 +7,7 @@ namespace Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Recommendation
 	/// the handler name given in Register.
 	/// </summary>
 	[global::Android.Runtime.Register("aero/lorvolin/inflight/services/ifedataservice/aidl/recommendation/IRecommendationCallback", "", "Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.Recommendation.IRecommendationCallbackInvoker")]
-	public interface IRecommendationCallback : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
+	public partial interface IRecommendationCallback : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		/// <summary>
 		/// Errors arrive as a string and an int code.
