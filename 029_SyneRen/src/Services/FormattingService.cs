@@ -784,11 +784,11 @@ internal class FormattingService : IFormattingService
 
     /// <summary>
     /// Rounds up to the next whole number. For example, "12.01" becomes 13 and "-1.5" becomes -1.
-    /// Convert.ToDecimal uses the current culture, and returns 0 for null.
+    /// Convert.ToDecimal uses the invariant culture, and returns 0 for null.
     /// </summary>
     public int ConvertAmountToInt(string amount)
     {
-        decimal convertAmount = Convert.ToDecimal(amount);
+        decimal convertAmount = Convert.ToDecimal(amount, System.Globalization.CultureInfo.InvariantCulture);
         return Convert.ToInt32(Math.Ceiling(convertAmount));
     }
 

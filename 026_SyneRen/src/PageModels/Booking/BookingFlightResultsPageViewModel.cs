@@ -581,12 +581,12 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
                 var totalMiles = Convert.ToInt32(Math.Ceiling(productsForDate
                     ?.Select(x => Convert.ToDecimal(!string.IsNullOrWhiteSpace(x.PassengerPrices?.FirstOrDefault()?.Pricing?.TotalMiles?.Amount)
                         ? x.PassengerPrices.FirstOrDefault().Pricing.TotalMiles.Amount
-                        : "0"))
+                        : "0", System.Globalization.CultureInfo.InvariantCulture))
                     .DefaultIfEmpty().Min() ?? decimal.Zero));
                 var totalTax = Convert.ToInt32(Math.Ceiling(productsForDate
                     ?.Select(x => Convert.ToDecimal(!string.IsNullOrWhiteSpace(x.PassengerPrices?.FirstOrDefault()?.Pricing?.TotalTax?.Amount)
                         ? x.PassengerPrices.FirstOrDefault().Pricing.TotalTax.Amount
-                        : "0"))
+                        : "0", System.Globalization.CultureInfo.InvariantCulture))
                     .DefaultIfEmpty().Min() ?? decimal.Zero));
 
                 // A zero minimum, for example when any product has no miles amount, is shown as
@@ -860,7 +860,7 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
                 // contain its id, or zero if there are none.
                 var lowestFare = fareSearchResult.PassengerProducts
                         ?.Where(x => x.JourneyIds.Contains(journey.Id))
-                        .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount)).DefaultIfEmpty().Min() ?? decimal.Zero;
+                        .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture)).DefaultIfEmpty().Min() ?? decimal.Zero;
 
                 var segmentViewModel = new SegmentSummaryViewModel()
                 {
@@ -947,11 +947,11 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
             // Miles and tax are rounded up to whole units separately; each is the minimum over the
             // products that contain this journey.
             var milesUsed = Convert.ToInt32(Math.Ceiling(fareSearchResult.PassengerProducts?.Where(x => x.JourneyIds.Contains(journey.Id))
-            .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalMiles.Amount))
+            .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalMiles.Amount, System.Globalization.CultureInfo.InvariantCulture))
             .DefaultIfEmpty().Min() ?? decimal.Zero));
 
             var totalTax = Convert.ToInt32(Math.Ceiling(fareSearchResult.PassengerProducts?.Where(x => x.JourneyIds.Contains(journey.Id))
-            .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalTax.Amount))
+            .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalTax.Amount, System.Globalization.CultureInfo.InvariantCulture))
             .DefaultIfEmpty().Min() ?? decimal.Zero));
 
             journeySummary.FareControlModel.Fare = $"{milesUsed.ToString("N0", LocalizationService.DefaultCulture)} mi";
@@ -1059,12 +1059,12 @@ public partial class BookingFlightResultsPageViewModel : CollapsiblePageViewMode
         {
             return fareSearchResult.PassengerProducts
                                    ?.Where(x => x.JourneyIds.Contains(journey.Id) && JourneyIdsForSelectedReturnDate.Any(s => x.JourneyIds.Contains(s)))
-                                   .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount));
+                                   .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         return fareSearchResult.PassengerProducts
                                ?.Where(x => x.JourneyIds.Contains(journey.Id))
-                               .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount));
+                               .Select(x => Convert.ToDecimal(x.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture));
     }
 
     /// <summary>

@@ -1006,7 +1006,7 @@ namespace SyneRen.PageModels.Booking
 
             // Adds up the base fare of each passenger on the first segment of the last journey.
             // Amounts that do not parse count as zero, so "120.50" and "abc" give 120.50.
-            return paxPriceDetails?.Sum(x => decimal.TryParse(x.BaseFareAmount.Amount, out decimal num) ? num : decimal.Zero) ?? 0;
+            return paxPriceDetails?.Sum(x => decimal.TryParse(x.BaseFareAmount.Amount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decimal num) ? num : decimal.Zero) ?? 0;
         }
 
         private List<TripTotalDetailsModel> SetTripTotalDetails()

@@ -929,11 +929,11 @@ public class FareSelectionPageViewModel : CollapsiblePageViewModel<IFlowService<
         {
             // When parsing fails the total is zero, not null. A missing or malformed amount
             // becomes 0 in the cart.
-            decimal.TryParse(passengerProduct.TotalMiles?.Amount, out var miles);
+            decimal.TryParse(passengerProduct.TotalMiles?.Amount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var miles);
             return miles;
         }
 
-        decimal.TryParse(passengerProduct.TotalFare?.Amount, out var grandTotal);
+        decimal.TryParse(passengerProduct.TotalFare?.Amount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var grandTotal);
         return grandTotal;
     }
 

@@ -88,16 +88,16 @@ namespace SyneRen.PageModels.Booking
                 var filterPassengers = _shoppingModel.DepartingFareSearch.PassengerProducts.Where(x => x.JourneyIds.Contains(_shoppingModel.SelectedDepartingJourney.Id.ToString()));
                 // Ordering descending means the most expensive matching product of each brand is
                 // shown.
-                var MainCabinBasicPrice = filterPassengers.OrderByDescending(o => Convert.ToDecimal(o.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount)).FirstOrDefault(p => p.Brand == "MB");
-                var MainCabinPrice = filterPassengers.OrderByDescending(o => Convert.ToDecimal(o.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount)).FirstOrDefault(p => p.Brand == "MN");
+                var MainCabinBasicPrice = filterPassengers.OrderByDescending(o => Convert.ToDecimal(o.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture)).FirstOrDefault(p => p.Brand == "MB");
+                var MainCabinPrice = filterPassengers.OrderByDescending(o => Convert.ToDecimal(o.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture)).FirstOrDefault(p => p.Brand == "MN");
                 if (MainCabinBasicPrice != null)
                 {
                     // Fares round up to whole dollars, so 129.01 displays as "$130".
-                    MainCabinBasicFare = "$" + Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(MainCabinBasicPrice.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount))).ToString();
+                    MainCabinBasicFare = "$" + Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(MainCabinBasicPrice.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture))).ToString();
                 }
                 if (MainCabinPrice != null)
                 {
-                    MainCabinFare = "$" + Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(MainCabinPrice.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount))).ToString();
+                    MainCabinFare = "$" + Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(MainCabinPrice.PassengerPrices.FirstOrDefault().Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture))).ToString();
                 }
             }
             TrackPageState();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Models.Booking;
@@ -63,7 +64,7 @@ namespace SyneRen.ViewModels.Booking
                 {
                     // A missing or unparsable amount leaves zero rather than throwing, so bad data
                     // shows as a zero fare.
-                    decimal.TryParse(paxPriceDetails.BaseFareAmount.Amount, out var baseFareAmount);
+                    decimal.TryParse(paxPriceDetails.BaseFareAmount.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out var baseFareAmount);
                     // Base fare
                     if (shoppingModel.IsUsingMiles)
                     {
@@ -82,7 +83,7 @@ namespace SyneRen.ViewModels.Booking
                     PassengerTotalPriceValueAfterMiles = taxeBreakdown.PassengerTotalPriceValueAfterMiles;
                     Taxes.Add(new Tuple<string, string, string>(Strings.ReviewTripPage_TaxesAndFees, this.GetTotalTaxesAndFees(paxPriceDetails).ToString("C"), PassengerId));
                     
-                    decimal.TryParse(paxPriceDetails?.TotalAmount?.Amount, out var totalAmount);
+                    decimal.TryParse(paxPriceDetails?.TotalAmount?.Amount, NumberStyles.Number, CultureInfo.InvariantCulture, out var totalAmount);
                     // Total cost
                     PassengerTotalPriceValue += totalAmount;
                 }
@@ -133,7 +134,7 @@ namespace SyneRen.ViewModels.Booking
 
             foreach (var taxAmountToStr in taxAmountsToStr)
             {
-                decimal.TryParse(taxAmountToStr, out var amount);
+                decimal.TryParse(taxAmountToStr, NumberStyles.Number, CultureInfo.InvariantCulture, out var amount);
                 taxesAndFeesTotal += amount;
             }
 

@@ -91,8 +91,8 @@ namespace SyneRen.Infrastructure.Services.Booking
 			// Products are ordered by the first passenger price, in miles or cash; a missing price
 			// converts to 0 and sorts first.
 			return isUsingMiles
-				? (PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalMiles.Amount)
-				: (Func<PassengerProduct, decimal>)((PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalFare.Amount));
+				? (PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalMiles.Amount, System.Globalization.CultureInfo.InvariantCulture)
+				: (Func<PassengerProduct, decimal>)((PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		Func<string, bool> DoesProductBookingCodesMatchBrand(string brand)
