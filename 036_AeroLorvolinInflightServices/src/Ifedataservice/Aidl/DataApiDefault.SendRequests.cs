@@ -1,4 +1,4 @@
-// The IDataApi$Default methods that no other piece of DataApiDefault holds; same shape as DataApiDefault.3.cs, using the cb_ fields declared in IDataApi.cs.
+// The IDataApi$Default methods that no other piece of DataApiDefault holds; same shape as DataApiDefault.SettersAndUnregistrations.cs, using the cb_ fields declared in IDataApi.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;

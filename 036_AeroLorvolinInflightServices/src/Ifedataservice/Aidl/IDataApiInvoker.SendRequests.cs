@@ -1,4 +1,4 @@
-// The IDataApi methods registerSystemServiceInfo .. unregisterConnectingGate, which no other piece of IDataApiInvoker holds; same shape as IDataApiInvoker.2.cs, using the cb_/id_ fields declared in Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IDataApiInvoker.cs.
+// The IDataApi methods registerSystemServiceInfo .. unregisterConnectingGate, which no other piece of IDataApiInvoker holds; same shape as IDataApiInvoker.RegisterAdvertisingToExConnect.cs, using the cb_/id_ fields declared in Aero.Lorvolin.Inflight.Services.Ifedataservice.Aidl.IDataApiInvoker.cs.
 using System;
 using Android.Runtime;
 using Java.Interop;
