@@ -13,13 +13,13 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
     /// </summary>
     internal sealed partial class DcsPassengersRestResponseFactory
     {
-#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.ServiceHandlers.cs, which the service uses
         private readonly IRateLimitingService _rateLimitingService;
         private readonly GenericRestResponseFactory<MissingRegulatoryDetailsResponse> _dcsPassengersMissingRegulatoryDetailsRestResponseFactory;
         private readonly GenericRestResponseFactory<PostPassportResponse> _dcsPassengersPostPassportsRestResponseFactory;
 #endif
         private readonly GenericRestResponseFactory<CheckinResponse> _dcsPassengersCheckinResponseFactory = new GenericRestResponseFactory<CheckinResponse>(CamelCaseSourceGenerationContext.Default);
-#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.ServiceHandlers.cs, which the service uses
         private readonly GenericRestResponseFactory<PatchPersonalDetailsResponse> _dcsPassengersPatchPersonalDetailsRestResponseFactory;
         private readonly GenericRestResponseFactory<PostAddressResponse> _dcsPassengersPostAddressRestResponseFactory;
         private readonly GenericRestResponseFactory<PostEmergencyContactResponse> _dcsPassengersPostEmergencyContactRestResponseFactory;
@@ -46,7 +46,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
         }
 #endif
 
-#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.ServiceHandlers.cs, which the service uses
         /// <summary>
         /// Accepts 200 or 207 and reads the body. Any other status that got past the checks ends as
         /// an ApiException.
@@ -129,7 +129,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             };
         }
 
-#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.2.cs, which the service uses
+#if DCS_PASSENGERS_V1 // duplicate of DcsPassengersRestResponseFactory.ServiceHandlers.cs, which the service uses
         /// <summary>
         /// Accepts 200 or 207 and reads the body. Other statuses become an ApiException with the
         /// correlation id.
