@@ -54,8 +54,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
         // that carries only the correlation id.
         if (response.IsSuccessStatusCode)
         {
-            var _result = await _dcsPassengersGetRestResponseFactory.ReadResults(response);
-            return _result;
+            return await _dcsPassengersGetRestResponseFactory.ReadResults(response);
         }
 
         var correlationId = _dcsPassengersPostPassportsRestResponseFactory.GetCorrelationId(response);
@@ -80,10 +79,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
         // check.
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPostPassportsRestResponseFactory.ReadResults(response);
-            // The "as" cast yields null if the reader returns a different type, so
-            // PassportsResponse on the exception may be null.
-            var response207 = _result as PassportsResponse;
+            var response207 = await _dcsPassengersPostPassportsRestResponseFactory.ReadResults(response);
             throw new PassportNotAcceptedException("One or more passports are not accepted (207) response.")
             {
                 PassportsResponse = response207
@@ -119,8 +115,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPostPassportsRestResponseFactory.ReadResults(response);
-            var response207 = _result as PassportsResponse;
+            var response207 = await _dcsPassengersPostPassportsRestResponseFactory.ReadResults(response);
             throw new PassportNotAcceptedException("One or more updates to country of residence regulatory document are not accepted (207) response.")
             {
                 PassportsResponse = response207
@@ -157,8 +152,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersCheckinV2RestResponseFactory.ReadResults(response);
-            var response207 = _result as CheckinResponse;
+            var response207 = await _dcsPassengersCheckinV2RestResponseFactory.ReadResults(response);
             throw new CheckinV2NotAcceptedException("One or more Check ins were not accepted (207) response.")
             {
                 CheckinResponse = response207
@@ -194,8 +188,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPostAddressRestResponseFactory.ReadResults(response);
-            var response207 = _result as PostAddressResponse;
+            var response207 = await _dcsPassengersPostAddressRestResponseFactory.ReadResults(response);
             throw new AddressNotAcceptedException("One or more Addresses were not accepted (207) response.")
             {
                 PostAddressResponse = response207
@@ -230,8 +223,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPostEmergencyContactRestResponseFactory.ReadResults(response);
-            var response207 = _result as PostEmergencyContactResponse;
+            var response207 = await _dcsPassengersPostEmergencyContactRestResponseFactory.ReadResults(response);
             throw new EmergencyContactNotAcceptedException("One or more Emergency Contacts were not accepted (207) response.")
             {
                 PostEmergencyContactResponse = response207
@@ -266,8 +258,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
-            var response207 = _result as PatchPassengerResponse;
+            var response207 = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
             throw new PatchPassengerPartialSuccessException("One or more Redress # are not accepted - (207) response.")
             {
                 PatchPassengerResponse = response207
@@ -298,8 +289,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
-            var response207 = _result as PatchPassengerResponse;
+            var response207 = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
             throw new PatchPassengerPartialSuccessException("One or more Known Traveler # are not accepted - (207) response.")
             {
                 PatchPassengerResponse = response207
@@ -334,8 +324,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.OK)
         {
-            var _result = await _dcsPassengersGetPassengerByIdRestResponseFactory.ReadResults(response);
-            return _result;
+            return await _dcsPassengersGetPassengerByIdRestResponseFactory.ReadResults(response);
         }
 
         var correlationId = _dcsPassengersGetPassengerByIdRestResponseFactory.GetCorrelationId(response);
@@ -360,8 +349,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
 
         if (response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var _result = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
-            var response207 = _result as PatchPassengerResponse;
+            var response207 = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
             throw new PatchPassengerPartialSuccessException("One or more loyalty # are not accepted - (207) response.")
             {
                 PatchPassengerResponse = response207
@@ -373,8 +361,7 @@ internal sealed partial class DcsPassengersRestResponseFactory
         // throws NullReferenceException.
         if (response.StatusCode == HttpStatusCode.Conflict)
         {
-            var _result = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
-            var response409 = _result as PatchPassengerResponse;
+            var response409 = await _dcsPassengersPatchPassengerRestResponseFactory.ReadResults(response);
 			throw new PatchInvalidLoyaltyException("One or more loyalty # are not accepted - (409) response.")
             {
                 Errors = response409.Errors

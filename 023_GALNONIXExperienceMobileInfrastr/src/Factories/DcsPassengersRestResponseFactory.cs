@@ -114,8 +114,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode is HttpStatusCode.OK or HttpStatusCode.MultiStatus)
             {
-                CheckinResponse responseContent = await _dcsPassengersCheckinResponseFactory.ReadResults(response);
-                return responseContent;
+                return await _dcsPassengersCheckinResponseFactory.ReadResults(response);
             }
 
             string correlationId = _dcsPassengersCheckinResponseFactory.GetCorrelationId(response);
