@@ -426,7 +426,7 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
     private SeatmapLegendView seatmapLegend;
 
     /// <summary>
-    /// The passenger buttons' control template: the checkable card of SeatmapSelectionPageView.2.
+    /// The passenger buttons' control template: the checkable card of SeatmapSelectionPageView.CheckableOptionTemplate.
     /// </summary>
     private sealed class SeatSelectionRadioButtonTemplate
     {
@@ -436,7 +436,7 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
     }
 
     /// <summary>
-    /// One passenger button of the passengers row: the picker template of SeatmapSelectionPageView.3.
+    /// One passenger button of the passengers row: the picker template of SeatmapSelectionPageView.PassengerPickerTemplate.
     /// </summary>
     private sealed class PassengerItemTemplate
     {
