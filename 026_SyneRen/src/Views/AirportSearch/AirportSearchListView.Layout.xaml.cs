@@ -256,14 +256,14 @@ public partial class AirportSearchListView : ContentView
         // Add the label to the NearbyAirport stack layout
         nearbyAirportStackLayout.Add(mainLabel);
 
-        var separatorLabel = new BoxView
+        var separator = new BoxView
         {
             Style = (Style)FindResource("Separator")
         };
-        Grid.SetRow(separatorLabel, 1);
-        Grid.SetColumnSpan(separatorLabel, 2);
+        Grid.SetRow(separator, 1);
+        Grid.SetColumnSpan(separator, 2);
 
-        nearbyAirportStackLayout.Add(separatorLabel);
+        nearbyAirportStackLayout.Add(separator);
 
         // Add the NearbyAirport stack layout and separator to the main grid
         grid.Add(nearbyAirportStackLayout);
@@ -290,7 +290,7 @@ public partial class AirportSearchListView : ContentView
                     Padding = new Thickness(0)
                 };
 
-                var groupLabel = new Grid
+                var regionGrid = new Grid
                 {
                     Style = (Style)FindResource("Separator-Grid")
                 };
@@ -301,9 +301,9 @@ public partial class AirportSearchListView : ContentView
                 };
                 regionLabel.SetBinding(Label.TextProperty, nameof(Grouping<string, FlightStatusAirportViewModel>.Key));
 
-                groupLabel.Add(regionLabel);
+                regionGrid.Add(regionLabel);
 
-                grid.Add(groupLabel);
+                grid.Add(regionGrid);
 
                 var groupHeaderStackLayout = new StackLayout()
                 {

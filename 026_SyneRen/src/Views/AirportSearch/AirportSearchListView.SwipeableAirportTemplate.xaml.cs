@@ -16,7 +16,7 @@ public partial class AirportSearchListView
     /// reaches the list's view model through ScrList, because the row's own BindingContext is the
     /// airport item.
     /// </summary>
-    private DataTemplate _loadDataTemplate => new(() =>
+    private DataTemplate SwipeableAirportTemplate => new(() =>
         new SwipeView
         {
             RightItems = new SwipeItems
