@@ -24,7 +24,7 @@ public partial class BookingFlightResultsPageView : CollapsiblePageView
         /// </summary>
         internal object LoadDataTemplate()
         {
-            StaticResourceExtension headerText = new StaticResourceExtension { Key = "DefaultCardRoundedSlightly" };
+            StaticResourceExtension cardStyle = new StaticResourceExtension { Key = "DefaultCardRoundedSlightly" };
 
             var datePriceControl = new DatePriceControl();
             var border = new Border();
@@ -32,7 +32,7 @@ public partial class BookingFlightResultsPageView : CollapsiblePageView
             // The style is resolved against the border plus parentValues so the resource lookup
             // walks the same ancestor chain as the page.
             border.Style =
-                (Style)headerText.ProvideValue(
+                (Style)cardStyle.ProvideValue(
                     CreateServiceProvider(WithParents(border), VisualElement.StyleProperty));
 
             border.StrokeShape = new RoundRectangle { CornerRadius = new CornerRadius(4) };

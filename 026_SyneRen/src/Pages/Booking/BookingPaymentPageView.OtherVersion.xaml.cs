@@ -31,9 +31,9 @@ public partial class BookingPaymentPageView
             // this view model.
             BindingContext = new BookingPaymentPageViewModel(Enumerations.PageEntryPointLocal.Booking);
         }
-        catch (Exception _exception)
+        catch (Exception exception)
         {
-            SyneRenLogger.Error("BookingPaymentPageView : ", _exception);
+            SyneRenLogger.Error("BookingPaymentPageView : ", exception);
         }
     }
 

@@ -81,7 +81,7 @@ public partial class ContactInfoPageView : CollapsiblePageView
         Style = (Style)StaticResource("DiagonalFillPrimaryGradientPage");
 
         // Navigation bar title
-        var textLabel =
+        var titleLabel =
             new Label
             {
                 Margin = new Thickness(32, 0, 0, 0),
@@ -92,8 +92,8 @@ public partial class ContactInfoPageView : CollapsiblePageView
                     TextAlignment.Center,
                 VerticalTextAlignment = TextAlignment.Center
             };
-        textLabel.SetBinding(Label.TextProperty, "NavigationTitle");
-        NavigationPage.SetTitleView(this, new HorizontalStackLayout { Children = { textLabel } });
+        titleLabel.SetBinding(Label.TextProperty, "NavigationTitle");
+        NavigationPage.SetTitleView(this, new HorizontalStackLayout { Children = { titleLabel } });
 
         var cancelToolbarItem = new ToolbarItem
         {
