@@ -79,9 +79,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                     return new List<CheckoutResponse> { CheckoutResponse.Success };
                 case HttpStatusCode.Created:
                     return new List<CheckoutResponse> { CheckoutResponse.Success };
-                // 207 Multi-Status has no named HttpStatusCode member in this target, hence the
-                // cast.
-                case (HttpStatusCode)207:
+                case HttpStatusCode.MultiStatus:
                     var partialSuccessResponse = partialSuccessResponseFactory.ReadResults(response);
                     return InterpretPartialSuccessResponse(partialSuccessResponse);
             }
