@@ -26,16 +26,15 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
         {
             this._quameRioService = quameRioService;
 
-            // The variable is a serializer despite its name; these settings match the request
-            // side's camel case and tolerant enums.
-            var jsonNetSettings = new JsonNetSerializer(new JsonSerializerSettings()
+            // These settings match the request side's camel case and tolerant enums.
+            var jsonNetSerializer = new JsonNetSerializer(new JsonSerializerSettings()
                                                        {
                 NullValueHandling = NullValueHandling.Ignore,
                 ContractResolver = new CamelCasePropertyNamesContractResolver(),
                 Converters = { new TolerantEnumConverter() }
             });
 
-            this._creditsRestReponseFactory = new GenericRestResponseFactory<CreditReservationSummary>(jsonNetSettings);
+            this._creditsRestReponseFactory = new GenericRestResponseFactory<CreditReservationSummary>(jsonNetSerializer);
         }
 
         internal CreditReservationSummary LoadCreditsResponse(IRestResponse response)

@@ -17,10 +17,9 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
     internal class DocumentsRestResponseFactory
     {
         /// <summary>
-        /// The reply is read as a single CreditDocumentDetails, even though the field name says
-        /// request.
+        /// The reply is read as a single CreditDocumentDetails.
         /// </summary>
-        private readonly GenericRestResponseFactory<CreditDocumentDetails> _documentsRestRequestFactory;
+        private readonly GenericRestResponseFactory<CreditDocumentDetails> _documentsRestResponseFactory;
         private readonly IQuameRioService _quameRioService;
 
         internal DocumentsRestResponseFactory(IQuameRioService quameRioService)
@@ -29,28 +28,28 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             // Same camel case, null-ignoring and tolerant-enum settings as the other response
             // factories.
-            var jsonNetSettings = new JsonNetSerializer(new JsonSerializerSettings()
+            var jsonNetSerializer = new JsonNetSerializer(new JsonSerializerSettings()
             {
                 NullValueHandling = NullValueHandling.Ignore,
                 ContractResolver = new CamelCasePropertyNamesContractResolver(),
                 Converters = { new TolerantEnumConverter() }
             });
 
-            this._documentsRestRequestFactory = new GenericRestResponseFactory<CreditDocumentDetails>(jsonNetSettings);
+            this._documentsRestResponseFactory = new GenericRestResponseFactory<CreditDocumentDetails>(jsonNetSerializer);
         }
 
         public CreditDocumentDetails LoadDocumentsResponse(IRestResponse response)
         {
             // The checks run in a fixed order before the status code is tested: error, obsolete,
             // then security headers.
-            this._documentsRestRequestFactory.HandleErrorResponse(response);
-            this._documentsRestRequestFactory.CheckForApiObsoleteException(response);
-            this._documentsRestRequestFactory.ValidateQuameRioHeaders(response, this._quameRioService);
+            this._documentsRestResponseFactory.HandleErrorResponse(response);
+            this._documentsRestResponseFactory.CheckForApiObsoleteException(response);
+            this._documentsRestResponseFactory.ValidateQuameRioHeaders(response, this._quameRioService);
 
             // Only 200 is read as document details; any other status throws.
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                return this._documentsRestRequestFactory.ReadResults(response);
+                return this._documentsRestResponseFactory.ReadResults(response);
             }
 
             // A missing correlationId header causes a NullReferenceException instead of the

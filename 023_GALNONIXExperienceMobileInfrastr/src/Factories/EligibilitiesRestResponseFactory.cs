@@ -22,7 +22,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
         /// <summary>
         /// The eligibility reply is a collection, one entry per eligibility the API returns.
         /// </summary>
-        private readonly GenericRestResponseFactory<ICollection<TravelWaiverEligibility>> _travelWaiverEligibilityRestRequestFactory;
+        private readonly GenericRestResponseFactory<ICollection<TravelWaiverEligibility>> _travelWaiverEligibilityRestResponseFactory;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="EligibilitiesRestResponseFactory"/> class.
@@ -31,30 +31,30 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
         internal EligibilitiesRestResponseFactory(IQuameRioService quameRioService)
         {
             this._quameRioService = quameRioService;
-            // The variable is a serializer; the settings match the request side so names and enums
+            // The settings match the request side so names and enums
             // read back as they were written.
-            var jsonNetSettings = new JsonNetSerializer(new JsonSerializerSettings() {
+            var jsonNetSerializer = new JsonNetSerializer(new JsonSerializerSettings() {
                 NullValueHandling = NullValueHandling.Ignore,
                 ContractResolver = new CamelCasePropertyNamesContractResolver(),
                 Converters = { new TolerantEnumConverter() }
             });
 
-            this._travelWaiverEligibilityRestRequestFactory = new GenericRestResponseFactory<ICollection<TravelWaiverEligibility>>(jsonNetSettings);
+            this._travelWaiverEligibilityRestResponseFactory = new GenericRestResponseFactory<ICollection<TravelWaiverEligibility>>(jsonNetSerializer);
         }
 
         public ICollection <TravelWaiverEligibility> LoadTravelWaiverEligibilityResponses(IRestResponse response)
         {
             // The error, obsolete and security header checks must run before the status test so
             // their own exceptions come first.
-            this._travelWaiverEligibilityRestRequestFactory.HandleErrorResponse(response);
-            this._travelWaiverEligibilityRestRequestFactory.CheckForApiObsoleteException(response);
-            this._travelWaiverEligibilityRestRequestFactory.ValidateQuameRioHeaders(response,
+            this._travelWaiverEligibilityRestResponseFactory.HandleErrorResponse(response);
+            this._travelWaiverEligibilityRestResponseFactory.CheckForApiObsoleteException(response);
+            this._travelWaiverEligibilityRestResponseFactory.ValidateQuameRioHeaders(response,
                 this._quameRioService);
 
             // Only 200 is read as the eligibility list; any other status throws an ApiException.
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                return this._travelWaiverEligibilityRestRequestFactory.ReadResults(response);
+                return this._travelWaiverEligibilityRestResponseFactory.ReadResults(response);
             }
 
             // When the correlationId header is absent, Find returns null and .Value throws a
