@@ -28,8 +28,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             // per-item outcomes.
             if (response.StatusCode is (HttpStatusCode.MultiStatus or HttpStatusCode.OK))
             {
-                BoardingPassResponse boardingPassResponse = await _boardingPassesBoardingPassRestResponseFactory.ReadResults(response);
-                return boardingPassResponse;
+                return await _boardingPassesBoardingPassRestResponseFactory.ReadResults(response);
             }
 
             // Any other status that got past the earlier checks ends here as an ApiException

@@ -25,8 +25,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode is HttpStatusCode.OK)
             {
-                Content content = await _contentRestResponseFactory.ReadResults(response);
-                return content;
+                return await _contentRestResponseFactory.ReadResults(response);
             }
 
             string correlationId = _contentRestResponseFactory.GetCorrelationId(response);

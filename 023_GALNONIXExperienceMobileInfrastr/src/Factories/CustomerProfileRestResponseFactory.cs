@@ -24,8 +24,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode is HttpStatusCode.OK)
             {
-                ValidateFrequentFlyerByLoyaltyAccountNumberResponse responseContent = await _customerProfileRestResponseFactory.ReadResults(response);
-                return responseContent;
+                return await _customerProfileRestResponseFactory.ReadResults(response);
             }
 
             string correlationId = _customerProfileRestResponseFactory.GetCorrelationId(response);

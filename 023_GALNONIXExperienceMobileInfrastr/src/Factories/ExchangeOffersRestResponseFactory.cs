@@ -29,8 +29,7 @@ internal sealed class ExchangeOffersRestResponseFactory
         // EligibilityResponse for partial results.
         if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.MultiStatus)
         {
-            var result = await _eligibilityRestResponseFactory.ReadResults(response);
-            return result;
+            return await _eligibilityRestResponseFactory.ReadResults(response);
         }
 
         var correlationId = _eligibilityRestResponseFactory.GetCorrelationId(response);

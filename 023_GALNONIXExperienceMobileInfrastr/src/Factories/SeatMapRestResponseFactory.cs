@@ -34,12 +34,10 @@ internal sealed class SeatMapRestResponseFactory
         if (response.StatusCode == HttpStatusCode.OK)
         {
             // The raw body is kept as text in SeatMapXml and never parsed here.
-            SeatMap seatMapModel = new SeatMap
+            return new SeatMap
             {
                 SeatMapXml = await response.Content.ReadAsStringAsync()
             };
-
-            return seatMapModel;
         }
         string seatMapCorrelationId = _seatMapRestResponseFactory.GetCorrelationId(response);
         throw new ApiException("The API returned an unexpected response.") { Error = new Error { CorrelationId = seatMapCorrelationId } };

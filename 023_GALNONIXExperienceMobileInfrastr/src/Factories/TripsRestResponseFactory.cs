@@ -34,9 +34,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                ICollection<Trip> trips = await _tripRestResponseFactory.ReadResults(response);
-
-                return trips;
+                return await _tripRestResponseFactory.ReadResults(response);
             }
             else
             {

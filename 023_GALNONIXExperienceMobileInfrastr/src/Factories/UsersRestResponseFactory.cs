@@ -64,9 +64,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                ICollection<Trip> trips = await _tripResponseFactory.ReadResults(response);
-
-                return trips;
+                return await _tripResponseFactory.ReadResults(response);
             }
             else
             {
@@ -91,9 +89,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             {
                 // Must use the string-list reader; the trip reader would try to parse the ids as
                 // Trip objects.
-                ICollection<string> tripIds = await _tripIdResponseFactory.ReadResults(response);
-
-                return tripIds;
+                return await _tripIdResponseFactory.ReadResults(response);
             }
             else
             {
@@ -112,9 +108,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                ICollection<SavedTraveler> savedTravelers = await _savedTravelerResponseFactory.ReadResults(response);
-
-                return savedTravelers;
+                return await _savedTravelerResponseFactory.ReadResults(response);
             }
             else
             {
@@ -136,9 +130,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                FrequentFlyer frequentFlyer = await _frequentFlyerResponseFactory.ReadResults(response);
-
-                return frequentFlyer;
+                return await _frequentFlyerResponseFactory.ReadResults(response);
             }
             else
             {

@@ -36,9 +36,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             // content and may be null.
             if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.NoContent || response.StatusCode == HttpStatusCode.Created)
             {
-                WalletBoardingPassesResponse walletBoardingPassesResponse = await _postWalletBoardingPassesRestResponseFactory.ReadResults(response);
-
-                return walletBoardingPassesResponse;
+                return await _postWalletBoardingPassesRestResponseFactory.ReadResults(response);
             }
             else
             {
@@ -60,9 +58,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             // Same success rule as boarding passes: 200, 201 or 204.
             if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.NoContent || response.StatusCode == HttpStatusCode.Created)
             {
-                WalletLoyaltyPassResponse createLoyaltyPassResponse = await _postWalletLoyaltyPassRestResponseFactory.ReadResults(response);
-
-                return createLoyaltyPassResponse;
+                return await _postWalletLoyaltyPassRestResponseFactory.ReadResults(response);
             }
             else
             {

@@ -59,9 +59,7 @@ public sealed class DcsPassengersService : BaseService, IDcsPassengersService
                 false);
         // The response factory decides whether the status means success. This method only passes
         // along what it returns or throws.
-        var results =
-            await _dcsPassengersRestResponseFactory.HandleGetMissingRegulatoryDetailsResponse(response);
-        return results;
+        return await _dcsPassengersRestResponseFactory.HandleGetMissingRegulatoryDetailsResponse(response);
     }
 
     public async Task PostPassportV2Async(string journeyId, ICollection<PassportsRequest> passportsRequest, CancellationToken cancellationToken = default)
@@ -258,8 +256,7 @@ public sealed class DcsPassengersService : BaseService, IDcsPassengersService
 
         var response = await HttpClient.SendAsync(httpRequestMessage, token).ConfigureAwait(false);
 
-        var results = await _dcsPassengersRestResponseFactory.HandleGetPassengerByIdResponse(response);
-        return results;
+        return await _dcsPassengersRestResponseFactory.HandleGetPassengerByIdResponse(response);
     }
 
     public async Task PatchLoyaltyAsync(string journeyId, ICollection<LoyaltyRequest> loyaltyRequests, CancellationToken token = default)

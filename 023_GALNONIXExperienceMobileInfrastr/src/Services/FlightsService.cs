@@ -41,9 +41,7 @@ public sealed class FlightsService : BaseService, IFlightsService
         var flightTask = await _flightsRestResponseFactory.LoadFlightsResponse(response);
         // The by-id endpoint is read through the same list loader as the search, and the first
         // item is taken. An empty result gives null instead of throwing.
-        var result = flightTask.FirstOrDefault();
-
-        return result;
+        return flightTask.FirstOrDefault();
     }
     
     /// <summary>
@@ -57,9 +55,7 @@ public sealed class FlightsService : BaseService, IFlightsService
             _flightsRestRequestFactory.GetFlightsRequest(Headers, startDate, flightNumber, origin, destination);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, cancellationToken).ConfigureAwait(false);
-        var results = await _flightsRestResponseFactory.LoadFlightsResponse(response);
-        
-        return results; 
+        return await _flightsRestResponseFactory.LoadFlightsResponse(response); 
     }
 
     public async Task<ICollection<OnTimePerformanceRecords>> GetOnTimePerformanceRecordsAsync(string airlineCode,
@@ -89,9 +85,7 @@ public sealed class FlightsService : BaseService, IFlightsService
             _flightsRestRequestFactory.GetOnTimePerformanceRecordsRequest(Headers, airlineCode, flightNumbers, startDate);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, cancellationToken).ConfigureAwait(false);
-        var results = await _flightsRestResponseFactory.LoadOnTimePerformanceRecords(response);
-        
-        return results; 
+        return await _flightsRestResponseFactory.LoadOnTimePerformanceRecords(response); 
     }
 
     public async Task<FlightV2> GetFlightsByIdV2Async(string flightId, CancellationToken cancellationToken = default)
@@ -104,8 +98,6 @@ public sealed class FlightsService : BaseService, IFlightsService
         var httpRequestMessage = _flightsRestRequestFactory.GetFlightsV2Request(Headers, flightId);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, cancellationToken).ConfigureAwait(false);
-        var results = await _flightsRestResponseFactory.LoadFlightsV2Response(response);
-        
-        return results; 
+        return await _flightsRestResponseFactory.LoadFlightsV2Response(response); 
     }
 }

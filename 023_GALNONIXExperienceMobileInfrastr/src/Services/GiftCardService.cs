@@ -40,8 +40,7 @@ public sealed class GiftCardService : BaseService, IGiftCardService
             _giftCardRestRequestFactory.CreateGiftCardApplyRequest(Headers, giftCardRequest);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, cancellationToken).ConfigureAwait(false);
-        var results = await _giftCardRestResponseFactory.HandleGiftCardApplyResponse(response);
-        return results;
+        return await _giftCardRestResponseFactory.HandleGiftCardApplyResponse(response);
     }
 
     public async Task<ICollection<RedeemResponse>> PostGiftCardRedeemAsync(GiftCardRedeemRequest giftCardRedeemRequest, CancellationToken cancellationToken = default)
@@ -64,7 +63,6 @@ public sealed class GiftCardService : BaseService, IGiftCardService
         var response = await HttpClient.SendAsync(httpRequestMessage, cancellationToken).ConfigureAwait(false);
         // A redeem returns a collection of results, one response per item as returned by the
         // backend.
-        var results = await _giftCardRestResponseFactory.HandlePostGiftCardRedeemResponse(response);
-        return results;
+        return await _giftCardRestResponseFactory.HandlePostGiftCardRedeemResponse(response);
     }
 }

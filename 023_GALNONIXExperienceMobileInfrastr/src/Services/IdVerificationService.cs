@@ -39,8 +39,7 @@ public sealed class IdVerificationService : BaseService, IIdVerificationService
         var httpRequestMessage = _IdVerificationRestRequestFactory.CreateScanAttemptsRequest(Headers, passengerId);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, token).ConfigureAwait(false);
-        var results = await _IdVerificationRestResponseFactory.LoadScanAttemptResults(response);
-        return results;
+        return await _IdVerificationRestResponseFactory.LoadScanAttemptResults(response);
     }
 
     public async Task<ICollection<ScanAttemptResult>> GetScanAttempt(ICollection<string> passengerIds, CancellationToken token = default)
@@ -60,7 +59,6 @@ public sealed class IdVerificationService : BaseService, IIdVerificationService
         var httpRequestMessage = _IdVerificationRestRequestFactory.GetScanAttemptRequest(Headers, passengerIds);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, token).ConfigureAwait(false);
-        var results = await _IdVerificationRestResponseFactory.LoadScanAttemptListResults(response);
-        return results;
+        return await _IdVerificationRestResponseFactory.LoadScanAttemptListResults(response);
     }
 }

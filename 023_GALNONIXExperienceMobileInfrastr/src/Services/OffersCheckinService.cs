@@ -39,7 +39,6 @@ public sealed class OffersCheckinService : BaseService, IOffersCheckinService
         var httpRequestMessage = _offersRestRequestFactory.CreateGetOffersRequest(Headers, offersRequest);
 
         var response = await HttpClient.SendAsync(httpRequestMessage, token).ConfigureAwait(false);
-        var results = await _offersRestResponseFactory.HandleGetOffersResponse(response);
-        return results;
+        return await _offersRestResponseFactory.HandleGetOffersResponse(response);
     }
 }

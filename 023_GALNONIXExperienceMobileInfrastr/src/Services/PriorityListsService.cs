@@ -97,9 +97,7 @@ public sealed class PriorityListsService : BaseService, IPriorityListsService
         // resumes on the caller's context.
         var response = await HttpClient.SendAsync(request, token);
 
-        var priorityListResponse = await _priorityListsRestResponseFactory.LoadPriorityListResponse(response);
-
-        return priorityListResponse;
+        return await _priorityListsRestResponseFactory.LoadPriorityListResponse(response);
     }
 
     #endregion Public methods

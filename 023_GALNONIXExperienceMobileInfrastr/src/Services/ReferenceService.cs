@@ -65,9 +65,7 @@ public sealed class ReferenceService : BaseService, IReferenceService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var airportReferenceResponse = await _referenceRestResponseFactory.LoadAirportReferenceResponse(response);
-
-        return airportReferenceResponse;
+        return await _referenceRestResponseFactory.LoadAirportReferenceResponse(response);
     }
 
     /// <summary>
@@ -86,8 +84,7 @@ public sealed class ReferenceService : BaseService, IReferenceService
         // to the factory.
         var request = _referenceRestRequestFactory.GetCountriesRequest(Headers, countryCodesAlphaTwo, countryCodesAlphaThree, countryNames, countryPhonePrefixes);
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
-        var countriesResponse = await _referenceRestResponseFactory.GetCountriesResponse(response);
-        return countriesResponse;
+        return await _referenceRestResponseFactory.GetCountriesResponse(response);
     }
 
     /// <summary>
@@ -109,9 +106,7 @@ public sealed class ReferenceService : BaseService, IReferenceService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var taxCodeDescriptionResponse = await _referenceRestResponseFactory.LoadTaxCodeDescriptionsResponse(response);
-
-        return taxCodeDescriptionResponse;
+        return await _referenceRestResponseFactory.LoadTaxCodeDescriptionsResponse(response);
     }
 
     #endregion Public methods

@@ -97,9 +97,7 @@ public sealed class ResTripsService : BaseService, IResTripsService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var resTripsResponse = await _resTripsRestResponseFactory.LoadResTripResponses(response);
-
-        return resTripsResponse;
+        return await _resTripsRestResponseFactory.LoadResTripResponses(response);
     }
 
     /// <summary>
@@ -116,9 +114,7 @@ public sealed class ResTripsService : BaseService, IResTripsService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var resTripsResponse = await _resTripsRestResponseFactory.LoadRecordLocatorResponses(response);
-
-        return resTripsResponse;
+        return await _resTripsRestResponseFactory.LoadRecordLocatorResponses(response);
     }
 
     #endregion Public methods

@@ -84,9 +84,7 @@ public sealed class SelfServiceExchangeOffersService : BaseService, ISelfService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var eligibilityResponse = await _exchangeOffersRestResponseFactory.LoadEligibilitiesOfferResponse(response);
-
-        return eligibilityResponse;
+        return await _exchangeOffersRestResponseFactory.LoadEligibilitiesOfferResponse(response);
     }
 
     #endregion Public methods

@@ -69,9 +69,7 @@ public sealed class ShoppingCheckinCartsService : BaseService, IShoppingCheckinC
 
         // Create, get and put all share one response loader, so the three calls return the same
         // Cart shape.
-        var cartResponse = await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
-
-        return cartResponse;
+        return await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
     }
 
     /// <summary>
@@ -124,9 +122,7 @@ public sealed class ShoppingCheckinCartsService : BaseService, IShoppingCheckinC
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var cartResponse = await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
-
-        return cartResponse;
+        return await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
     }
 
     /// <summary>
@@ -154,8 +150,7 @@ public sealed class ShoppingCheckinCartsService : BaseService, IShoppingCheckinC
         var request = _shoppingCheckinCartRestRequestFactory.PutCartRequest(Headers, cart);
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var cartResponse = await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
-        return cartResponse;
+        return await _shoppingCheckinCartRestResponseFactory.LoadCartResponse(response);
     }
 
     #endregion Public methods

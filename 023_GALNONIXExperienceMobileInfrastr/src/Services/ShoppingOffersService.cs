@@ -67,9 +67,7 @@ public sealed class ShoppingOffersService : BaseService, IShoppingOffersService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var fareSearchOffersResponse = await _offersRestResponseFactory.LoadFareSearchOffersResponse(response);
-
-        return fareSearchOffersResponse;
+        return await _offersRestResponseFactory.LoadFareSearchOffersResponse(response);
     }
 
     #endregion Public methods

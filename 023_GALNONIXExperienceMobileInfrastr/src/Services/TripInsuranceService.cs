@@ -69,9 +69,7 @@ public sealed class TripInsuranceService : BaseService, ITripInsuranceService
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
         // The loader's name is plural, but the method returns a single TripInsuranceOffer.
-        var tripInsuranceOffersResponse = await _tripInsuranceRestResponseFactory.LoadTripInsuranceOfferResponses(response);
-
-        return tripInsuranceOffersResponse;
+        return await _tripInsuranceRestResponseFactory.LoadTripInsuranceOfferResponses(response);
     }
 
     #endregion Public methods

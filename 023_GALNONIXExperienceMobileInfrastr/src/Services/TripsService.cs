@@ -66,9 +66,7 @@ public sealed class TripsService : BaseService, ITripsService
 
         // Lookup by id and lookup by name share this loader, so both return a collection even for
         // a single trip id.
-        var tripsResponse = await _tripsRestResponseFactory.LoadTripResponses(response);
-
-        return tripsResponse;
+        return await _tripsRestResponseFactory.LoadTripResponses(response);
     }
 
     /// <summary>
@@ -88,9 +86,7 @@ public sealed class TripsService : BaseService, ITripsService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        var tripsResponse = await _tripsRestResponseFactory.LoadTripResponses(response);
-
-        return tripsResponse;
+        return await _tripsRestResponseFactory.LoadTripResponses(response);
     }
 
     #endregion Public methods
