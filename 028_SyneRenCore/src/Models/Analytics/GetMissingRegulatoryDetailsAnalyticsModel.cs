@@ -54,9 +54,7 @@ namespace SyneRen.Core.Models.Analytics
                 // Passenger StatusCleared values are joined in response order. A null bool?
                 // becomes an empty segment, so true, null, false gives "True,,False".
                 var passengers = response?.Passengers?.Select(x => x.StatusCleared) ?? new List<bool?>();
-                var joined = string.Join(separator, passengers);
-
-                return joined;
+                return string.Join(separator, passengers);
             }, ex => string.Empty);
 
             // Each per-detail field below falls back to an empty string if its extraction throws,
@@ -88,9 +86,7 @@ namespace SyneRen.Core.Models.Analytics
 
                 var separator = ",";
                 var passengers = response?.Passengers?.Select(x => x.StatusCleared) ?? new List<bool?>();
-                var joined = string.Join(separator, passengers);
-
-                return joined;
+                return string.Join(separator, passengers);
             }, ex => string.Empty);
 
             CanBeDeclined = WrapInTryCatch(() => response is not null ? GetCanBeDeclinedFromMissingRegulatoryDetailsResponse(response) : string.Empty, ex => string.Empty);
