@@ -4,6 +4,7 @@ using GALNONIX.Experience.Mobile.Core.Models.Exceptions;
 using GALNONIX.Experience.Mobile.Core.Models.Order;
 using GALNONIX.Experience.Mobile.Core.Models.ShoppingCarts.Amadeus.CheckIn;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
+using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces;
 using SyneRen.Core.Interfaces.Account;
 using SyneRen.Core.Interfaces.CheckIn;
@@ -555,7 +556,7 @@ public class DayOfTravelAncillariesService : IDayOfTravelAncillariesService
         {
             Error = new()
             {
-                Code = 500,
+                Code = Network.InternalServerErrorStatus,
                 Message = "Status=FAILED"
             }
         };
