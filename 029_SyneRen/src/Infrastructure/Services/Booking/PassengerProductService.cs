@@ -92,7 +92,7 @@ namespace SyneRen.Infrastructure.Services.Booking
 			// converts to 0 and sorts first.
 			return isUsingMiles
 				? (PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalMiles.Amount, System.Globalization.CultureInfo.InvariantCulture)
-				: (Func<PassengerProduct, decimal>)((PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture));
+				: (PassengerProduct o) => Convert.ToDecimal(o.PassengerPrices?.FirstOrDefault()?.Pricing.TotalFare.Amount, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		Func<string, bool> DoesProductBookingCodesMatchBrand(string brand)
