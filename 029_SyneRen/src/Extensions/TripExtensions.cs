@@ -300,8 +300,7 @@ namespace SyneRen.Extensions
                 {
                     var lastArrival = trip.Segments.Where(s => s.Arrival != null).Max(s => s.Arrival.UtcDateTime);
                     var timeSinceLastArrival = SystemDateTime.UtcNow - lastArrival;
-                    var hasTimeElapsed = timeSinceLastArrival > TimeBeforeCompleted;
-                    return hasTimeElapsed;
+                    return timeSinceLastArrival > TimeBeforeCompleted;
                 }
             }
 
@@ -477,11 +476,9 @@ namespace SyneRen.Extensions
 
             if (markedByHA)
             {
-                var hasOA = trip
+                return trip
                     ?.GetFlightsBySegment(selectedSegment)
                     ?.Any(x => x.OperatedBy != "HA") ?? false;
-
-                return hasOA;
             }
 
             return false;

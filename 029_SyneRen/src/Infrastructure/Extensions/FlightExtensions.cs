@@ -48,12 +48,10 @@ public static class FlightExtensions
         // Current flights are included even after departure, so an airborne flight wins over later
         // ones. IsFutureDeparture is called without the trip, so a flight with no status departure
         // needs a departure time inside the current-window check to qualify.
-        var soonestFlight = flights.Where(f => f.IsCurrent(checkTreshold) || IsFutureDeparture(f))
+        return flights.Where(f => f.IsCurrent(checkTreshold) || IsFutureDeparture(f))
                                    .OrderBy(f => f.GetStatusDepartureUtc(trip) ??
                                                  f.GetScheduledDepartureUtc(trip))
                                    .FirstOrDefault();
-
-        return soonestFlight;
     }
 
     /// <summary>
@@ -95,8 +93,7 @@ public static class FlightExtensions
 
         // Ordering is by status departure when known, else scheduled departure. The input order
         // breaks ties, because OrderBy is stable.
-        var q = flights.OrderBy(f => f.GetStatusDepartureUtc(trip) ?? f.GetScheduledDepartureUtc(trip)).FirstOrDefault();
-        return q;
+        return flights.OrderBy(f => f.GetStatusDepartureUtc(trip) ?? f.GetScheduledDepartureUtc(trip)).FirstOrDefault();
     }
 
     /// <summary>
@@ -109,8 +106,7 @@ public static class FlightExtensions
         // OrderBy places null keys first, so LastOrDefault picks among flights with a known
         // arrival before any null entry. A null collection returns null.
         var orderedFlights = flights?.OrderBy(f => f?.GetStatusArrivalUtc(trip) ?? f?.GetScheduledArrivalUtc(trip));
-        var result = orderedFlights?.LastOrDefault();
-        return result;
+        return orderedFlights?.LastOrDefault();
     }
 
     /// <summary>
@@ -123,9 +119,8 @@ public static class FlightExtensions
         var firstFlight = flights?.FirstOrDefault();
         // Only the first item in the given order is checked. A missing arrival falls back to
         // DateTime.MinValue, which gives false.
-        var result = (firstFlight?.Status?.Arrival?.UtcDateTime ?? firstFlight?.ScheduledArrival?.UtcDateTime ?? DateTime.MinValue)
+        return (firstFlight?.Status?.Arrival?.UtcDateTime ?? firstFlight?.ScheduledArrival?.UtcDateTime ?? DateTime.MinValue)
                      > SystemDateTime.UtcNow;
-        return result;
     }
 
     /// <summary>
@@ -170,8 +165,7 @@ public static class FlightExtensions
 
         // A flight with no arrival time gets TimeSpan.MinValue from TimeFromArrival, so it is not
         // future and stays among the candidates.
-        var result = flights.Where(f => !f.IsFutureArrival()).OrderBy(f => f.GetStatusArrivalUtc(trip) ?? f.GetScheduledArrivalUtc(trip)).LastOrDefault();
-        return result;
+        return flights.Where(f => !f.IsFutureArrival()).OrderBy(f => f.GetStatusArrivalUtc(trip) ?? f.GetScheduledArrivalUtc(trip)).LastOrDefault();
     }
 
     /// <summary>
@@ -188,8 +182,7 @@ public static class FlightExtensions
 
         // Only departures strictly after now count. Without a trip, a flight lacking a status
         // departure gets TimeSpan.MinValue and is excluded.
-        var result = flights.Where(f => f.IsFutureDeparture()).OrderBy(f => f.GetStatusDepartureUtc(trip) ?? f.GetScheduledDepartureUtc(trip)).FirstOrDefault();
-        return result;
+        return flights.Where(f => f.IsFutureDeparture()).OrderBy(f => f.GetStatusDepartureUtc(trip) ?? f.GetScheduledDepartureUtc(trip)).FirstOrDefault();
     }
 
     /// <summary>
@@ -856,8 +849,7 @@ public static class FlightExtensions
     public static string FormatFlightIdToSegmentId(string? flightId, DateTime departureAirportDateTimeString)
     {
         var flightItems = flightId?.Split('-');
-        var segmentId = GetSegmentIdFromParts(flightItems, departureAirportDateTimeString);
-        return segmentId;
+        return GetSegmentIdFromParts(flightItems, departureAirportDateTimeString);
     }
 
     // Returns the segmentId formatted from the flightItems split array

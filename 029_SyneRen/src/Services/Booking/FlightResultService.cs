@@ -342,8 +342,7 @@ namespace SyneRen.Services.Booking
             var selectedPassengerProductMiles = Convert.ToInt32(selectedPassengerProduct?.BaseMiles.Amount);
             var currentBalance = frequentFlyer?.Mileage?.CurrentBalance;
             // A positive result is the number of miles short, and a negative one is the surplus.
-            var milesDifference = selectedPassengerProductMiles - (currentBalance ?? 0);
-            return milesDifference;
+            return selectedPassengerProductMiles - (currentBalance ?? 0);
         }
 
         /// <summary>

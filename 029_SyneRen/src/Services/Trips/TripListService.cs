@@ -155,24 +155,21 @@ public class TripListService : AbstractListService<Trip, string>, ITripListServi
     {
         var ids = await GetAll();
         var trips = GetAllTrips(ids);
-        var cleanTrips = await RemoveCompletedTripsAsync(trips);
-        return cleanTrips;
+        return await RemoveCompletedTripsAsync(trips);
     }
 
     public override async Task<IServiceList<Trip>> ResolveAllLatestAsync()
     {
         var ids = await GetAll();
         var trips = await GetAllLatestTrips(ids, null);
-        var cleanTrips = await RemoveCompletedTripsAsync(trips);
-        return cleanTrips;
+        return await RemoveCompletedTripsAsync(trips);
     }
 
     public override async Task<IServiceList<Trip>> ResolveAllCachedAsync()
     {
         var ids = await GetAll();
         var trips = GetAllCachedTrips(ids);
-        var cleanTips = await RemoveCompletedTripsAsync(trips);
-        return cleanTips;
+        return await RemoveCompletedTripsAsync(trips);
     }
 
     public Trip GetCached(string tripId)
@@ -693,16 +690,14 @@ public class TripListService : AbstractListService<Trip, string>, ITripListServi
         // Length 6 goes to the trips service in the confirmation-code position.
         if (confirmationCodeOrTicketNumber.Length is 6)
         {
-            var trips = await TripsService.GetTripsAsync(lastName, confirmationCodeOrTicketNumber, null, null, cts?.Token ?? default);
-            return trips;
+            return await TripsService.GetTripsAsync(lastName, confirmationCodeOrTicketNumber, null, null, cts?.Token ?? default);
         }
 
         // Length 13 goes in the ticket-number position instead; each call fills only one of the
         // two.
         if (confirmationCodeOrTicketNumber.Length is 13)
         {
-            var trips = await TripsService.GetTripsAsync(lastName, null, confirmationCodeOrTicketNumber, null, cts?.Token ?? default);
-            return trips;
+            return await TripsService.GetTripsAsync(lastName, null, confirmationCodeOrTicketNumber, null, cts?.Token ?? default);
         }
 
         return null;
