@@ -259,7 +259,7 @@ namespace SyneRen.Services.Booking
             }
 
             // If more than half the fares are the lowest fare, hide "Lowest Fare" badge.
-            var halfOfFaresCount = (double) journeysWithLowestFareForEach.Count / 2.0;
+            var halfOfFaresCount = journeysWithLowestFareForEach.Count / 2.0;
             // The suppression only applies when there are at least 10 journeys; for 10 journeys, 6
             // matching the lowest fare hides the badge but 5 does not.
             if (journeysWithLowestFareForEach.Count >= 10 && journeysWithLowestFareForEach.Where(x => x.Value == lowestFare).Count() > halfOfFaresCount)
