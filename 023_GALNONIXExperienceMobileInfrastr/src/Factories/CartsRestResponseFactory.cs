@@ -49,7 +49,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
             }
         }
 
-        internal Cart LoadCartResponses(IRestResponse response)
+        internal Cart LoadCartResponse(IRestResponse response)
         {
             _cartResponseFactory.HandleErrorResponse(response);
             _cartResponseFactory.CheckForApiObsoleteException(response);

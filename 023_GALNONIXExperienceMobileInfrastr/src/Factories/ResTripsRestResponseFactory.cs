@@ -59,7 +59,7 @@ internal sealed class ResTripsRestResponseFactory
     /// This uses the same check order as the trip lookup, but the body is read as a single
     /// RecordLocatorResponse rather than as a collection.
     /// </summary>
-    internal async Task<RecordLocatorResponse> LoadRecordLocatorResponses(HttpResponseMessage response)
+    internal async Task<RecordLocatorResponse> LoadRecordLocatorResponse(HttpResponseMessage response)
     {
         await _resTripRecordLocatorResponseFactory.HandleErrorResponse(response);
         await _resTripRecordLocatorResponseFactory.CheckForApiObsoleteException(response);

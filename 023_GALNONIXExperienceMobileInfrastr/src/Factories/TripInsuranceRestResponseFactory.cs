@@ -17,7 +17,7 @@ internal sealed class TripInsuranceRestResponseFactory(IRateLimitingService rate
     /// caller rather than raised as an error. Any other non-OK status throws with the correlation
     /// id.
     /// </summary>
-    internal async Task<TripInsuranceOffer?> LoadTripInsuranceOfferResponses(HttpResponseMessage response)
+    internal async Task<TripInsuranceOffer?> LoadTripInsuranceOfferResponse(HttpResponseMessage response)
     {
         await _tripInsuranceRestResponseFactory.HandleErrorResponse(response);
         await _tripInsuranceRestResponseFactory.CheckForApiObsoleteException(response);

@@ -91,7 +91,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Services
             var request = _cartRestRequestFactory.CreateCartRequest(Headers, confirmationCode, segmentId, passengerIds);
             var response = await Client.ExecuteAsync(request, request.Method, token).ConfigureAwait(false);
 
-            return _cartRestResponseFactory.LoadCartResponses(response);
+            return _cartRestResponseFactory.LoadCartResponse(response);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Services
             var request = _cartRestRequestFactory.GetCartByIdRequest(Headers, cartId);
             var response = await Client.ExecuteAsync(request, request.Method, token).ConfigureAwait(false);
 
-            return _cartRestResponseFactory.LoadCartResponses(response);
+            return _cartRestResponseFactory.LoadCartResponse(response);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Services
             var request = _cartRestRequestFactory.PutItemsInCartRequest(Headers, cart, bagsSource);
             var response = await Client.ExecuteAsync(request, request.Method, token).ConfigureAwait(false);
 
-            return _cartRestResponseFactory.LoadCartResponses(response);
+            return _cartRestResponseFactory.LoadCartResponse(response);
         }
     }
 }

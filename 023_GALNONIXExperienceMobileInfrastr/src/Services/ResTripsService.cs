@@ -114,7 +114,7 @@ public sealed class ResTripsService : BaseService, IResTripsService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        return await _resTripsRestResponseFactory.LoadRecordLocatorResponses(response);
+        return await _resTripsRestResponseFactory.LoadRecordLocatorResponse(response);
     }
 
     #endregion Public methods

@@ -68,8 +68,7 @@ public sealed class TripInsuranceService : BaseService, ITripInsuranceService
 
         var response = await HttpClient.SendAsync(request, token).ConfigureAwait(false);
 
-        // The loader's name is plural, but the method returns a single TripInsuranceOffer.
-        return await _tripInsuranceRestResponseFactory.LoadTripInsuranceOfferResponses(response);
+        return await _tripInsuranceRestResponseFactory.LoadTripInsuranceOfferResponse(response);
     }
 
     #endregion Public methods
