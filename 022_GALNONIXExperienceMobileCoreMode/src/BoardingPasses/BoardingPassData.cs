@@ -29,12 +29,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public static bool operator ==(BoardingPassData left, BoardingPassData right)
 		{
-			return object.Equals(objA: (object)left, objB: (object)right);
+			return object.Equals(objA: left, objB: right);
 		}
 		
 		public static bool operator !=(BoardingPassData left, BoardingPassData right)
 		{
-			return !(object.Equals(objA: (object)left, objB: (object)right));
+			return !(object.Equals(objA: left, objB: right));
 		}
 		
 		public bool Equals(BoardingPassData other)

@@ -10,12 +10,12 @@ public sealed class BoardingPassRequest : IEquatable<BoardingPassRequest>
 	
 	public static bool operator ==(BoardingPassRequest left, BoardingPassRequest right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(BoardingPassRequest left, BoardingPassRequest right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(BoardingPassRequest other)

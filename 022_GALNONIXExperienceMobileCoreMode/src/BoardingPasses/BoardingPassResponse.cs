@@ -11,12 +11,12 @@ public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
 	
 	public static bool operator ==(BoardingPassResponse left, BoardingPassResponse right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(BoardingPassResponse left, BoardingPassResponse right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(BoardingPassResponse other)

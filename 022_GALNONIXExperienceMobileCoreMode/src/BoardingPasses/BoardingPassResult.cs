@@ -19,12 +19,12 @@ public sealed class BoardingPassResult : IEquatable<BoardingPassResult>
 	
 	public static bool operator ==(BoardingPassResult left, BoardingPassResult right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(BoardingPassResult left, BoardingPassResult right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(BoardingPassResult other)

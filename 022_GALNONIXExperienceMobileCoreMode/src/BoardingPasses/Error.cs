@@ -17,12 +17,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public static bool operator ==(Error left, Error right)
 		{
-			return object.Equals(objA: (object)left, objB: (object)right);
+			return object.Equals(objA: left, objB: right);
 		}
 		
 		public static bool operator !=(Error left, Error right)
 		{
-			return !(object.Equals(objA: (object)left, objB: (object)right));
+			return !(object.Equals(objA: left, objB: right));
 		}
 		
 		public bool Equals(Error other)

@@ -15,12 +15,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public static bool operator ==(Flight left, Flight right)
 		{
-			return object.Equals(objA: (object)left, objB: (object)right);
+			return object.Equals(objA: left, objB: right);
 		}
 		
 		public static bool operator !=(Flight left, Flight right)
 		{
-			return !(object.Equals(objA: (object)left, objB: (object)right));
+			return !(object.Equals(objA: left, objB: right));
 		}
 		
 		public bool Equals(Flight other)

@@ -11,12 +11,12 @@ public sealed class Loyalty : IEquatable<Loyalty>
 	
 	public static bool operator ==(Loyalty left, Loyalty right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(Loyalty left, Loyalty right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(Loyalty other)

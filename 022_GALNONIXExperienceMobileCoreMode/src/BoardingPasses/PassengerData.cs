@@ -14,12 +14,12 @@ public sealed class PassengerData : IEquatable<PassengerData>
 	
 	public static bool operator ==(PassengerData left, PassengerData right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(PassengerData left, PassengerData right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(PassengerData other)

@@ -19,12 +19,12 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public static bool operator ==(Stops left, Stops right)
 		{
-			return object.Equals(objA: (object)left, objB: (object)right);
+			return object.Equals(objA: left, objB: right);
 		}
 		
 		public static bool operator !=(Stops left, Stops right)
 		{
-			return !(object.Equals(objA: (object)left, objB: (object)right));
+			return !(object.Equals(objA: left, objB: right));
 		}
 		
 		public bool Equals(Stops other)

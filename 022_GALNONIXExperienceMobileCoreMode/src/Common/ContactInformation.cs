@@ -17,12 +17,12 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 	
 	public static bool operator ==(ContactInformation left, ContactInformation right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(ContactInformation left, ContactInformation right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	/// <summary>

@@ -51,11 +51,11 @@ public class Error : ErrorInfo, IEquatable<Error>
 	
 	public static bool operator ==(Error left, Error right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(Error left, Error right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 }

@@ -48,11 +48,11 @@ public class ErrorInfo : IEquatable<ErrorInfo>
 	/// </summary>
 	public static bool operator ==(ErrorInfo left, ErrorInfo right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(ErrorInfo left, ErrorInfo right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 }

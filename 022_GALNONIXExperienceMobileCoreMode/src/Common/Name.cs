@@ -13,12 +13,12 @@ public sealed class Name : IEquatable<Name>
 	
 	public static bool operator ==(Name left, Name right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(Name left, Name right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	/// <summary>

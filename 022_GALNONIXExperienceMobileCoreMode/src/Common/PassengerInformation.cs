@@ -11,12 +11,12 @@ public class PassengerInformation : IEquatable<PassengerInformation>
 	
 	public static bool operator ==(PassengerInformation left, PassengerInformation right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(PassengerInformation left, PassengerInformation right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	/// <summary>

@@ -11,12 +11,12 @@ public sealed class Phone : IEquatable<Phone>
 	
 	public static bool operator ==(Phone left, Phone right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(Phone left, Phone right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(Phone other)

@@ -32,7 +32,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Common
 		
 		public static bool operator ==(SubAttribute left, SubAttribute right)
 		{
-			return object.Equals(objA: (object)left, objB: (object)right);
+			return object.Equals(objA: left, objB: right);
 		}
 		
 		public static bool operator !=(SubAttribute left, SubAttribute right)

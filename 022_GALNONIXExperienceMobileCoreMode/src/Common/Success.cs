@@ -9,12 +9,12 @@ public sealed class Success : IEquatable<Success>
 	
 	public static bool operator ==(Success left, Success right)
 	{
-		return object.Equals(objA: (object)left, objB: (object)right);
+		return object.Equals(objA: left, objB: right);
 	}
 	
 	public static bool operator !=(Success left, Success right)
 	{
-		return !(object.Equals(objA: (object)left, objB: (object)right));
+		return !(object.Equals(objA: left, objB: right));
 	}
 	
 	public bool Equals(Success other)
