@@ -33,7 +33,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Amount is Amount data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Amount data) && Equals(data) : true;
 
         public override int GetHashCode() => (CurrencyCode, DecimalPlace, Value).GetHashCode();
     }

@@ -27,7 +27,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Amounts is Amounts data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Amounts data) && Equals(data) : true;
 
         /// <summary>
         /// A null New hashes to zero, consistent with two null values comparing equal.

@@ -32,7 +32,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as AssociatedDocNumber is AssociatedDocNumber data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is AssociatedDocNumber data) && Equals(data) : true;
 
         public override int GetHashCode() => (AssociationType, CouponNumber, Value).GetHashCode();
     }

@@ -30,7 +30,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Base is Base data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Base data) && Equals(data) : true;
 
         public override int GetHashCode() => (Amount, Text).GetHashCode();
     }

@@ -26,7 +26,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as BookingStatus is BookingStatus data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is BookingStatus data) && Equals(data) : true;
 
         /// <summary>
         /// A null value hashes to zero, consistent with two null values comparing equal.

@@ -42,7 +42,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Card is Card data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Card data) && Equals(data) : true;
 
         public override int GetHashCode() =>
             (ApprovalCode,

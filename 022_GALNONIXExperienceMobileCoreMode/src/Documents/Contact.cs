@@ -49,7 +49,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Documents
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Contact is Contact data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Contact data) && Equals(data) : true;
 
         public override int GetHashCode() => (Address?.Count, Phone).GetHashCode();
     }

@@ -59,7 +59,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as Cabin is Cabin data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is Cabin data) || !Equals(data)) : true;
 
         public override int GetHashCode() => (Rbd, RowList?.Count, ColumnList?.Count).GetHashCode();
     }
@@ -103,7 +103,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as Column is Column data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is Column data) || !Equals(data)) : true;
 
         public override int GetHashCode() => (Name, Characteristics?.Count).GetHashCode();
     }

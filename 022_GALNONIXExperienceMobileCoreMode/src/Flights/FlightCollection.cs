@@ -57,7 +57,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as FlightCollection<T> is FlightCollection<T> data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is FlightCollection<T> data) || !Equals(data)) : true;
 
         public override int GetHashCode() => (base.GetHashCode(), FlightId).GetHashCode();
     }

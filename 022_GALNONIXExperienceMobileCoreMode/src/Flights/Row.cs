@@ -42,7 +42,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as Row is Row data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is Row data) || !Equals(data)) : true;
 
         public override int GetHashCode() => (SeatList?.Count ?? 0, RowNumber).GetHashCode();
     }

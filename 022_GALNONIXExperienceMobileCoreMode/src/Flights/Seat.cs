@@ -81,7 +81,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as Seat is Seat data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is Seat data) || !Equals(data)) : true;
 
         /// <summary>
         /// Only the list sizes go into the hash, not their items. Seats that differ only in list

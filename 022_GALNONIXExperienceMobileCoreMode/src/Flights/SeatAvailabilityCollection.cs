@@ -87,7 +87,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as SeatAvailabilityCollection is SeatAvailabilityCollection data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is SeatAvailabilityCollection data) || !Equals(data)) : true;
 
         public override int GetHashCode() => (FlightId, Id, Version, Sections?.Count, SeatMapDetails).GetHashCode();
     }

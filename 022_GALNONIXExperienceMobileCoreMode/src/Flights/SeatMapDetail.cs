@@ -36,7 +36,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? !(!(obj as SeatMapDetail is SeatMapDetail data) || !Equals(data)) : true;
+            !ReferenceEquals(this, obj) ? !(!(obj is SeatMapDetail data) || !Equals(data)) : true;
 
         public override int GetHashCode() => CabinList.Count;
     }

@@ -56,7 +56,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Section is Section data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Section data) && Equals(data) : true;
 
         public override int GetHashCode() =>
             (AvailableSeats,

@@ -33,7 +33,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Flights
         }
 
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as StandbyUpgradePassenger is StandbyUpgradePassenger data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is StandbyUpgradePassenger data) && Equals(data) : true;
 
         public override int GetHashCode() => (CurrentSeat, PassengerName, Priority).GetHashCode();
     }

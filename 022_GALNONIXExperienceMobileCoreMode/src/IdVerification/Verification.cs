@@ -36,7 +36,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.IdVerification
         /// typed comparison.
         /// </summary>
         public override bool Equals(object obj) =>
-            !ReferenceEquals(this, obj) ? (obj as Verification is Verification data) && Equals(data) : true;
+            !ReferenceEquals(this, obj) ? (obj is Verification data) && Equals(data) : true;
 
         public override int GetHashCode() =>
             (ScanReference,
