@@ -34,7 +34,7 @@ public sealed class BoardingPassRequest : IEquatable<BoardingPassRequest>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassRequest and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassRequest and var other && Equals(other: other)))
 		{
 			return true;
 		}

@@ -39,7 +39,7 @@ public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassResponse and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassResponse and var other && Equals(other: other)))
 		{
 			return true;
 		}

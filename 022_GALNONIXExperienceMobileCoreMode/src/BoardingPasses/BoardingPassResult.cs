@@ -40,7 +40,7 @@ public sealed class BoardingPassResult : IEquatable<BoardingPassResult>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassResult and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingPassResult and var other && Equals(other: other)))
 		{
 			return true;
 		}

@@ -33,7 +33,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public override bool Equals(object obj)
 		{
-			if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingWindow and var @as && Equals(other: @as)))
+			if (ReferenceEquals(objA: this, objB: obj) || (obj is BoardingWindow and var other && Equals(other: other)))
 			{
 				return true;
 			}

@@ -45,7 +45,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 		
 		public override bool Equals(object obj)
 		{
-			if (ReferenceEquals(objA: this, objB: obj) || (obj is Flight and var @as && Equals(other: @as)))
+			if (ReferenceEquals(objA: this, objB: obj) || (obj is Flight and var other && Equals(other: other)))
 			{
 				return true;
 			}

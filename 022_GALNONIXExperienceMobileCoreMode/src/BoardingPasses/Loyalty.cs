@@ -35,7 +35,7 @@ public sealed class Loyalty : IEquatable<Loyalty>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is Loyalty and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is Loyalty and var other && Equals(other: other)))
 		{
 			return true;
 		}

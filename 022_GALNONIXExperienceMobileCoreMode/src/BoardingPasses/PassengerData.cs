@@ -43,7 +43,7 @@ public sealed class PassengerData : IEquatable<PassengerData>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is PassengerData and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is PassengerData and var other && Equals(other: other)))
 		{
 			return true;
 		}

@@ -33,7 +33,7 @@ public sealed class AirportDateTime : IEquatable<AirportDateTime>
                && AirportOffset == other.AirportOffset;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is AirportDateTime @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is AirportDateTime other && Equals(other);
 
     public override int GetHashCode() => (AirportDateTimeString, UtcDateTime, AirportOffset).GetHashCode();
 }

@@ -50,7 +50,7 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is ContactInformation and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is ContactInformation and var other && Equals(other: other)))
 		{
 			return true;
 		}

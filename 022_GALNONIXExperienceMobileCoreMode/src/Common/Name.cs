@@ -40,7 +40,7 @@ public sealed class Name : IEquatable<Name>
 	
 	public override bool Equals(object obj)
 	{
-		return ReferenceEquals(objA: this, objB: obj) || (obj is Name and var @as && Equals(other: @as));
+		return ReferenceEquals(objA: this, objB: obj) || (obj is Name and var other && Equals(other: other));
 	}
 	
 	public override int GetHashCode()

@@ -37,7 +37,7 @@ public class PassengerInformation : IEquatable<PassengerInformation>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is PassengerInformation and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is PassengerInformation and var other && Equals(other: other)))
 		{
 			return true;
 		}

@@ -35,7 +35,7 @@ public sealed class Phone : IEquatable<Phone>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is Phone and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is Phone and var other && Equals(other: other)))
 		{
 			return true;
 		}

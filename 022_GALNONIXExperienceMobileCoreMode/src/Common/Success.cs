@@ -33,7 +33,7 @@ public sealed class Success : IEquatable<Success>
 	
 	public override bool Equals(object obj)
 	{
-		if (ReferenceEquals(objA: this, objB: obj) || (obj is Success and var @as && Equals(other: @as)))
+		if (ReferenceEquals(objA: this, objB: obj) || (obj is Success and var other && Equals(other: other)))
 		{
 			return true;
 		}

@@ -23,7 +23,7 @@ public sealed class Airline : IEquatable<Airline>
                && AirlineShortName == other.AirlineShortName;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Airline @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Airline other && Equals(other);
 
     public override int GetHashCode() => (AirlineIataCode, AirlineLongName, AirlineShortName).GetHashCode();
 }

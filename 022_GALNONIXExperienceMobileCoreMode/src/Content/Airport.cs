@@ -46,7 +46,7 @@ public sealed class Airport : IEquatable<Airport>
                && Country2LetterCode == other.Country2LetterCode;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Airport @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Airport other && Equals(other);
 
     /// <summary>
     /// Region and country are nested in their own tuple because the tuple hash takes at most eight

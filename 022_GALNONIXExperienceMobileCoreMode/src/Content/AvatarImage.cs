@@ -20,7 +20,7 @@ public sealed class AvatarImage : IEquatable<AvatarImage>
                && Src == other.Src;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is AvatarImage @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is AvatarImage other && Equals(other);
 
     public override int GetHashCode() => (ID, Src).GetHashCode();
 }

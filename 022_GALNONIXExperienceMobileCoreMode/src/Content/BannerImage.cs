@@ -23,7 +23,7 @@ public sealed class BannerImage : IEquatable<BannerImage>
                && IsDisplayed == other.IsDisplayed;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is BannerImage @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is BannerImage other && Equals(other);
 
     public override int GetHashCode() => (ImageSource, ReferenceSource, IsDisplayed).GetHashCode();
 }

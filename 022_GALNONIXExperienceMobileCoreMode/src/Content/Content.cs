@@ -42,7 +42,7 @@ public sealed partial class Content : IEquatable<Content>
 
     public override bool Equals(
         object obj
-    ) => ReferenceEquals(this, obj) || obj is Content @object && Equals(@object);
+    ) => ReferenceEquals(this, obj) || obj is Content other && Equals(other);
 
     /// <summary>
     /// The collections contribute only their counts, so equal content held in different instances

@@ -22,7 +22,7 @@ public sealed class Country : IEquatable<Country>
                && CountryShortName == other.CountryShortName;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Country @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is Country other && Equals(other);
 
     public override int GetHashCode() => (CountryCode, CountryFullName, CountryShortName).GetHashCode();
 }

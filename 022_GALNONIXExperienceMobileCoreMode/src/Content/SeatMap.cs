@@ -24,7 +24,7 @@ public sealed class SeatMap : IEquatable<SeatMap>
                && SvgImageUrl == other.SvgImageUrl;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is SeatMap @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is SeatMap other && Equals(other);
 
     public override int GetHashCode() => (AircraftCodes, AircraftName, SvgImageUrl).GetHashCode();
 }

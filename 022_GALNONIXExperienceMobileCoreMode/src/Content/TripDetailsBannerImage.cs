@@ -24,7 +24,7 @@ public sealed class TripDetailsBannerImage : IEquatable<TripDetailsBannerImage>
                && IsDisplayed == other.IsDisplayed;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is TripDetailsBannerImage @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is TripDetailsBannerImage other && Equals(other);
 
     public override int GetHashCode() => (ImageSource, ReferenceSource, IsDisplayed).GetHashCode();
 }

@@ -19,7 +19,7 @@ public sealed class ValidateFrequentFlyerByLoyaltyAccountNumberResponse : IEquat
         return IsFrequentFlyerValid == other.IsFrequentFlyerValid;
     }
 
-    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is ValidateFrequentFlyerByLoyaltyAccountNumberResponse @object && Equals(@object);
+    public override bool Equals(object obj) => ReferenceEquals(this, obj) || obj is ValidateFrequentFlyerByLoyaltyAccountNumberResponse other && Equals(other);
 
     /// <summary>
     /// The bool hash has just two values, matching the only two equality classes.

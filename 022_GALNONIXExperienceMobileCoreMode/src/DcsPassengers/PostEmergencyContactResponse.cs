@@ -37,7 +37,7 @@ public sealed class PostEmergencyContactResponse : IEquatable<PostEmergencyConta
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is PostEmergencyContactResponse @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is PostEmergencyContactResponse other && Equals(other);
 
     public override int GetHashCode() => (Results ?? []).Distinct().Aggregate(0, (hash, r) => hash ^ (r?.GetHashCode() ?? 0));
 }

@@ -26,7 +26,7 @@ public sealed class PostEmergencyContactResult : IEquatable<PostEmergencyContact
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is PostEmergencyContactResult @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is PostEmergencyContactResult other && Equals(other);
 
     /// <summary>
     /// The hash comes from the same three fields that Equals compares, so equal results hash alike.

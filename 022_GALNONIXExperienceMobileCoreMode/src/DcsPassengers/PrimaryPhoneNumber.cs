@@ -25,7 +25,7 @@ public sealed class PrimaryPhoneNumber : IEquatable<PrimaryPhoneNumber>
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is PrimaryPhoneNumber @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is PrimaryPhoneNumber other && Equals(other);
 
     /// <summary>
     /// The tuple hash tolerates null members, so an unset field does not throw here.

@@ -24,7 +24,7 @@ public sealed class RedressNumberRequest : IEquatable<RedressNumberRequest>
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is RedressNumberRequest @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is RedressNumberRequest other && Equals(other);
 
     /// <summary>
     /// Hashes the same fields Equals uses, keeping the equality and hash contract.

@@ -36,7 +36,7 @@ public sealed class Result : IEquatable<Result>
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is Result @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is Result other && Equals(other);
 
     public override int GetHashCode() => (PassengerId, PassengerSegmentIds?.Count, Message, Error).GetHashCode();
 }

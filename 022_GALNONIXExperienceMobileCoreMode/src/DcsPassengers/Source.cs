@@ -20,7 +20,7 @@ public sealed class Source : IEquatable<Source>
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is Source @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is Source other && Equals(other);
 
     /// <summary>
     /// The tuple hash accepts null values for both parts.

@@ -19,7 +19,7 @@ public sealed class SpecialServiceRequest : IEquatable<SpecialServiceRequest>
     }
 
     public override bool Equals(object obj)
-        => ReferenceEquals(this, obj) || obj is SpecialServiceRequest @object && Equals(@object);
+        => ReferenceEquals(this, obj) || obj is SpecialServiceRequest other && Equals(other);
 
     /// <summary>
     /// Calling GetHashCode throws NullReferenceException when Code is null, even though Equals

@@ -73,7 +73,7 @@ public sealed class Flight : IEquatable<Flight>
     public bool Equals(Flight other) =>
         other is not null && (ReferenceEquals(this, other) || AircraftType == other.AircraftType && BoardingWindow == other.BoardingWindow && CheckInStatus == other.CheckInStatus && FlightNumber == other.FlightNumber && FlightType == other.FlightType && DisclosureText == other.DisclosureText && Id == other.Id && MarketedBy == other.MarketedBy && OperatedBy == other.OperatedBy && Origin == other.Origin && ScheduledArrival == other.ScheduledArrival && AirlineCode == other.AirlineCode && ScheduledDeparture == other.ScheduledDeparture && ScheduledDestination == other.ScheduledDestination && SeatMapCode == other.SeatMapCode && Status == other.Status && MarketingFlightNumber == other.MarketingFlightNumber && OperatingFlightNumber == other.OperatingFlightNumber && AirlineName == other.AirlineName && MarketedByAirlineCode == other.MarketedByAirlineCode && OperatedByAirlineCode == other.OperatedByAirlineCode);
 
-    public override bool Equals(object obj) => this == obj || obj is Flight x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is Flight other && Equals(other);
 
     /// <summary>
     /// A tuple longer than seven items nests the rest in its TRest slot, so all 21 values still

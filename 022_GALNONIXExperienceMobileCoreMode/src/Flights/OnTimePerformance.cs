@@ -14,7 +14,7 @@ public sealed class OnTimePerformance : IEquatable<OnTimePerformance>
     
     public string DelayCancelPeriod { get; set; }
     
-    public override bool Equals(object obj) => this == obj || obj is OnTimePerformance x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is OnTimePerformance other && Equals(other);
 
     /// <summary>
     /// Nullable ints and bools compare by lifted equality. null equals null, and null never equals

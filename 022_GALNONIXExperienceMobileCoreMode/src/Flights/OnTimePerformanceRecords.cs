@@ -8,7 +8,7 @@ public sealed class OnTimePerformanceRecords : IEquatable<OnTimePerformanceRecor
     public string MarketingFlightNumber { get; set; }
     public OnTimePerformance OnTimePerformance { get; set; }
 
-    public override bool Equals(object obj) => this == obj || obj is OnTimePerformanceRecords x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is OnTimePerformanceRecords other && Equals(other);
 
     public bool Equals(OnTimePerformanceRecords other)
         => other is not null && (ReferenceEquals(this, other) ||

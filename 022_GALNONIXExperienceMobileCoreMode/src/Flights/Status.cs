@@ -39,7 +39,7 @@ public sealed class Status : IEquatable<Status>
     public bool Equals(Status other) =>
         other is not null && (ReferenceEquals(this, other) || Arrival == other.Arrival && BaggageClaim == other.BaggageClaim && BoardingStatus == other.BoardingStatus && Departure == other.Departure && Destination == other.Destination && DestinationGate == other.DestinationGate && DestinationTerminal == other.DestinationTerminal && FlightId == other.FlightId && FlightStatus == other.FlightStatus && FlightSubStatus == other.FlightSubStatus && Id == other.Id && OriginGate == other.OriginGate && Origin == other.Origin && OriginTerminal == other.OriginTerminal && OriginTerminalDescription == other.OriginTerminalDescription && DestinationTerminalDescription == other.DestinationTerminalDescription);
 
-    public override bool Equals(object obj) => this == obj || obj is Status x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is Status other && Equals(other);
 
     /// <summary>
     /// A sixteen-item tuple nests twice internally. It still hashes every element.

@@ -10,7 +10,7 @@ public sealed class PreAuthComplete : IEquatable<PreAuthComplete>
     public GiftCardTicket Ticket { get; set; }
     public ICollection<GiftCard> GiftCards { get; set; }
 
-    public override bool Equals(object obj) => this == obj || obj is PreAuthComplete x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is PreAuthComplete other && Equals(other);
     public bool Equals(PreAuthComplete other)
     {
         if (other is null) return false;

@@ -21,7 +21,7 @@ public sealed class PreAuthResponse : IEquatable<PreAuthResponse>
         return Card == other.Card && ApprovedAmount == other.ApprovedAmount && TransactionID == other.TransactionID && Stan == other.Stan;
     }
 
-    public override bool Equals(object obj) => this == obj || obj is PreAuthResponse x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is PreAuthResponse other && Equals(other);
     /// <summary>
     /// Must cover the same fields as Equals, so equal responses land in the same hash bucket.
     /// </summary>

@@ -19,7 +19,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is AirportFlightInformation t && Equals(t);
+            return obj is AirportFlightInformation other && Equals(other);
         }
 
         /// <inheritdoc />

@@ -38,7 +38,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is AirportInformation t && Equals(t);
+            return obj is AirportInformation other && Equals(other);
         }
 
         /// <inheritdoc />

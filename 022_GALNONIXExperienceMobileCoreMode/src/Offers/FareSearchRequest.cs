@@ -44,7 +44,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is FareSearchRequest t && Equals(t);
+            return obj is FareSearchRequest other && Equals(other);
         }
 
         /// <inheritdoc />

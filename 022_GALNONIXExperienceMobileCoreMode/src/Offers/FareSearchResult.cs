@@ -35,7 +35,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is FareSearchResult t && Equals(t);
+            return obj is FareSearchResult other && Equals(other);
         }
 
         /// <inheritdoc />

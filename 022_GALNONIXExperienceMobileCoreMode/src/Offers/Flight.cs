@@ -18,7 +18,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is Flight t && Equals(t);
+            return obj is Flight other && Equals(other);
         }
 
         /// <inheritdoc />

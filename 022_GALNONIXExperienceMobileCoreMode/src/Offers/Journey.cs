@@ -40,7 +40,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Offers
                 return true;
             }
 
-            return obj is Journey t && Equals(t);
+            return obj is Journey other && Equals(other);
         }
 
         /// <inheritdoc />

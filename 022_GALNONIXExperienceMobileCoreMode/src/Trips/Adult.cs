@@ -31,7 +31,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 
         public override bool Equals(object obj)
         {
-            return obj is Adult temp && Equals(temp);
+            return obj is Adult other && Equals(other);
         }
 
         public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 
         public override bool Equals(object obj)
         {
-            return obj is MinorFlight temp && Equals(temp);
+            return obj is MinorFlight other && Equals(other);
         }
 
         public override int GetHashCode()

@@ -27,7 +27,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Trips
 
         public override bool Equals(object obj)
         {
-            return obj is SpecialAnnouncementCode temp && Equals(temp);
+            return obj is SpecialAnnouncementCode other && Equals(other);
         }
 
         public override int GetHashCode()

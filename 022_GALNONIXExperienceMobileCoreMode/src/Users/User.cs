@@ -150,7 +150,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
                 return true;
             }
 
-            return obj is Avatar temp && Equals(temp);
+            return obj is Avatar other && Equals(other);
         }
 
         public override int GetHashCode()
@@ -208,7 +208,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
                 return true;
             }
 
-            return obj is Loyalty temp && Equals(temp);
+            return obj is Loyalty other && Equals(other);
         }
 
         public override int GetHashCode()
@@ -319,7 +319,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
                 return true;
             }
 
-            return obj is Preferences temp && Equals(temp);
+            return obj is Preferences other && Equals(other);
         }
 
         public override int GetHashCode()
@@ -393,7 +393,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Users
                 return true;
             }
 
-            return obj is Link temp && Equals(temp);
+            return obj is Link other && Equals(other);
         }
 
         public override int GetHashCode()

@@ -27,7 +27,7 @@ public sealed class ActualLeg : IEquatable<ActualLeg>
     public static bool operator ==(ActualLeg left, ActualLeg right) => Equals(left, right);
     public static bool operator !=(ActualLeg left, ActualLeg right) => !Equals(left, right);
 
-    public override bool Equals(object obj) => this == obj || obj is ActualLeg x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is ActualLeg other && Equals(other);
 
     public bool Equals(ActualLeg other)
     {

@@ -18,7 +18,7 @@ public sealed class AircraftDateTime : IEquatable<AircraftDateTime>
     public static bool operator ==(AircraftDateTime left, AircraftDateTime right) => Equals(left, right);
     public static bool operator !=(AircraftDateTime left, AircraftDateTime right) => !Equals(left, right);
 
-    public override bool Equals(object obj) => this == obj || obj is AircraftDateTime x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is AircraftDateTime other && Equals(other);
     public bool Equals(AircraftDateTime other)
     {
         if (other is null) return false;

@@ -20,7 +20,7 @@ public sealed class AircraftReference : IEquatable<AircraftReference>
     public static bool operator ==(AircraftReference left, AircraftReference right) => Equals(left, right);
     public static bool operator !=(AircraftReference left, AircraftReference right) => !Equals(left, right);
 
-    public override bool Equals(object obj) => this == obj || obj is AircraftReference x && Equals(x);
+    public override bool Equals(object obj) => this == obj || obj is AircraftReference other && Equals(other);
 
     public bool Equals(AircraftReference other)
     {
