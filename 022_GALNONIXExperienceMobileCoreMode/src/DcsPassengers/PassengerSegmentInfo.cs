@@ -46,8 +46,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                 var keyWords = this.SpecialKeywords ?? new List<string>();
                 var otherKeyWords = other.SpecialKeywords ?? new List<string>();
 
-                var cont = this.Contacts ?? new List<Contact>();
-                var otherCont = other.Contacts ?? new List<Contact>();
+                var contacts = this.Contacts ?? new List<Contact>();
+                var otherContacts = other.Contacts ?? new List<Contact>();
                 // The scalar fields must match exactly; each collection then needs every item
                 // on either side to be found in the other side's collection, wherever it appears
                 // there.
@@ -58,7 +58,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.DcsPassengers
                     specServRequest.All(otherSpecServRequest.Contains) &&
                     otherSpecServRequest.All(specServRequest.Contains) &&
                     keyWords.All(otherKeyWords.Contains) && otherKeyWords.All(keyWords.Contains) &&
-                    cont.All(otherCont.Contains) && otherCont.All(cont.Contains);
+                    contacts.All(otherContacts.Contains) && otherContacts.All(contacts.Contains);
             }
         }
 

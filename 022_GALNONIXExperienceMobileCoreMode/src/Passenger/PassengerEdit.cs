@@ -47,10 +47,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
 
             if (areEqual)
             {
-                ICollection<Attribute> ts = Attribute ?? new List<Attribute>();
-                ICollection<Attribute> os = other.Attribute ?? new List<Attribute>();
+                ICollection<Attribute> attributes = Attribute ?? new List<Attribute>();
+                ICollection<Attribute> otherAttributes = other.Attribute ?? new List<Attribute>();
                 // Order is ignored: [a, b] equals [b, a].
-                bool check1 = ts.All(os.Contains) && os.All(ts.Contains);
+                bool check1 = attributes.All(otherAttributes.Contains) && otherAttributes.All(attributes.Contains);
                 return check1;
             }
 

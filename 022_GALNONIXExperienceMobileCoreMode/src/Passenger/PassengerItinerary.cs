@@ -132,41 +132,41 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             if (areEqual)
             {
                 // Check to see whether the items in the collection are the SAME too.
-                ICollection<string> es = EditCodes ?? new List<string>();
+                ICollection<string> editCodes = EditCodes ?? new List<string>();
                 // A null list falls back to an empty one so that Contains is never called on null.
-                ICollection<string> os = other.EditCodes ?? new List<string>();
+                ICollection<string> otherEditCodes = other.EditCodes ?? new List<string>();
                 // Matching uses each item type's own Equals, so FreeText, BagTagInfo, AeDetail,
                 // VcrInfo and RequiredInfo items compare by value only as far as those types
                 // define it.
-                bool check1 = SameItems(es, os);
+                bool editCodesMatch = SameItems(editCodes, otherEditCodes);
 
-                ICollection<string> ss = SsrInfo ?? new List<string>();
-                ICollection<string> os1 = other.SsrInfo ?? new List<string>();
-                bool check2 = SameItems(ss, os1);
+                ICollection<string> ssrInfo = SsrInfo ?? new List<string>();
+                ICollection<string> otherSsrInfo = other.SsrInfo ?? new List<string>();
+                bool ssrInfoMatches = SameItems(ssrInfo, otherSsrInfo);
 
-                ICollection<FreeText> fs = FreeText ?? new List<FreeText>();
-                ICollection<FreeText> os2 = other.FreeText ?? new List<FreeText>();
-                bool check3 = SameItems(fs, os2);
+                ICollection<FreeText> freeText = FreeText ?? new List<FreeText>();
+                ICollection<FreeText> otherFreeText = other.FreeText ?? new List<FreeText>();
+                bool freeTextMatches = SameItems(freeText, otherFreeText);
 
-                ICollection<BagTagInfo> bs = BagTagInfo ?? new List<BagTagInfo>();
-                ICollection<BagTagInfo> os3 = other.BagTagInfo ?? new List<BagTagInfo>();
-                bool check4 = SameItems(bs, os3);
+                ICollection<BagTagInfo> bagTagInfo = BagTagInfo ?? new List<BagTagInfo>();
+                ICollection<BagTagInfo> otherBagTagInfo = other.BagTagInfo ?? new List<BagTagInfo>();
+                bool bagTagInfoMatches = SameItems(bagTagInfo, otherBagTagInfo);
 
-                ICollection<AeDetail> ads = AeDetails ?? new List<AeDetail>();
-                ICollection<AeDetail> oas = other.AeDetails ?? new List<AeDetail>();
-                bool check5 = SameItems(ads, oas);
+                ICollection<AeDetail> aeDetails = AeDetails ?? new List<AeDetail>();
+                ICollection<AeDetail> otherAeDetails = other.AeDetails ?? new List<AeDetail>();
+                bool aeDetailsMatch = SameItems(aeDetails, otherAeDetails);
 
-                ICollection<Models.Passenger.VcrInfo> vs = VcrInfo ?? new List<Models.Passenger.VcrInfo>();
-                ICollection<Models.Passenger.VcrInfo> os4 = other.VcrInfo ?? new List<Models.Passenger.VcrInfo>();
-                bool check6 = SameItems(vs, os4);
+                ICollection<Models.Passenger.VcrInfo> vcrInfo = VcrInfo ?? new List<Models.Passenger.VcrInfo>();
+                ICollection<Models.Passenger.VcrInfo> otherVcrInfo = other.VcrInfo ?? new List<Models.Passenger.VcrInfo>();
+                bool vcrInfoMatches = SameItems(vcrInfo, otherVcrInfo);
 
-                ICollection<RequiredInfo> rs = RequiredInfo ?? new List<RequiredInfo>();
-                ICollection<Models.Passenger.RequiredInfo> os5 = other.RequiredInfo ?? new List<Models.Passenger.RequiredInfo>();
-                bool check7 = SameItems(rs, os5);
+                ICollection<RequiredInfo> requiredInfo = RequiredInfo ?? new List<RequiredInfo>();
+                ICollection<Models.Passenger.RequiredInfo> otherRequiredInfo = other.RequiredInfo ?? new List<Models.Passenger.RequiredInfo>();
+                bool requiredInfoMatches = SameItems(requiredInfo, otherRequiredInfo);
 
                 // All seven checks are computed before the combined result is returned. The first
                 // false does not end the work early.
-                return check1 && check2 && check3 && check4 && check5 && check6 && check7;
+                return editCodesMatch && ssrInfoMatches && freeTextMatches && bagTagInfoMatches && aeDetailsMatch && vcrInfoMatches && requiredInfoMatches;
             }
 
             return false;

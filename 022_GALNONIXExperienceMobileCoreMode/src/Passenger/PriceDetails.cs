@@ -30,18 +30,18 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 return true;
             }
 
-            TaxDetails tds = TaxDetails;
-            TaxDetails tdo = other.TaxDetails;
-            TotalPrice tps = TotalPrice;
-            TotalPrice tpo = other.TotalPrice;
-            BasePrice bps = BasePrice;
-            BasePrice bpo = other.BasePrice;
-            EquivalentPrice eps = EquivalentPrice;
-            EquivalentPrice epo = other.EquivalentPrice;
+            TaxDetails taxDetails = TaxDetails;
+            TaxDetails otherTaxDetails = other.TaxDetails;
+            TotalPrice totalPrice = TotalPrice;
+            TotalPrice otherTotalPrice = other.TotalPrice;
+            BasePrice basePrice = BasePrice;
+            BasePrice otherBasePrice = other.BasePrice;
+            EquivalentPrice equivalentPrice = EquivalentPrice;
+            EquivalentPrice otherEquivalentPrice = other.EquivalentPrice;
 
             // Each == here is the part type's own operator, so a null part equals only another
             // null part.
-            return tps == tpo && bps == bpo && eps == epo && tds == tdo;
+            return totalPrice == otherTotalPrice && basePrice == otherBasePrice && equivalentPrice == otherEquivalentPrice && taxDetails == otherTaxDetails;
         }
 
         public override bool Equals(object obj)

@@ -47,10 +47,10 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
 
             if (areEqual)
             {
-                ICollection<DetailStatus> ss = DetailStatus ?? new List<DetailStatus>();
-                ICollection<DetailStatus> os = other.DetailStatus ?? new List<DetailStatus>();
+                ICollection<DetailStatus> statuses = DetailStatus ?? new List<DetailStatus>();
+                ICollection<DetailStatus> otherStatuses = other.DetailStatus ?? new List<DetailStatus>();
                 // Order is ignored, and each status is matched with its own Equals.
-                bool check1 = ss.All(os.Contains);
+                bool check1 = statuses.All(otherStatuses.Contains);
                 return check1;
             }
 

@@ -46,9 +46,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             // The item check runs only on lists of equal length, and order is ignored.
             if (areEqual)
             {
-                ICollection<DetailStatus> ss = DetailStatus ?? new List<DetailStatus>();
-                ICollection<DetailStatus> os = other.DetailStatus ?? new List<DetailStatus>();
-                bool check1 = ss.All(os.Contains);
+                ICollection<DetailStatus> statuses = DetailStatus ?? new List<DetailStatus>();
+                ICollection<DetailStatus> otherStatuses = other.DetailStatus ?? new List<DetailStatus>();
+                bool check1 = statuses.All(otherStatuses.Contains);
                 return check1;
             }
 

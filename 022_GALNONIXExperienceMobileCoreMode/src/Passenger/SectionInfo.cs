@@ -49,11 +49,11 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
 
             if (areEqual)
             {
-                ICollection<SubSectionInfo> ss = SubSectionInfo ?? new List<SubSectionInfo>();
-                ICollection<SubSectionInfo> os = other.SubSectionInfo ?? new List<SubSectionInfo>();
+                ICollection<SubSectionInfo> subSections = SubSectionInfo ?? new List<SubSectionInfo>();
+                ICollection<SubSectionInfo> otherSubSections = other.SubSectionInfo ?? new List<SubSectionInfo>();
                 // Each subsection is matched by value through SubSectionInfo.Equals, ignoring
                 // position.
-                bool check1 = ss.All(os.Contains);
+                bool check1 = subSections.All(otherSubSections.Contains);
                 return check1;
             }
 
