@@ -51,10 +51,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
             {
                 // The lists only need equal counts and containment, so order is ignored. A null
                 // list and an empty list are not equal.
-                bool hasEqualLists = ErrorDetailsList?.Count == other.ErrorDetailsList?.Count
+                return ErrorDetailsList?.Count == other.ErrorDetailsList?.Count
                                      && (ErrorDetailsList ?? new List<string>()).All((other.ErrorDetailsList ?? new List<string>()).Contains);
-
-                return hasEqualLists;
             }
 
             return false;

@@ -47,10 +47,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Order
             {
                 // Error codes are matched by count and containment, so their order does not
                 // matter. Null is not the same as an empty list.
-                bool hasEqualLists = ErrorCodes?.Count == other.ErrorCodes?.Count
+                return ErrorCodes?.Count == other.ErrorCodes?.Count
                                      && (ErrorCodes ?? new List<ErrorCode>()).All((other.ErrorCodes ?? new List<ErrorCode>()).Contains);
-
-                return hasEqualLists;
             }
 
             return false;

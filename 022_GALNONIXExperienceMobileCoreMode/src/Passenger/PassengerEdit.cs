@@ -50,8 +50,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ICollection<Attribute> attributes = Attribute ?? new List<Attribute>();
                 ICollection<Attribute> otherAttributes = other.Attribute ?? new List<Attribute>();
                 // Order is ignored: [a, b] equals [b, a].
-                bool check1 = attributes.All(otherAttributes.Contains) && otherAttributes.All(attributes.Contains);
-                return check1;
+                return attributes.All(otherAttributes.Contains) && otherAttributes.All(attributes.Contains);
             }
 
             return false;

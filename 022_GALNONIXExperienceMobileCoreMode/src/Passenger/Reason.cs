@@ -28,9 +28,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 return true;
             }
 
-            var areEqual = Text == other.Text && Code == other.Code;
-
-            return areEqual;
+            return Text == other.Text && Code == other.Code;
         }
 
         public override bool Equals(object obj)

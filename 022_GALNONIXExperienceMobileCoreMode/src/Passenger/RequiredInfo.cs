@@ -50,8 +50,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ICollection<DetailStatus> statuses = DetailStatus ?? new List<DetailStatus>();
                 ICollection<DetailStatus> otherStatuses = other.DetailStatus ?? new List<DetailStatus>();
                 // Order is ignored, and each status is matched with its own Equals.
-                bool check1 = statuses.All(otherStatuses.Contains);
-                return check1;
+                return statuses.All(otherStatuses.Contains);
             }
 
             return false;

@@ -48,8 +48,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
             {
                 ICollection<DetailStatus> statuses = DetailStatus ?? new List<DetailStatus>();
                 ICollection<DetailStatus> otherStatuses = other.DetailStatus ?? new List<DetailStatus>();
-                bool check1 = statuses.All(otherStatuses.Contains);
-                return check1;
+                return statuses.All(otherStatuses.Contains);
             }
 
             return false;

@@ -53,8 +53,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 ICollection<SubSectionInfo> otherSubSections = other.SubSectionInfo ?? new List<SubSectionInfo>();
                 // Each subsection is matched by value through SubSectionInfo.Equals, ignoring
                 // position.
-                bool check1 = subSections.All(otherSubSections.Contains);
-                return check1;
+                return subSections.All(otherSubSections.Contains);
             }
 
             return false;

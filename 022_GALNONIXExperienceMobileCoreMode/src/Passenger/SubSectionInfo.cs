@@ -29,11 +29,9 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Passenger
                 return true;
             }
 
-            var areEqual = SubSectionName == other.SubSectionName &&
+            return SubSectionName == other.SubSectionName &&
                 SubSectionType == other.SubSectionType &&
                 SubSectionText == other.SubSectionText;
-
-            return areEqual;
         }
 
         public override bool Equals(object obj)
