@@ -55,7 +55,7 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
             ICollection<PriceQuoteProduct> products = this.Products ?? new List<PriceQuoteProduct>();
             ICollection<PriceQuoteProduct> otherProducts = other.Products ?? new List<PriceQuoteProduct>();
             ICollection<TotalPrice> totalPrices = this.TotalPrices ?? new List<TotalPrice>();
-            ICollection<TotalPrice> othertotalPrices = other.TotalPrices ?? new List<TotalPrice>();
+            ICollection<TotalPrice> otherTotalPrices = other.TotalPrices ?? new List<TotalPrice>();
             // A null collection and an empty one differ here, because null?.Count is null while an
             // empty list's Count is 0, so the two quotes are unequal.
             return
@@ -76,8 +76,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.Catalogs
                 otherPassengers.All(passengers.Contains) &&
                 products.All(otherProducts.Contains) &&
                 otherProducts.All(products.Contains) &&
-                totalPrices.All(othertotalPrices.Contains) &&
-                othertotalPrices.All(totalPrices.Contains);
+                totalPrices.All(otherTotalPrices.Contains) &&
+                otherTotalPrices.All(totalPrices.Contains);
         }
 
         public override bool Equals(object obj)
