@@ -32,9 +32,9 @@ public sealed class BoardingPassResponse : IEquatable<BoardingPassResponse>
 		    && JourneyId == other.JourneyId
 		    && (Results?.Count ?? 0) == (other.Results?.Count ?? 0)
 		    && (Results ?? new List<BoardingPassResult>())
-		    .All(predicate: new Func<BoardingPassResult, bool>((other.Results ?? new List<BoardingPassResult>()).Contains))
+		    .All(predicate: (other.Results ?? new List<BoardingPassResult>()).Contains)
 		    && (other.Results ?? new List<BoardingPassResult>())
-		    .All(predicate: new Func<BoardingPassResult, bool>((Results ?? new List<BoardingPassResult>()).Contains));
+		    .All(predicate: (Results ?? new List<BoardingPassResult>()).Contains);
 	}
 	
 	public override bool Equals(object obj)

@@ -39,8 +39,8 @@ namespace GALNONIX.Experience.Mobile.Core.Models.BoardingPasses
 			    && ArrivalDateTime == other.ArrivalDateTime
 			    && DepartureDateTime == other.DepartureDateTime
 			    && (Stops?.Count ?? 0) == (other.Stops?.Count ?? 0)
-			    && (Stops ?? new List<Stops>()).All(predicate: new Func<Stops, bool>((other.Stops ?? new List<Stops>()).Contains))
-			    && (other.Stops ?? new List<Stops>()).All(predicate: new Func<Stops, bool>((Stops ?? new List<Stops>()).Contains));
+			    && (Stops ?? new List<Stops>()).All(predicate: (other.Stops ?? new List<Stops>()).Contains)
+			    && (other.Stops ?? new List<Stops>()).All(predicate: (Stops ?? new List<Stops>()).Contains);
 		}
 		
 		public override bool Equals(object obj)

@@ -42,8 +42,8 @@ public sealed class ContactInformation : IEquatable<ContactInformation>
 		if (Email == other.Email)
 		{
 			// Contains uses Phone.Equals, so phones match by type, number and country code.
-			return Phone.All(predicate: new Func<Phone, bool>(other.Phone.Contains))
-				&& other.Phone.All(predicate: new Func<Phone, bool>(Phone.Contains));
+			return Phone.All(predicate: other.Phone.Contains)
+				&& other.Phone.All(predicate: Phone.Contains);
 		}
 		return false;
 	}
