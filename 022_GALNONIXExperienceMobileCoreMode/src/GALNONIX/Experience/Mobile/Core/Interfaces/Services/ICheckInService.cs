@@ -22,6 +22,6 @@ namespace GALNONIX.Experience.Mobile.Core.Interfaces.Services
         /// DepartureDate is passed as a string, so its format is set by the implementation.
         /// </summary>
         Task<ICollection<Models.Passenger.Passenger>> GetPassengersByFlightInformationAsync(bool includeTimatic, bool validateCheckInRequirements, string airlineCode, ICollection<FlightPassenger> passengers, string flightNumber, string departureDate, string origin, CancellationToken token = default);
-        Task<bool> CreateRequestEliteSeatUpgradeAsync(EliteSeatUpgradeRequest EliteSeatUpgradeRequest, CancellationToken token = default);
+        Task<bool> CreateRequestEliteSeatUpgradeAsync(EliteSeatUpgradeRequest eliteSeatUpgradeRequest, CancellationToken token = default);
     }
 }

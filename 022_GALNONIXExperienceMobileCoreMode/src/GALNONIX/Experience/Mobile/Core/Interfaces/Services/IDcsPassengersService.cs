@@ -15,7 +15,7 @@ namespace GALNONIX.Experience.Mobile.Core.Interfaces.Services
         Task PostPassportV2Async(string journeyId, ICollection<PassportsRequest> passportsRequest, CancellationToken cancellationToken = default);
         Task PatchPersonalDetailsAsync(string journeyId, ICollection<PersonalDetailsRequest> personalDetailsRequest, CancellationToken cancellationToken = default);
         Task PostDcsPassengersCheckinV2Async(CheckinRequest checkinRequest, CancellationToken cancellationToken = default);
-        Task PostAddressAsync(string journeyId, ICollection<PostAddressRequestBody> Addresses, CancellationToken token = default);
+        Task PostAddressAsync(string journeyId, ICollection<PostAddressRequestBody> addresses, CancellationToken token = default);
         Task PostEmergencyContactAsync(string journeyId, ICollection<EmergencyContactRequestBody> emergencyContacts, CancellationToken token = default);
         Task PatchRedressNumberAsync(string journeyId, ICollection<RedressNumberRequest> redressNumberRequests, CancellationToken token = default);
         Task PatchKnownTravelerNumberAsync(string journeyId, ICollection<KnownTravelerNumberRequest> knownTravelerNumberRequests, CancellationToken token = default);
