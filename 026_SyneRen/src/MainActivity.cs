@@ -353,7 +353,7 @@ namespace SyneRen
             var passKitService = MauiApplication.Current.Services.GetService<IPlatformPassService>();
             // Routing is by request code: 58646 goes to Galralio and 1000 goes to the pass service.
             // Any other code is ignored after the base call.
-            if (galralioNavigationService is GalralioNavigationService service && requestCode == 58646)
+            if (galralioNavigationService is GalralioNavigationService service && requestCode == GalralioNavigationService.GalralioScanRequest)
             {
                 try
                 {
@@ -365,7 +365,7 @@ namespace SyneRen
                     MauiApplication.Current.Services.GetService<ILogService>()?.Error(ex, $"GalralioNavigationService OnActivityResult Android error {ex?.Message}");
                 }
             }
-            else if (passKitService is PlatformPassService passService && requestCode == 1000)
+            else if (passKitService is PlatformPassService passService && requestCode == PlatformPassService.AddToGoogleWalletRequestCode)
             {
                 passService.FinishAddingPasses(resultCode, data);
             }
