@@ -318,16 +318,16 @@ namespace SyneRen
         {
             try
             {
-                var dataString = intent?.Data;
-                if (dataString is null)
+                var dataUri = intent?.Data;
+                if (dataUri is null)
                     return;
 
                 // Equals is case-sensitive and the path is not checked, so any path on this host
                 // is passed on. A null Scheme, or a null Host with https, throws into the catch.
-                if (dataString.Scheme.Equals("carrierapp") || (dataString.Scheme.Equals("https")&& dataString.Host.Equals("links.carrier.example")))
+                if (dataUri.Scheme.Equals("carrierapp") || (dataUri.Scheme.Equals("https")&& dataUri.Host.Equals("links.carrier.example")))
                 {
                     // carrierapp://trips?... names the path of the app link https://links.carrier.example/trips?...
-                    var link = dataString.Scheme.Equals("carrierapp") ? "https://links.carrier.example/" + dataString.ToString().Substring("carrierapp://".Length) : dataString.ToString();
+                    var link = dataUri.Scheme.Equals("carrierapp") ? "https://links.carrier.example/" + dataUri.ToString().Substring("carrierapp://".Length) : dataUri.ToString();
                     // HandleDeepLink has already started when the task is handed over; the busy
                     // overlay covers it until it ends.
                     BasePageViewModel.ExecuteWrapTaskInBusyOverlay(MauiApplication.Current.Services.GetRequiredService<IDeeplinkNavigationService>().HandleDeepLink(link), "CommonTerms_CommonTermsLoading", true);
