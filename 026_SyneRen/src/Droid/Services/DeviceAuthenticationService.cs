@@ -149,8 +149,8 @@ public class DeviceAuthenticationService(ILocalizationService localizationServic
 		};
 		try
 		{
-			var flag = (await CrossFingerprint.Current.AuthenticateAsync(requestConfiguration, _cts.Token)).Authenticated;
-			if (flag)
+			var authenticated = (await CrossFingerprint.Current.AuthenticateAsync(requestConfiguration, _cts.Token)).Authenticated;
+			if (authenticated)
 			{
 				return true;
 			}

@@ -49,13 +49,13 @@ public class DeviceService : AbstractDeviceService
 		// StartActivities puts the last intent on top, so reversing makes the first event's insert
 		// screen appear first.
 		list.Reverse();
-		Intent[] array = new Intent[list.Count];
-		int num = 0;
+		Intent[] intents = new Intent[list.Count];
+		int index = 0;
 		foreach (CalendarEventModel calendarEvent in list)
 		{
 			// Java Calendar months are zero-based, so the .NET month is reduced by one, e.g. March
 			// (3) becomes 2.
-			array[num++] = new Intent("android.intent.action.INSERT").SetData(CalendarContract.Events.ContentUri).PutExtra("beginTime", GetDateTimeMS(calendarEvent.StartTime.Year, calendarEvent.StartTime.Month - 1, calendarEvent.StartTime.Day, calendarEvent.StartTime.Hour, calendarEvent.StartTime.Minute))
+			intents[index++] = new Intent("android.intent.action.INSERT").SetData(CalendarContract.Events.ContentUri).PutExtra("beginTime", GetDateTimeMS(calendarEvent.StartTime.Year, calendarEvent.StartTime.Month - 1, calendarEvent.StartTime.Day, calendarEvent.StartTime.Hour, calendarEvent.StartTime.Minute))
 				.PutExtra("endTime", GetDateTimeMS(calendarEvent.EndTime.Year, calendarEvent.EndTime.Month - 1, calendarEvent.EndTime.Day, calendarEvent.EndTime.Hour, calendarEvent.EndTime.Minute))
 				.PutExtra("title", calendarEvent.EventTitle)
 				.PutExtra("eventLocation", calendarEvent.OriginAirportCode)
@@ -63,7 +63,7 @@ public class DeviceService : AbstractDeviceService
 				.PutExtra("eventTimezone", "UTC")
 				.PutExtra("eventEndTimezone", "UTC");
 		}
-		((Context)Platform.CurrentActivity).StartActivities(array);
+		Platform.CurrentActivity.StartActivities(intents);
 		return Task.CompletedTask;
 	}
 
