@@ -128,10 +128,10 @@ public class EntryTextReplacementBehavior : Behavior<Entry>
             // Setting Text raises TextChanged again; the second pass yields the same text, so this
             // check ends the loop.
             if (text != entrySender.Text) {
-                ((Entry)sender).Text = text;
+                entrySender.Text = text;
                 // The cursor moves only when the text was actually changed here.
                 if(MoveTextToEndPosition)
-                    ((Entry)sender).CursorPosition = text.Length;
+                    entrySender.CursorPosition = text.Length;
             }
         }
     }
