@@ -153,11 +153,11 @@ namespace SyneRen.Effects
             // build it but never show it.
             if (Control is UITextField entry)
             {
-                (Control as UITextField).InputAccessoryView = toolbar;
+                entry.InputAccessoryView = toolbar;
             }
             else if (Control is UISearchBar searchBar)
             {
-                (Control as UISearchBar).InputAccessoryView = toolbar;
+                searchBar.InputAccessoryView = toolbar;
             }
         }
 
