@@ -37,22 +37,22 @@ namespace SyneRen.Effects
         private static void UpdateEffect(BindableObject bindable)
         {
             // The cast throws if the property is set on anything other than a Stepper.
-            var entry = (Stepper)bindable;
+            var stepper = (Stepper)bindable;
 
             // Existing instances are removed first so that only one StepperColorEffect sits on the
             // stepper at a time.
-            RemoveEffect(entry);
+            RemoveEffect(stepper);
 
-            entry.Effects.Add(new StepperColorEffect());
+            stepper.Effects.Add(new StepperColorEffect());
         }
 
-        private static void RemoveEffect(Stepper entry)
+        private static void RemoveEffect(Stepper stepper)
         {
-            var removeThese = entry.Effects.OfType<StepperColorEffect>().ToList();
+            var removeThese = stepper.Effects.OfType<StepperColorEffect>().ToList();
 
             foreach (var effect in removeThese)
             {
-                entry.Effects.Remove(effect);
+                stepper.Effects.Remove(effect);
             }
         }
 
