@@ -192,9 +192,7 @@ public static class FlightToTripFlightListItemViewModelExtensions
         if (!trip.IsGroupBooking.GetValueOrDefault())
             return selectedPassengers;
 
-        var passengers = selectedPassengers.Where(p => groupBookingTripService.GetAllGroupBookingPassengersAddedOnCurrentDevice(trip.Id)?.Select(d => d.Id)?.Contains(p.Id) ?? false)?.ToList();
-
-        return passengers;
+        return selectedPassengers.Where(p => groupBookingTripService.GetAllGroupBookingPassengersAddedOnCurrentDevice(trip.Id)?.Select(d => d.Id)?.Contains(p.Id) ?? false)?.ToList();
     }
 
     /// <summary>

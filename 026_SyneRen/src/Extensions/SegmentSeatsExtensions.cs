@@ -58,7 +58,7 @@ namespace SyneRen.Extensions
             
             // Flights are sorted by scheduled UTC departure before grouping, so the list comes out
             // in travel order rather than the order stored on the trip.
-            var seatsFlightViewModels = trip.Flights
+            return trip.Flights
                 .AsEnumerable()
                 .OrderBy(m => m.GetScheduledDepartureUtc(trip))
                 .GroupJoin(passengerViewSeats,
@@ -67,8 +67,6 @@ namespace SyneRen.Extensions
                 (flight, passengerSeats) => CreateSeatsFlightViewModel(flight, passengerSeats, formattingService))
                 .Where(f => f.Passengers.Count > 0)
                 .ToList();
-
-            return seatsFlightViewModels;
         }
 
         /// <summary>
