@@ -47,7 +47,7 @@ namespace SyneRen.FlowStates.CheckIn;
 /// </summary>
 public abstract class BaseInternationalCheckInState : CheckInFlowState
 {
-    private IFlowService<CheckInModel> flowService;
+    private IFlowService<CheckInModel> _flowService;
     private ILogService _logService;
     private IAlertsService _alertsService;
     private IDcsPassengersService _dcsPassengersService;
@@ -108,16 +108,16 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
     ///		iv. emergency contact
     ///	Otherwise the check-in is referred out.
     /// </summary>
-    /// <param name="_flowService">The check-in flow.</param>
+    /// <param name="flowService">The check-in flow.</param>
     /// <param name="page">The page that was just visited, if any.</param>
     /// <returns></returns>
-    protected async Task GoToNextInternationalState(IFlowService<CheckInModel> _flowService, string page = null)
+    protected async Task GoToNextInternationalState(IFlowService<CheckInModel> flowService, string page = null)
     {
         try
         {
             // Kept in a field because the private helpers read the model and current state from it
             // rather than taking parameters.
-            flowService = _flowService;
+            _flowService = flowService;
             if (page != null)
             {
                 UpdatePageVisited(page);
@@ -128,27 +128,27 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
             {
                 // Set before navigating so that coming back through this method never shows
                 // contact tracing a second time.
-                flowService.Model.InternationalRegulatoryDetailsModel.ContactTracingShownOnce = true;
-                await flowService.NavigationService.NavigateAsync<ContactTracingPageViewModel, IFlowService<CheckInModel>>(flowService);
+                _flowService.Model.InternationalRegulatoryDetailsModel.ContactTracingShownOnce = true;
+                await _flowService.NavigationService.NavigateAsync<ContactTracingPageViewModel, IFlowService<CheckInModel>>(_flowService);
                 return;
             }
-            CheckInModel checkInModel = flowService.Model;
+            CheckInModel checkInModel = _flowService.Model;
             // Overwrites the whole regulatory model with the service result, so any "shown once"
             // flags survive only if the service carries them over.
-            InternationalRegulatoryDetailsModel internationalModel = await InternationalCheckInRegulatoryDetailsService.GetMissingRegulatoryDetails(flowService.Model);
+            InternationalRegulatoryDetailsModel internationalModel = await InternationalCheckInRegulatoryDetailsService.GetMissingRegulatoryDetails(_flowService.Model);
             // On a null result the method stops without navigating, leaving the traveller on the
             // current page.
             if (internationalModel == null)
             {
-                flowService.Model.InternationalRegulatoryDetailsModel.GetMissingRegulatoryDetailsFailedAttempts += 1;
+                _flowService.Model.InternationalRegulatoryDetailsModel.GetMissingRegulatoryDetailsFailedAttempts += 1;
                 return;
             }
             checkInModel.InternationalRegulatoryDetailsModel = internationalModel;
-            IFlowState<CheckInModel> currentState = flowService.CurrentState;
+            IFlowState<CheckInModel> currentState = _flowService.CurrentState;
             // Only selected passengers count; a missing visa on an unselected passenger does not
             // block.
-            IEnumerable<string> selectedMissingVisaPassengerIds = internationalModel.MissingVisaPassengerIds.Intersect(flowService.Model.SelectedPassengers.Select(p => p.Id));
-            LaunchDarklyParams = await CheckInEligibilityService.GetFeatureFlagParams(flowService.Model.TripInfo, flowService.Model.SelectedSegment);
+            IEnumerable<string> selectedMissingVisaPassengerIds = internationalModel.MissingVisaPassengerIds.Intersect(_flowService.Model.SelectedPassengers.Select(p => p.Id));
+            LaunchDarklyParams = await CheckInEligibilityService.GetFeatureFlagParams(_flowService.Model.TripInfo, _flowService.Model.SelectedSegment);
             
             // Ignored while still on passenger selection, so the visa check only acts once the
             // flow has moved past that screen.
@@ -156,14 +156,14 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
             {
                 // Purpose of visit gets a single chance; if a visa is still missing after it was
                 // shown, the trip is referred out with "MissingVisa".
-                if (flowService.Model.InternationalRegulatoryDetailsModel.PurposeOfVisitShownOnce)
+                if (_flowService.Model.InternationalRegulatoryDetailsModel.PurposeOfVisitShownOnce)
                 {
-                    await TripCheckInService.HandleInternationalCheckInReferOut(flowService.Model, "MissingVisa");
+                    await TripCheckInService.HandleInternationalCheckInReferOut(_flowService.Model, "MissingVisa");
                 }
                 else
                 {
-                    flowService.Model.InternationalRegulatoryDetailsModel.PurposeOfVisitShownOnce = true;
-                    await flowService.NavigationService.NavigateAsync<PurposeOfVisitPageViewModel, IFlowService<CheckInModel>>(flowService);
+                    _flowService.Model.InternationalRegulatoryDetailsModel.PurposeOfVisitShownOnce = true;
+                    await _flowService.NavigationService.NavigateAsync<PurposeOfVisitPageViewModel, IFlowService<CheckInModel>>(_flowService);
                 }
             }
             else if (await ShouldGoToGuidelinesPage())
@@ -172,36 +172,36 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
                 // out instead of the guidelines page.
                 if (await HandleShouldReferOut(true))
                 {
-                    await TripCheckInService.HandleInternationalCheckInReferOut(flowService.Model, GetReferOutReason(), null, CheckInEligibilityService.InternationalReferOutException);
+                    await TripCheckInService.HandleInternationalCheckInReferOut(_flowService.Model, GetReferOutReason(), null, CheckInEligibilityService.InternationalReferOutException);
                 }
                 else
                 {
-                    await flowService.NavigationService.NavigateAsync<GuidelinesPageViewModel, IFlowService<CheckInModel>>(flowService);
+                    await _flowService.NavigationService.NavigateAsync<GuidelinesPageViewModel, IFlowService<CheckInModel>>(_flowService);
                 }
             }
             else if (internationalModel.PassportInfoIncompletePassengerIds.Count > 0 && currentState is not PassportInfoState)
             {
-                await flowService.NavigationService.NavigateAsync<PassportInfoPageViewModel, IFlowService<CheckInModel>>(flowService);
+                await _flowService.NavigationService.NavigateAsync<PassportInfoPageViewModel, IFlowService<CheckInModel>>(_flowService);
             }
             else if (await ShouldGoToResidenceInfo())
             {
                 // The flag is set before navigating so an always-show flag shows the page only
                 // once.
-                flowService.Model.InternationalRegulatoryDetailsModel.PersonalDetailsShownOnce = true;
-                await flowService.NavigationService.NavigateAsync<ResidenceInfoPageViewModel, IFlowService<CheckInModel>>(flowService);
+                _flowService.Model.InternationalRegulatoryDetailsModel.PersonalDetailsShownOnce = true;
+                await _flowService.NavigationService.NavigateAsync<ResidenceInfoPageViewModel, IFlowService<CheckInModel>>(_flowService);
             }
             else if (await ShouldGoToTravelInfo())
             {
-                flowService.Model.InternationalRegulatoryDetailsModel.AddressShownOnce = true;
-                await flowService.NavigationService.NavigateAsync<TravelInfoPageViewModel, IFlowService<CheckInModel>>(flowService);
+                _flowService.Model.InternationalRegulatoryDetailsModel.AddressShownOnce = true;
+                await _flowService.NavigationService.NavigateAsync<TravelInfoPageViewModel, IFlowService<CheckInModel>>(_flowService);
             }
             else if (await ShouldGoToEmergencyContact())
             {
-                flowService.Model.InternationalRegulatoryDetailsModel.EmergencyContactShownOnce = true;
-                await flowService.NavigationService.NavigateAsync<EmergencyContactPageViewModel, IFlowService<CheckInModel>>(flowService);
+                _flowService.Model.InternationalRegulatoryDetailsModel.EmergencyContactShownOnce = true;
+                await _flowService.NavigationService.NavigateAsync<EmergencyContactPageViewModel, IFlowService<CheckInModel>>(_flowService);
             }
             else    
-                await TripCheckInService.HandleInternationalCheckInReferOut(flowService.Model, "UnhandledFlow");
+                await TripCheckInService.HandleInternationalCheckInReferOut(_flowService.Model, "UnhandledFlow");
 
         }
         catch (Exception exception)
@@ -218,13 +218,13 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
     /// </summary>
     private void UpdatePageVisited(string page)
     {
-        if (string.IsNullOrEmpty(flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited))
+        if (string.IsNullOrEmpty(_flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited))
         {
-            flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited = page;
+            _flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited = page;
         }
         else
         {
-            flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited += $"|{page}";
+            _flowService.Model.InternationalRegulatoryDetailsModel.PagesVisited += $"|{page}";
         }
 
     }
@@ -238,12 +238,12 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
         try
         {
             // Retrieve eligibility
-            Trip currentTrip = await TripListService.GetTripByIdAsync(flowService.Model.TripInfo.Id, null, "HandleShouldInternationalReferOut", flowService.Model, true);
+            Trip currentTrip = await TripListService.GetTripByIdAsync(_flowService.Model.TripInfo.Id, null, "HandleShouldInternationalReferOut", _flowService.Model, true);
             // Falls back to the segment already on the model when the refreshed trip no longer
             // holds that key; eligibility still receives the lookup result.
-            Segment selectedSegment = currentTrip.Segments.Where(x => x.Key.Equals(flowService.Model.SelectedSegment.Key)).FirstOrDefault();
-            flowService.Model.SelectedSegment = selectedSegment == null ? flowService.Model.SelectedSegment : selectedSegment;
-            List<string> passengerIds = flowService.Model.SelectedPassengers.Select(s => s.Id).ToList();
+            Segment selectedSegment = currentTrip.Segments.Where(x => x.Key.Equals(_flowService.Model.SelectedSegment.Key)).FirstOrDefault();
+            _flowService.Model.SelectedSegment = selectedSegment == null ? _flowService.Model.SelectedSegment : selectedSegment;
+            List<string> passengerIds = _flowService.Model.SelectedPassengers.Select(s => s.Id).ToList();
             CheckInEligibility intlEligibility = await CheckInEligibilityService.GetCheckInEligibility(currentTrip, selectedSegment, null, false, passengerIds, intlStatusClearedForAllPax);
             // The eligibility handler's result is inverted: its false means a refer out is needed.
             return !await TripCheckInService.HandleCheckInEligibility(intlEligibility, currentTrip, selectedSegment, null, true);
@@ -264,7 +264,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
     /// </summary>
     private string GetReferOutReason()
     {
-        string errorCodesShown = CheckInEligibilityService.GetReferOutAlertReasonCodes(flowService.Model);
+        string errorCodesShown = CheckInEligibilityService.GetReferOutAlertReasonCodes(_flowService.Model);
         if (string.IsNullOrWhiteSpace(errorCodesShown))
         {
          return $"{GetInternationalReferOutReason()}";
@@ -283,13 +283,13 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
 
     private async Task<bool> ShouldGoToGuidelinesPage()
     {
-        return flowService.Model.InternationalRegulatoryDetailsModel.AreAllPassengersCleared;
+        return _flowService.Model.InternationalRegulatoryDetailsModel.AreAllPassengersCleared;
     }
 
     private async Task<bool> ShouldGoToResidenceInfo()
     {
-        InternationalRegulatoryDetailsModel internationalModel = flowService.Model.InternationalRegulatoryDetailsModel;
-        IFlowState<CheckInModel> currentState = flowService.CurrentState;
+        InternationalRegulatoryDetailsModel internationalModel = _flowService.Model.InternationalRegulatoryDetailsModel;
+        IFlowState<CheckInModel> currentState = _flowService.CurrentState;
         // When the always-show flag is on, the incomplete list is replaced with every selected
         // passenger, and the page shows once regardless of data.
         if (await AlwaysShowResidenceInfo())
@@ -308,7 +308,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
     {
         if (await FeatureFlagService.CheckBoolFeatureFlagAsync("always-show-personaldetails-international-enabled", LaunchDarklyParams))
         {
-            flowService.Model.InternationalRegulatoryDetailsModel.ResidenceInfoIncompletePassengerIds = flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();    
+            _flowService.Model.InternationalRegulatoryDetailsModel.ResidenceInfoIncompletePassengerIds = _flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();    
             return true;
         }
         
@@ -317,8 +317,8 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
 
     private async Task<bool> ShouldGoToTravelInfo()
     {
-        InternationalRegulatoryDetailsModel internationalModel = flowService.Model.InternationalRegulatoryDetailsModel;
-        IFlowState<CheckInModel> currentState = flowService.CurrentState;
+        InternationalRegulatoryDetailsModel internationalModel = _flowService.Model.InternationalRegulatoryDetailsModel;
+        IFlowState<CheckInModel> currentState = _flowService.CurrentState;
         // Always-show is checked before always-hide, so if both flags are on the page is still
         // shown once.
         if (await AlwaysShowTravelInfo())
@@ -338,7 +338,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
         // Marks every selected passenger as needing an address so the page asks all of them.
         if (await FeatureFlagService.CheckBoolFeatureFlagAsync("always-show-address-international-enabled", LaunchDarklyParams))
         {
-            flowService.Model.InternationalRegulatoryDetailsModel.TravelInfoIncompletePassengerIds = flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();         
+            _flowService.Model.InternationalRegulatoryDetailsModel.TravelInfoIncompletePassengerIds = _flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();         
             return true;
         }
 
@@ -356,8 +356,8 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
 
     private async Task<bool> ShouldGoToEmergencyContact()
     {
-        InternationalRegulatoryDetailsModel internationalModel = flowService.Model.InternationalRegulatoryDetailsModel;
-        IFlowState<CheckInModel> currentState = flowService.CurrentState;
+        InternationalRegulatoryDetailsModel internationalModel = _flowService.Model.InternationalRegulatoryDetailsModel;
+        IFlowState<CheckInModel> currentState = _flowService.CurrentState;
 
         // With the flag on, shown exactly once regardless of missing data; otherwise only when
         // details are missing and not already on that state.
@@ -374,7 +374,7 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
         {
             // Replaces the incomplete list with all selected passengers so the page covers each of
             // them.
-            flowService.Model.InternationalRegulatoryDetailsModel.EmergencyContactIncompletePassengerIds = flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();            
+            _flowService.Model.InternationalRegulatoryDetailsModel.EmergencyContactIncompletePassengerIds = _flowService.Model.SelectedPassengers.Select(x => x.Id).ToList();            
             return true;
         }
         
@@ -384,12 +384,12 @@ public abstract class BaseInternationalCheckInState : CheckInFlowState
     private async Task<bool> ShouldGoToContactTracing(string currentPage)
     {
         // A null requirement on the segment counts as not required.
-        var show = flowService.Model.SelectedSegment.ContactTracingRequired.GetValueOrDefault() &&
-          !flowService.Model.InternationalRegulatoryDetailsModel.ContactTracingShownOnce;
+        var show = _flowService.Model.SelectedSegment.ContactTracingRequired.GetValueOrDefault() &&
+          !_flowService.Model.InternationalRegulatoryDetailsModel.ContactTracingShownOnce;
 
         if (show)
         {
-            show = await MissingContactTracing(flowService.Model, currentPage);
+            show = await MissingContactTracing(_flowService.Model, currentPage);
         }
 
         return show;
