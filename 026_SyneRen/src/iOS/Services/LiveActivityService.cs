@@ -85,11 +85,11 @@ namespace SyneRen.iOS.Services
             {
                 if (LiveActivitiesAreSupported)
                 {
-                    var tripsResolver = await _tripListService.ResolveAllCachedAsync();
+                    var cachedTrips = await _tripListService.ResolveAllCachedAsync();
 
-                    if (tripsResolver is not null && tripsResolver.Count > 0)
+                    if (cachedTrips is not null && cachedTrips.Count > 0)
                     {
-                        var mostRelevantTrip = tripsResolver.GetMostRelevantTripSegment();
+                        var mostRelevantTrip = cachedTrips.GetMostRelevantTripSegment();
 
                         if (mostRelevantTrip is not null)
                         {
@@ -293,33 +293,33 @@ namespace SyneRen.iOS.Services
         {
             try
             {
-                var foo = await GetFlightsByIdV2Async(flightId);
+                var flight = await GetFlightsByIdV2Async(flightId);
 
-                if (foo is not null)
+                if (flight is not null)
                 {
                     // Gate and estimated times come from the leg flagged LatestLeg. If there is no
                     // such leg, those fields fall back to empty or null.
-                    var bar = foo.FlightData?.ActualLegs?.FirstOrDefault(f => f.LatestLeg == true);
+                    var latestLeg = flight.FlightData?.ActualLegs?.FirstOrDefault(f => f.LatestLeg == true);
 
                     // Timestamps are ISO-8601 with an offset, for example
                     // 2024-05-01T09:30:00-10:00. The flight status falls back to the Scheduled
                     // name when GetName returns null.
                     return new CountdownToBoardingLiveActivityData(confirmationCode,
-                        foo.FlightId ?? flightId,
-                        Enum.GetName(foo.FlightStatus) ?? Enum.GetName(FlightStatus.Scheduled),
-                        foo.BoardingWindow?.Start?.DateTimeUTC?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
-                        foo.BoardingWindow?.Start?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
-                        foo.FlightData?.OperatingAirlineId ?? string.Empty,
-                        foo.FlightData?.OperatingFlightNumber.TrimStart('0') ?? string.Empty,
-                        foo.FlightData?.AircraftName ?? string.Empty,
-                        foo.FlightData?.LegScheduledArrivalAirport ?? string.Empty,
-                        foo.FlightData?.LegScheduledDepartureAirport ?? string.Empty,
-                        foo.FlightData?.FlightDuration ?? string.Empty,
-                        foo.FlightData?.DepartureTerminal ?? string.Empty,
-                        foo.FlightData?.ScheduledEquipmentType ?? string.Empty,
-                        bar?.DepartureGate ?? string.Empty,
-                        bar?.EstimatedOperationalArrival?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
-                        bar?.EstimatedOperationalDeparture?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"));
+                        flight.FlightId ?? flightId,
+                        Enum.GetName(flight.FlightStatus) ?? Enum.GetName(FlightStatus.Scheduled),
+                        flight.BoardingWindow?.Start?.DateTimeUTC?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
+                        flight.BoardingWindow?.Start?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
+                        flight.FlightData?.OperatingAirlineId ?? string.Empty,
+                        flight.FlightData?.OperatingFlightNumber.TrimStart('0') ?? string.Empty,
+                        flight.FlightData?.AircraftName ?? string.Empty,
+                        flight.FlightData?.LegScheduledArrivalAirport ?? string.Empty,
+                        flight.FlightData?.LegScheduledDepartureAirport ?? string.Empty,
+                        flight.FlightData?.FlightDuration ?? string.Empty,
+                        flight.FlightData?.DepartureTerminal ?? string.Empty,
+                        flight.FlightData?.ScheduledEquipmentType ?? string.Empty,
+                        latestLeg?.DepartureGate ?? string.Empty,
+                        latestLeg?.EstimatedOperationalArrival?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"),
+                        latestLeg?.EstimatedOperationalDeparture?.DateTimeLocal?.ToString("yyyy-MM-ddTHH:mm:sszzz"));
                 }
             }
             catch(Exception ex)
