@@ -44,8 +44,7 @@ public class PlatformPassService : IPlatformPassService
         var localPasses = new List<PKPass>();
         try
         {
-            var pkPasses = await GetPkPassesFromAirship(boardingpassUris);
-            localPasses = pkPasses;
+            localPasses = await GetPkPassesFromAirship(boardingpassUris);
             using var passLibrary = new PKPassLibrary();
 
             //Check if already added to wallet

@@ -17,8 +17,6 @@ public class TimeFormatService : ITimeFormatService
 
         // Looks for the locale's AM and PM markers in a short time string; any other formatted time counts
         // as 24 hour.
-        bool IsContains24HourFormat = result.Contains(dateFormatter.AMSymbol) == false && result.Contains(dateFormatter.PMSymbol) == false;
-
-        return IsContains24HourFormat;
+        return result.Contains(dateFormatter.AMSymbol) == false && result.Contains(dateFormatter.PMSymbol) == false;
     }
 }
