@@ -5,7 +5,6 @@ using SyneRen.Platforms.iOS;
 using SyneRen.Platforms.iOS.Delegates;
 using Microsoft.Maui.Handlers;
 using Microsoft.Maui.Platform;
-using AppLibrary = Foundation;
 using WebKit;
 using UIKit;
 using SyneRen.Platforms.iOS.Handlers;
@@ -171,11 +170,10 @@ public partial class AppShell : Shell
                 // The controller is assigned before the view is built because the configuration is
                 // applied when the WKWebView is created.
                 configuration.UserContentController = userContentController;
-                var newWebView = new MauiWKWebView(CGRect.Empty, (WebViewHandler)handler, configuration)
+                return new MauiWKWebView(CGRect.Empty, (WebViewHandler)handler, configuration)
                 {
                     NavigationDelegate = new SsxWkNavigationDelegate(ssxWebView)
                 };
-                return newWebView;
             }
 
             return new MauiWKWebView(CGRect.Empty, (WebViewHandler)handler);
@@ -195,7 +193,7 @@ public partial class AppShell : Shell
                 // Assumes the source is a UrlWebViewSource; any other source type makes this cast
                 // throw, and a null Url fails when the NSUrl is built.
                 var source = (UrlWebViewSource)barclaysWebView.Source;
-                var request = new AppLibrary.NSMutableUrlRequest(new AppLibrary.NSUrl(source.Url));
+                var request = new Foundation.NSMutableUrlRequest(new Foundation.NSUrl(source.Url));
                 barclaysWKWebViewDelegate.SourceUrl = source.Url;
 
                 // An empty or null header leaves the platform's default user agent in place.
