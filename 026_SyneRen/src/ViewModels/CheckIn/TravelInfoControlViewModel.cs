@@ -28,63 +28,63 @@ public class TravelInfoControlViewModel : BaseViewModel
 
 	private int _selectedAddressType;
 
-	private Dictionary<string, string> dbx;
+	private Dictionary<string, string> _statesDictionary;
 
-	private List<string> dby;
+	private List<string> _addressTypes;
 
-	private List<Country> dbz;
+	private List<Country> _countries;
 
-	private Country dca;
+	private Country _selectedCountry;
 
-	private IEnumerable<string> dcb;
+	private IEnumerable<string> _states;
 
-	private bool dcc;
+	private bool _showStatePicker;
 
-	private bool dcd;
+	private bool _isAddressTypeSelected;
 
-	private string dce;
+	private string _guestName;
 
-	private bool dcf;
+	private bool _isInformationCompleted;
 
-	private bool dcg;
+	private bool _isFirstPassenger;
 
-	private string dch;
+	private string _passengerTravelInfoUseSameAsFirstPassenger;
 
-	private bool dci;
+	private bool _isSameAs;
 
-	private Command dcj;
+	private Command _isSameAsCommand;
 
-	private Command dck;
+	private Command _changeAddressTypeCommand;
 
-	private Command dcl;
+	private Command _selectedCountryChangedCommand;
 
-	private Command dcm;
+	private Command _selectedStateChangedCommand;
 
-	private string dcn;
+	private string _passengerId;
 
-	private string dco;
+	private string _travelInfoAddressEntry;
 
-	private string dcp;
+	private string _travelInfoCityEntry;
 
-	private string dcq;
+	private string _travelInfoStateProvinceEntry;
 
-	private string dcr;
+	private string _travelInfoSelectedState;
 
-	private string dcs;
+	private string _travelInfoZipCodeEntry;
 
-	private int dct;
+	private int _guestId;
 
-	private string dcu;
+	private string _addressTypeLabel;
 
-	private string dcv;
+	private string _addressEntryPlaceholder;
 
-	private string dcw;
+	private string _cityEntryPlaceholder;
 
-	private string dcx;
+	private string _stateProvinceEntryPlaceholder;
 
-	private string dcy;
+	private string _zipCodeEntryPlaceholder;
 
-	private string dcz;
+	private string _countryPickerTitle;
 
 	/// <summary>
 	/// Resolved once from the MAUI service container and then cached. This needs
@@ -117,13 +117,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dbx;
+			return _statesDictionary;
 		}
 		set
 		{
-			if (!object.Equals(dbx, value))
+			if (!object.Equals(_statesDictionary, value))
 			{
-				dbx = value;
+				_statesDictionary = value;
 				OnPropertyChanged("StatesDictionary");
 			}
 		}
@@ -133,13 +133,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dby;
+			return _addressTypes;
 		}
 		set
 		{
-			if (!object.Equals(dby, value))
+			if (!object.Equals(_addressTypes, value))
 			{
-				dby = value;
+				_addressTypes = value;
 				OnPropertyChanged("AddressTypes");
 			}
 		}
@@ -149,13 +149,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dbz;
+			return _countries;
 		}
 		set
 		{
-			if (!object.Equals(dbz, value))
+			if (!object.Equals(_countries, value))
 			{
-				dbz = value;
+				_countries = value;
 				OnPropertyChanged("Countries");
 			}
 		}
@@ -165,13 +165,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dca;
+			return _selectedCountry;
 		}
 		set
 		{
-			if (dca != value)
+			if (_selectedCountry != value)
 			{
-				dca = value;
+				_selectedCountry = value;
 				OnPropertyChanged("SelectedCountry");
 			}
 		}
@@ -181,13 +181,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcb;
+			return _states;
 		}
 		set
 		{
-			if (!object.Equals(dcb, value))
+			if (!object.Equals(_states, value))
 			{
-				dcb = value;
+				_states = value;
 				OnPropertyChanged("States");
 			}
 		}
@@ -197,13 +197,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcc;
+			return _showStatePicker;
 		}
 		set
 		{
-			if (dcc != value)
+			if (_showStatePicker != value)
 			{
-				dcc = value;
+				_showStatePicker = value;
 				OnPropertyChanged("ShowStatePicker");
 			}
 		}
@@ -213,13 +213,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcd;
+			return _isAddressTypeSelected;
 		}
 		set
 		{
-			if (dcd != value)
+			if (_isAddressTypeSelected != value)
 			{
-				dcd = value;
+				_isAddressTypeSelected = value;
 				OnPropertyChanged("IsAddressTypeSelected");
 			}
 		}
@@ -229,13 +229,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dce;
+			return _guestName;
 		}
 		set
 		{
-			if (!string.Equals(dce, value, StringComparison.Ordinal))
+			if (!string.Equals(_guestName, value, StringComparison.Ordinal))
 			{
-				dce = value;
+				_guestName = value;
 				OnPropertyChanged("GuestName");
 			}
 		}
@@ -251,13 +251,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcf;
+			return _isInformationCompleted;
 		}
 		set
 		{
-			if (dcf != value)
+			if (_isInformationCompleted != value)
 			{
-				dcf = value;
+				_isInformationCompleted = value;
 				// Both derived properties read this flag, so both are re-raised.
 				OnPropertyChanged("ShowSameAs");
 				OnPropertyChanged("UsedSameInfo");
@@ -270,13 +270,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcg;
+			return _isFirstPassenger;
 		}
 		set
 		{
-			if (dcg != value)
+			if (_isFirstPassenger != value)
 			{
-				dcg = value;
+				_isFirstPassenger = value;
 				OnPropertyChanged("ShowSameAs");
 				OnPropertyChanged("IsFirstPassenger");
 			}
@@ -287,13 +287,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dch;
+			return _passengerTravelInfoUseSameAsFirstPassenger;
 		}
 		set
 		{
-			if (!string.Equals(dch, value, StringComparison.Ordinal))
+			if (!string.Equals(_passengerTravelInfoUseSameAsFirstPassenger, value, StringComparison.Ordinal))
 			{
-				dch = value;
+				_passengerTravelInfoUseSameAsFirstPassenger = value;
 				OnPropertyChanged("PassengerTravelInfoUseSameAsFirstPassenger");
 			}
 		}
@@ -308,13 +308,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dci;
+			return _isSameAs;
 		}
 		set
 		{
-			if (dci != value)
+			if (_isSameAs != value)
 			{
-				dci = value;
+				_isSameAs = value;
 				OnPropertyChanged("UsedSameInfo");
 				OnPropertyChanged("IsSameAs");
 			}
@@ -325,13 +325,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcj;
+			return _isSameAsCommand;
 		}
 		private set
 		{
-			if (!object.Equals(dcj, value))
+			if (!object.Equals(_isSameAsCommand, value))
 			{
-				dcj = value;
+				_isSameAsCommand = value;
 				OnPropertyChanged("IsSameAsCommand");
 			}
 		}
@@ -341,13 +341,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dck;
+			return _changeAddressTypeCommand;
 		}
 		set
 		{
-			if (!object.Equals(dck, value))
+			if (!object.Equals(_changeAddressTypeCommand, value))
 			{
-				dck = value;
+				_changeAddressTypeCommand = value;
 				OnPropertyChanged("ChangeAddressTypeCommand");
 			}
 		}
@@ -357,13 +357,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcl;
+			return _selectedCountryChangedCommand;
 		}
 		set
 		{
-			if (!object.Equals(dcl, value))
+			if (!object.Equals(_selectedCountryChangedCommand, value))
 			{
-				dcl = value;
+				_selectedCountryChangedCommand = value;
 				OnPropertyChanged("SelectedCountryChangedCommand");
 			}
 		}
@@ -373,13 +373,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcm;
+			return _selectedStateChangedCommand;
 		}
 		set
 		{
-			if (!object.Equals(dcm, value))
+			if (!object.Equals(_selectedStateChangedCommand, value))
 			{
-				dcm = value;
+				_selectedStateChangedCommand = value;
 				OnPropertyChanged("SelectedStateChangedCommand");
 			}
 		}
@@ -395,13 +395,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcn;
+			return _passengerId;
 		}
 		set
 		{
-			if (!string.Equals(dcn, value, StringComparison.Ordinal))
+			if (!string.Equals(_passengerId, value, StringComparison.Ordinal))
 			{
-				dcn = value;
+				_passengerId = value;
 				OnPropertyChanged("PassengerId");
 			}
 		}
@@ -411,13 +411,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dco;
+			return _travelInfoAddressEntry;
 		}
 		set
 		{
-			if (!string.Equals(dco, value, StringComparison.Ordinal))
+			if (!string.Equals(_travelInfoAddressEntry, value, StringComparison.Ordinal))
 			{
-				dco = value;
+				_travelInfoAddressEntry = value;
 				OnPropertyChanged("TravelInfoAddressEntry");
 			}
 		}
@@ -427,13 +427,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcp;
+			return _travelInfoCityEntry;
 		}
 		set
 		{
-			if (!string.Equals(dcp, value, StringComparison.Ordinal))
+			if (!string.Equals(_travelInfoCityEntry, value, StringComparison.Ordinal))
 			{
-				dcp = value;
+				_travelInfoCityEntry = value;
 				OnPropertyChanged("TravelInfoCityEntry");
 			}
 		}
@@ -443,13 +443,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcq;
+			return _travelInfoStateProvinceEntry;
 		}
 		set
 		{
-			if (!string.Equals(dcq, value, StringComparison.Ordinal))
+			if (!string.Equals(_travelInfoStateProvinceEntry, value, StringComparison.Ordinal))
 			{
-				dcq = value;
+				_travelInfoStateProvinceEntry = value;
 				OnPropertyChanged("TravelInfoStateProvinceEntry");
 			}
 		}
@@ -459,13 +459,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcr;
+			return _travelInfoSelectedState;
 		}
 		set
 		{
-			if (!string.Equals(dcr, value, StringComparison.Ordinal))
+			if (!string.Equals(_travelInfoSelectedState, value, StringComparison.Ordinal))
 			{
-				dcr = value;
+				_travelInfoSelectedState = value;
 				OnPropertyChanged("TravelInfoSelectedState");
 			}
 		}
@@ -475,13 +475,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcs;
+			return _travelInfoZipCodeEntry;
 		}
 		set
 		{
-			if (!string.Equals(dcs, value, StringComparison.Ordinal))
+			if (!string.Equals(_travelInfoZipCodeEntry, value, StringComparison.Ordinal))
 			{
-				dcs = value;
+				_travelInfoZipCodeEntry = value;
 				OnPropertyChanged("TravelInfoZipCodeEntry");
 			}
 		}
@@ -491,13 +491,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dct;
+			return _guestId;
 		}
 		set
 		{
-			if (dct != value)
+			if (_guestId != value)
 			{
-				dct = value;
+				_guestId = value;
 				OnPropertyChanged("GuestId");
 			}
 		}
@@ -507,13 +507,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcu;
+			return _addressTypeLabel;
 		}
 		set
 		{
-			if (!string.Equals(dcu, value, StringComparison.Ordinal))
+			if (!string.Equals(_addressTypeLabel, value, StringComparison.Ordinal))
 			{
-				dcu = value;
+				_addressTypeLabel = value;
 				OnPropertyChanged("AddressTypeLabel");
 			}
 		}
@@ -523,13 +523,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcv;
+			return _addressEntryPlaceholder;
 		}
 		set
 		{
-			if (!string.Equals(dcv, value, StringComparison.Ordinal))
+			if (!string.Equals(_addressEntryPlaceholder, value, StringComparison.Ordinal))
 			{
-				dcv = value;
+				_addressEntryPlaceholder = value;
 				OnPropertyChanged("AddressEntryPlaceholder");
 			}
 		}
@@ -539,13 +539,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcw;
+			return _cityEntryPlaceholder;
 		}
 		set
 		{
-			if (!string.Equals(dcw, value, StringComparison.Ordinal))
+			if (!string.Equals(_cityEntryPlaceholder, value, StringComparison.Ordinal))
 			{
-				dcw = value;
+				_cityEntryPlaceholder = value;
 				OnPropertyChanged("CityEntryPlaceholder");
 			}
 		}
@@ -555,13 +555,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcx;
+			return _stateProvinceEntryPlaceholder;
 		}
 		set
 		{
-			if (!string.Equals(dcx, value, StringComparison.Ordinal))
+			if (!string.Equals(_stateProvinceEntryPlaceholder, value, StringComparison.Ordinal))
 			{
-				dcx = value;
+				_stateProvinceEntryPlaceholder = value;
 				OnPropertyChanged("StateProvinceEntryPlaceholder");
 			}
 		}
@@ -571,13 +571,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcy;
+			return _zipCodeEntryPlaceholder;
 		}
 		set
 		{
-			if (!string.Equals(dcy, value, StringComparison.Ordinal))
+			if (!string.Equals(_zipCodeEntryPlaceholder, value, StringComparison.Ordinal))
 			{
-				dcy = value;
+				_zipCodeEntryPlaceholder = value;
 				OnPropertyChanged("ZipCodeEntryPlaceholder");
 			}
 		}
@@ -587,13 +587,13 @@ public class TravelInfoControlViewModel : BaseViewModel
 	{
 		get
 		{
-			return dcz;
+			return _countryPickerTitle;
 		}
 		set
 		{
-			if (!string.Equals(dcz, value, StringComparison.Ordinal))
+			if (!string.Equals(_countryPickerTitle, value, StringComparison.Ordinal))
 			{
-				dcz = value;
+				_countryPickerTitle = value;
 				OnPropertyChanged("CountryPickerTitle");
 			}
 		}
@@ -612,7 +612,7 @@ public class TravelInfoControlViewModel : BaseViewModel
 	/// The command argument is ignored. The selected name must already be bound before the command
 	/// runs.
 	/// </summary>
-	private void OnSelectedStateChanged(int obj)
+	private void OnSelectedStateChanged(int selectedStateIndex)
 	{
 		if (TravelInfoSelectedState != null)
 		{
