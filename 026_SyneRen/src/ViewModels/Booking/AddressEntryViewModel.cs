@@ -12,33 +12,33 @@ namespace SyneRen.ViewModels.Booking;
 /// </summary>
 public class AddressEntryViewModel : INotifyPropertyChanged
 {
-	private Dictionary<string, string> ddj;
+	private Dictionary<string, string> _stateCodesByFullName;
 
-	private string ddk;
+	private string _firstName;
 
-	private string ddl;
+	private string _lastName;
 
-	private string ddm;
+	private string _streetAddress;
 
-	private string ddn;
+	private string _city;
 
-	private IEnumerable<string> ddo;
+	private IEnumerable<string> _states;
 
-	private string ddp;
+	private string _postalCode;
 
-	private string ddq;
+	private string _selectedState;
 
 	private Dictionary<string, string> _statesDictionary
 	{
 		get
 		{
-			return ddj;
+			return _stateCodesByFullName;
 		}
 		set
 		{
-			if (!object.Equals(ddj, value))
+			if (!object.Equals(_stateCodesByFullName, value))
 			{
-				ddj = value;
+				_stateCodesByFullName = value;
 				OnPropertyChanged("_statesDictionary");
 			}
 		}
@@ -57,13 +57,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddk;
+			return _firstName;
 		}
 		set
 		{
-			if (!string.Equals(ddk, value, StringComparison.Ordinal))
+			if (!string.Equals(_firstName, value, StringComparison.Ordinal))
 			{
-				ddk = value;
+				_firstName = value;
 				OnPropertyChanged("FirstName");
 			}
 		}
@@ -73,13 +73,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddl;
+			return _lastName;
 		}
 		set
 		{
-			if (!string.Equals(ddl, value, StringComparison.Ordinal))
+			if (!string.Equals(_lastName, value, StringComparison.Ordinal))
 			{
-				ddl = value;
+				_lastName = value;
 				OnPropertyChanged("LastName");
 			}
 		}
@@ -89,13 +89,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddm;
+			return _streetAddress;
 		}
 		set
 		{
-			if (!string.Equals(ddm, value, StringComparison.Ordinal))
+			if (!string.Equals(_streetAddress, value, StringComparison.Ordinal))
 			{
-				ddm = value;
+				_streetAddress = value;
 				OnPropertyChanged("StreetAddress");
 			}
 		}
@@ -105,13 +105,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddn;
+			return _city;
 		}
 		set
 		{
-			if (!string.Equals(ddn, value, StringComparison.Ordinal))
+			if (!string.Equals(_city, value, StringComparison.Ordinal))
 			{
-				ddn = value;
+				_city = value;
 				OnPropertyChanged("City");
 			}
 		}
@@ -121,13 +121,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddo;
+			return _states;
 		}
 		set
 		{
-			if (!object.Equals(ddo, value))
+			if (!object.Equals(_states, value))
 			{
-				ddo = value;
+				_states = value;
 				OnPropertyChanged("States");
 			}
 		}
@@ -137,13 +137,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddp;
+			return _postalCode;
 		}
 		set
 		{
-			if (!string.Equals(ddp, value, StringComparison.Ordinal))
+			if (!string.Equals(_postalCode, value, StringComparison.Ordinal))
 			{
-				ddp = value;
+				_postalCode = value;
 				OnPropertyChanged("PostalCode");
 			}
 		}
@@ -153,13 +153,13 @@ public class AddressEntryViewModel : INotifyPropertyChanged
 	{
 		get
 		{
-			return ddq;
+			return _selectedState;
 		}
 		set
 		{
-			if (!string.Equals(ddq, value, StringComparison.Ordinal))
+			if (!string.Equals(_selectedState, value, StringComparison.Ordinal))
 			{
-				ddq = value;
+				_selectedState = value;
 				OnPropertyChanged("SelectedState");
 			}
 		}
