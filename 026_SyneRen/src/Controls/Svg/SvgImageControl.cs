@@ -22,7 +22,7 @@ public class SvgImageControl : SKCanvasView
 {
     private const float PaddingPercentage = 0f;
 
-    float mif;
+    float _zoom;
 
     public SvgImageControl()
     {
@@ -115,13 +115,13 @@ public class SvgImageControl : SKCanvasView
 
     protected float Zoom
     {
-        get => mif;
+        get => _zoom;
         private set
         {
-            if (mif == value)
+            if (_zoom == value)
                 return;
 
-            mif = value;
+            _zoom = value;
             OnPropertyChanged(nameof(Zoom));
         }
     }
