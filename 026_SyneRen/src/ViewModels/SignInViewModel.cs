@@ -699,8 +699,8 @@ namespace SyneRen.ViewModels
         {
             try
             {
-                var lin = LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", lastName, confirmationCode);
-                return new Uri(await AnalyticsService.GenerateVisitorUrl(lin).TimeoutAfter(TimeSpan.FromSeconds(2), "Timed out."));
+                var checkInUrl = LocalizationService.FormatString("https://checkin.example/?name={0}&code={1}", lastName, confirmationCode);
+                return new Uri(await AnalyticsService.GenerateVisitorUrl(checkInUrl).TimeoutAfter(TimeSpan.FromSeconds(2), "Timed out."));
             }
             catch (Exception ex)
             {

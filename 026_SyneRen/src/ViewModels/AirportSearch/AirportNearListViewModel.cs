@@ -212,8 +212,8 @@ public class AirportNearListViewModel : BaseViewModel<BoolWrapper, AirportViewMo
         {
             // The group title is a fixed literal and is not a resource key. Airports are sorted by
             // long name within the single group.
-            Grouping<string, AirportViewModel> group1 = new Grouping<string, AirportViewModel>("Airports near me", NearByAirportsList.OrderBy(x => x.DisplayLongName));
-            GroupedNearByAirportResults.Add(group1);
+            Grouping<string, AirportViewModel> nearByGroup = new Grouping<string, AirportViewModel>("Airports near me", NearByAirportsList.OrderBy(x => x.DisplayLongName));
+            GroupedNearByAirportResults.Add(nearByGroup);
             DisplayAirportsNearBy = true;
         }
         else

@@ -98,10 +98,10 @@ public class BarclaysInstantOfferPromoControlViewModel : BaseViewModel<IFlowServ
         // The resource string is read as a one-character currency symbol followed by a number. For
         // example, "$200" gives the prefix "$" and a CreditAmount of 200.
         var preFix = Strings.ReviewTrip_BarclaysStatementCreditAmount.Substring(0, 1);
-        var str = Strings.ReviewTrip_BarclaysStatementCreditAmount.Remove(0, 1);
+        var amountText = Strings.ReviewTrip_BarclaysStatementCreditAmount.Remove(0, 1);
         // Convert.ToDecimal parses with the current culture, so separators in the resource must
         // match it.
-        this.CreditAmount = Convert.ToDecimal(str);
+        this.CreditAmount = Convert.ToDecimal(amountText);
         // "G29" drops trailing zeros. For example, 200.00 is shown as "200".
         var text = preFix + this.CreditAmount.ToString("G29");
         this.BarclaysStatementCreditPlug = string.Format(Strings.ReviewTrip_BarclaysStatementCreditPlug, text).ToString();

@@ -36,8 +36,8 @@ public class TermsAndConditionsViewModel : BaseViewModel
         {
             // The command parameter is a localization key, not a URL; the text it maps to must be
             // an absolute URI.
-            var str = _localizationService.GetString(contentHyperlink, null);
-            await _deviceService.OpenUri(new Uri(str, UriKind.Absolute), false);
+            var url = _localizationService.GetString(contentHyperlink, null);
+            await _deviceService.OpenUri(new Uri(url, UriKind.Absolute), false);
         }
         catch (Exception ex)
         {

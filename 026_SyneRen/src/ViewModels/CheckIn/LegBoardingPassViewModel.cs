@@ -181,25 +181,25 @@ public class LegBoardingPassViewModel : BaseViewModel, IUpdateModel<(Trip, Segme
 		// [infant, A, B] the order becomes [A, B, infant].
 		filteredFlightPassengers = [.. filteredFlightPassengers.OrderBy(x => x.IsInfant(trip))];
 
-		foreach (var fp in filteredFlightPassengers)
+		foreach (var flightPassenger in filteredFlightPassengers)
 		{
-			PassengerResponse psr = null;
+			PassengerResponse passengerResponse = null;
 			if (passengerResponseList != null)
 			{
 				// Matches on the segment id, not the passenger id, so a response covering several
 				// segments is found for this leg. Null when no response matches.
-				psr = passengerResponseList.FirstOrDefault(pr => pr.PassengerSegmentInfo.Any(psi => psi.PassengerSegmentId == fp.PassengerSegmentId));
+				passengerResponse = passengerResponseList.FirstOrDefault(pr => pr.PassengerSegmentInfo.Any(psi => psi.PassengerSegmentId == flightPassenger.PassengerSegmentId));
 			}
 
-            var boardingPass = BoardingPasses.FirstOrDefault(bp => bp.PassengerId == fp.PassengerId);
+            var boardingPass = BoardingPasses.FirstOrDefault(bp => bp.PassengerId == flightPassenger.PassengerId);
 
 			if (boardingPass is not null)
 			{
-				boardingPass.Update((trip, segment, Flight, fp, psr));
+				boardingPass.Update((trip, segment, Flight, flightPassenger, passengerResponse));
             }
 			else
 			{
-				BoardingPasses.Add(new BoardingPassViewModel(trip, segment, Flight, fp, psr));
+				BoardingPasses.Add(new BoardingPassViewModel(trip, segment, Flight, flightPassenger, passengerResponse));
             }
         }
 

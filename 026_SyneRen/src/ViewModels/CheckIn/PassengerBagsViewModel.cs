@@ -588,9 +588,9 @@ namespace SyneRen.ViewModels.CheckIn
 
             // One flight using other-airline rules is enough to set the flag. It is never reset to
             // false here. If TripInfo or Flights is null, foreach throws.
-            foreach (var flght in checkInInfo?.TripInfo?.Flights)
+            foreach (var flight in checkInInfo?.TripInfo?.Flights)
             {
-                if (flght?.IsOtherAirlineBagRules() == true)
+                if (flight?.IsOtherAirlineBagRules() == true)
                 {
                     UseOtherAirlinesBagsRules = true;
                 }
