@@ -74,7 +74,7 @@ public partial class FrequentFlyerPickerControl : VerticalStackLayout
             // Index 0 has a 9-character MaxLength in the XAML, so anything under 9 is short; index
             // 1's length rule is in IsValidTalrivanAirlinesMileagePlanLength, under a 12-character
             // cap.
-            bool isLanmenoNumberSelectedAndNumberIsShort = doesUserHaveLanmeno && ffNumberLength < 9;
+            bool isLanmenoNumberSelectedAndNumberIsShort = doesUserHaveLanmeno && ffNumberLength < Core.Constants.Api.LanmenoMilesNumberMaxLength;
 
             if (isTalrivanNumberSelectedAndPicNumberIsInvalid || isLanmenoNumberSelectedAndNumberIsShort)
             {

@@ -398,9 +398,7 @@ public class LocateReservationViewModel : BaseViewModel
             return $"Invalid flow: {flow}. Must be 'CheckInFlow' or 'FindMyTrip'";
         }
 
-        // Same value as ConfirmationCodeLength; the two must stay equal or 6-character codes pass
-        // the check above but get an empty lookup method.
-        if (code.Length == 6)
+        if (code.Length == ConfirmationCodeLength)
         {
             lookupMethod = "ConfirmationCode" + flow;
         }

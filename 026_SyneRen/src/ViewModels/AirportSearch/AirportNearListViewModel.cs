@@ -2,6 +2,7 @@ using AppResources = SyneRen.Infrastructure.Strings;
 using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.Content;
+using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Navigation;
@@ -199,7 +200,7 @@ public class AirportNearListViewModel : BaseViewModel<BoolWrapper, AirportViewMo
                         double locationRadius = Location.CalculateDistance(userCurrentLocation, airportLocation, DistanceUnits.Miles);
                         // The distance is great-circle distance in miles. For example, an airport
                         // 74.9 miles away is included and one at exactly 75.0 is not.
-                        if (locationRadius < 75.0)
+                        if (locationRadius < Api.AirportNearByMiles)
                         {
                             NearByAirportsList.Add(new AirportViewModel(airport, false));
                         }

@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using Grouping = SyneRen.ViewModels.AirportSearch.Grouping<string, SyneRen.ViewModels.FlightStatus.AirportViewModel>;
+using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Common;
 using SyneRen.Core.Interfaces.Content;
 using SyneRen.Core.Interfaces.Navigation;
@@ -445,7 +446,7 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
                         var distance = Location.CalculateDistance(currentLocation, airportLocation, DistanceUnits.Miles);
                         // Only airports strictly under 75 miles away count; an airport at exactly
                         // 75.0 miles is left out.
-                        if (distance < 75)
+                        if (distance < Api.AirportNearByMiles)
                         {
                             // Results are appended to the shared list, which is cleared at the
                             // start of each run.

@@ -6,6 +6,7 @@ using CommunityToolkit.Mvvm.Input;
 using GALNONIX.Experience.Mobile.Core.Models.Bags;
 using GALNONIX.Experience.Mobile.Core.Models.Offers;
 using GALNONIX.Experience.Mobile.Core.Models.Trips;
+using SyneRen.Core.Constants;
 using SyneRen.Core.Models.CheckIn;
 using SyneRen.Extensions;
 using SyneRen.Core.Interfaces.Common;
@@ -676,7 +677,7 @@ namespace SyneRen.ViewModels.CheckIn
         /// </summary>
         private void SetMaxQuantityRegularBags(ServiceDefinition? selectedServiceDefinition)
         {
-            MaxQuantityRegularBags = 10;
+            MaxQuantityRegularBags = Api.BagsMaxQuantity;
         }
 
         List<BagProduct> GetRegularBagProducts(string offerId, ServiceDefinition? serviceDefinition, string catalogId = "Bags")
@@ -775,7 +776,7 @@ namespace SyneRen.ViewModels.CheckIn
                 // A MaxQuantity that is missing or not numeric falls back to 10, the same ceiling
                 // used for regular bags.
                 if (!int.TryParse(serviceDefinitions[i]!.MaxQuantity, out var maxBounds))
-                    maxBounds = 10;
+                    maxBounds = Api.BagsMaxQuantity;
 
                 var stringReference = $"{SpecialBagsStringsPrefix}{serviceDefinitions[i].ProductId}";
 

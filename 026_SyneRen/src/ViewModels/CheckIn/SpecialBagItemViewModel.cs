@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SyneRen.Core.Constants;
 using Attribute = GALNONIX.Experience.Mobile.Core.Models.Common.Attribute;
 
 namespace SyneRen.ViewModels.CheckIn;
@@ -16,7 +17,7 @@ public class SpecialBagItemViewModel : BaseViewModel
     /// <summary>
     /// Defaults to 10, so a new item allows adding up to 10 before MaxBounds is set.
     /// </summary>
-    private int maxBounds = 10;
+    private int maxBounds = Api.BagsMaxQuantity;
     private int lowBounds;
     private bool isLast;
     private bool hasChanged;

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;
+using SyneRen.Core.Constants;
 using SyneRen.Core.Interfaces.Navigation;
 using SyneRen.Core.Models.Common;
 using SyneRen.Extensions;
@@ -247,7 +248,7 @@ public class CalendarPickerViewModel : BaseViewModel
         try
         {
             // 331 days ahead; the remaining days of that month are disabled in the picker.
-            var twelveMonthsFromNow = DateTime.Today.AddDays(331);
+            var twelveMonthsFromNow = DateTime.Today.AddDays(Api.CalendarMaxDays);
             var parameters = new DateRangePickerParameters
             {
                 MinDate = DateTime.Today,
