@@ -599,8 +599,7 @@ namespace SyneRen.ViewModels.MyTrips
                     // A passenger may lack boarding pass data on the trip itself, so the cached
                     // copy of the trip is tried first. One passenger able to show a pass is enough
                     // to switch the card to BoardingPass.
-                    var canShowBoardingPass = flightPassengers?.Select(x => GetCachedFlightPassengerIfNecessary(x, trip, segment))?.Any(f => f.CanShowBoardingPass()) ?? false;
-                    return canShowBoardingPass;
+                    return flightPassengers?.Select(x => GetCachedFlightPassengerIfNecessary(x, trip, segment))?.Any(f => f.CanShowBoardingPass()) ?? false;
                 }
 
                 return false;

@@ -36,7 +36,7 @@ public partial class AppIsBusyActivityIndicatorView : PopupPage
 
                 // iOS and any platform other than Android get 1; Android gets 1.05 so the spinner
                 // renders at a similar size on both.
-                return platform == DevicePlatform.iOS ? (object)1d : platform == DevicePlatform.Android ? (object)1.05 : 1d;
+                return platform == DevicePlatform.iOS ? 1d : platform == DevicePlatform.Android ? 1.05 : 1d;
             });
 
     private string _animationText;
