@@ -32,20 +32,17 @@ namespace SyneRen.ViewModels.FlightStatus
         /// Exceptions are caught inside because an async void method has no task for a caller to
         /// observe, so an escaping exception would not come back to the caller.
         /// </summary>
-        private async void SetDestinationAndOrigin(string destinationAirpotCode, string originAirportCode)
+        private async void SetDestinationAndOrigin(string destinationAirportCode, string originAirportCode)
         {
             try
             {
                 var service = Application.Current.Handler.MauiContext.Services.GetService<IAirportService>();
 
-                // The local named originAirport holds the destination lookup and the one named
-                // destinationAirport holds the origin lookup; each result is assigned to the
-                // matching Destination or Origin property.
-                var originAirport = await service.GetAirportByCodeAsync(destinationAirpotCode);
-                DestinationAirportName = originAirport?.DisplayShortName;
+                var destinationAirport = await service.GetAirportByCodeAsync(destinationAirportCode);
+                DestinationAirportName = destinationAirport?.DisplayShortName;
 
-                var destinationAirport = await service.GetAirportByCodeAsync(originAirportCode);
-                OriginAirportName = destinationAirport?.DisplayShortName;
+                var originAirport = await service.GetAirportByCodeAsync(originAirportCode);
+                OriginAirportName = originAirport?.DisplayShortName;
             }
             catch
             {
