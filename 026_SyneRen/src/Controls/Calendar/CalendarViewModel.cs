@@ -176,7 +176,7 @@ public class CalendarViewModel : BaseViewModel
 
         // Counts the months inclusively. For example, November 2024 to February 2025 gives 12 * 1
         // + (2 - 11) + 1 = 4 months.
-        var result = 12 * differenceYear + differenceMonth + 1;
+        var monthCount = 12 * differenceYear + differenceMonth + 1;
 
         // This starts on the minimum date's day of month, not the 1st. That is fine only while the
         // day stays valid, because AddMonths clamps it, for example 31 January becomes 29
@@ -185,7 +185,7 @@ public class CalendarViewModel : BaseViewModel
 
         const string TitleFormat = "MMMM yyyy";
 
-        for (var i = 0; i < result; i++)
+        for (var i = 0; i < monthCount; i++)
         {
             var title = tempMinimumDate.ToString(TitleFormat);
             var weeks = new ObservableCollection<WeekViewModel>();

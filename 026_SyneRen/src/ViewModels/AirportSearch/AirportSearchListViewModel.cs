@@ -23,7 +23,7 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
     INavigationService? _navigationService;
     ICacheService? _cacheService;
     IPermissionsService? _permissionsService;
-    ICollectionService? _collctionService;
+    ICollectionService? _collectionService;
     Command? _searchCommand;
     Command<AirportViewModel>? _deleteCommand;
     AsyncRelayCommand? _showAirportsNearByCommand;
@@ -72,7 +72,7 @@ public class AirportSearchListViewModel : BaseViewModel<BoolWrapper, AirportView
         _permissionsService ??= Application.Current!.Handler!.MauiContext!.Services.GetService<IPermissionsService>()!;
 
     protected ICollectionService CollectionService =>
-        _collctionService ??= Application.Current!.Handler!.MauiContext!.Services.GetService<ICollectionService>()!;
+        _collectionService ??= Application.Current!.Handler!.MauiContext!.Services.GetService<ICollectionService>()!;
 
     public Command? SearchCommand
     {

@@ -19,7 +19,7 @@ public class PurposeOfVisitControlViewModel : BaseViewModel
     private bool _isFirstPassenger;
     private string _passengerPurposeOfVisitUseSameAsFirstPassenger;
     private bool _isSameAs;
-    private Command _isSemeAsCommand;
+    private Command _isSameAsCommand;
 
     public event EventHandler PurposeOfVisitChanged;
 
@@ -186,15 +186,15 @@ public class PurposeOfVisitControlViewModel : BaseViewModel
 
     public Command IsSameAsCommand
     {
-        get => _isSemeAsCommand;
+        get => _isSameAsCommand;
         private set
         {
-            if (Equals(_isSemeAsCommand, value))
+            if (Equals(_isSameAsCommand, value))
             {
                 return;
             }
 
-            _isSemeAsCommand = value;
+            _isSameAsCommand = value;
             OnPropertyChanged(nameof(IsSameAsCommand));
         }
     }

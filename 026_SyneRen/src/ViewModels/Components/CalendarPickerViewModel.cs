@@ -248,14 +248,14 @@ public class CalendarPickerViewModel : BaseViewModel
         try
         {
             // 331 days ahead; the remaining days of that month are disabled in the picker.
-            var twelveMonthsFromNow = DateTime.Today.AddDays(Api.CalendarMaxDays);
+            var maxDate = DateTime.Today.AddDays(Api.CalendarMaxDays);
             var parameters = new DateRangePickerParameters
             {
                 MinDate = DateTime.Today,
-                MaxDate = twelveMonthsFromNow,
+                MaxDate = maxDate,
                 DepartureDate = FromDate,
                 ReturnDate = ToDate,
-                DisabledDates = twelveMonthsFromNow.GetRemainingDaysOfMonth(),
+                DisabledDates = maxDate.GetRemainingDaysOfMonth(),
                 Mode = IsRangeSelection ? DateRangePickerMode.DateRange : DateRangePickerMode.SingleDate
             };
             var pickerResult = await NavigationService.NavigateAsync<DateRangePickerPageViewModel, DateRangePickerParameters, CalendarSelectionModel>(parameters);

@@ -292,22 +292,22 @@ namespace SyneRen.ViewModels.MyTrips
         /// <summary>
         /// Handles if image tapped to open background image website
         /// </summary>
-        /// <param name="arg">The background image.</param>
+        /// <param name="bannerImage">The background image.</param>
         /// <returns>A Task</returns>
-        private async Task OpenReferenceUrlOnImageTapExecute(TripDetailsBannerImage arg)
+        private async Task OpenReferenceUrlOnImageTapExecute(TripDetailsBannerImage bannerImage)
         {
             try
             {
                 // With a null argument or a null ReferenceSource, the Uri constructor receives
                 // null and throws, and so does a relative or malformed string. The catch below
                 // logs this instead of letting the tap crash.
-                await DeviceService.OpenUri(new Uri(arg?.ReferenceSource), false);
+                await DeviceService.OpenUri(new Uri(bannerImage?.ReferenceSource), false);
             }
             catch (Exception exception)
             {
-                // Interpolating arg?.ReferenceSource keeps the log call itself from throwing when
-                // arg is null.
-                LogService.Error(exception, $"Error opening website for {arg?.ReferenceSource}");
+                // Interpolating bannerImage?.ReferenceSource keeps the log call itself from throwing when
+                // bannerImage is null.
+                LogService.Error(exception, $"Error opening website for {bannerImage?.ReferenceSource}");
             }
         }
 
