@@ -1186,7 +1186,7 @@ public abstract class BasePageViewModel : ObservableObject, IViewModelBase
         }
         else
         {
-            return ShowCheckinApiBadDataErrorAlert(confirmationCode, lastName, (string)null, (string)null);
+            return ShowCheckinApiBadDataErrorAlert(confirmationCode, lastName, null, null);
         }
     }
 

@@ -16,7 +16,7 @@ public partial class CollapsibleHeaderListViewPageView : BasePageView
     /// </summary>
     public View PageContent
     {
-        get => (View)pageContent.Content;
+        get => pageContent.Content;
         set
         {
             // Skips reassigning the same view so no redundant change notification is raised.
@@ -32,7 +32,7 @@ public partial class CollapsibleHeaderListViewPageView : BasePageView
 
     public View FooterContent
     {
-        get => (View)footerContent.Content;
+        get => footerContent.Content;
         set
         {
             if (Equals(FooterContent, value))
@@ -47,7 +47,7 @@ public partial class CollapsibleHeaderListViewPageView : BasePageView
 
     public View HeaderContent
     {
-        get => (View)headerContent.Content;
+        get => headerContent.Content;
         set
         {
             if (Equals(HeaderContent, value))

@@ -322,7 +322,7 @@ namespace SyneRen.PageModels.CheckIn
 
                 // Closing without saving always answers with null, even when edits were made and
                 // the user confirmed.
-                Result.SetResult((PassengerBagsViewModel)null);
+                Result.SetResult(null);
                 await NavigationService.CloseAsync();
 
                 return true;

@@ -430,9 +430,9 @@ public partial class SeatsPageViewModel : BaseCheckInPageViewModel
                 TrackPageEventAction("ha.app.cart.remove.previous.carts.rejected");
 
                 // clear the create cart operation pending
-                ((Cart)DayOfTravelAncillariesService.AmadeusCart).StatusOperationPending =
+                DayOfTravelAncillariesService.AmadeusCart.StatusOperationPending =
                     AmadeusCartHelper.RemoveOperation(
-                        ((Cart)DayOfTravelAncillariesService.AmadeusCart).StatusOperationPending,
+                        DayOfTravelAncillariesService.AmadeusCart.StatusOperationPending,
                         CartOperationPendingType.CreateCart);
 
                 // Rethrows the original exception with its stack trace intact, so the caller of
