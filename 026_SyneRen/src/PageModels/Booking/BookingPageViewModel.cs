@@ -209,13 +209,11 @@ public class BookingPageViewModel : CollapsibleHeaderPageViewModel
         // tab, and with no saved searches the result is 0.
         if (lastRecentSearch.Any() && orderedRecentSearch.Last().ReturnDate == null)
         {
-            var selectedIndex = 1;
-            return selectedIndex;
+            return 1;
         }
         else
         {
-            var selectedIndex = 0;
-            return selectedIndex;
+            return 0;
         }
     }
 

@@ -707,14 +707,12 @@ public class MorePageViewModel : CollapsibleHeaderPageViewModel
 
     public void UpdateFrequentFlyerInMemory(FrequentFlyer frequentFlyer)
     {
-        const string frequentFlyerKey = FrequentFlyerKey;
-
         try
         {
             var offlineFrequentFlyer = AuthenticationService.GetCurrentFrequentFlyerFromMemory();
             offlineFrequentFlyer.Mileage.CurrentBalance = frequentFlyer.Mileage.CurrentBalance;
             const int expirationDays = 100;
-            CacheService.AddObject(frequentFlyerKey, offlineFrequentFlyer, TimeSpan.FromDays(expirationDays));
+            CacheService.AddObject(FrequentFlyerKey, offlineFrequentFlyer, TimeSpan.FromDays(expirationDays));
             SignInHandler.SetCurrentFrequentFlyer(offlineFrequentFlyer);
         }
         catch (Exception exception)
