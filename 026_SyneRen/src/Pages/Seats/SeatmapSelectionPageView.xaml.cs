@@ -97,7 +97,7 @@ public partial class SeatmapSelectionPageView : CollapsiblePageView
         }
     }
 
-    public async Task ScrollToPassengerAsync(int passengerIndex, int positionX = 171)
+    public async Task ScrollToPassengerAsync(int passengerIndex, int positionX = passengerButtonWidth)
     {
         // Shifts a 1-based index to 0-based so the first passenger lands at offset 0; an index of
         // 0 is kept, so indexes 0 and 1 both scroll to 0. Example: index 3 with width 171 scrolls
