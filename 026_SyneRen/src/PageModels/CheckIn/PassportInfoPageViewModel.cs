@@ -464,31 +464,31 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
                 // Dates must be exactly in the form yyyy-MM-dd, for example 2031-04-09. Any other
                 // form throws before PassportScanCompleted is set, which leaves the passenger
                 // incomplete.
-                if (DateTime.TryParseExact(result.IssuingDate, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date))
+                if (DateTime.TryParseExact(result.IssuingDate, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var issuingDate))
                 {
                     // Issuance and effective dates are given the same value, and so are expiration
                     // and valid-to dates further down; the request body sends both pairs.
-                    vm.IssuanceDate = date;
-                    vm.EffectiveDate = date;
+                    vm.IssuanceDate = issuingDate;
+                    vm.EffectiveDate = issuingDate;
                 }
                 else
                 {
                     throw new Exception($"Could not convert to IssuingDate date time: {result.IssuingDate}");
                 }
 
-                if (DateTime.TryParseExact(result.ExpiryDate, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date2))
+                if (DateTime.TryParseExact(result.ExpiryDate, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var expiryDate))
                 {
-                    vm.ExpirationDate = date2;
-                    vm.ValidToDate = date2;
+                    vm.ExpirationDate = expiryDate;
+                    vm.ValidToDate = expiryDate;
                 }
                 else
                 {
                     throw new Exception($"Could not convert to ExpiryDate date time: {result.ExpiryDate}");
                 }
 
-                if (DateTime.TryParseExact(result.DateOfBirth, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date3))
+                if (DateTime.TryParseExact(result.DateOfBirth, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateOfBirth))
                 {
-                    vm.DateOfBirth = date3;
+                    vm.DateOfBirth = dateOfBirth;
                 }
                 else
                 {
