@@ -484,9 +484,9 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
         // Like regular bags, only the increase over PreviousQuantity goes into the cart. Example:
         // PreviousQuantity 1 and Quantity 1 gives 0, and no item is added.
         var specialQuantity = specialBag.Quantity - specialBag.PreviousQuantity;
-        bool sqb = specialQuantity > 0;
+        bool hasAddedSpecialBags = specialQuantity > 0;
 
-        if (specialBag?.ItemID != null && sqb)
+        if (specialBag?.ItemID != null && hasAddedSpecialBags)
         {
             var specialBagItem = new BagItem
             {
@@ -543,17 +543,17 @@ public class CheckBagsPageViewModel : BaseCheckInPageViewModel
     {
         // The cart carries only the change on top of bags already bought, never the full
         // selection. Example: 1 bag previously bought and 3 now selected gives Quantity 2.
-        var vQuantity = (regularBag.SelectedRegularBagProduct?.Quantity ?? 0) - regularBag.PreviouslyBoughtRegularBagsQuantity;
+        var addedQuantity = (regularBag.SelectedRegularBagProduct?.Quantity ?? 0) - regularBag.PreviouslyBoughtRegularBagsQuantity;
 
         // Logic below determines if during the subsequent calls to create the cart, we leave the already purchased items out of the cart.
-        // So going through our logic, we will strip out the original bag quantity by calculating the vQuantity and getting only the new quantity selected.
-        var vBg = ((vQuantity > 0) && (regularBag.PreviouslyBoughtRegularBagsQuantity > 0)) || regularBag.PreviouslyBoughtRegularBagsQuantity == 0;
+        // So going through our logic, we will strip out the original bag quantity by calculating the addedQuantity and getting only the new quantity selected.
+        var shouldAddRegularBags = ((addedQuantity > 0) && (regularBag.PreviouslyBoughtRegularBagsQuantity > 0)) || regularBag.PreviouslyBoughtRegularBagsQuantity == 0;
 
-        if (regularBag?.SelectedRegularBagProduct != null && vBg)
+        if (regularBag?.SelectedRegularBagProduct != null && shouldAddRegularBags)
         {
             var regularBagItem = new BagItem
             {
-                Quantity = vQuantity,
+                Quantity = addedQuantity,
                 ProductId = regularBag.SelectedRegularBagProduct?.ProductId,
                 CatalogId = !string.IsNullOrWhiteSpace(regularBag.SelectedRegularBagProduct?.CatalogId) ? regularBag.SelectedRegularBagProduct?.CatalogId : "Bags",
                 OfferId = regularBag.SelectedRegularBagProduct?.OfferId,
