@@ -1019,10 +1019,10 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
         {
             for (int i = 0; i < Passengers.Count; i++)
             {
-                var dyn = SelectedDynamicSeatMapViewModel.SelectedSeats?.FirstOrDefault(x => x.Passenger.PassengerId == Passengers[i]?.PassengerId);
-                if (dyn != null)
+                var passengerSelection = SelectedDynamicSeatMapViewModel.SelectedSeats?.FirstOrDefault(x => x.Passenger.PassengerId == Passengers[i]?.PassengerId);
+                if (passengerSelection != null)
                 {
-                    Passengers[i].SeatNumber = dyn?.SelectedSeat?.SeatName;
+                    Passengers[i].SeatNumber = passengerSelection?.SelectedSeat?.SeatName;
                 }
             }
 
@@ -1232,15 +1232,15 @@ public partial class SeatmapSelectionPageViewModel : CollapsiblePageViewModel<ob
         {
             if (CheckInInfo?.SelectedSeats?.Count > 0)
             {
-                var res = CheckInInfo?.SelectedSeats?.FirstOrDefault(s => s.PassengerId == seat.PassengerId && s.FlightId == seat.FlightId && s.LocationText == seat.LocationText);
-                if (res != null)
+                var earlierSeat = CheckInInfo?.SelectedSeats?.FirstOrDefault(s => s.PassengerId == seat.PassengerId && s.FlightId == seat.FlightId && s.LocationText == seat.LocationText);
+                if (earlierSeat != null)
                 {
-                    seat.Cost = res.Cost;
-                    seat.CostText = res.CostText;
-                    var t = SelectedDynamicSeatMapViewModel?.SelectedSeats?.FirstOrDefault(s => s.Passenger.PassengerId == seat.PassengerId && s.Passenger.FlightId == seat.FlightId && s.SelectedSeat.SeatLocation == seat.Location);
-                    if (t != null)
+                    seat.Cost = earlierSeat.Cost;
+                    seat.CostText = earlierSeat.CostText;
+                    var seatMapSelection = SelectedDynamicSeatMapViewModel?.SelectedSeats?.FirstOrDefault(s => s.Passenger.PassengerId == seat.PassengerId && s.Passenger.FlightId == seat.FlightId && s.SelectedSeat.SeatLocation == seat.Location);
+                    if (seatMapSelection != null)
                     {
-                        t.SelectedSeat.Cost = res.Cost;
+                        seatMapSelection.SelectedSeat.Cost = earlierSeat.Cost;
                     }
                 }
             }
