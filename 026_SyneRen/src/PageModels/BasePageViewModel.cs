@@ -1279,7 +1279,7 @@ public abstract class BasePageViewModel : ObservableObject, IViewModelBase
                 {
                     messageKey = "SignInPage_MyAccountSignInOutMaxPasswordAttemptsError";
                 }
-                else if (exception.Error is not null && exception.Error.Code < 401)
+                else if (exception.Error is not null && exception.Error.Code < Network.UnauthorizedStatus)
                 {
                     messageKey = "CommonAlerts_CommonAlertsIncorrectCredentials";
                 }
