@@ -176,7 +176,7 @@ namespace SyneRen.PageModels.Booking
         private bool _isGuestSelected = true;
         private bool _isDobEnabled = true;
         private bool _isHmNumberEnabled = true;
-        private int _maxFFLength = 9;
+        private int _maxFFLength = Api.LanmenoMilesNumberMaxLength;
 
         #endregion
 
@@ -1017,11 +1017,11 @@ namespace SyneRen.PageModels.Booking
             {
                 if (FrequentFlyerPickerControlViewModel.SelectedFrequentFlyerProgram == LocalizationService.GetString(Strings.PassengerSelectionPage_LanmenoMilesNumberText))
                 {
-                    MaxFFLength = 9;
+                    MaxFFLength = Api.LanmenoMilesNumberMaxLength;
                 }
                 else
                 {
-                    MaxFFLength = 12;
+                    MaxFFLength = Api.IxleRexMileagePlanMaxLength;
                 }
             }
         }
