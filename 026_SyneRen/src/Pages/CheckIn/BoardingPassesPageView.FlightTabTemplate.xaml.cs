@@ -10,7 +10,7 @@ using ThemeColors = SyneRen.Core.Constants.Colors;
 namespace SyneRen.Pages.CheckIn;
 public partial class BoardingPassesPageView : CollapsiblePageView
 {
-    private sealed partial class qm
+    private sealed partial class FlightTabTemplate
 	{
 		/// <summary>
 		/// Builds one tab per flight leg. The empty-state grid and the passes layout bind IsEmpty

@@ -16,10 +16,10 @@ public partial class BoardingPassesPageView : CollapsiblePageView
     {
         InitializeComponent();
         // One tab per flight leg; each tab's passes use the page's boardingpassTemplateSelector.
-        tabView.ItemTemplate = new DataTemplate(() => new qm { parentValues = new object[] { this } }.LoadDataTemplate());
+        tabView.ItemTemplate = new DataTemplate(() => new FlightTabTemplate { parentValues = new object[] { this } }.LoadDataTemplate());
     }
 
-    private sealed partial class qm
+    private sealed partial class FlightTabTemplate
     {
         internal object[] parentValues;
     }

@@ -4,7 +4,7 @@ namespace SyneRen.Views.AirportSearch;
 
 public partial class AirportSearchListView
 {
-    private sealed partial class et
+    private sealed partial class AirportItemTemplate
     {
         internal object LoadDataTemplate()
         {

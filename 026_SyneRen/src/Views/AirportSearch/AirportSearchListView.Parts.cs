@@ -10,7 +10,7 @@ public partial class AirportSearchListView
     private CollectionView ScrList;
     private CollectionView ScrListTwo;
 
-    private sealed partial class et
+    private sealed partial class AirportItemTemplate
     {
         /// <summary>
         /// The template's containers, innermost first, searched for resources before the app.
