@@ -57,8 +57,8 @@ namespace QuameRix.VisualDesign.Droid
         {
             try
             {
-                var textAlignImage = ButtonTextAlignEffect.GetTextAlignment(Element);
-                button.Gravity = GetGravity(textAlignImage);
+                var textAlignment = ButtonTextAlignEffect.GetTextAlignment(Element);
+                button.Gravity = GetGravity(textAlignment);
             }
 			catch (ObjectDisposedException ex)
 			{

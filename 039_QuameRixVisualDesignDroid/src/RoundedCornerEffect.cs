@@ -53,23 +53,23 @@ namespace QuameRix.VisualDesign.Droid
                 }
 
                 // Retrieve a PaintDrawable if it already exists
-                var d = view.Background as PaintDrawable;
+                var drawable = view.Background as PaintDrawable;
                 // An existing PaintDrawable is reused; any other background is replaced.
-                if (d == null)
+                if (drawable == null)
                 {
                     // If we couldn't retrieve one, make one
-                    d = new PaintDrawable();
-                    view.SetBackground(d);
+                    drawable = new PaintDrawable();
+                    view.SetBackground(drawable);
                 }
                 // Set the background color
-                d.Paint.Color = GetBackgroundColor();
+                drawable.Paint.Color = GetBackgroundColor();
 
                 var metrics = Forms.Context.Resources.DisplayMetrics;
                 var radius = QuameRix.VisualDesign.RoundedCornerEffect.GetRadius(Element);
                 // Radius is in dp; for example 8 dp at density 2 gives 16 px.
                 var radiusPixels = TypedValue.ApplyDimension(ComplexUnitType.Dip, (float)radius, metrics);
 
-                d.SetCornerRadius(radiusPixels);
+                drawable.SetCornerRadius(radiusPixels);
             }
             catch (ObjectDisposedException ex)
             {

@@ -191,10 +191,10 @@ namespace QuameRix.VisualDesign
 				return;
 			}
 
-			var cView = current as ContentView;
-			if (cView != null)
+			var contentView = current as ContentView;
+			if (contentView != null)
 			{
-				UpdateForegroundColors(attached, cView.Content);
+				UpdateForegroundColors(attached, contentView.Content);
 			}
 		}
 
@@ -257,10 +257,10 @@ namespace QuameRix.VisualDesign
 				return;
 			}
 
-			var cView = current as ContentView;
-			if (cView != null)
+			var contentView = current as ContentView;
+			if (contentView != null)
 			{
-				UpdateImages(attached, cView.Content);
+				UpdateImages(attached, contentView.Content);
 			}
 		}
 
@@ -406,11 +406,11 @@ namespace QuameRix.VisualDesign
 			}
 			else if (GetForegroundColors(bindable) == StateColors.Empty && GetBackgroundColors(bindable) == StateColors.Empty && GetImages(bindable) == StateImages.Empty && !GetAutoCheck(bindable))
 			{
-				var touchEffect = (StateEffect)view.Effects.FirstOrDefault(e => e is StateEffect);
+				var stateEffect = (StateEffect)view.Effects.FirstOrDefault(e => e is StateEffect);
 
-				if (touchEffect != null)
+				if (stateEffect != null)
 				{
-					view.Effects.Remove(touchEffect);
+					view.Effects.Remove(stateEffect);
 				}
 			}
 		}
