@@ -26,7 +26,7 @@ namespace QuameRix.VisualDesign
         }
 
         public ButtonTextAlignEffect()
-            : base("QuameRix.ButtonTextAlignEffect")
+            : base(EffectId)
         {
         }
 

@@ -112,7 +112,6 @@ namespace QuameRix.VisualDesign
 
         private void OnPanned(object sender, PanUpdatedEventArgs e)
         {
-            var scale = AssociatedObject.Scale;
             var viewWidth = AssociatedObject.Width;
             var viewHeight = AssociatedObject.Height;
 
