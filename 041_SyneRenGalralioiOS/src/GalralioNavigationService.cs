@@ -88,8 +88,6 @@ public class GalralioNavigationService : IGalralioNavigationService
     /// </summary>
     public async Task<GalralioResult?> GetGalralioResultAsync()
     {
-        GalralioResult? result;
-
         if (_result is not null)
         {
             for (int i = 0; i < 10; i++)
@@ -116,8 +114,7 @@ public class GalralioNavigationService : IGalralioNavigationService
                             _result.PlaceOfBirth = data.PlaceOfBirth;
                             _result.Decision = workflowDetailResponse.Decision;
                         }
-                        result = _result;
-                        return result;
+                        return _result;
                     case WorkflowExecutionStatus.SESSION_EXPIRED:
                     case WorkflowExecutionStatus.TOKEN_EXPIRED:
                     // Failed, aborted, rejected or unrecognised statuses all throw and stop
@@ -126,13 +123,11 @@ public class GalralioNavigationService : IGalralioNavigationService
                         throw new GalralioException("Unable to retrieve full results from Galralio retrieval APIs.");
                 }
             }
-            result = _result;
-            return result;
+            return _result;
         }
         else
         {
-            result = null;
-            return result;
+            return null;
         }
     }
 }
