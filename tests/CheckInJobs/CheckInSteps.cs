@@ -1,4 +1,3 @@
-using System.Windows.Input;
 using SyneRen.Core.Interfaces.Trips;
 using SyneRen.PageModels;
 using SyneRen.PageModels.CheckIn;
@@ -15,7 +14,7 @@ static class CheckInSteps
     public static async Task<Task> StartSearchAsync(string recordLocator, string lastName)
     {
         var home = await AppFixture.WaitForAsync<HomePageViewModel>();
-        ((ICommand)home.CheckInCommand!).Execute(null);
+        home.CheckInCommand!.Execute(null);
         // With a saved trip open for check-in, Home offers its segments first; the user searches another reservation.
         var end = DateTime.UtcNow.AddSeconds(15);
         while (AppFixture.Shown?.BindingContext is not (CheckInPageViewModel or SegmentSelectionPageViewModel) && DateTime.UtcNow < end)

@@ -34,7 +34,7 @@ public class HomeJobsTests(AppFixture app)
         return condition();
     }
 
-    static IEnumerable<IVisualTreeElement> OnScreen => ((IVisualTreeElement)AppFixture.Shown!).GetVisualTreeDescendants();
+    static IEnumerable<IVisualTreeElement> OnScreen => AppFixture.Shown!.GetVisualTreeDescendants();
 
     /// <summary>Home's sign-in button opens the sign-in page; the user types the credentials into its entries and taps
     /// Sign in.</summary>
@@ -279,7 +279,7 @@ public class HomeJobsTests(AppFixture app)
         {
             Navigation.ChangeTab("MorePageView");
             var more = await AppFixture.WaitForAsync<MorePageViewModel>();
-            var items = ((IVisualTreeElement)AppFixture.Shown!).GetVisualTreeDescendants().OfType<MoreItemView>()
+            var items = AppFixture.Shown!.GetVisualTreeDescendants().OfType<MoreItemView>()
                 .Where(i => i.IsVisible).Select(i => i.Text).ToList();
             Assert.Contains(Strings.MorePage_TerminalMaps, items);
             Assert.Contains(Strings.MorePage_GetaRide, items);
@@ -365,7 +365,7 @@ public class HomeJobsTests(AppFixture app)
     {
         var home = await AppFixture.WaitForAsync<HomePageViewModel>();
         Assert.True(await Until(() => home.BannerImages?.Count == 3));
-        var banners = ((IVisualTreeElement)OnScreen.OfType<SyneRen.Controls.HomePageBannerPhone>().Single()).GetVisualTreeDescendants().OfType<Image>();
+        var banners = OnScreen.OfType<SyneRen.Controls.HomePageBannerPhone>().Single().GetVisualTreeDescendants().OfType<Image>();
         async Task<string?> TapAsync(string image)
         {
             var tap = banners.Single(i => ((UriImageSource)i.Source).Uri.ToString().EndsWith(image)).GestureRecognizers.OfType<TapGestureRecognizer>().Single();

@@ -100,7 +100,7 @@ public class TripActionsTests(AppFixture app)
 
     /// <summary>The view of the shown trip's first flight.</summary>
     static TripFlightListItemView FlightView =>
-        ((IVisualTreeElement)AppFixture.Shown!).GetVisualTreeDescendants().OfType<TripFlightListItemView>().First();
+        AppFixture.Shown!.GetVisualTreeDescendants().OfType<TripFlightListItemView>().First();
 
     static T FlightControl<T>(string automationId) where T : VisualElement =>
         FlightView.GetVisualTreeDescendants().OfType<T>().First(c => c.AutomationId == automationId);

@@ -12,7 +12,6 @@ using SyneRen.ViewModels.FlightStatus;
 using Strings = SyneRen.Infrastructure.Strings;
 using SvgTappedEventArgs = SyneRen.Core.Models.EventArgs.SvgTappedEventArgs;
 using System.Diagnostics;
-using System.Windows.Input;
 using System.Xml.Linq;
 
 namespace SyneRen.Tests.TripsJobs;
@@ -190,7 +189,7 @@ public class TripsJobsTests(AppFixture app)
     public Task Seats_TheSeatMapTakesFreeSeatsForThePassengers_NotAnOccupiedOne() => app.RunJobAsync(async () =>
     {
         // from Home's check-in to HXKALE's seats, as the user goes
-        ((ICommand)(await AppFixture.WaitForAsync<HomePageViewModel>()).CheckInCommand!).Execute(null);
+        (await AppFixture.WaitForAsync<HomePageViewModel>()).CheckInCommand!.Execute(null);
         var find = (await AppFixture.WaitForAsync<CheckInPageViewModel>()).LocateReservationViewModel;
         find.ConfirmationCodeOrTicketNumber = "HXKALE";
         find.PassengerLastName = "Kahale";
