@@ -308,19 +308,17 @@ namespace QuameRix.VisualDesign
 
 		public static Point ClampVectorTo(this Point point, double value)
 		{
-			double x = point.X * point.X;
-			double y = point.Y * point.Y;
-			double d = value * value;
+			double xSquared = point.X * point.X;
+			double ySquared = point.Y * point.Y;
+			double limitSquared = value * value;
 
 			// Keeps direction and scales length down to value; for example, (600, 800) clamped to
 			// 500 gives (300, 400). Vectors already within the limit are returned unchanged.
-			if (x + y > d)
+			if (xSquared + ySquared > limitSquared)
 			{
-				double mag = Math.Sqrt(x + y);
+				double length = Math.Sqrt(xSquared + ySquared);
 
-				double normY = point.Y / mag * value;
-
-				return new Point(point.X / mag * value, normY);
+				return new Point(point.X / length * value, point.Y / length * value);
 			}
 
 			return point;
