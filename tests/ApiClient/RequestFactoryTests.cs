@@ -1,6 +1,7 @@
 using System.Net.Http;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
 using GALNONIX.Experience.Mobile.Core.Models.DcsPassengers;
+using GALNONIX.Experience.Mobile.Core.Models.Pnr;
 using GALNONIX.Experience.Mobile.Infrastructure.Factories;
 
 namespace SyneRen.Tests.ApiClient;
@@ -52,5 +53,17 @@ public class RequestFactoryTests
         var item = Assert.Single(json.RootElement.EnumerateArray().ToList());
         Assert.Equal("987", item.GetProperty("number").GetString());
         Assert.Equal("HA", item.GetProperty("company").GetString());
+    }
+
+    [Fact]
+    public void NonRevenuePnrAccommodatesTheBookedFlights()
+    {
+        var factory = new PnrRestRequestFactory();
+        var segments = new List<FlightSegment> { new() { Airline = "HA", FlightNumber = "121", Origin = "HNL", Destination = "OGG" } };
+
+        var request = factory.CreateNonRevenuePnrRequest(AppHeaders, segments, new PassengerDetail(), new PassTravel());
+
+        var body = (PnrRequest)request.Parameters.Single(p => p.Type == RestSharp.ParameterType.RequestBody).Value!;
+        Assert.Equal("121", Assert.Single(body.FlightAccommodations).FlightNumber);
     }
 }

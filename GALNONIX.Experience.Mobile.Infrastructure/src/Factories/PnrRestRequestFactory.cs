@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GALNONIX.Experience.Mobile.Core.Models.Common;
 using GALNONIX.Experience.Mobile.Core.Models.Configuration;
 using GALNONIX.Experience.Mobile.Core.Models.Pnr;
@@ -73,14 +74,11 @@ namespace GALNONIX.Experience.Mobile.Infrastructure.Factories
                 PseudoCity = null,
                 CorporateBooking = null,
                 PaymentInfo = GetPaymentInfo(),
-                FlightAccommodations = new List<FlightAccommodation>
+                FlightAccommodations = flightSegments.Select(flightSegment => new FlightAccommodation
                 {
-                    new FlightAccommodation
-                    {
-                        FlightNumber = "3",
-                        BookingClass = "W"
-                    }
-                }
+                    FlightNumber = flightSegment.FlightNumber,
+                    BookingClass = "W"
+                }).ToList()
             };
 
             request.AddJsonBody(pnrRequest);
