@@ -60,4 +60,16 @@ public class BuilderTests
     [InlineData("Economy", null)]
     public void SeatModel_GivesTheSeatTypeIdOfACategory(string category, string id)
         => Assert.Equal(id, DynamicSeatModelBuilder.GetSeatTypeIdFromSeatCategory(category));
+
+    [Fact]
+    public void BarclaysUrl_CarriesAReturnUrlWithItsOwnQueryWhole()
+    {
+        const string returnUrl = "https://api.example/offer/status?source=app&lang=en";
+        var url = BarclaysUrlBuilder.Build("CMP1", null, null)
+            .WithBarclaysSignatureParams(new BarclaysSignatureParamsBuilder().WithSession("S1").WithRetUrl(returnUrl));
+
+        var query = HttpUtility.ParseQueryString(new Uri(url).Query);
+        Assert.Equal(returnUrl, query["RETURL"]);
+        Assert.Null(query["lang"]);
+    }
 }

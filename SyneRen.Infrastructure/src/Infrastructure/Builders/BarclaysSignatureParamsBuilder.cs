@@ -70,8 +70,7 @@ namespace SyneRen.Infrastructure.Builders
             }
             if (!string.IsNullOrWhiteSpace(returl))
             {
-                // The return URL is appended without URL encoding, unlike the other fields.
-                query.Append($"&{Constants.Barclays.RetUrl}={returl}");
+                query.Append($"&{Constants.Barclays.RetUrl}={HttpUtility.UrlEncode(returl)}");
             }
             if (!string.IsNullOrWhiteSpace(reqAmt))
             {
