@@ -184,10 +184,10 @@ namespace SyneRen.Services.Booking
         public FirstClassSeatType? GetFirstClassSeatType(IList<Segment> journeySegments)
         {
             // Expects every segment and its OperatingAirline to be non-null, and compares the
-            // "A330"/"A321" style codes rather than the short codes used above.
+            // short aircraft codes used above.
             if (journeySegments.All(s => s.OperatingAirline.AirlineCode == "HA"))
             {
-                if (journeySegments.All(s => s.AircraftType == "A330"))
+                if (journeySegments.All(s => s.AircraftType == "332"))
                 {
                     return FirstClassSeatType.FullFlat;
                 }
@@ -195,14 +195,14 @@ namespace SyneRen.Services.Booking
 
             if (journeySegments.All(s => s.OperatingAirline.AirlineCode == "HA"))
             {
-                if (journeySegments.All(s => s.AircraftType == "A321"))
+                if (journeySegments.All(s => s.AircraftType == "321"))
                 {
                     return FirstClassSeatType.Recliner;
                 }
             }
 
-            // Every path below returns null; only an all-HA A330 or A321 journey gets a seat type.
-            if (journeySegments.Any(s => s.AircraftType == "B717"))
+            // Every path below returns null; only an all-HA 332 or 321 journey gets a seat type.
+            if (journeySegments.Any(s => s.AircraftType == "717"))
             {
                 return null;
             }
