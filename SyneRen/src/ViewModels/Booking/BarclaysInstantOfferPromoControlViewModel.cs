@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Input;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using SyneRen.Infrastructure.Builders;
@@ -277,7 +278,7 @@ public class BarclaysInstantOfferPromoControlViewModel : BaseViewModel<IFlowServ
             .WithDayPhone(trip.ContactInformation.Phone.FirstOrDefault().PhoneNumber ?? string.Empty)
             .WithEvePhone(string.Empty)
             .WithEmail(trip.ContactInformation.Email ?? string.Empty)
-            .WithPassword("<sso-password>");
+            .WithPassword(Application.Current.Handler.MauiContext.Services.GetService<IConfiguration>()["Barclays:Password"]);
 
         // Campaign, cell and referrer ids come from localized content, so they can differ per
         // locale without a code change.
