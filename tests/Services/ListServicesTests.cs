@@ -73,4 +73,15 @@ public class ListServicesTests
         searches.ClearAll();
         Assert.Empty(await searches.ResolveAll());
     }
+
+    [Fact]
+    public void TripList_ReadsACachedTripWithoutFlights()
+    {
+        var cache = new InMemoryCache();
+        cache.AddObject("T1", new GALNONIX.Experience.Mobile.Core.Models.Trips.Trip { Id = "T1" }, TimeSpan.FromDays(1));
+        var trips = new TripListService(Inert<SyneRen.Core.Interfaces.Platform.IDeviceService>.Create(), Inert<ITripsService>.Create(), Inert<IFlightsService>.Create(),
+            Inert<INotificationService>.Create(), cache, Inert<IReachabilityService>.Create(), Inert<IBackgroundService>.Create(), Inert<ILogService>.Create(), Inert<IAnalyticsLogService>.Create());
+
+        Assert.Equal("T1", trips.GetCached("T1")?.Id);
+    }
 }

@@ -478,7 +478,7 @@ public class TripListService : AbstractListService<Trip, string>, ITripListServi
 
         // The remove and add above push updated flights to the end, so the list is sorted again by
         // scheduled departure UTC.
-        var orderedBySchedule = trip.Flights.OrderBy(s => s.GetScheduledDepartureUtc(trip)).ToList();
+        var orderedBySchedule = trip.Flights?.OrderBy(s => s.GetScheduledDepartureUtc(trip)).ToList();
         trip.Flights = orderedBySchedule;
         return trip;
     }
