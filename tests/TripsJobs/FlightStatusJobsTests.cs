@@ -169,6 +169,17 @@ public class FlightStatusJobsTests(AppFixture app)
             await AppFixture.WaitForAsync<FlightSelectionPageViewModel>();
         await search;
     });
+
+    [Fact]
+    public Task AFlightLink_ByNumberAndDate_OpensThatFlightsDetails() => app.RunJobAsync(async () =>
+    {
+        // a flight status notification's link names the flight by its number and departure date
+        var date = DateTime.UtcNow.AddDays(1);
+        ((App)Application.Current!).OnAppLinkRequestReceived(new Uri($"https://links.carrier.example/flight/101/{date:yyyy-MM-dd}"));
+
+        var details = await AppFixture.WaitForAsync<FlightDetailsPageViewModel>();
+        Assert.Equal(("HNL", "OGG", date.Date), (details.FlightRoute.OriginAirportCode, details.FlightRoute.DestinationAirportCode, details.FlightRoute.DepartureTime.Date));
+    });
 }
 
 /// <summary>The texts that the app reads by key for flight status.</summary>

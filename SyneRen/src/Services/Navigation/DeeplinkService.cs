@@ -288,7 +288,7 @@ namespace SyneRen.Services.Navigation
 
         private async Task<Flight> GetFlight(string flightNumber, DateTime startDate)
         {
-            return await FlightService.GetFlightByIdAsync(flightNumber);
+            return (await FlightService.GetFlightsAsync(startDate, flightNumber)).FirstOrDefault();
         }
         
         private async Task<Trip> GetCheckedInTripByFlightId(string flightId)
