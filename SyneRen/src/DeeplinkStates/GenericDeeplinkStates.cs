@@ -86,7 +86,7 @@ public abstract class GenericDeeplinkStates<T>
     {
         try
         {
-            var flight = await FlightsService.GetFlightByIdAsync(flightNumber);
+            var flight = (await FlightsService.GetFlightsAsync(startDate, flightNumber)).FirstOrDefault();
 
             // LookupData records the id of the returned flight, while FlightNumber keeps the value
             // that was searched.
