@@ -110,7 +110,7 @@ public static class TripToTripViewModelExtensions
                             return TripStatus.PartiallyCheckedIn;
                         }
                     }
-                    else if (segment.FlightPassengers.All(f => f.IsCheckedIn == false
+                    else if (segment.FlightPassengers.Any(f => f.IsCheckedIn == false
                                                             || f.IsCheckedIn == null
                                                             || f.IsBoardingPassBlocked(localizationService)))
                     {
