@@ -110,7 +110,7 @@ public partial class ContactInfoPageView : CollapsiblePageView
             var template = new DataTemplate(() =>
             {
                 var phoneNumberStackLayout = new VerticalStackLayout();
-                phoneNumberStackLayout.Children.Add(new EmailControl { HorizontalOptions = LayoutOptions.Fill, VerticalOptions = LayoutOptions.Fill });
+                phoneNumberStackLayout.Children.Add(new PhoneNumberControlView { HorizontalOptions = LayoutOptions.Fill, VerticalOptions = LayoutOptions.Fill });
 
                 phoneNumberStackLayout.SetBinding(StackBase.SpacingProperty, "SpacingAllElement");
                 phoneNumberStackLayout.SetValue(Microsoft.Maui.Controls.Layout.PaddingProperty, new Thickness(0));
