@@ -63,10 +63,10 @@ public partial class DismissableAlertControlView : Border
     public DismissableAlertControlView()
 	{
         InitializeComponent();
-        // Self as binding context lets the template's bindings read this control's properties.
-        // Bindings a page places on this control without an explicit Source also resolve against
-        // the control itself.
-        BindingContext = this;
+        // Self as binding context of the content lets the template's bindings read this control's
+        // properties, while the control keeps the page's binding context for the bindings a page
+        // places on it.
+        Content.BindingContext = this;
     }
 	
 	public Color FillColor
