@@ -1237,14 +1237,14 @@ public abstract class BasePageViewModel : ObservableObject, IViewModelBase
         try
         {
             LoginAnalyticsModel loginAnalyticsModel = new();
+            await SignInAccount(username, password, useDeviceAuthentication);
 
-            // Evaluated before SignInAccount, so IsSignedIn reflects the state before this login.
-            // The save prompt is offered only when a user was already signed in, authentication is
+            // Evaluated after SignInAccount, so IsSignedIn reflects this login.
+            // The save prompt is offered only when the user is signed in, authentication is
             // supported and configurable, a frequent flyer is in memory, the device can save this
             // user, and the call came from the form.
             bool shouldShowSaveDeviceUser = await ShowSaveDeviceUser(useDeviceAuthentication);
 
-            await SignInAccount(username, password, useDeviceAuthentication);
             await NotificationService.ResetContactData();
 
             if (shouldShowSaveDeviceUser)
