@@ -143,10 +143,7 @@ public partial class MoreItemView
                 return;
             }
 
-            // The stored value comes from BadgeCount, not from the value passed in. Setting true
-            // while BadgeCount is 0 stores false, and setting false while BadgeCount is 5 stores
-            // true.
-            SetValue(ShowBadgeProperty, BadgeCount > 0);
+            SetValue(ShowBadgeProperty, value);
             OnPropertyChanged();
         }
     }
