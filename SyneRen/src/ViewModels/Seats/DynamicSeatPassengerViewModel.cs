@@ -159,9 +159,9 @@ namespace SyneRen.ViewModels.Seats
         }
 
         /// <summary>
-        /// Order matters: names first, seat last, because setting SeatNumber formats the names
-        /// already stored. If the seat is unchanged, ShortNameAndSeat is not refreshed even if the
-        /// names changed.
+        /// Names first, seat last, because setting SeatNumber formats the names already stored.
+        /// ShortNameAndSeat is rebuilt at the end as well, so changed names with the same seat, or
+        /// a first model with no seat, still show.
         /// </summary>
         public void Update(DynamicSeatPassengerSelectionModel model)
         {
@@ -171,6 +171,7 @@ namespace SyneRen.ViewModels.Seats
             Index = model.Passenger.Index;
             // A model with no selected seat sets SeatNumber to null.
             SeatNumber = model.SelectedSeat?.SeatName;
+            ShortNameAndSeat = Application.Current.Handler.MauiContext.Services.GetService<IFormattingService>().FormatShortNameAndSeat(FirstName, LastName, !string.IsNullOrEmpty(SeatNumber) ? SeatNumber : "--");
         }
 
         public DynamicSeatPassengerModel GetDynamicSeatPassengerSelectionModel()
