@@ -53,7 +53,7 @@ public partial class AirportSearchListView : ContentView
                         VerticalOptions = LayoutOptions.CenterAndExpand,
                         Style = (Style)FindResource("Body-sm-TextPrimaryAccent-Weak-Label"),
                     };
-                    label.SetValue(Label.TextProperty, Translate("AirportWhereWeFlyPage_AirportSearchShowAirportsNear"));
+                    label.SetBinding(Label.TextProperty, "DisplayLongNameWithCode");
 
                     grid.Add(label, 0, 1);
 
@@ -95,7 +95,7 @@ public partial class AirportSearchListView : ContentView
                         VerticalOptions = LayoutOptions.CenterAndExpand,
                         Style = (Style)FindResource("Body-sm-TextPrimaryAccent-Weak-Label"),
                     };
-                    label.SetValue(Label.TextProperty, Translate("AirportWhereWeFlyPage_AirportSearchShowAirportsNear"));
+                    label.SetBinding(Label.TextProperty, "DisplayLongNameWithCode");
 
                     grid.Add(label, 0, 1);
 
@@ -137,7 +137,7 @@ public partial class AirportSearchListView : ContentView
                         VerticalOptions = LayoutOptions.CenterAndExpand,
                         Style = (Style)FindResource("Body-sm-TextPrimaryAccent-Weak-Label"),
                     };
-                    label.SetValue(Label.TextProperty, Translate("AirportWhereWeFlyPage_AirportSearchShowAirportsNear"));
+                    label.SetBinding(Label.TextProperty, "DisplayLongNameWithCode");
 
                     grid.Add(label, 0, 1);
 
