@@ -202,4 +202,36 @@ public class CheckInJobsTests(AppFixture app)
             Assert.Equal(Strings.CommonAlerts_CommonAlertsSeeGateAgentTitle, alert.Title);
             await AppFixture.WaitForAsync<HomePageViewModel>();
         });
+
+    // HXSTBY flies HA122 tomorrow: on the guidelines Mele taps Continue and, before it is done, Finish check-in now.
+    // Each tap comes to its end, and she is checked in; she then leaves the check-in by Cancel.
+    [Fact]
+    public Task BothGuidelinesButtonsTappedAtOnce_EachEnds_AndThePassengerIsCheckedIn()
+        => app.RunJobAsync(async () =>
+        {
+            await SearchAsync("HXSTBY", "Kanoho");
+            var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            foreach (var selection in passengers.PassengerSelections)
+                selection.IsSelectedForCheckInProcess = selection.Model.Name.FirstName == "Mele";
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+
+            var guidelines = await AppFixture.WaitForAsync<GuidelinesPageViewModel>();
+            var next = guidelines.ContinueCommand.ExecuteAsync(null);
+            var finish = guidelines.FinishCheckInNowCommand.ExecuteAsync(null);
+            await RunAsync(() => finish);
+            await RunAsync(() => next, 20);
+
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("THXSTBY");
+            Assert.True(trip.Segments.Single().FlightPassengers.Single(p => p.PassengerId == "HXSTBY-P1").IsCheckedIn);
+
+            // Each tap went on to its page; she leaves the check-in from the one on top (back from the completion) by its
+            // Cancel, confirmed, and Home shows.
+            await app.System.SettleAsync(TimeSpan.FromSeconds(5));
+            if (AppFixture.Shown?.BindingContext is CheckInCompletionPageViewModel)
+                await ServiceHelper.GetService<INavigationService>()!.CloseAsync();
+            var cancel = (await AppFixture.WaitForAsync<BaseCheckInPageViewModel>()).CancelCommand.ExecuteAsync(null);
+            await AppFixture.AnswerAlertAsync(true);
+            await cancel;
+            await AppFixture.WaitForAsync<HomePageViewModel>();
+        });
 }

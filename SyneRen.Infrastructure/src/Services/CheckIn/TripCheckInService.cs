@@ -117,12 +117,12 @@ public class TripCheckInService : ITripCheckInService
 
     public void StartCheckIn(CheckInModel checkInInfo, IEnumerable<string> passengerIds)
     {
-        // A new source per call means a second StartCheckIn while one is running orphans the first
-        // caller's awaited task, since the earlier run then completes a source nobody else holds.
-        TaskCompletionSource = new TaskCompletionSource<Trip>();
+        // A new source per call, handed to its own run: a second StartCheckIn while one is running
+        // leaves the first caller's task to be completed by the first run.
+        var taskCompletionSource = TaskCompletionSource = new TaskCompletionSource<Trip>();
         // Fire-and-forget: the outcome reaches callers only through GetTripCheckInResponse, which
         // must be read after this call, because the task source is replaced on every start.
-        Task.Run(() => StartCheckInAsync(checkInInfo, passengerIds));
+        Task.Run(() => StartCheckInAsync(checkInInfo, passengerIds, taskCompletionSource));
     }
 
     /// <summary>
@@ -187,7 +187,7 @@ public class TripCheckInService : ITripCheckInService
         return refreshedTrip;
     }
 
-    private async Task StartCheckInAsync(CheckInModel checkInInfo, IEnumerable<string> passengerIds)
+    private async Task StartCheckInAsync(CheckInModel checkInInfo, IEnumerable<string> passengerIds, TaskCompletionSource<Trip> taskCompletionSource)
     {
         try
         {
@@ -219,19 +219,19 @@ public class TripCheckInService : ITripCheckInService
             if (tripResponse != null)
             {
                 await TripListService.AddAsync(tripResponse, true);
-                TaskCompletionSource.SetResult(tripResponse);
+                taskCompletionSource.SetResult(tripResponse);
             }
             else
             {
                 checkInInfo.GetTripByIdFailedAfterSuccessfulCheckIn = true;
-                TaskCompletionSource.SetResult(checkInInfo.TripInfo);
+                taskCompletionSource.SetResult(checkInInfo.TripInfo);
             }
         }
         catch (Exception e)
         {
             // TrySetException is used because SetResult may already have run when a later step,
             // such as AddAsync, throws; HasExceptions reads this faulted state.
-            TaskCompletionSource.TrySetException(e);
+            taskCompletionSource.TrySetException(e);
         }
     }
 
