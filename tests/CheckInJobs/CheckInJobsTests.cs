@@ -234,4 +234,45 @@ public class CheckInJobsTests(AppFixture app)
             await cancel;
             await AppFixture.WaitForAsync<HomePageViewModel>();
         });
+
+    // Malia and Kai book HA821 (HNL-NRT) tomorrow. Malia checks in alone first and gives her passport, then stops. Back
+    // with Kai, the passport page shows hers as given; with his scanned they save and go on, and the airline keeps both.
+    [Fact]
+    public Task APassportGivenEarlier_ShowsAsGiven_AndIsKept_WhenTheNextGuestScansHis()
+        => app.RunJobAsync(async () =>
+        {
+            await Booking.BookingSteps.ChooseFareAsync(await Booking.BookingSteps.SearchOneWayAsync("HNL", "NRT", 1, 2), "MB");
+            var payment = await Booking.BookingSteps.ContinueToPaymentAsync(await Booking.BookingSteps.EnterGuestsAndContactAsync("Malia", "Kai"));
+            Booking.BookingSteps.FillPurchaser(payment, "4111111111111111", $"12/{DateTime.Today.AddYears(2):yy}");
+            var recordLocator = (await Booking.BookingSteps.PurchaseAsync(payment)).ConfirmationCardViewModel.ConfirmationCode;
+            var navigation = ServiceHelper.GetService<INavigationService>()!;
+            await navigation.PopToRootAsync();
+            navigation.ChangeTab("HomePageView");
+
+            await SearchAsync(recordLocator, "Akana");
+            var passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            foreach (var selection in passengers.PassengerSelections)
+                selection.IsSelectedForCheckInProcess = selection.Model.Name.FirstName == "Malia";
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+            var passport = await AppFixture.WaitForAsync<PassportInfoPageViewModel>();
+            await ScanPassportAsync(passport, Assert.Single(passport.PassportScanControlViewModels));
+            await RunAsync(() => passport.SaveCommand.ExecuteAsync(null));
+            await AppFixture.WaitForAsync<TravelInfoPageViewModel>();
+            await navigation.PopToRootAsync();
+
+            await SearchAsync(recordLocator, "Akana");
+            passengers = await AppFixture.WaitForAsync<PassengerSelectionPageViewModel>();
+            foreach (var selection in passengers.PassengerSelections)
+                selection.IsSelectedForCheckInProcess = true;
+            await RunAsync(() => passengers.ContinueCommand.ExecuteAsync(null));
+            passport = await AppFixture.WaitForAsync<PassportInfoPageViewModel>();
+            Assert.Equal([true, false], passport.PassportScanControlViewModels.Select(p => p.PassportScanCompleted));
+            await ScanPassportAsync(passport, passport.PassportScanControlViewModels[1]);
+            Assert.True(passport.SaveCommand.CanExecute(null));
+            await RunAsync(() => passport.SaveCommand.ExecuteAsync(null));
+            await AppFixture.WaitForAsync<TravelInfoPageViewModel>();
+
+            var trip = await ServiceHelper.GetService<ITripListService>()!.GetLatestAsync("T" + recordLocator);
+            Assert.All(trip.Passengers, p => Assert.Matches("^[A-Z][0-9]{8}$", p.Passport?.PassportNumber));
+        });
 }

@@ -510,17 +510,18 @@ public class PassportInfoPageViewModel : BaseCheckInPageViewModel
     private bool SaveCommandCanExecute()
     {
         // Save is enabled only when there is at least one passenger, every passenger is complete,
-        // and every expiration date is after the segment's arrival. When there is no arrival, it
+        // and every scanned expiration date is after the segment's arrival. When there is no arrival, it
         // is compared with the start of tomorrow in UTC. Passengers restored as complete in
-        // Prepare have no expiration date set here, so they can keep Save disabled.
+        // Prepare have their passport on file and no expiration date here, so only scanned dates count.
         return (PassportScanControlViewModels is { Count: > 0 } && PassportScanControlViewModels.All(p => p.PassportScanCompleted) &&
-                PassportScanControlViewModels.All(p => p.ExpirationDate > (CheckInInfo?.SelectedSegment?.Arrival?.UtcDateTime ?? DateTime.UtcNow.Date.AddDays(1))));
+                PassportScanControlViewModels.All(p => p.ExpirationDate == default || p.ExpirationDate > (CheckInInfo?.SelectedSegment?.Arrival?.UtcDateTime ?? DateTime.UtcNow.Date.AddDays(1))));
     }
 
     private ICollection<PassportsRequest> GetPassportRequestData()
     {
         ICollection<PassportsRequest> passportsRequests = new List<PassportsRequest>();
-        foreach (var passenger in PassportScanControlViewModels)
+        // Passengers restored as complete in Prepare (no expiration date here) keep the passport on file.
+        foreach (var passenger in PassportScanControlViewModels.Where(p => p.ExpirationDate != default))
         {
             var passportsRequest = new PassportsRequest
             {
